@@ -1,0 +1,10 @@
+using System;
+
+namespace Devart.ComponentModel.Data
+{
+    public interface ISupportSelection
+    {
+        Selection Selection { get; }
+        event EventHandler<SelectionChangedEventArgs> SelectionChanged;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Devart.ComponentModel.Data
+{
+    public enum TraversalDepth
+    {
+        Single,
+        Infinite
+    }
+}

@@ -1,0 +1,32 @@
+using Devart.SytaTor.Compare.Diff.Generator.Html;
+using Devart.SytaTor.Compare.Synchronization.Script.Report;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.Diff;
+using Devart.SytaTor.DbObjects;
+using Devart.SytaTor.Resources.Compare;
+using Devart.Shell;
+using Devart.SytaTor.Context;
+using Devart.SytaTor.Common;
+using Devart.SytaTor.Interfaces;
+
+namespace Devart.SytaTor.Compare
+{
+	/// <summary>
+	/// Report helper for PostgreSQL comparisons.
+	/// </summary>
+	public class PgSqlComparisonReportFormatHelper : ComparisonReportFormatHelper
+	{
+		public PgSqlComparisonReportFormatHelper(IIocContainer container) : base(container)
+		{
+		}
+
+		public override void Initialize(ComparisonType comparisonType)
+		{
+			base.Initialize(comparisonType);
+			
+			// Skipped-items usage statistics are added to the enabled reports, on top of whatever
+			// the base already turned on.
+			base.OptionGroup.EnabledReports = (base.OptionGroup.EnabledReports | ReportType.SkippedItemsUsageStatistics);
+		}
+	}
+}

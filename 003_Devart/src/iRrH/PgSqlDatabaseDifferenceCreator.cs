@@ -1,0 +1,24 @@
+using Devart.SytaTor;
+using Devart.SytaTor.Common.SchemaComparison.DifferenceCreators;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.DbObjects;
+using Devart.SytaTor.DbObjects.PostgreSql;
+using Devart.SytaTor.Interfaces;
+using Devart.Shell;
+using Devart.Shell.Integration;
+using Devart.Shell.Resources;
+
+namespace iRrH
+{
+	/// <summary>
+	/// Database objects are compared entirely by the base class; this type only makes it
+	/// registrable under the PostgreSQL factory.
+	/// </summary>
+	internal class PgSqlDatabaseDifferenceCreator : LRmS
+	{
+		internal PgSqlDatabaseDifferenceCreator(IOptionGroup options)
+			: base(options)
+		{
+		}
+	}
+}

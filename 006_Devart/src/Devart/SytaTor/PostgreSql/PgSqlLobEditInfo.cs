@@ -1,0 +1,34 @@
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Registrator;
+using DevExpress.XtraEditors.ViewInfo;
+using Devart.SytaTor;
+using Devart.SytaTor.PostgreSql;
+using Devart.SytaTor.PostgreSql.Editors;
+using Devart.Shell;
+using System.Drawing;
+
+namespace Devart.SytaTor.PostgreSql {
+  public static class PgSqlLobEditInfo {
+    public static readonly EditorClassInfo BlobInfo;
+    public static readonly EditorClassInfo ClobInfo;
+    public static readonly EditorClassInfo GeometryInfo;
+    public static readonly EditorClassInfo PgTextInfo;
+
+    /// <summary>
+    /// GeometryInfo reuses the clob editor, view info, painter and image; only the repository item
+    /// type differs.
+    /// </summary>
+    static PgSqlLobEditInfo() {
+      Image image1 = ServiceManager.Images.GetImage(2209);
+      PgSqlLobEditInfo.BlobInfo = (EditorClassInfo) new PgSqlLobEditorClassInfo("PgSqlBlobEdit", typeof (BlobEdit), typeof (RepositoryItemPgSqlBlobEdit), typeof (BlobEditViewInfo),
+        (BaseEditPainter) new LobEditPainter(image1), false, image1);
+      Image image2 = ServiceManager.Images.GetImage(2208);
+      PgSqlLobEditInfo.ClobInfo = (EditorClassInfo) new PgSqlLobEditorClassInfo("PgSqlClobEdit", typeof (PgSqlClobEdit), typeof (RepositoryItemPgSqlClobEdit), typeof (PgSqlClobEditViewInfo),
+        (BaseEditPainter) new ClobEditPainter(image2), false, image2);
+      PgSqlLobEditInfo.GeometryInfo = (EditorClassInfo) new PgSqlLobEditorClassInfo("PgTextEdit", typeof (PgSqlClobEdit), typeof (RepositoryItemPgSqlGeometryEdit), typeof (PgSqlClobEditViewInfo),
+        (BaseEditPainter) new ClobEditPainter(image2), false, image2);
+      PgSqlLobEditInfo.PgTextInfo = new EditorClassInfo("PgTextEdit", typeof (DevExpress.XtraEditors.TextEdit), typeof (RepositoryItemPgSqlTextEdit), typeof (TextEditViewInfo),
+        (BaseEditPainter) new TextEditPainter(), false);
+    }
+  }
+}

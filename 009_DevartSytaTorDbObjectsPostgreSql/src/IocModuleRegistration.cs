@@ -1,0 +1,30 @@
+using Devart.SytaTor.Common.PostgreSql;
+using Devart.SytaTor.PostgreSql;
+using Devart.SytaTor.Snapshot;
+using Devart.Shell;
+
+namespace Devart.SytaTor.DbObjects.PostgreSql
+{
+    [IocRegistration]
+    internal class IocModuleRegistration : IIocModuleRegistration
+    {
+		public void Register(IIocContainerBuilder builder)
+        {
+            builder.RegisterSingletone<PgSqlTypesCompatibility, TypesCompatibility>();
+            builder.RegisterSingletone<PgDbObjectTransformer, IDbObjectTransformer>();
+            // Registered with Register rather than RegisterSingletone, unlike most services here,
+            // as is PgDbObjectManager.
+            builder.Register<DbObjectHelper, IDbObjectDescriber>();
+            builder.RegisterSingletone<DbObjectSerializersFactory, ISerializersFactory>();
+            // DatabaseNamesProvider is shared as one instance behind
+            // Cache.DatabaseNamesRepository.
+            builder.RegisterSingletone<DatabaseNamesProvider, Cache.DatabaseNamesRepository>();
+            builder.RegisterSingletone<Cache.DbObjectCache, IDbObjectCache>();
+            builder.Register<PgDbObjectManager, IDbObjectManager>();
+            // Named registration under "NavigationRoot.ServerDbObject", so resolving
+            // IContainerObject by that key yields ServerDbObject as the server navigation root.
+            builder.Register<ServerDbObject, IContainerObject>("NavigationRoot.ServerDbObject");
+            builder.RegisterSingletone<PgSqlRestoreDataHelper, RestoreDataHelper>();
+        }
+    }
+}

@@ -1,0 +1,207 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+
+using Devart.Common;
+using Devart.Common.Compare;
+using Devart.Common.Descriptors;
+using Devart.Data.PostgreSql;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.PostgreSql;
+using Devart.Shell;
+using Devart.Shell.Comparison;
+
+namespace Devart.SytaTor.DbObjects.PostgreSql
+{
+    /// <summary>
+    /// Represents index in PostgreSql database.
+    /// </summary>
+    public class PgSqlIndex : DbIndex, IPgSqlIndexOptionsProvider, IScriptActionView
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PgSqlIndex"/> class.
+        /// </summary>
+        /// <param name="container">Inversion of control container.</param>
+        /// <param name="name">Name of the object.</param>
+        /// <param name="table">Table that belongs to index.</param>
+        public PgSqlIndex(IIocContainer container, string name, DbObject table)
+            : base(container, name, table)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PgSqlIndex"/> class.
+        /// </summary>
+        /// <param name="container">Inversion of control container.</param>
+        /// <param name="reader">Data reader from the database.</param>
+        /// <param name="table">Table that belongs to index.</param>
+        public PgSqlIndex(IIocContainer container, IDataReader reader, DbObject table)
+            : this(container, string.Empty, table)
+        {
+            this.InitializeFromReader(reader);
+        }
+        #endregion
+
+        #region Properties
+
+        public string Comment { get; set; }
+
+        [Browsable(false)]
+        public bool Deferrable { get; set; }
+
+        [Browsable(false)]
+        public bool Deferred { get; set; }
+
+        public bool IsDisabled { get; set; }
+
+        public bool IsUniqueConstraint { get; set; }
+
+        /// <summary>
+        /// Starts as an empty map, so callers can add entries without a null check. CopyTo does not
+        /// copy it.
+        /// </summary>
+        public Dictionary<string, int> KeyLengths { get; set; } = new Dictionary<string, int>();
+        #endregion
+
+        #region IDbObject Members
+
+        /// <summary>
+        /// Creates new database object, based on this database object.
+        /// </summary>
+        /// <param name="destinationObject">Destination object that contains the newly created object.</param>
+        /// <returns>Returns newly created database object.</returns>
+        public override IDbObject CloneTo(IDbObject destinationObject)
+        {
+            PgSqlIndex newItem = new PgSqlIndex(this.Container, this.Name, (DbObject)destinationObject);
+            this.CopyTo(newItem, false);
+            return newItem;
+        }
+
+        /// <summary>
+        /// Copies properties of the current database object to the <paramref name="o"/> database object.
+        /// </summary>
+        /// <param name="o">Database object where properties will be copied.</param>
+        /// <param name="copyOwner">Specifies whether to copy <see cref="DbObject.Owner"/> property.</param>
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            // Only IsDisabled is copied in addition to the base state. Comment, deferrability and
+            // the unique-constraint flag are not carried over to the clone.
+            base.CopyTo(o, copyOwner);
+
+            ((PgSqlIndex)o).IsDisabled = IsDisabled;
+        }
+
+        /// <summary>
+        /// Initializes this database object, based on the <paramref name="model"/> object model.
+        /// </summary>
+        /// <param name="model">Represents metadata from the database.</param>
+        protected override void InitializeFromModelInternal(IDbObjectModel model)
+        {
+            // The sequence of calls in this method is critical. 
+            Model = model;
+            base.InitializeFromModelInternal(model);
+        }
+
+        /// <summary>
+        /// Initializes this database object from a data reader.
+        /// </summary>
+        /// <param name="reader">Data reader from the database. The reader must be in a valid state.</param>
+        public override void InitializeFromReader(IDataReader reader)
+        {
+            base.InitializeFromReader(reader);
+            // These positional reads assume a fixed column order of oid, name, unique, constraint
+            // flag, deferrable, deferred.
+            ObjectId = reader.GetInt32(0);
+            this.Name = reader.GetString(1);
+            this.Unique = reader.GetBoolean(2);
+            this.IsUniqueConstraint = reader.GetBoolean(3);
+            // Amazon Redshift rows skip columns 4 and 5, so Deferrable and Deferred keep their
+            // default of false there.
+            if (!(bool)ServerInformation.GetProperty("IsAmazonRedshift"))
+            {
+                this.Deferrable = reader.GetBoolean(4);
+                this.Deferred = reader.GetBoolean(5);
+            }
+
+            this.ProcessColumns(reader, base.Columns);
+        }
+        #endregion
+
+        #region DbIndex overrides
+
+        protected override string GetColumnsSql(SchemaType schemaType, object[] criteria)
+        {
+            // Reads indkey, the array of 1-based table column numbers, for this index only.
+            return "SELECT\r\n" +
+                   "  pi.indexrelid, pi.indkey\r\n" +
+                   "FROM\r\n" +
+                   "  pg_index pi\r\n" +
+                   $"WHERE\r\n  pi.indexrelid IN ({ObjectId})\r\n" +
+                   "ORDER BY\r\n" +
+                   "  pi.indexrelid";
+        }
+
+        /// <summary>
+        /// Creates all the columns of this <see cref="DbIndex"/>object, based the data from the SchemaObjectCreateParams parameter.
+        /// </summary>
+        /// <param name="createParams">Parameters of the object to create.</param>
+        protected override void InternalCreateColumns(SchemaObjectCreateParams createParams)
+        {
+            ProcessColumns(createParams.DataReader, createParams.List);
+        }
+
+        private void ProcessColumns(IDataReader reader, IList list)
+        {
+            try
+            {
+                // In indkey, 0 marks an expression column, and those are skipped. A value i maps
+                // to table column i-1, so indkey {2,0,1} yields columns 1 and 0.
+                short[] columnOrdinals = (short[])reader.GetValue(reader.GetOrdinal("indkey"));
+                IDbTable Table = (IDbTable)OwnerObject;
+                foreach (IDbColumn column in columnOrdinals.Where(i => i > 0).Select(i => Table.Columns[i - 1]))
+                {
+                    list.Add(column);
+                    // Members of a unique index are flagged as unique on the table column itself,
+                    // and IsDependencyApplicable later relies on that flag.
+                    if (this.Unique)
+                        ((DbColumn)column).IsUnique = true;
+                }
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                // If a column number falls outside the loaded table columns, the partial list is
+                // dropped and the index is left with no columns. Columns already marked unique
+                // stay marked.
+                list.Clear();
+            }
+        }
+
+        #endregion
+
+        #region IScriptActionView Members
+
+        /// <inheritdoc />
+        public override string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
+        {
+            return new PgSqlIndexDdlGenerator().ActionScript(action, options, serverInformation, this.NameConverter);
+        }
+
+        /// <inheritdoc />
+        public override string GetActionSynopsis(ScriptAction action)
+        {
+            return new PgSqlIndexDdlGenerator().ActionSynopsis(action);
+        }
+
+        /// <inheritdoc />
+        public override string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
+        {
+            return new PgSqlIndexDdlGenerator().GetActionDescription(action, options, serverInformation);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml;
+using Devart.SytaTor.DbObjects.PostgreSql;
+using Devart.SytaTor.Snapshot;
+using Devart.Shell;
+
+namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
+{
+	/// <summary>
+	/// Reads the parameter Oid and default value. A missing or invalid Oid becomes 0.
+	/// </summary>
+	public sealed class PgSqlParameterSnapshotReader : DbParameterSnapshotDeserializeReader
+	{
+		public PgSqlParameterSnapshotReader(IIocContainer container)
+			: base(container)
+		{
+		}
+
+		protected override void ReadMetaData(XmlReader reader, ISnapshotContext snapshotContext, object obj)
+		{
+			PgSqlParameter param = (PgSqlParameter)obj;
+			switch (reader.Name)
+			{
+				case "Oid":
+					param.ObjectId = SnapshotUtils.DeserializeLong(reader, 0L);
+					break;
+				case "DefaultValue":
+					param.DefaultValue = SnapshotUtils.ReadField(reader);
+					break;
+				default:
+					base.ReadMetaData(reader, snapshotContext, obj);
+					break;
+			}
+		}
+	}
+}

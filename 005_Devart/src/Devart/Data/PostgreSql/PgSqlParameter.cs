@@ -286,6 +286,12 @@ namespace Devart.Data.PostgreSql
       }
     }
 
+    // Whether a type was given, as opposed to one inferred from Value.
+    internal bool PgSqlTypeSet
+    {
+      get { return _pgSqlType != 0; }
+    }
+
     internal int TypeOid
     {
       get

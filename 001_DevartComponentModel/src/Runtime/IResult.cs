@@ -14,6 +14,8 @@ namespace Devart.ComponentModel.Runtime
     {
         Success,
 
+        None = Success,
+
         Notice,
 
         Debug,
@@ -34,6 +36,10 @@ namespace Devart.ComponentModel.Runtime
 
         CriticalError = 20,
 
+        Critical = CriticalError,
+
         FatalError = 25,
+
+        Fatal = FatalError,
     }
 }

@@ -1,0 +1,898 @@
+// Stands for the DevExpress WinForms suite (DevExpress.XtraGrid views): the tabular GridView and the
+// WinExplorerView with their view infos, painters, hit info and column customization forms; a small
+// working replacement over System.Windows.Forms with only the members the callers in this program use.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Registrator;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid.Customization;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsView
+    {
+        public bool ShowColumnHeaders { get; set; } = true;
+
+        public bool ShowAutoFilterRow { get; set; }
+
+        public bool ShowGroupPanel { get; set; }
+
+        public bool ShowIndicator { get; set; }
+    }
+
+    public class GridOptionsCustomization
+    {
+        public DefaultBoolean UseAdvancedCustomizationForm { get; set; } = DefaultBoolean.Default;
+
+        public bool AllowSort { get; set; } = true;
+    }
+
+    public class GridOptionsFind
+    {
+        public bool AlwaysVisible { get; set; }
+    }
+
+    /// <summary>
+    /// Rows and columns in a table.
+    /// </summary>
+    public class GridView : ColumnView
+    {
+        private int topRowIndex;
+        private CustomizationForm customizationForm;
+
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+
+        public new OptionsLayoutGrid OptionsLayout
+        {
+            get { return (OptionsLayoutGrid)base.OptionsLayout; }
+        }
+
+        protected override OptionsLayoutBase CreateOptionsLayout()
+        {
+            return new OptionsLayoutGrid();
+        }
+
+        protected override string ViewName
+        {
+            get { return "GridView"; }
+        }
+
+        internal override BaseInfoRegistrator DefaultRegistrator
+        {
+            get { return new GridInfoRegistrator(); }
+        }
+
+        public new GridViewInfo ViewInfo
+        {
+            get { return (GridViewInfo)base.ViewInfo; }
+        }
+
+        public bool IsFindPanelVisible
+        {
+            get { return OptionsFind.AlwaysVisible; }
+        }
+
+        public int TopRowIndex
+        {
+            get { return topRowIndex; }
+            set
+            {
+                int max = Math.Max(0, RowCount - Math.Max(1, ViewInfo.VisibleRowCount));
+                int index = Math.Max(0, Math.Min(value, max));
+                if (index == topRowIndex)
+                    return;
+                topRowIndex = index;
+                LayoutChanged();
+            }
+        }
+
+        public override void MakeRowVisible(int rowHandle)
+        {
+            if (!IsDataRow(rowHandle))
+                return;
+            EnsureViewInfo();
+            int visibleRows = Math.Max(1, ViewInfo.VisibleRowCount);
+            if (rowHandle < topRowIndex)
+                TopRowIndex = rowHandle;
+            else if (rowHandle >= topRowIndex + visibleRows)
+                TopRowIndex = rowHandle - visibleRows + 1;
+            else
+                Invalidate();
+        }
+
+        protected override void VisualClientNotifyDataRefresh()
+        {
+            if (topRowIndex >= RowCount)
+                topRowIndex = Math.Max(0, RowCount - 1);
+            base.VisualClientNotifyDataRefresh();
+        }
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            EnsureViewInfo();
+            return ViewInfo.CalcHitInfo(point);
+        }
+
+        public GridHitInfo CalcHitInfo(int x, int y)
+        {
+            return CalcHitInfo(new Point(x, y));
+        }
+
+        /// <summary>
+        /// Height that shows every row within the given bounds, at most their height.
+        /// </summary>
+        public int CalcRealViewHeight(Rectangle viewRect, bool min)
+        {
+            using (Graphics graphics = GridControl != null && GridControl.IsHandleCreated ? GridControl.CreateGraphics() : Graphics.FromHwnd(IntPtr.Zero))
+            {
+                var info = (GridViewInfo)ViewInfo;
+                info.Calc(graphics, viewRect);
+                int height = info.RowsTop - viewRect.Top + info.RowHeight * RowCount + 2;
+                info.IsReady = false;
+                return Math.Min(viewRect.Height, height);
+            }
+        }
+
+        public bool IsAdvancedCustomization
+        {
+            get { return OptionsCustomization.UseAdvancedCustomizationForm == DefaultBoolean.True; }
+        }
+
+        public CustomizationForm CustomizationForm
+        {
+            get { return customizationForm; }
+        }
+
+        protected virtual CustomizationForm CreateCustomizationForm()
+        {
+            return IsAdvancedCustomization ? new AdvancedCustomizationForm(this) : new CustomizationForm(this);
+        }
+
+        public void ShowCustomization()
+        {
+            Point location = GridControl != null ? GridControl.PointToScreen(new Point(GridControl.Width / 2, 0)) : Point.Empty;
+            ShowCustomization(location);
+        }
+
+        public void ShowCustomization(Point screenLocation)
+        {
+            if (customizationForm == null || customizationForm.IsDisposed)
+            {
+                customizationForm = CreateCustomizationForm();
+                customizationForm.FormClosed += (s, e) => customizationForm = null;
+            }
+            customizationForm.ShowCustomization(screenLocation);
+        }
+
+        public void HideCustomization()
+        {
+            customizationForm?.Close();
+            customizationForm = null;
+        }
+
+        internal override void OnScroll(int topRow)
+        {
+            TopRowIndex = topRow;
+        }
+
+        internal override void OnMouseWheel(MouseEventArgs e)
+        {
+            TopRowIndex -= e.Delta / 120 * 3;
+        }
+
+        /// <summary>
+        /// A header click sorts by that column (again: reverses); a right click on the headers opens
+        /// the column chooser. A row click focuses and selects the row: Ctrl toggles it, Shift
+        /// selects the range from the focused row.
+        /// </summary>
+        internal override void OnMouseDown(MouseEventArgs e)
+        {
+            GridHitInfo hit = CalcHitInfo(e.Location);
+            if (hit.InColumnPanel)
+            {
+                if (e.Button == MouseButtons.Right && GridControl != null)
+                    ShowCustomization(GridControl.PointToScreen(e.Location));
+                else if (e.Button == MouseButtons.Left && hit.Column != null && OptionsCustomization.AllowSort)
+                {
+                    ColumnSortOrder order = hit.Column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+                    if ((Control.ModifierKeys & Keys.Shift) == 0)
+                    {
+                        foreach (GridColumn column in Columns.Where(c => c != hit.Column))
+                            column.SetSortCore(ColumnSortOrder.None, -1);
+                        hit.Column.SetSortCore(hit.Column.SortOrder, 0);
+                    }
+                    hit.Column.SortOrder = order;
+                }
+                return;
+            }
+            if (!hit.InRow)
+                return;
+            FocusedColumn = hit.Column ?? FocusedColumn;
+            FocusRow(hit.RowHandle, Control.ModifierKeys);
+        }
+
+        internal override void OnKeyDown(KeyEventArgs e)
+        {
+            int page = Math.Max(1, ViewInfo.VisibleRowCount - 1);
+            int target;
+            switch (e.KeyCode)
+            {
+                case Keys.Up:
+                    target = FocusedRowHandle - 1;
+                    break;
+                case Keys.Down:
+                    target = FocusedRowHandle + 1;
+                    break;
+                case Keys.PageUp:
+                    target = FocusedRowHandle - page;
+                    break;
+                case Keys.PageDown:
+                    target = FocusedRowHandle + page;
+                    break;
+                case Keys.Home:
+                    target = 0;
+                    break;
+                case Keys.End:
+                    target = RowCount - 1;
+                    break;
+                default:
+                    return;
+            }
+            if (RowCount == 0)
+                return;
+            e.Handled = true;
+            FocusRow(Math.Max(0, Math.Min(RowCount - 1, target)), e.Modifiers);
+        }
+
+        private void FocusRow(int rowHandle, Keys modifiers)
+        {
+            int prev = FocusedRowHandle;
+            if (IsMultiSelect)
+            {
+                BeginSelection();
+                try
+                {
+                    if ((modifiers & Keys.Control) != 0)
+                    {
+                        if (IsRowSelected(rowHandle))
+                            UnselectRow(rowHandle);
+                        else
+                            SelectRow(rowHandle);
+                    }
+                    else if ((modifiers & Keys.Shift) != 0 && IsDataRow(prev))
+                    {
+                        ClearSelection();
+                        for (int i = Math.Min(prev, rowHandle); i <= Math.Max(prev, rowHandle); i++)
+                            SelectRow(i);
+                    }
+                    else
+                    {
+                        ClearSelection();
+                        SelectRow(rowHandle);
+                    }
+                    FocusedRowHandle = rowHandle;
+                }
+                finally
+                {
+                    EndSelection();
+                }
+            }
+            else
+                FocusedRowHandle = rowHandle;
+            MakeRowVisible(rowHandle);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public enum GridHitTest
+    {
+        None,
+        Column,
+        RowCell,
+        Row,
+        EmptyRow
+    }
+
+    /// <summary>
+    /// What lies under a point of a grid view.
+    /// </summary>
+    public class GridHitInfo
+    {
+        public GridHitTest HitTest { get; set; }
+
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+
+        public GridColumn Column { get; set; }
+
+        public Point HitPoint { get; set; }
+
+        public bool InRow
+        {
+            get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell; }
+        }
+
+        public bool InRowCell
+        {
+            get { return HitTest == GridHitTest.RowCell; }
+        }
+
+        public bool InColumnPanel
+        {
+            get { return HitTest == GridHitTest.Column; }
+        }
+    }
+
+    public class GridRowInfo
+    {
+        public GridRowInfo(int rowHandle, Rectangle bounds)
+        {
+            RowHandle = rowHandle;
+            Bounds = bounds;
+        }
+
+        public int RowHandle { get; }
+
+        public Rectangle Bounds { get; }
+    }
+
+    public class GridRowInfoCollection : List<GridRowInfo>
+    {
+        public GridRowInfo GetInfoByHandle(int rowHandle)
+        {
+            return this.FirstOrDefault(r => r.RowHandle == rowHandle);
+        }
+    }
+
+    public class GridColumnInfoArgs
+    {
+        public GridColumnInfoArgs(GridColumn column, Rectangle bounds)
+        {
+            Column = column;
+            Bounds = bounds;
+        }
+
+        public GridColumn Column { get; }
+
+        public Rectangle Bounds { get; }
+    }
+
+    public class GridViewRects
+    {
+        public Rectangle GroupPanel { get; set; }
+
+        public Rectangle ColumnPanel { get; set; }
+
+        public Rectangle Rows { get; set; }
+    }
+
+    public class GridViewAppearances
+    {
+        public AppearanceObject Row { get; } = new AppearanceObject();
+
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject { BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
+
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject { BackColor = SystemColors.Highlight, ForeColor = SystemColors.HighlightText };
+
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject { BackColor = Color.FromArgb(204, 228, 247), ForeColor = SystemColors.WindowText };
+
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject { BackColor = SystemColors.ControlLight, ForeColor = SystemColors.GrayText };
+    }
+
+    /// <summary>
+    /// Where the group panel, headers and rows of a grid view lie.
+    /// </summary>
+    public class GridViewInfo : BaseViewInfo
+    {
+        public GridViewInfo(GridView gridView)
+            : base(gridView)
+        {
+        }
+
+        public new GridView View
+        {
+            get { return (GridView)base.View; }
+        }
+
+        public GridViewAppearances PaintAppearance { get; } = new GridViewAppearances();
+
+        public GridViewRects ViewRects { get; } = new GridViewRects();
+
+        public GridRowInfoCollection RowsInfo { get; } = new GridRowInfoCollection();
+
+        public List<GridColumnInfoArgs> ColumnsInfo { get; } = new List<GridColumnInfoArgs>();
+
+        public int ColumnRowHeight { get; private set; }
+
+        public int RowHeight { get; private set; }
+
+        public int RowsTop { get; private set; }
+
+        public int VisibleRowCount { get; private set; }
+
+        public Rectangle FindPanelBounds { get; protected set; }
+
+        public override void Calc(Graphics g, Rectangle bounds)
+        {
+            base.Calc(g, bounds);
+            Font font = PaintAppearance.Row.Font;
+            RowHeight = (int)Math.Ceiling(font.GetHeight(g)) + 6;
+            ColumnRowHeight = RowHeight + 2;
+            Rectangle client = ClientBounds;
+            int top = client.Top;
+
+            ViewRects.GroupPanel = View.OptionsView.ShowGroupPanel ? new Rectangle(client.Left, top, client.Width, RowHeight * 2) : Rectangle.Empty;
+            top += ViewRects.GroupPanel.Height;
+            FindPanelBounds = View.IsFindPanelVisible ? new Rectangle(client.Left, top, client.Width, RowHeight + 8) : Rectangle.Empty;
+            top += FindPanelBounds.Height;
+
+            ColumnsInfo.Clear();
+            int x = client.Left;
+            foreach (GridColumn column in View.VisibleColumns)
+            {
+                ColumnsInfo.Add(new GridColumnInfoArgs(column, new Rectangle(x, top, column.Width, ColumnRowHeight)));
+                x += column.Width;
+            }
+            ViewRects.ColumnPanel = View.OptionsView.ShowColumnHeaders ? new Rectangle(client.Left, top, client.Width, ColumnRowHeight) : Rectangle.Empty;
+            top += ViewRects.ColumnPanel.Height;
+
+            RowsInfo.Clear();
+            if (View.OptionsView.ShowAutoFilterRow)
+            {
+                RowsInfo.Add(new GridRowInfo(GridControl.AutoFilterRowHandle, new Rectangle(client.Left, top, client.Width, RowHeight)));
+                top += RowHeight;
+            }
+            RowsTop = top;
+            ViewRects.Rows = new Rectangle(client.Left, top, client.Width, Math.Max(0, client.Bottom - top));
+            VisibleRowCount = Math.Max(1, ViewRects.Rows.Height / Math.Max(1, RowHeight));
+            for (int handle = View.TopRowIndex; handle < View.RowCount && top < client.Bottom; handle++)
+            {
+                RowsInfo.Add(new GridRowInfo(handle, new Rectangle(client.Left, top, client.Width, RowHeight)));
+                top += RowHeight;
+            }
+            View.GridControl?.UpdateScrollBar(View.RowCount, VisibleRowCount, View.TopRowIndex);
+        }
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            var hit = new GridHitInfo { HitPoint = point };
+            GridColumnInfoArgs columnInfo = ColumnsInfo.FirstOrDefault(c => point.X >= c.Bounds.Left && point.X < c.Bounds.Right);
+            if (ViewRects.ColumnPanel.Contains(point))
+            {
+                hit.HitTest = GridHitTest.Column;
+                hit.Column = columnInfo?.Column;
+                return hit;
+            }
+            GridRowInfo row = RowsInfo.FirstOrDefault(r => r.Bounds.Contains(point));
+            if (row != null)
+            {
+                hit.RowHandle = row.RowHandle;
+                hit.Column = columnInfo?.Column;
+                hit.HitTest = columnInfo != null ? GridHitTest.RowCell : GridHitTest.Row;
+            }
+            else if (ViewRects.Rows.Contains(point))
+                hit.HitTest = GridHitTest.EmptyRow;
+            return hit;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.Drawing
+{
+    /// <summary>
+    /// Draws a grid view: group panel, headers with sort marks, rows with focus and selection.
+    /// </summary>
+    public class GridPainter : BaseViewPainter
+    {
+        public GridPainter(GridView view)
+            : base(view)
+        {
+        }
+
+        public GridView View
+        {
+            get { return (GridView)BaseViewCore; }
+        }
+
+        public override void Draw(ViewDrawArgs ee)
+        {
+            var info = (GridViewInfo)ee.ViewInfo;
+            GridView view = info.View;
+            var cache = ee.Cache;
+            cache.FillRectangle(info.PaintAppearance.Row.BackColor, info.Bounds);
+            cache.DrawRectangle(cache.GetPen(SystemColors.ControlDark), new Rectangle(info.Bounds.X, info.Bounds.Y, info.Bounds.Width - 1, info.Bounds.Height - 1));
+            using (var format = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
+            {
+                if (!info.ViewRects.GroupPanel.IsEmpty)
+                {
+                    cache.FillRectangle(info.PaintAppearance.GroupPanel.BackColor, info.ViewRects.GroupPanel);
+                }
+                if (view.OptionsView.ShowColumnHeaders)
+                {
+                    cache.FillRectangle(info.PaintAppearance.HeaderPanel.BackColor, info.ViewRects.ColumnPanel);
+                    foreach (GridColumnInfoArgs column in info.ColumnsInfo)
+                    {
+                        string caption = column.Column.GetCaption();
+                        if (column.Column.SortOrder == ColumnSortOrder.Ascending)
+                            caption += " \u25B2";
+                        else if (column.Column.SortOrder == ColumnSortOrder.Descending)
+                            caption += " \u25BC";
+                        cache.DrawString(caption, info.PaintAppearance.HeaderPanel.Font, cache.GetSolidBrush(info.PaintAppearance.HeaderPanel.ForeColor), Rectangle.Inflate(column.Bounds, -3, 0), format);
+                        cache.DrawLine(cache.GetPen(SystemColors.ControlDark), new Point(column.Bounds.Right - 1, column.Bounds.Top), new Point(column.Bounds.Right - 1, column.Bounds.Bottom - 1));
+                    }
+                    cache.DrawLine(cache.GetPen(SystemColors.ControlDark), new Point(info.ViewRects.ColumnPanel.Left, info.ViewRects.ColumnPanel.Bottom - 1), new Point(info.ViewRects.ColumnPanel.Right, info.ViewRects.ColumnPanel.Bottom - 1));
+                }
+                foreach (GridRowInfo row in info.RowsInfo)
+                {
+                    AppearanceObject appearance = info.PaintAppearance.Row;
+                    if (row.RowHandle == view.FocusedRowHandle && view.GridControl != null && view.GridControl.Focused)
+                        appearance = info.PaintAppearance.FocusedRow;
+                    else if (view.IsRowSelected(row.RowHandle) || row.RowHandle == view.FocusedRowHandle)
+                        appearance = info.PaintAppearance.SelectedRow;
+                    cache.FillRectangle(appearance.BackColor, row.Bounds);
+                    if (view.IsDataRow(row.RowHandle))
+                    {
+                        foreach (GridColumnInfoArgs column in info.ColumnsInfo)
+                        {
+                            var cell = new Rectangle(column.Bounds.Left + 3, row.Bounds.Top, column.Bounds.Width - 6, row.Bounds.Height);
+                            cache.DrawString(view.GetRowCellDisplayText(row.RowHandle, column.Column), appearance.Font, cache.GetSolidBrush(appearance.ForeColor), cell, format);
+                        }
+                    }
+                    cache.DrawLine(cache.GetPen(SystemColors.ControlLight), new Point(row.Bounds.Left, row.Bounds.Bottom - 1), new Point(row.Bounds.Right, row.Bounds.Bottom - 1));
+                }
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Customization
+{
+    /// <summary>
+    /// Base of the forms that let the user show and hide a view's columns.
+    /// </summary>
+    public class CustomizationFormBase : Form
+    {
+        public CustomizationFormBase()
+        {
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
+            Size = new Size(220, 280);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.Customization
+{
+    /// <summary>
+    /// Lists the hidden columns; a double click shows one again.
+    /// </summary>
+    public class CustomizationForm : DevExpress.XtraEditors.Customization.CustomizationFormBase
+    {
+        private readonly ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+
+        public CustomizationForm(GridView view)
+        {
+            View = view;
+            Text = "Customization";
+            Controls.Add(list);
+            list.DoubleClick += (s, e) =>
+            {
+                if (list.SelectedItem is GridColumn column)
+                {
+                    column.Visible = true;
+                    InitCustomizationForm();
+                }
+            };
+        }
+
+        public GridView View { get; }
+
+        public Control ControlOwner
+        {
+            get { return View.GridControl; }
+        }
+
+        /// <summary>
+        /// The form may take the grid's form as its owner only when the grid sits on a form.
+        /// </summary>
+        protected bool AllowSetOwnerForm
+        {
+            get { return ControlOwner != null && ControlOwner.FindForm() != null; }
+        }
+
+        protected virtual void InitCustomizationForm()
+        {
+            list.BeginUpdate();
+            list.Items.Clear();
+            foreach (GridColumn column in View.Columns.Where(c => !c.Visible))
+                list.Items.Add(column);
+            list.EndUpdate();
+        }
+
+        /// <summary>
+        /// Keeps the form on the screen that holds the given point.
+        /// </summary>
+        protected Point CalcLocation(Point location)
+        {
+            Rectangle screen = Screen.FromPoint(location).WorkingArea;
+            int x = Math.Max(screen.Left, Math.Min(location.X, screen.Right - Width));
+            int y = Math.Max(screen.Top, Math.Min(location.Y, screen.Bottom - Height));
+            return new Point(x, y);
+        }
+
+        public virtual void ShowCustomization(Point location)
+        {
+            InitCustomizationForm();
+            Location = CalcLocation(location);
+            Form owner = AllowSetOwnerForm ? ControlOwner.FindForm() : null;
+            if (owner != null)
+                Show(owner);
+            else
+                Show();
+        }
+
+        protected ListBox ColumnList
+        {
+            get { return list; }
+        }
+    }
+
+    /// <summary>
+    /// Lists every column with a check box that shows or hides it.
+    /// </summary>
+    public class AdvancedCustomizationForm : CustomizationForm
+    {
+        private readonly CheckedListBox checkList = new CheckedListBox { Dock = DockStyle.Fill, IntegralHeight = false, CheckOnClick = true };
+        private bool filling;
+
+        public AdvancedCustomizationForm(GridView view)
+            : base(view)
+        {
+            ColumnList.Visible = false;
+            Controls.Add(checkList);
+            checkList.BringToFront();
+            checkList.ItemCheck += (s, e) =>
+            {
+                if (!filling && checkList.Items[e.Index] is GridColumn column)
+                    column.Visible = e.NewValue == CheckState.Checked;
+            };
+        }
+
+        protected override void InitCustomizationForm()
+        {
+            filling = true;
+            checkList.BeginUpdate();
+            checkList.Items.Clear();
+            foreach (GridColumn column in View.Columns)
+                checkList.Items.Add(column, column.Visible);
+            checkList.EndUpdate();
+            filling = false;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.WinExplorer
+{
+    public class WinExplorerViewColumns
+    {
+        public GridColumn TextColumn { get; set; }
+
+        public GridColumn DescriptionColumn { get; set; }
+    }
+
+    /// <summary>
+    /// Rows shown as a list of items, each the text of the text column.
+    /// </summary>
+    public class WinExplorerView : ColumnView
+    {
+        private int topRowIndex;
+
+        public WinExplorerViewColumns ColumnSet { get; } = new WinExplorerViewColumns();
+
+        protected override string ViewName
+        {
+            get { return "WinExplorerView"; }
+        }
+
+        internal override BaseInfoRegistrator DefaultRegistrator
+        {
+            get { return new WinExplorerViewInfoRegistrator(); }
+        }
+
+        public DevExpress.XtraGrid.Views.WinExplorer.ViewInfo.WinExplorerViewInfo ViewInfo
+        {
+            get { return (DevExpress.XtraGrid.Views.WinExplorer.ViewInfo.WinExplorerViewInfo)base.ViewInfo; }
+        }
+
+        internal int TopRowIndex
+        {
+            get { return topRowIndex; }
+        }
+
+        public string GetItemText(int rowHandle)
+        {
+            GridColumn column = ColumnSet.TextColumn ?? VisibleColumns.FirstOrDefault();
+            if (column != null)
+                return GetRowCellDisplayText(rowHandle, column);
+            return Convert.ToString(GetRow(rowHandle));
+        }
+
+        internal override void OnScroll(int topRow)
+        {
+            topRowIndex = Math.Max(0, Math.Min(topRow, Math.Max(0, RowCount - 1)));
+            LayoutChanged();
+        }
+
+        internal override void OnMouseWheel(MouseEventArgs e)
+        {
+            OnScroll(topRowIndex - e.Delta / 120 * 3);
+        }
+
+        internal override void OnMouseDown(MouseEventArgs e)
+        {
+            EnsureViewInfo();
+            DevExpress.XtraGrid.Views.WinExplorer.ViewInfo.WinExplorerItemViewInfo item = ViewInfo.Items.FirstOrDefault(i => i.Bounds.Contains(e.Location));
+            if (item == null)
+                return;
+            if (IsMultiSelect)
+            {
+                BeginSelection();
+                try
+                {
+                    if ((Control.ModifierKeys & Keys.Control) == 0)
+                        ClearSelection();
+                    SelectRow(item.RowHandle);
+                }
+                finally
+                {
+                    EndSelection();
+                }
+            }
+            FocusedRowHandle = item.RowHandle;
+        }
+
+        internal override void OnKeyDown(KeyEventArgs e)
+        {
+            if (RowCount == 0)
+                return;
+            if (e.KeyCode == Keys.Up)
+                FocusedRowHandle = Math.Max(0, FocusedRowHandle - 1);
+            else if (e.KeyCode == Keys.Down)
+                FocusedRowHandle = Math.Min(RowCount - 1, FocusedRowHandle + 1);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.WinExplorer.ViewInfo
+{
+    public class WinExplorerItemViewInfo
+    {
+        public WinExplorerItemViewInfo(int rowHandle, Rectangle bounds, string text)
+        {
+            Row = new RowReference(rowHandle);
+            Bounds = bounds;
+            Text = text;
+        }
+
+        public RowReference Row { get; }
+
+        public int RowHandle
+        {
+            get { return Row.RowHandle; }
+        }
+
+        public Rectangle Bounds { get; }
+
+        public string Text { get; }
+
+        public class RowReference
+        {
+            public RowReference(int rowHandle)
+            {
+                RowHandle = rowHandle;
+            }
+
+            public int RowHandle { get; }
+        }
+    }
+
+    /// <summary>
+    /// Where the items of a WinExplorerView lie: one line per row.
+    /// </summary>
+    public class WinExplorerViewInfo : BaseViewInfo
+    {
+        public WinExplorerViewInfo(WinExplorerView view)
+            : base(view)
+        {
+        }
+
+        public new WinExplorerView View
+        {
+            get { return (WinExplorerView)base.View; }
+        }
+
+        public List<WinExplorerItemViewInfo> Items { get; } = new List<WinExplorerItemViewInfo>();
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public override void Calc(Graphics g, Rectangle bounds)
+        {
+            base.Calc(g, bounds);
+            Items.Clear();
+            int height = (int)Math.Ceiling(Appearance.Font.GetHeight(g)) + 10;
+            int top = ClientBounds.Top;
+            for (int handle = View.TopRowIndex; handle < View.RowCount && top < ClientBounds.Bottom; handle++)
+            {
+                Items.Add(new WinExplorerItemViewInfo(handle, new Rectangle(ClientBounds.Left, top, ClientBounds.Width, height), View.GetItemText(handle)));
+                top += height;
+            }
+            View.GridControl?.UpdateScrollBar(View.RowCount, Math.Max(1, ClientBounds.Height / height), View.TopRowIndex);
+        }
+
+        protected WinExplorerItemViewInfo GetItemByRow(int rowHandle)
+        {
+            return Items.FirstOrDefault(i => i.RowHandle == rowHandle);
+        }
+    }
+
+    public class SkinWinExplorerViewInfo : WinExplorerViewInfo
+    {
+        public SkinWinExplorerViewInfo(WinExplorerView view)
+            : base(view)
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.WinExplorer.Drawing
+{
+    public class WinExplorerViewPainter : BaseViewPainter
+    {
+        public WinExplorerViewPainter(WinExplorerView view)
+            : base(view)
+        {
+        }
+
+        public override void Draw(ViewDrawArgs ee)
+        {
+            var info = (ViewInfo.WinExplorerViewInfo)ee.ViewInfo;
+            WinExplorerView view = info.View;
+            ee.Cache.FillRectangle(info.Appearance.BackColor, info.Bounds);
+            using (var format = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
+            {
+                foreach (ViewInfo.WinExplorerItemViewInfo item in info.Items)
+                {
+                    bool focused = item.RowHandle == view.FocusedRowHandle;
+                    if (focused || view.IsRowSelected(item.RowHandle))
+                        ee.Cache.FillRectangle(focused ? SystemColors.Highlight : Color.FromArgb(204, 228, 247), item.Bounds);
+                    ee.Cache.DrawString(item.Text, info.Appearance.Font, ee.Cache.GetSolidBrush(focused ? SystemColors.HighlightText : info.Appearance.ForeColor), Rectangle.Inflate(item.Bounds, -4, 0), format);
+                }
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.WinExplorer.Handler
+{
+    public class WinExplorerViewHandler : DevExpress.XtraGrid.Views.Base.Handler.BaseViewHandler
+    {
+        public WinExplorerViewHandler(WinExplorerView view)
+            : base(view)
+        {
+        }
+    }
+}

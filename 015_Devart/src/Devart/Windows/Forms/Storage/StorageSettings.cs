@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+
+namespace Devart.Windows.Forms.Storage
+{
+  /// <summary>
+  /// Where user settings of the controls are kept. The folder is created on first use.
+  /// </summary>
+  public static class StorageSettings
+  {
+    private static string layoutStoragePath;
+
+    /// <summary>
+    /// Folder of the saved view layouts; by default "Layouts" under the application's folder in
+    /// the user's application data.
+    /// </summary>
+    public static string LayoutStoragePath
+    {
+      get
+      {
+        string path = layoutStoragePath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PgSqlTools", "Layouts");
+        Directory.CreateDirectory(path);
+        return path;
+      }
+      set { layoutStoragePath = value; }
+    }
+  }
+}

@@ -170,20 +170,27 @@ namespace Devart.Common
       }
     }
 
+    /// <summary>
+    /// Makes the insert, update and delete commands from the select command. The adapter gets
+    /// copies: the builder would otherwise rewrite its own commands for each row and drop the
+    /// RETURNING clause that reads saved rows back.
+    /// </summary>
     private void PrepareUpdateCommands(DbDataAdapter adapter)
     {
+      adapter.InsertCommand = null;
+      adapter.UpdateCommand = null;
+      adapter.DeleteCommand = null;
       using (DbCommandBuilder builder = CreateCommandBuilder(adapter))
       {
         builder.ConflictOption = conflictOption;
-        builder.SetAllValues = false;
         if (!Quoted)
         {
           builder.QuotePrefix = string.Empty;
           builder.QuoteSuffix = string.Empty;
         }
-        DbCommand insert = builder.GetInsertCommand();
-        DbCommand update = builder.GetUpdateCommand();
-        DbCommand delete = builder.GetDeleteCommand();
+        DbCommand insert = (DbCommand)((ICloneable)builder.GetInsertCommand()).Clone();
+        DbCommand update = (DbCommand)((ICloneable)builder.GetUpdateCommand()).Clone();
+        DbCommand delete = (DbCommand)((ICloneable)builder.GetDeleteCommand()).Clone();
         if (refreshMode != RefreshRowMode.None)
         {
           insert.CommandText += " RETURNING *";
@@ -191,6 +198,13 @@ namespace Devart.Common
           update.CommandText += " RETURNING *";
           update.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
         }
+        else
+        {
+          insert.UpdatedRowSource = UpdateRowSource.None;
+          update.UpdatedRowSource = UpdateRowSource.None;
+        }
+        delete.UpdatedRowSource = UpdateRowSource.None;
+        builder.DataAdapter = null;
         adapter.InsertCommand = insert;
         adapter.UpdateCommand = update;
         adapter.DeleteCommand = delete;

@@ -458,7 +458,20 @@ namespace Devart.Data.PostgreSql
       clone.fetchAll = fetchAll;
       clone.parameterPrefixes = parameterPrefixes;
       foreach (PgSqlParameter parameter in parameters)
-        clone.Parameters.Add(parameter.Clone());
+      {
+        // A type inferred from the current value is not fixed on the copy.
+        PgSqlParameter copy = new PgSqlParameter();
+        copy.ParameterName = parameter.ParameterName;
+        if (parameter.PgSqlTypeSet)
+          copy.PgSqlType = parameter.PgSqlType;
+        copy.Size = parameter.Size;
+        copy.Direction = parameter.Direction;
+        copy.Value = parameter.Value;
+        copy.SourceColumn = parameter.SourceColumn;
+        copy.SourceVersion = parameter.SourceVersion;
+        copy.SourceColumnNullMapping = parameter.SourceColumnNullMapping;
+        clone.Parameters.Add(copy);
+      }
       return clone;
     }
   }

@@ -165,9 +165,15 @@ namespace Devart.Data.PostgreSql
       return (PgSqlCommand)base.GetDeleteCommand();
     }
 
+    /// <summary>
+    /// Gives the parameter the PostgreSQL type of its column; a type without a PgSqlType is left
+    /// to the value.
+    /// </summary>
     protected override void ApplyParameterInfo(DbParameter parameter, DataRow row, StatementType statementType, bool whereClause)
     {
-      // The type is left to the value, so provider-specific values go in their text form.
+      PgSqlType type = PgSqlUtils.DataTypeNameToPgSqlType(row["DataTypeName"] as string);
+      if (type != 0)
+        ((PgSqlParameter)parameter).PgSqlType = type;
     }
 
     protected override string GetParameterName(int parameterOrdinal)
@@ -187,14 +193,8 @@ namespace Devart.Data.PostgreSql
 
     protected override DataTable GetSchemaTable(DbCommand sourceCommand)
     {
-      DataTable schema;
       using (DbDataReader reader = sourceCommand.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
-        schema = reader.GetSchemaTable();
-      // Columns of the table without a base column (expressions) cannot be written back.
-      foreach (DataRow row in schema.Rows)
-        if (row["BaseColumnName"] == DBNull.Value || row["BaseTableName"] == DBNull.Value)
-          row["IsReadOnly"] = true;
-      return schema;
+        return reader.GetSchemaTable();
     }
 
     protected override void SetRowUpdatingHandler(DbDataAdapter adapter)

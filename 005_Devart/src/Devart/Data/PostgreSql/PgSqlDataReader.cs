@@ -159,8 +159,11 @@ namespace Devart.Data.PostgreSql
     {
       if (inner.IsDBNull(ordinal))
         return DBNull.Value;
-      if (inner.GetDataTypeName(ordinal) == "interval")
+      string dataTypeName = inner.GetDataTypeName(ordinal);
+      if (dataTypeName == "interval")
         return inner.GetFieldValue<NpgsqlTypes.NpgsqlInterval>(ordinal);
+      if (dataTypeName == "inet")
+        return inner.GetFieldValue<NpgsqlTypes.NpgsqlInet>(ordinal);
       return inner.GetValue(ordinal);
     }
 
@@ -304,9 +307,22 @@ namespace Devart.Data.PostgreSql
       throw new InvalidCastException("Column " + GetName(ordinal) + " is not an array.");
     }
 
+    /// <summary>
+    /// Describes the columns; a column that maps to a table column counts as writable, an
+    /// expression as read-only.
+    /// </summary>
     public override DataTable GetSchemaTable()
     {
-      return inner.GetSchemaTable();
+      DataTable schema = inner.GetSchemaTable();
+      if (schema != null && schema.Columns.Contains("IsReadOnly") && schema.Columns.Contains("BaseColumnName"))
+      {
+        foreach (DataRow row in schema.Rows)
+        {
+          bool expression = schema.Columns.Contains("IsExpression") && row["IsExpression"] is bool && (bool)row["IsExpression"];
+          row["IsReadOnly"] = expression || row["BaseColumnName"] == DBNull.Value || row["BaseTableName"] == DBNull.Value;
+        }
+      }
+      return schema;
     }
 
     public override IEnumerator GetEnumerator()

@@ -14,6 +14,11 @@ namespace Devart.Data.PostgreSql
   /// </summary>
   internal static class PgSqlUtils
   {
+    private static int Offset(PgSqlTimeStamp value)
+    {
+      return (int)typeof(PgSqlTimeStamp).GetMethod("GetUtcOffset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(value, null);
+    }
+
     public static DbType PgSqlTypeToDbType(PgSqlType type)
     {
       switch (type)
@@ -387,6 +392,11 @@ namespace Devart.Data.PostgreSql
         case PgSqlType.Xml: return NpgsqlDbType.Xml;
         case PgSqlType.Json: return NpgsqlDbType.Json;
         case PgSqlType.JsonB: return NpgsqlDbType.Jsonb;
+        case PgSqlType.Date: return NpgsqlDbType.Date;
+        case PgSqlType.TimeStamp: return NpgsqlDbType.Timestamp;
+        case PgSqlType.TimeStampTZ: return NpgsqlDbType.TimestampTz;
+        case PgSqlType.Time: return NpgsqlDbType.Time;
+        case PgSqlType.TimeTZ: return NpgsqlDbType.TimeTz;
         case PgSqlType.Bit: return NpgsqlDbType.Bit;
         case PgSqlType.VarBit: return NpgsqlDbType.Varbit;
         default: return NpgsqlDbType.Unknown;
@@ -402,6 +412,60 @@ namespace Devart.Data.PostgreSql
     {
       if (value == null)
         return DBNull.Value;
+      if (value is PgSqlTimeStamp)
+      {
+        PgSqlTimeStamp ts = (PgSqlTimeStamp)value;
+        if (ts.IsNull)
+          return DBNull.Value;
+        bool withZone = ts.WithTimeZone || dbType == NpgsqlDbType.TimestampTz;
+        if (dbType != NpgsqlDbType.Date)
+          dbType = withZone ? NpgsqlDbType.TimestampTz : NpgsqlDbType.Timestamp;
+        if (ts.IsPositiveInfinity)
+          return DateTime.MaxValue;
+        if (ts.IsNegativeInfinity)
+          return DateTime.MinValue;
+        if (ts.Year >= 1 && ts.Year <= 9999)
+        {
+          DateTime clock = new DateTime(ts.Year, ts.Month, ts.Day, ts.Hour, ts.Minute, ts.Second).AddTicks(ts.Microsecond * 10L);
+          if (dbType == NpgsqlDbType.Date)
+            return clock.Date;
+          if (!withZone)
+            return clock;
+          if (ts.WithTimeZone)
+            return DateTime.SpecifyKind(clock.AddSeconds(-Offset(ts)), DateTimeKind.Utc);
+          return DateTime.SpecifyKind(clock, DateTimeKind.Local).ToUniversalTime();
+        }
+        // Years DateTime cannot hold go as text for the server to read.
+        string text = ts.ToString();
+        dbType = NpgsqlDbType.Unknown;
+        return text;
+      }
+      if (value is PgSqlTime)
+      {
+        PgSqlTime time = (PgSqlTime)value;
+        if (time.IsNull)
+          return DBNull.Value;
+        if (time.WithTimeZone || dbType == NpgsqlDbType.TimeTz)
+        {
+          dbType = NpgsqlDbType.TimeTz;
+          return new DateTimeOffset(1, 1, 2, 0, 0, 0, time.TimeZone).Add(time.Value);
+        }
+        dbType = NpgsqlDbType.Time;
+        return time.Value;
+      }
+      if (value is PgSqlInterval)
+      {
+        PgSqlInterval interval = (PgSqlInterval)value;
+        if (interval.IsNull)
+          return DBNull.Value;
+        dbType = NpgsqlDbType.Interval;
+        return new NpgsqlInterval(interval.Months, interval.Days, interval.Microseconds);
+      }
+      if (value is TimeSpan && dbType == NpgsqlDbType.Unknown)
+      {
+        dbType = NpgsqlDbType.Interval;
+        return value;
+      }
       if (IsTextFormValue(value))
       {
         System.Data.SqlTypes.INullable nullable = value as System.Data.SqlTypes.INullable;
@@ -463,7 +527,7 @@ namespace Devart.Data.PostgreSql
       if (value is NpgsqlInterval)
       {
         NpgsqlInterval interval = (NpgsqlInterval)value;
-        PgSqlInterval pgInterval = new PgSqlInterval(interval.Months, interval.Days, interval.Time / 10);
+        PgSqlInterval pgInterval = new PgSqlInterval(interval.Months, interval.Days, interval.Time);
         return providerSpecific ? (object)pgInterval : pgInterval.Value;
       }
 
@@ -560,6 +624,66 @@ namespace Devart.Data.PostgreSql
     private static PgSqlPoint Point(NpgsqlPoint point)
     {
       return new PgSqlPoint(point.X, point.Y);
+    }
+
+    /// <summary>
+    /// The PgSqlType of a PostgreSQL type name as the server reports it; 0 when there is none.
+    /// </summary>
+    public static PgSqlType DataTypeNameToPgSqlType(string dataTypeName)
+    {
+      if (string.IsNullOrEmpty(dataTypeName))
+        return 0;
+      if (dataTypeName.EndsWith("[]"))
+        return PgSqlType.Array;
+      int paren = dataTypeName.IndexOf('(');
+      string name = paren < 0 ? dataTypeName : dataTypeName.Substring(0, paren).Trim();
+      switch (name)
+      {
+        case "boolean": return PgSqlType.Boolean;
+        case "smallint": return PgSqlType.SmallInt;
+        case "integer": return PgSqlType.Int;
+        case "bigint": return PgSqlType.BigInt;
+        case "real": return PgSqlType.Real;
+        case "double precision": return PgSqlType.Double;
+        case "numeric": return PgSqlType.Numeric;
+        case "money": return PgSqlType.Money;
+        case "character":
+        case "char":
+          return PgSqlType.Char;
+        case "character varying": return PgSqlType.VarChar;
+        case "text": return PgSqlType.Text;
+        case "bytea": return PgSqlType.ByteA;
+        case "date": return PgSqlType.Date;
+        case "time without time zone": return PgSqlType.Time;
+        case "time with time zone": return PgSqlType.TimeTZ;
+        case "timestamp without time zone": return PgSqlType.TimeStamp;
+        case "timestamp with time zone": return PgSqlType.TimeStampTZ;
+        case "interval": return PgSqlType.Interval;
+        case "bit": return PgSqlType.Bit;
+        case "bit varying": return PgSqlType.VarBit;
+        case "uuid": return PgSqlType.Uuid;
+        case "xml": return PgSqlType.Xml;
+        case "json": return PgSqlType.Json;
+        case "jsonb": return PgSqlType.JsonB;
+        case "point": return PgSqlType.Point;
+        case "line": return PgSqlType.Line;
+        case "lseg": return PgSqlType.LSeg;
+        case "box": return PgSqlType.Box;
+        case "path": return PgSqlType.Path;
+        case "polygon": return PgSqlType.Polygon;
+        case "circle": return PgSqlType.Circle;
+        case "inet": return PgSqlType.Inet;
+        case "cidr": return PgSqlType.Cidr;
+        case "macaddr": return PgSqlType.MacAddr;
+        case "macaddr8": return PgSqlType.MacAddr8;
+        case "int4range": return PgSqlType.IntRange;
+        case "int8range": return PgSqlType.BigIntRange;
+        case "numrange": return PgSqlType.NumericRange;
+        case "daterange": return PgSqlType.DateRange;
+        case "tsrange": return PgSqlType.TimeStampRange;
+        case "tstzrange": return PgSqlType.TimeStampTZRange;
+        default: return 0;
+      }
     }
 
     /// <summary>

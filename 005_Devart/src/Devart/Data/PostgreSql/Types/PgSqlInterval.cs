@@ -219,11 +219,11 @@ namespace Devart.Data.PostgreSql
       int years = months / 12;
       int mons = months % 12;
       if (years != 0)
-        text.Append(years).Append(Math.Abs(years) == 1 ? " year" : " years");
+        text.Append(years).Append(years == 1 ? " year" : " years");
       if (mons != 0)
-        text.Append(text.Length > 0 ? " " : string.Empty).Append(mons).Append(Math.Abs(mons) == 1 ? " mon" : " mons");
+        text.Append(text.Length > 0 ? " " : string.Empty).Append(mons).Append(mons == 1 ? " mon" : " mons");
       if (days != 0)
-        text.Append(text.Length > 0 ? " " : string.Empty).Append(days).Append(Math.Abs(days) == 1 ? " day" : " days");
+        text.Append(text.Length > 0 ? " " : string.Empty).Append(days).Append(days == 1 ? " day" : " days");
       if (microseconds != 0 || text.Length == 0)
       {
         if (text.Length > 0)

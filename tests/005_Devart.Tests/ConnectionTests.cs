@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Devart.Common;
+using Devart.Data.PostgreSql;
+using Xunit;
+
+namespace Devart.Data.PostgreSql.Tests
+{
+  public class ConnectionTests
+  {
+    [Fact]
+    public void RunsAQueryWithTypedParameters()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      using (var command = new PgSqlCommand("select :a + 1, :b::text, :c", connection))
+      {
+        command.Parameters.Add("a", PgSqlType.Int).Value = "41";
+        command.Parameters.Add(new PgSqlParameter("b", PgSqlType.Date) { Value = "2024-02-29" });
+        command.Parameters.AddWithValue("@c", "plain");
+        using (PgSqlDataReader reader = command.ExecuteReader())
+        {
+          Assert.True(reader.Read());
+          Assert.Equal(42, reader.GetInt32(0));
+          Assert.Equal("2024-02-29", reader.GetString(1));
+          Assert.Equal("plain", reader.GetString(2));
+        }
+        Assert.StartsWith("PostgreSQL ", connection.ServerVersion);
+        Assert.Equal(Server.Port, connection.Port);
+      }
+    }
+
+    [Fact]
+    public void AFailingStatementGivesSqlStateAndPosition()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      {
+        var command = new PgSqlCommand("select 1 from no_such_table_005", connection);
+        PgSqlException e = Assert.Throws<PgSqlException>(() => command.ExecuteNonQuery());
+
+        Assert.Equal("42P01", e.ErrorCode);
+        Assert.Equal(15, e.Position);
+        Assert.Equal(Severity.Error, e.Error.Severity);
+      }
+    }
+
+    [Fact]
+    public void ABrokenConnectionIsReportedAsClass08()
+    {
+      var builder = new PgSqlConnectionStringBuilder(Server.ConnectionString) { Port = 1, ConnectionTimeout = 2 };
+      var connection = new PgSqlConnection(builder.ConnectionString);
+
+      PgSqlException e = Assert.Throws<PgSqlException>(() => connection.Open());
+
+      Assert.StartsWith("08", e.ErrorCode);
+    }
+
+    [Fact]
+    public void SslAndSshStayBehindTheLicenceCheck()
+    {
+      var builder = new PgSqlConnectionStringBuilder(Server.ConnectionString) { SslMode = SslMode.Require };
+      var connection = new PgSqlConnection(builder.ConnectionString);
+
+      Assert.ThrowsAny<System.ComponentModel.LicenseException>(() => connection.Open());
+      Assert.Equal(ConnectionState.Closed, connection.State);
+    }
+
+    [Fact]
+    public void NoticesArriveThroughInfoMessage()
+    {
+      var messages = new List<PgSqlError>();
+      using (PgSqlConnection connection = Server.Open())
+      {
+        connection.InfoMessage += (sender, e) => messages.AddRange(e.Errors);
+        new PgSqlCommand("do $$begin raise notice 'hello %', 5; end$$", connection).ExecuteNonQuery();
+      }
+
+      PgSqlError notice = Assert.Single(messages);
+      Assert.Equal("hello 5", notice.Message);
+      Assert.Equal(Severity.Notice, notice.Severity);
+      Assert.Equal("00000", notice.ErrorCode);
+    }
+
+    [Fact]
+    public void InitializationCommandRunsOnOpen()
+    {
+      var builder = new PgSqlConnectionStringBuilder(Server.ConnectionString) { InitializationCommand = "set application_name = 'init005'" };
+      using (var connection = new PgSqlConnection(builder.ConnectionString))
+      {
+        connection.Open();
+        Assert.Equal("init005", new PgSqlCommand("show application_name", connection).ExecuteScalar());
+      }
+    }
+
+    [Fact]
+    public void CommitAndRollbackEndTheTransactionInProgress()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      {
+        new PgSqlCommand("create temp table t005tx(a int)", connection).ExecuteNonQuery();
+        new PgSqlCommand("begin; insert into t005tx values (1)", connection).ExecuteNonQuery();
+        connection.Rollback();
+        connection.BeginTransaction();
+        new PgSqlCommand("insert into t005tx values (2)", connection).ExecuteNonQuery();
+        connection.Commit();
+
+        Assert.Equal(2, new PgSqlCommand("select sum(a)::int from t005tx", connection).ExecuteScalar());
+      }
+    }
+
+    [Fact]
+    public void TheMonitorSeesAnExecutedStatement()
+    {
+      var events = new List<MonitorEventArgs>();
+      var monitor = new PgSqlMonitor();
+      monitor.TraceEvent += (sender, e) => events.Add(e);
+      monitor.IsActive = true;
+      try
+      {
+        using (PgSqlConnection connection = Server.Open())
+          new PgSqlCommand("select 'traced 005'", connection).ExecuteScalar();
+      }
+      finally
+      {
+        monitor.IsActive = false;
+      }
+
+      Assert.Contains(events, e => e.EventType == MonitorEventType.Execute && e.TracePoint == MonitorTracePoint.BeforeEvent && e.Description == "select 'traced 005'");
+      Assert.Contains(events, e => e.EventType == MonitorEventType.Disconnect);
+      Assert.False(monitor.IsActive);
+    }
+  }
+}

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace Licensing
 {
-	internal partial class ActivationLicense : LicenseProvider
+	internal partial class ActivationLicense : ActivationLicenseProvider
 	{
 		private uint FormatVersion = 1u;
 
@@ -18,7 +18,7 @@ namespace Licensing
 		{
 		}
 
-		private static string GetMacAddress()
+		internal static string GetMacAddress()
 		{
 			if (macAddressLoaded)
 			{
@@ -83,7 +83,7 @@ namespace Licensing
 			return false;
 		}
 
-		private static string LoadRegisteredKeys()
+		internal static string LoadRegisteredKeys()
 		{
 			if (keysLoaded)
 			{
@@ -174,7 +174,7 @@ namespace Licensing
 			return "";
 		}
 
-		private static string GetDiskVolumeName()
+		internal static string GetDiskVolumeName()
 		{
 			if (!diskIdLoaded)
 			{
@@ -267,9 +267,9 @@ namespace Licensing
 					var structure = (AdapterInfo)Marshal.PtrToStructure(intPtr, typeof(AdapterInfo));
 					// The length field bounds how many address bytes are formatted. Each byte is
 					// appended using the same format as the registered keys.
-					for (int i = 0; i < (long)(ulong)structure.DH2iPmr7Np; i++)
+					for (int i = 0; i < (long)(ulong)structure.AddressLength; i++)
 					{
-						text += structure.B7li2yULkg[i].ToString(ce.StringLookup.axy(1578));
+						text += structure.Address[i].ToString(ce.StringLookup.axy(1578));
 					}
 					Marshal.FreeHGlobal(pIPAdapterInfo);
 				}
@@ -817,7 +817,7 @@ namespace Licensing
 
 			internal System.Collections.Hashtable Attributes = new System.Collections.Hashtable();
 
-			internal static ActivationLicense.RsaVerifier Verifier;
+			internal static ActivationLicense.SignatureVerifier Verifier;
 
 			internal bool VerifySignature(byte[] data)
 			{
@@ -833,7 +833,7 @@ namespace Licensing
 					// returns false.
 					byte[] array = binaryReader.ReadBytes((int)(input.Length - 4 - rgbSalt.Length));
 					binaryReader.Close();
-					ActivationLicense.RsaVerifier verifier = ActivationLicense.CreateRsaFromXml(ce.StringLookup.axy(718), 2048);
+					ActivationLicense.SignatureVerifier verifier = ActivationLicense.CreateRsaFromXml(ce.StringLookup.axy(718), 2048);
 					if (ActivationLicense.VerifySignature(verifier, array, rgbSalt))
 					{
 						return true;

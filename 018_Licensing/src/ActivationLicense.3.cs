@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace Licensing;
 
-internal partial class ActivationLicense : LicenseProvider
+internal partial class ActivationLicense : ActivationLicenseProvider
 {
     internal partial class LicenseSession2
     {
@@ -338,7 +338,7 @@ internal partial class ActivationLicense : LicenseProvider
                     if (response != null && response.Length >= 8)
                     {
                         byte[] signed = response;
-                        if (LicenseContext.VerifySignature(signed))
+                        if (settings.VerifySignature(signed))
                         {
                             System.IO.MemoryStream stream = new System.IO.MemoryStream(signed);
                             System.IO.BinaryReader reader = new System.IO.BinaryReader(stream);
@@ -351,7 +351,7 @@ internal partial class ActivationLicense : LicenseProvider
                             reader.Close();
                             // Body bytes 0-7 must equal the sent nonce and bytes 8-23 the machine
                             // id. Only then is the session counted as verified.
-                            if (BytesEqualAt(nonce, body, 0, 0, 8) && BytesEqualAt(machineId.ToByteArray(), body, 0, 8, 16))
+                            if (BytesMatch(nonce, body, 0, 0, 8) && BytesMatch(machineId.ToByteArray(), body, 0, 8, 16))
                             {
                                 lastVerified = DateTime.Now;
                             }
@@ -616,7 +616,7 @@ internal partial class ActivationLicense : LicenseProvider
                 if (DateTime.Compare(DateTime.Now, state.CreatedAt) >= 0)
                 {
                     state.CreatedAt = DateTime.Now;
-                    SaveLicenseData(ref state, stateType, true, null);
+                    WriteLicenseState(ref state, stateType, true, null);
                 }
                 // The deadline is compared with the stored latest time, not with DateTime.Now.
                 if (state.CreatedAt >= settings.NextCheck)
@@ -774,7 +774,7 @@ internal partial class ActivationLicense : LicenseProvider
                     // After 47 hours, 1 day is added and the next count starts from now.
                     state.UpdatedAt = now;
                     Host.LicenseMonitor.GetInstance().SetUsageDays(state.Version);
-                    SaveLicenseData(ref state, stateType, true, null);
+                    WriteLicenseState(ref state, stateType, true, null);
                 }
                 // Strictly greater: with BillingDays 30, day 31 is the first to trigger.
                 if (state.Version > settings.BillingDays)
@@ -920,7 +920,7 @@ internal partial class ActivationLicense : LicenseProvider
                 System.Threading.Monitor.Enter(syncObject = syncRoot, ref lockTaken);
                 state.Seats++;
                 Host.LicenseMonitor.GetInstance().SetLaunchCount(state.Seats);
-                SaveLicenseData(ref state, stateType, true, null);
+                WriteLicenseState(ref state, stateType, true, null);
                 // Triggers at the limit itself: with TimeoutSeconds 20, the 20th count triggers.
                 if (state.Seats >= settings.TimeoutSeconds)
                 {

@@ -11,7 +11,7 @@ namespace Licensing
     using System.Security.Cryptography;
     using System.Text;
 
-    internal partial class ActivationLicense : LicenseProvider
+    internal partial class ActivationLicense : ActivationLicenseProvider
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string EncryptToBase64(string text)
@@ -80,7 +80,7 @@ namespace Licensing
                 {
                     try
                     {
-                        ActivationLicense.ComputedKey = ActivationLicense.bfb();
+                        ActivationLicense.ComputedKey = ActivationLicense.GetMacAddress();
                     }
                     catch
                     {
@@ -144,16 +144,16 @@ namespace Licensing
             return str;
         }
 
-        internal static RsaVerifier CreateRsaFromXml(string xml, int keySize)
+        internal static SignatureVerifier CreateRsaFromXml(string xml, int keySize)
         {
-            RsaVerifier k = new RsaVerifier(keySize);
+            SignatureVerifier k = new SignatureVerifier(keySize);
             k.FromXmlString(xml);
             return k;
         }
 
-        internal static bool VerifySignature(RsaVerifier verifier, byte[] data, byte[] signature)
+        internal static bool VerifySignature(SignatureVerifier verifier, byte[] data, byte[] signature)
         {
-            return verifier.LjTsUKvJGu(data, signature);
+            return verifier.VerifyData(data, signature);
         }
 
         internal static byte[] ReadAllBytesFrom(string path)
@@ -308,7 +308,7 @@ namespace Licensing
             {
                 try
                 {
-                    string str = ActivationLicense.bfg();
+                    string str = ActivationLicense.GetAdapterAddressString();
                     if (str.Length == 0)
                     {
                         str = string.Empty;
@@ -351,7 +351,7 @@ namespace Licensing
             return ActivationLicense.bbk.Contains(hash);
         }
 
-        private static string GetPrimaryMacAddress()
+        internal static string GetPrimaryMacAddress()
         {
             if (!ActivationLicense.bbj)
             {

@@ -10,10 +10,11 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading;
 using Microsoft.Win32;
+using static Licensing.ActivationLicense;
 
 namespace Licensing
 {
-    internal partial class ActivationLicenseProvider : LicenseProvider
+    public partial class ActivationLicenseProvider : LicenseProvider
     {
         /// <summary>
         /// xorshift128 over four state fields, copied to locals and written back at the end. Each
@@ -124,7 +125,7 @@ namespace Licensing
         /// <summary>
         /// False when either range runs past its array. A length of 0 gives true.
         /// </summary>
-        private static bool BytesMatch(
+        internal static bool BytesMatch(
             byte[] a, byte[] b, int aOffset, int bOffset, int length
         )
         {
@@ -790,7 +791,7 @@ namespace Licensing
                     if (regOpened != null)
                     {
                         LicenseData candidate = new LicenseData();
-                        candidate.TryLoadEncrypted((string)regOpened.GetValue(Resources.ResourceStrings.GetString(296)), KeyMaterial, KeySalt);
+                        candidate.DecryptAndLoad((string)regOpened.GetValue(Resources.ResourceStrings.GetString(296)), KeyMaterial, KeySalt);
                         if (licenseData == null)
                             licenseData = candidate;
                         if (candidate.Flags > licenseData.Flags)
@@ -818,7 +819,7 @@ namespace Licensing
                     string content = TryReadFileAscii(Path.GetDirectoryName(Resources.ResourceStrings.GetAssemblyPath(type.Assembly).ToString()), infoKey);
                     if (content != null && content.Length > 0)
                     {
-                        candidate.TryLoadEncrypted(content, KeyMaterial, KeySalt);
+                        candidate.DecryptAndLoad(content, KeyMaterial, KeySalt);
                         if (licenseData == null)
                             licenseData = candidate;
                         if (candidate.Flags > licenseData.Flags)
@@ -923,7 +924,7 @@ namespace Licensing
                             string content = TryReadFileAscii(subDirs[0], infoKey);
                             if (content != null && content.Length > 0)
                             {
-                                candidate.TryLoadEncrypted(content, KeyMaterial, KeySalt);
+                                candidate.DecryptAndLoad(content, KeyMaterial, KeySalt);
                                 if (licenseData == null)
                                     licenseData = candidate;
                                 if (candidate.Flags > licenseData.Flags)
@@ -965,7 +966,7 @@ namespace Licensing
                 if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + RegBase2 + fileName))
                 {
                     LicenseData candidate = new LicenseData();
-                    candidate.TryLoadEncrypted(Encoding.Unicode.GetString(ReadAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + RegBase2 + fileName)), KeyMaterial, KeySalt);
+                    candidate.DecryptAndLoad(Encoding.Unicode.GetString(ReadAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + RegBase2 + fileName)), KeyMaterial, KeySalt);
                     if (licenseData == null)
                         licenseData = candidate;
                     if (candidate.Flags > licenseData.Flags)

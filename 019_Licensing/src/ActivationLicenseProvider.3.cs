@@ -9,7 +9,7 @@ using Resources;
 
 namespace Licensing
 {
-	internal partial class ActivationLicenseProvider : LicenseProvider
+	public partial class ActivationLicenseProvider : LicenseProvider
 	{
 		string ReadAssemblyAttribute(Assembly sender, Type type)
 		{
@@ -221,7 +221,7 @@ namespace Licensing
 					}
 					if (includeVolume)
 					{
-						byte[] bytes8 = ResourceStrings.aut(Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetDiskVolumeId()));
+						byte[] bytes8 = ResourceStrings.aut(Encoding.Unicode.GetBytes(ActivationLicense.GetDiskVolumeName()));
 						text += bytes8[3].ToString(ResourceStrings.auv(1578));
 						text = text + bytes8[11].ToString(ResourceStrings.auv(1578)) + ResourceStrings.auv(60);
 					}
@@ -345,7 +345,7 @@ namespace Licensing
 					}
 					if (includeMac)
 					{
-						byte[] bytes8 = ResourceStrings.aut(Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetPrimaryMacAddress()));
+						byte[] bytes8 = ResourceStrings.aut(Encoding.Unicode.GetBytes(ActivationLicense.GetPrimaryMacAddress()));
 						text += bytes8[3].ToString(ResourceStrings.auv(1578));
 						text = text + bytes8[11].ToString(ResourceStrings.auv(1578)) + ResourceStrings.auv(60);
 					}
@@ -521,7 +521,7 @@ namespace Licensing
 				{
 					// The adapter group takes bytes 3 and 11 just like the other hardware groups,
 					// so its input must still give at least 12 bytes after aut.
-					byte[] bytes8 = ResourceStrings.aut(Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetAdapterSerialHash()));
+					byte[] bytes8 = ResourceStrings.aut(Encoding.Unicode.GetBytes(ActivationLicense.LoadRegisteredKeys()));
 					text += bytes8[3].ToString(ResourceStrings.auv(1578));
 					text = text + bytes8[11].ToString(ResourceStrings.auv(1578)) + ResourceStrings.auv(60);
 				}

@@ -11,7 +11,7 @@ using ResourceStrings = Resources.ResourceStrings;
 
 namespace Licensing
 {
-	internal partial class ActivationLicenseProvider : LicenseProvider
+	public partial class ActivationLicenseProvider : LicenseProvider
 	{
 		/// <summary>
 		/// NoInlining keeps this method as its own frame, so the same single encryption routine
@@ -103,7 +103,7 @@ namespace Licensing
 				{
 					try
 					{
-						LicenseKey = bby();
+						LicenseKey = ActivationLicense.GetMacAddress();
 					}
 					catch
 					{
@@ -185,7 +185,7 @@ namespace Licensing
 
 		internal static bool VerifySignature(SignatureVerifier a, byte[] b, byte[] c)
 		{
-			return a.oBGOgpcQb9(b, c);
+			return a.VerifyData(b, c);
 		}
 
 		internal static byte[] ReadAllBytes(string a)
@@ -224,7 +224,7 @@ namespace Licensing
 		{
 			// This opens an existing file for read with read sharing. uint.MaxValue is the
 			// invalid-handle result, and the path part a becomes the exception message.
-			uint hFile = CreateFile(a + ResourceStrings.auv(1796) + b, 0x80000000, 0x00000001, (IntPtr)0, 0x00000003, 0x00000000, (IntPtr)0);
+			uint hFile = CreateFile(a + ResourceStrings.auv(1796) + b, 0x80000000, 0x00000001u, (IntPtr)0, 0x00000003u, 0x00000000u, (IntPtr)0);
 			if (hFile != uint.MaxValue)
 			{
 				uint FileSize = GetFileSize(hFile, (IntPtr)0);
@@ -243,7 +243,7 @@ namespace Licensing
 			uint numwritten = 0;
 			byte[] buff = System.Text.Encoding.ASCII.GetBytes(a);
 			// This creates or truncates the file for write with write sharing.
-			uint writefile = CreateFile(b + ResourceStrings.auv(1796) + c, 0x40000000, 0x00000002, (IntPtr)0, 0x00000002, 0x00000000, (IntPtr)0);
+			uint writefile = CreateFile(b + ResourceStrings.auv(1796) + c, 0x40000000, 0x00000002u, (IntPtr)0, 0x00000002u, 0x00000000u, (IntPtr)0);
 			if (!WriteFile(writefile, buff, (uint)buff.Length, ref numwritten, (IntPtr)0))
 			{
 				CloseHandle(writefile);
@@ -361,7 +361,7 @@ namespace Licensing
 				try
 				{
 					// bcd is tried first. The WMI scan runs only when bcd returns an empty string.
-					string res = bcd();
+					string res = ActivationLicense.GetAdapterAddressString();
 					if (res.Length == 0)
 					{
 						res = string.Empty;

@@ -14,7 +14,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace Licensing {
-    internal partial class ActivationLicenseProvider : LicenseProvider {
+    public partial class ActivationLicenseProvider : LicenseProvider {
         internal partial class ActivationState {
             internal bool ParseLicense(byte[] data) {
                 try {
@@ -691,7 +691,7 @@ namespace Licensing {
                     string message = state.UpdateUrl;
                     if (state.AllowCopy) {
                         if (IsDriveScanned) {
-                            ReminderHost.Timer = new System.Threading.Timer(new System.Threading.TimerCallback(new ReminderHost().OnTick), null, ValidationStep, 30000);
+                            ReminderHost.ReminderTimer = new System.Threading.Timer(new System.Threading.TimerCallback(new ReminderHost().OnReminderTick), null, ValidationStep, 30000);
                         }
                         try {
                             EnableWindow(System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle, false);

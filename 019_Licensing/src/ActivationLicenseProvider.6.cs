@@ -5,10 +5,11 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Xml;
+using static Licensing.ActivationLicense;
 
 namespace Licensing;
 
-internal partial class ActivationLicenseProvider : LicenseProvider
+public partial class ActivationLicenseProvider : LicenseProvider
 {
     internal class LicenseHandle : License
     {
@@ -48,51 +49,51 @@ internal partial class ActivationLicenseProvider : LicenseProvider
             try
             {
                 Monitor.Enter(SyncRoot, ref lockTaken);
-                state.Level++;
-                ProtectionRuntime.RuntimeSession.oqCqkM3Qek().Krudrv7wgT(state.Level);
+                state.Seats++;
+                ProtectionRuntime.RuntimeSession.GetState().SetLaunchCount(state.Seats);
                 WriteLicenseState(ref state, hostType, true, null);
-                if (state.Level >= settings.ValidationIntervalMinutes)
+                if (state.Seats >= settings.ValidationIntervalMinutes)
                 {
                     if (!usageCounted)
                     {
-                        Usage.a8OZi3FRLX++;
+                        Usage.Count++;
                         usageCounted = true;
                     }
-                    if ((settings.AllowUpgrade && Usage.BFVZOKWU4l <= Usage.a8OZi3FRLX) || (!settings.AllowUpgrade && Usage.a8OZi3FRLX > 0))
+                    if ((settings.AllowUpgrade && Usage.Limit <= Usage.Count) || (!settings.AllowUpgrade && Usage.Count > 0))
                     {
                         if (settings != null && settings.AllowExport)
                         {
-                            ProtectionRuntime.RuntimeSession.oqCqkM3Qek().lw0ipQn6Q0(MessageKind.LicenseStatus.ExpiredExportAllowed);
+                            ProtectionRuntime.RuntimeSession.GetState().Status = MessageKind.LicenseStatus.ExpiredExportAllowed;
                         }
                         else
                         {
-                            ProtectionRuntime.RuntimeSession.oqCqkM3Qek().lw0ipQn6Q0(MessageKind.LicenseStatus.Expired);
+                            ProtectionRuntime.RuntimeSession.GetState().Status = MessageKind.LicenseStatus.Expired;
                         }
-                        if (ProtectionRuntime.RuntimeSession.oqCqkM3Qek().W5HiAVpw5w() == InstallKind.InstallLocation.HDD)
+                        if (ProtectionRuntime.RuntimeSession.GetState().GetInstallLocation() == InstallKind.InstallLocation.HDD)
                         {
-                            ProtectionRuntime.RuntimeSession.oqCqkM3Qek().O2diLSpUJT(ProtectionRuntime.RuntimeSession.oqCqkM3Qek().wy3iHfKhyy());
+                            ProtectionRuntime.RuntimeSession.GetState().SetDiskStatus(ProtectionRuntime.RuntimeSession.GetState().Status);
                         }
-                        if (ProtectionRuntime.RuntimeSession.oqCqkM3Qek().W5HiAVpw5w() == InstallKind.InstallLocation.ExternalAssembly)
+                        if (ProtectionRuntime.RuntimeSession.GetState().GetInstallLocation() == InstallKind.InstallLocation.ExternalAssembly)
                         {
-                            ProtectionRuntime.RuntimeSession.oqCqkM3Qek().fVMiXDGUrD(ProtectionRuntime.RuntimeSession.oqCqkM3Qek().wy3iHfKhyy());
+                            ProtectionRuntime.RuntimeSession.GetState().SetAssemblyStatus(ProtectionRuntime.RuntimeSession.GetState().Status);
                         }
                         ExpirationTimer.Dispose();
                         if (settings.AllowSave)
                         {
-                            int num = settings.ValidationIntervalMinutes - state.Level;
+                            int num = settings.ValidationIntervalMinutes - state.Seats;
                             if (num < 0)
                             {
                                 num = 0;
                             }
                             string text = settings.TermsUrl;
-                            text = text.Replace(ActivationLicenseProvider.ConfigKeys.ConfigKey25, state.Level.ToString());
-                            text = text.Replace(ActivationLicenseProvider.ConfigKeys.ConfigKey26, settings.ValidationIntervalMinutes.ToString());
-                            text = text.Replace(ActivationLicenseProvider.ConfigKeys.ConfigKey17, num.ToString());
+                            text = text.Replace(ActivationLicense.ConfigKeys.ConfigKey25, state.Seats.ToString());
+                            text = text.Replace(ActivationLicense.ConfigKeys.ConfigKey26, settings.ValidationIntervalMinutes.ToString());
+                            text = text.Replace(ActivationLicense.ConfigKeys.ConfigKey17, num.ToString());
                             if (settings.AllowCopy)
                             {
                                 if (IsDriveScanned)
                                 {
-                                    ReminderHost.AtXZIxkZhq = new Timer(new ReminderHost().I9LZsd7HDo, null, ValidationStep, 30000);
+                                    ReminderHost.ReminderTimer = new Timer(new ReminderHost().OnReminderTick, null, ValidationStep, 30000);
                                 }
                                 try
                                 {
@@ -104,7 +105,7 @@ internal partial class ActivationLicenseProvider : LicenseProvider
                             }
                             ShowMessage(text);
                         }
-                        ProtectionRuntime.RuntimeSession.JSZqxFXWZE();
+                        ProtectionRuntime.RuntimeSession.Terminate();
                         if (settings.AllowCopy)
                         {
                             try

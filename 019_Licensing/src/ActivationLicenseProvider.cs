@@ -10,7 +10,7 @@ using System.Text;
 namespace Licensing
 {
     [DesignTimeVisible(false)]
-    internal partial class ActivationLicenseProvider : LicenseProvider
+    public partial class ActivationLicenseProvider : LicenseProvider
     {
         private const int ExpectedCheckValue = 1718264361;
         /// <summary>

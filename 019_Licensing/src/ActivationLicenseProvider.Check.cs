@@ -145,7 +145,8 @@ namespace Licensing
         /// ReadCommonDataFile read it: the current user's registry, the folder of the program's
         /// assembly and the common application data folder. It is stored under infoString (or
         /// LastFormattedKey) and, with includeLicenseKey, also under LicenseKey. Each place that
-        /// fails is skipped.
+        /// fails is skipped, and so is a place whose base name or separator (hidden strings) is
+        /// empty: its path would then lie outside the place it names.
         /// </summary>
         internal static void WriteLicenseState(ref ActivationLicense.LicenseData licenseData, Type type, bool includeLicenseKey, string infoString)
         {
@@ -166,25 +167,35 @@ namespace Licensing
             string[] keyNames = includeLicenseKey ? new string[] { infoKey, LicenseKey } : new string[] { infoKey };
             foreach (string keyName in keyNames)
             {
-                try
+                if (ActivationLicense.ConfigKeys.ConfigKey01.Length > 0)
                 {
-                    RegistryKey regKey = Registry.CurrentUser.CreateSubKey(ActivationLicense.ConfigKeys.ConfigKey01 + keyName + Resources.ResourceStrings.GetString(290));
-                    if (regKey != null)
+                    try
                     {
-                        regKey.SetValue(Resources.ResourceStrings.GetString(296), content);
-                        regKey.Close();
+                        RegistryKey regKey = Registry.CurrentUser.CreateSubKey(ActivationLicense.ConfigKeys.ConfigKey01 + keyName + Resources.ResourceStrings.GetString(290));
+                        if (regKey != null)
+                        {
+                            regKey.SetValue(Resources.ResourceStrings.GetString(296), content);
+                            regKey.Close();
+                        }
+                    }
+                    catch
+                    {
                     }
                 }
-                catch
+                if (ActivationLicense.ConfigKeys.ConfigKey04.Length > 0)
                 {
+                    try
+                    {
+                        WriteAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + ActivationLicense.ConfigKeys.ConfigKey04 + keyName, Encoding.Unicode.GetBytes(content));
+                    }
+                    catch
+                    {
+                    }
                 }
-                try
-                {
-                    WriteAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + ActivationLicense.ConfigKeys.ConfigKey04 + keyName, Encoding.Unicode.GetBytes(content));
-                }
-                catch
-                {
-                }
+            }
+            if (Resources.ResourceStrings.auv(1796).Length == 0)
+            {
+                return;
             }
             try
             {

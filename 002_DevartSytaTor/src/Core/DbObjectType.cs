@@ -174,6 +174,19 @@ namespace Devart.SytaTor
             return !(left == right);
         }
 
+        /// <summary>
+        /// Comparing with 0 asks whether the value holds no kind (as with a flags enum).
+        /// </summary>
+        public static bool operator ==(DbObjectType left, int right)
+        {
+            return right == 0 && ((object)left == null || left.names.Length == 0);
+        }
+
+        public static bool operator !=(DbObjectType left, int right)
+        {
+            return !(left == right);
+        }
+
         public bool Equals(DbObjectType other)
         {
             if ((object)other == null)

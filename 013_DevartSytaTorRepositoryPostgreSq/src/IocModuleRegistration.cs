@@ -15,7 +15,7 @@ namespace Devart.SytaTor.Repository.PostgreSql
         {
             builder.Register<BindingContext, IBindingContext>();
             builder.Register<PgSqlObjectBinder, IDbObjectBinder>();
-            builder.Register<PgSqlServerExecutor, ServerExecutor>();
+            builder.Register<PostgreSqlServerExecutor, ServerExecutor>();
         }
     }
 }

@@ -35,12 +35,6 @@ namespace Devart.SytaTor.DbObjectModels
             this.serverInformation = serverInformation;
         }
 
-        public ObjectModelName(ObjectModelName name)
-            : this(name.nameConverter, name.serverInformation)
-        {
-            parts.Add(name.parts);
-        }
-
         public NameValueCollection Parts
         {
             get { return parts; }

@@ -21,7 +21,8 @@ namespace Devart.SytaTor.Repository.Interfaces
         IDbObjectModel FindModel(string uid);
 
         /// <summary>
-        /// The model a reference names (kind, name, parent), or null.
+        /// The model a reference names (kind, name, parent), or null; a found model is also set
+        /// as the reference's object.
         /// </summary>
         IDbObjectModel Resolve(IDbObjectReference reference);
     }
@@ -141,6 +142,7 @@ namespace Devart.SytaTor.Repository
                     continue;
                 if (reference.Parent != null && !IsUnder(model, reference.Parent, parent))
                     continue;
+                reference.Object = model;
                 return model;
             }
             return null;
@@ -201,11 +203,7 @@ namespace Devart.SytaTor.Repository
         {
             if (reference.Object != null)
                 return true;
-            IDbObjectModel model = context.Resolve(reference);
-            if (model == null)
-                return false;
-            reference.Object = model;
-            return true;
+            return context.Resolve(reference) != null;
         }
     }
 
@@ -270,6 +268,7 @@ namespace Devart.SytaTor.Repository
             context.AddModels(models);
             List<BinderModelInfo> infos = context.Models.Select(m => new BinderModelInfo(m)).ToList();
             bool changed = true;
+            bool parentsBound = false;
             while (changed)
             {
                 changed = false;
@@ -280,20 +279,31 @@ namespace Devart.SytaTor.Repository
                     if (BindParent(info))
                         changed = true;
                     IModelResolver resolver = GetResolver(info.Model.Type);
-                    for (int i = info.References.Count - 1; i >= 0; i--)
+                    for (int i = 0; i < info.References.Count; )
                     {
-                        IDbObjectReference reference = info.References[i];
-                        BindParents(reference.Parent);
-                        if (resolver.Resolve(context, info, reference) && reference.Object != null)
+                        if (resolver.Resolve(context, info, info.References[i]))
                         {
                             info.References.RemoveAt(i);
                             changed = true;
                         }
+                        else
+                            i++;
                     }
                     if (info.References.Count == 0 && (info.Status & BindStatus.ParentResolved) != 0)
                     {
                         info.Status |= BindStatus.Completed;
                         changed = true;
+                    }
+                }
+                // When nothing moves any more, the parents of the references left (the tables of
+                // column references) are bound directly, once, and the passes go on.
+                if (!changed && !parentsBound)
+                {
+                    parentsBound = true;
+                    foreach (BinderModelInfo info in infos)
+                    {
+                        foreach (IDbObjectReference reference in info.References)
+                            changed |= BindParents(reference.Parent);
                     }
                 }
             }
@@ -334,13 +344,15 @@ namespace Devart.SytaTor.Repository
             return true;
         }
 
-        private void BindParents(IDbObjectReference reference)
+        private bool BindParents(IDbObjectReference reference)
         {
+            bool bound = false;
             for (IDbObjectReference current = reference; current != null; current = current.Parent)
             {
-                if (current.Object == null)
-                    current.Object = context.Resolve(current);
+                if (current.Object == null && context.Resolve(current) != null)
+                    bound = true;
             }
+            return bound;
         }
     }
 }

@@ -1,0 +1,197 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+
+namespace Devart.SytaTor.DbObjects
+{
+    /// <summary>
+    /// A folder of objects of one kind under a container; filled on demand through its create
+    /// delegate.
+    /// </summary>
+    public interface IDbObjectCollection : IList
+    {
+        string Name { get; }
+
+        string ItemType { get; set; }
+
+        IContainerObject Owner { get; }
+
+        bool Filled { get; set; }
+
+        IDbObject this[string name] { get; }
+
+        int IndexOf(string name);
+
+        string[] Names { get; }
+
+        void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation);
+    }
+
+    /// <summary>
+    /// Objects of one kind under a container (the tables of a schema, the columns of a table).
+    /// <see cref="CreateChildren"/> reads them through the create delegate the first time, or
+    /// again when forced, and caches them.
+    /// </summary>
+    public class DbObjectCollection : ArrayList, IDbObjectCollection
+    {
+        private readonly IContainerObject owner;
+        private readonly string name;
+        private readonly CreateObjectsDelegate createObjects;
+
+        public DbObjectCollection(IContainerObject owner, string name, CreateObjectsDelegate createObjects)
+        {
+            this.owner = owner;
+            this.name = name;
+            this.createObjects = createObjects;
+        }
+
+        public DbObjectCollection(IContainerObject owner, CreateObjectsDelegate createObjects)
+            : this(owner, null, createObjects)
+        {
+        }
+
+        public DbObjectCollection(IContainerObject owner)
+            : this(owner, null, null)
+        {
+        }
+
+        public string Name
+        {
+            get { return name; }
+        }
+
+        public string ItemType { get; set; }
+
+        public IContainerObject Owner
+        {
+            get { return owner; }
+        }
+
+        /// <summary>
+        /// The objects were read; reading again needs force.
+        /// </summary>
+        public bool Filled { get; set; }
+
+        public IDbObject this[string objectName]
+        {
+            get
+            {
+                int index = IndexOf(objectName);
+                return index < 0 ? null : (IDbObject)this[index];
+            }
+        }
+
+        public int IndexOf(string objectName)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                IDbObject item = this[i] as IDbObject;
+                if (item != null && string.Equals(item.Name, objectName, StringComparison.Ordinal))
+                    return i;
+            }
+            return -1;
+        }
+
+        public string[] Names
+        {
+            get { return this.OfType<IDbObject>().Select(o => o.Name).ToArray(); }
+        }
+
+        public override void Clear()
+        {
+            base.Clear();
+            Filled = false;
+        }
+
+        /// <summary>
+        /// Empties the collection; <paramref name="keepFilled"/> leaves it marked as read (its
+        /// content is replaced right after).
+        /// </summary>
+        public void Clear(bool keepFilled)
+        {
+            base.Clear();
+            Filled = keepFilled;
+        }
+
+        public override void AddRange(ICollection c)
+        {
+            base.AddRange(c);
+        }
+
+        /// <summary>
+        /// Reads the objects (when not read yet, or when forced) and adds them to
+        /// <paramref name="list"/>.
+        /// </summary>
+        public virtual void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            if ((!Filled || force) && createObjects != null)
+            {
+                var read = new ArrayList();
+                createObjects(read, command, force, schemaType, cancellation);
+                base.Clear();
+                base.AddRange(read);
+                Filled = true;
+            }
+            if (list != null && !ReferenceEquals(list, this))
+            {
+                foreach (object item in this)
+                    list.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// First free name "prefix1", "prefix2"... among the objects of the collection.
+        /// </summary>
+        public static string GetDefaultObjectName(IList collection, string prefix)
+        {
+            return GetDefaultObjectName(collection, false, prefix);
+        }
+
+        /// <summary>
+        /// <paramref name="baseName"/> itself when <paramref name="tryBaseName"/> and it is free,
+        /// otherwise the first free "baseName1", "baseName2"...
+        /// </summary>
+        public static string GetDefaultObjectName(IList collection, bool tryBaseName, string baseName)
+        {
+            var names = new HashSet<string>(collection.OfType<IDbObject>().Select(o => o.Name), StringComparer.OrdinalIgnoreCase);
+            if (tryBaseName && !names.Contains(baseName))
+                return baseName;
+            for (int i = 1; ; i++)
+            {
+                string candidate = baseName + i.ToString(CultureInfo.InvariantCulture);
+                if (!names.Contains(candidate))
+                    return candidate;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Columns of a table, view, index or key.
+    /// </summary>
+    public class DbColumnCollection : DbObjectCollection, IDbColumnCollection
+    {
+        public DbColumnCollection(IContainerObject owner, CreateObjectsDelegate createObjects)
+            : base(owner, null, createObjects)
+        {
+            ItemType = "Column";
+        }
+
+        public DbColumnCollection(IContainerObject owner)
+            : this(owner, null)
+        {
+        }
+
+        /// <summary>
+        /// The collection holds references to the owner table's columns (index and key columns),
+        /// not columns of its own.
+        /// </summary>
+        public bool StoreReferences { get; set; }
+    }
+
+    public interface IDbColumnCollection : IDbObjectCollection
+    {
+    }
+}

@@ -1,4 +1,5 @@
 using Devart.SytaTor.DataEditor.Editors;
+using Devart.SytaTor.PostgreSql.Editors;
 using Devart.Shell;
 using DevExpress.XtraEditors.Repository;
 
@@ -17,77 +18,77 @@ namespace j9Rd
         
         public bool GetShowDate()
         {
-            return GetMaskPatch().U9GE();
+            return GetMaskPatch().ShowDate;
         }
         
         public void SetShowDate(bool showDate)
         {
-            if (GetMaskPatch().U9GE() != showDate)
+            if (GetMaskPatch().ShowDate != showDate)
             {
-                GetMaskPatch().x9GC(showDate);
+                GetMaskPatch().ShowDate = showDate;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
         public bool GetShowEra()
         {
-            return GetMaskPatch().O9GS();
+            return GetMaskPatch().ShowEra;
         }
         
         public void SetShowEra(bool showEra)
         {
-            if (GetMaskPatch().O9GS() != showEra)
+            if (GetMaskPatch().ShowEra != showEra)
             {
-                GetMaskPatch().M9G0(showEra);
+                GetMaskPatch().ShowEra = showEra;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
         public bool GetShowTime()
         {
-            return GetMaskPatch().o9GP();
+            return GetMaskPatch().ShowTime;
         }
 
         public void SetShowTime(bool showTime)
         {
-            if (GetMaskPatch().o9GP() != showTime)
+            if (GetMaskPatch().ShowTime != showTime)
             {
-                GetMaskPatch().X9GY(showTime);
+                GetMaskPatch().ShowTime = showTime;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
         public bool GetShowTimeZone()
         {
-            return GetMaskPatch().O9GQ();
+            return GetMaskPatch().ShowTimeZone;
         }
 
         public void SetShowTimeZone(bool showTimeZone)
         {
-            if (GetMaskPatch().O9GQ() != showTimeZone)
+            if (GetMaskPatch().ShowTimeZone != showTimeZone)
             {
-                GetMaskPatch().k9G3(showTimeZone);
+                GetMaskPatch().ShowTimeZone = showTimeZone;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
         public short GetPrecision()
         {
-            return GetMaskPatch().a9Ge();
+            return GetMaskPatch().FractionalDigits;
         }
 
         public void SetPrecision(short precision)
         {
-            if (GetMaskPatch().a9Ge() != precision)
+            if (GetMaskPatch().FractionalDigits != precision)
             {
-                GetMaskPatch().c9Gs(precision);
+                GetMaskPatch().FractionalDigits = precision;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
         public int GetMaskOptions()
         {
-            return GetMaskPatch().k9Gf();
+            return GetMaskPatch().YearDigits;
         }
 
         /// <summary>
@@ -95,21 +96,21 @@ namespace j9Rd
         /// </summary>
         public void SetMaskOptions(int maskOptions)
         {
-            if (GetMaskPatch().k9Gf() != maskOptions)
+            if (GetMaskPatch().YearDigits != maskOptions)
             {
-                GetMaskPatch().D9Gk(maskOptions);
+                GetMaskPatch().YearDigits = maskOptions;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
-        private k9GI GetMaskPatch()
+        private PgSqlDateTimeMaskPatch GetMaskPatch()
         {
-            return (k9GI)MaskPatcher;
+            return (PgSqlDateTimeMaskPatch)MaskPatcher;
         }
 
         protected override IMaskPatch CreateMaskPatcher()
         {
-            return new k9GI();
+            return new PgSqlDateTimeMaskPatch();
         }
     }
 }

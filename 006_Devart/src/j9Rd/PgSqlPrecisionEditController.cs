@@ -1,4 +1,5 @@
 using Devart.SytaTor.DataEditor.Editors;
+using Devart.SytaTor.PostgreSql.Editors;
 using Devart.Shell;
 using DevExpress.XtraEditors.Repository;
 
@@ -17,34 +18,34 @@ namespace j9Rd
         
         public short GetPrecision()
         {
-            return GetMaskPatch().a9Ge();
+            return GetMaskPatch().FractionalDigits;
         }
 
         public void SetPrecision(short precision)
         {
             // The format options are applied again only when the value actually changes.
-            if (GetMaskPatch().a9Ge() != precision)
+            if (GetMaskPatch().FractionalDigits != precision)
             {
-                GetMaskPatch().c9Gs(precision);
+                GetMaskPatch().FractionalDigits = precision;
                 // If no option service is registered, null is passed to ApplyFormatOptions.
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
         
-        private k9GI GetMaskPatch()
+        private PgSqlDateTimeMaskPatch GetMaskPatch()
         {
-            return (k9GI)MaskPatcher;
+            return (PgSqlDateTimeMaskPatch)MaskPatcher;
         }
 
         protected override IMaskPatch CreateMaskPatcher()
         {
-            k9GI maskPatch;
+            PgSqlDateTimeMaskPatch maskPatch;
             
-            maskPatch = new k9GI();
-            maskPatch.x9GC(false);
-            maskPatch.M9G0(false);
-            maskPatch.X9GY(true);
-            maskPatch.k9G3(false);
+            maskPatch = new PgSqlDateTimeMaskPatch();
+            maskPatch.ShowDate = false;
+            maskPatch.ShowEra = false;
+            maskPatch.ShowTime = true;
+            maskPatch.ShowTimeZone = false;
             
             return maskPatch;
         }

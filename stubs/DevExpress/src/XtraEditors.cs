@@ -140,6 +140,20 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
+    public class ConvertEditValueEventArgs : EventArgs
+    {
+        public ConvertEditValueEventArgs(object value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; set; }
+
+        public bool Handled { get; set; }
+    }
+
+    public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
+
     /// <summary>
     /// The items of a combo box; changes made between BeginUpdate and EndUpdate are reported once.
     /// </summary>
@@ -245,6 +259,20 @@ namespace DevExpress.XtraEditors.Repository
         private int initCount;
 
         public event EventHandler PropertiesChanged;
+
+        /// <summary>
+        /// Raised when an editor turns its text into the edit value; handlers may replace it.
+        /// </summary>
+        public event ConvertEditValueEventHandler ParseEditValue;
+
+        public object RaiseParseEditValue(object value)
+        {
+            if (ParseEditValue == null)
+                return value;
+            var args = new ConvertEditValueEventArgs(value);
+            ParseEditValue(this, args);
+            return args.Value;
+        }
 
         public virtual string EditorTypeName
         {
@@ -858,7 +886,7 @@ namespace DevExpress.XtraEditors
                 syncing = true;
                 try
                 {
-                    EditValue = textBox.Text;
+                    EditValue = ParseText(textBox.Text);
                 }
                 finally
                 {
@@ -873,6 +901,14 @@ namespace DevExpress.XtraEditors
         protected virtual TextBox CreateTextBox()
         {
             return new TextBox();
+        }
+
+        /// <summary>
+        /// The edit value for typed text.
+        /// </summary>
+        protected virtual object ParseText(string text)
+        {
+            return Properties.RaiseParseEditValue(text);
         }
 
         public override string EditorTypeName

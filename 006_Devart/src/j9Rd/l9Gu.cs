@@ -1,0 +1,38 @@
+using Devart.SytaTor.DataEditor.XtraEditors;
+
+namespace j9Rd
+{
+    /// <summary>
+    /// Editor of PostgreSQL timestamps (registered as "PgSqlDateTimeEdit" with
+    /// RepositoryItemPgSqlDateTimeEdit).
+    /// </summary>
+    internal class l9Gu : DbDateTimeEdit
+    {
+        public override string EditorTypeName
+        {
+            get { return "PgSqlDateTimeEdit"; }
+        }
+    }
+
+    /// <summary>
+    /// Editor of PostgreSQL dates (registered as "PgSqlDateEdit" with RepositoryItemPgSqlDateEdit).
+    /// </summary>
+    internal class t9GX : l9Gu
+    {
+        public override string EditorTypeName
+        {
+            get { return "PgSqlDateEdit"; }
+        }
+    }
+
+    /// <summary>
+    /// Editor of PostgreSQL times (registered as "PgSqlTimeEdit" with RepositoryItemPgSqlTimeEdit).
+    /// </summary>
+    internal class f9G5 : l9Gu
+    {
+        public override string EditorTypeName
+        {
+            get { return "PgSqlTimeEdit"; }
+        }
+    }
+}

@@ -1,0 +1,2 @@
+// The editors' static registrations and the current culture are shared by every test.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]

@@ -208,6 +208,22 @@ namespace DevExpress.XtraGrid
                 mainView?.OnKeyDown(e);
         }
 
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            mainView?.OnMouseDoubleClick(e);
+        }
+
+        /// <summary>
+        /// Enter and Escape reach the view while a cell editor has the focus.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (mainView != null && mainView.ProcessEditorKey(keyData))
+                return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         protected override AccessibleObject CreateAccessibilityInstance()
         {
             return mainView?.Accessible.Accessible ?? base.CreateAccessibilityInstance();
@@ -329,6 +345,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
 
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
         public int Width
@@ -407,6 +425,13 @@ namespace DevExpress.XtraGrid.Columns
         {
             return GetCaption();
         }
+    }
+
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
     }
 
     public class GridColumnCollection : Collection<GridColumn>
@@ -700,6 +725,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void OnKeyDown(KeyEventArgs e)
         {
+        }
+
+        internal virtual void OnMouseDoubleClick(MouseEventArgs e)
+        {
+        }
+
+        internal virtual bool ProcessEditorKey(Keys keyData)
+        {
+            return false;
         }
 
         internal virtual void OnScroll(int topRow)

@@ -40,6 +40,31 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AlwaysVisible { get; set; }
     }
 
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+    }
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; }
+
+        public GridColumn Column { get; }
+
+        public object Value { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
     /// <summary>
     /// Rows and columns in a table.
     /// </summary>
@@ -53,6 +78,136 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
 
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        public event EventHandler ShownEditor;
+
+        public event EventHandler HiddenEditor;
+
+        /// <summary>
+        /// The editor open in the focused cell, or null.
+        /// </summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; private set; }
+
+        public bool IsEditing
+        {
+            get { return ActiveEditor != null; }
+        }
+
+        /// <summary>
+        /// Opens the column's editor (a text editor when the column has none) over the focused
+        /// cell, unless the view or the column does not allow editing.
+        /// </summary>
+        public void ShowEditor()
+        {
+            GridColumn column = FocusedColumn ?? (FocusedColumn = VisibleColumns.FirstOrDefault());
+            if (IsEditing || GridControl == null || column == null || !IsDataRow(FocusedRowHandle) || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit)
+                return;
+            MakeRowVisible(FocusedRowHandle);
+            EnsureViewInfo();
+            GridRowInfo row = ViewInfo.RowsInfo.GetInfoByHandle(FocusedRowHandle);
+            GridColumnInfoArgs cell = ViewInfo.ColumnsInfo.FirstOrDefault(c => c.Column == column);
+            if (row == null || cell == null)
+                return;
+            var item = column.ColumnEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            DevExpress.XtraEditors.BaseEdit editor = item.CreateEditor();
+            editor.Properties.ReadOnly |= OptionsBehavior.ReadOnly || column.OptionsColumn.ReadOnly;
+            editor.EditValue = GetRowCellValue(FocusedRowHandle, column);
+            editor.IsModified = false;
+            editor.Bounds = new Rectangle(cell.Bounds.Left, row.Bounds.Top, cell.Bounds.Width, row.Bounds.Height);
+            editor.Leave += (s, e) => CloseEditor();
+            ActiveEditor = editor;
+            GridControl.Controls.Add(editor);
+            editor.BringToFront();
+            editor.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Writes a changed editor value into the cell; false when the cell does not take it.
+        /// </summary>
+        public bool PostEditor()
+        {
+            DevExpress.XtraEditors.BaseEdit editor = ActiveEditor;
+            if (editor == null || !editor.IsModified || FocusedColumn == null)
+                return true;
+            object value = editor.EditValue;
+            try
+            {
+                SetRowCellValue(FocusedRowHandle, FocusedColumn, value ?? DBNull.Value);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            editor.IsModified = false;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRowHandle, FocusedColumn, value));
+            return true;
+        }
+
+        /// <summary>
+        /// Posts the value and closes the editor; an editor whose value the cell refuses stays open.
+        /// </summary>
+        public void CloseEditor()
+        {
+            if (ActiveEditor != null && PostEditor())
+                HideEditor();
+        }
+
+        /// <summary>
+        /// Closes the editor without posting its value.
+        /// </summary>
+        public void HideEditor()
+        {
+            DevExpress.XtraEditors.BaseEdit editor = ActiveEditor;
+            if (editor == null)
+                return;
+            ActiveEditor = null;
+            bool hadFocus = editor.ContainsFocus;
+            GridControl?.Controls.Remove(editor);
+            editor.Dispose();
+            if (hadFocus)
+                GridControl?.Focus();
+            HiddenEditor?.Invoke(this, EventArgs.Empty);
+            Invalidate();
+        }
+
+        internal override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            GridHitInfo hit = CalcHitInfo(e.Location);
+            if (hit.InRowCell)
+            {
+                FocusedColumn = hit.Column;
+                ShowEditor();
+            }
+        }
+
+        internal override bool ProcessEditorKey(Keys keyData)
+        {
+            if (!IsEditing)
+            {
+                if (keyData == Keys.F2 && GridControl != null && GridControl.Focused)
+                {
+                    ShowEditor();
+                    return IsEditing;
+                }
+                return false;
+            }
+            if (keyData == Keys.Enter)
+            {
+                CloseEditor();
+                return true;
+            }
+            if (keyData == Keys.Escape)
+            {
+                HideEditor();
+                return true;
+            }
+            return false;
+        }
 
         public new OptionsLayoutGrid OptionsLayout
         {
@@ -184,6 +339,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void OnScroll(int topRow)
         {
+            CloseEditor();
             TopRowIndex = topRow;
         }
 
@@ -199,6 +355,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         internal override void OnMouseDown(MouseEventArgs e)
         {
+            CloseEditor();
             GridHitInfo hit = CalcHitInfo(e.Location);
             if (hit.InColumnPanel)
             {
@@ -258,6 +415,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void FocusRow(int rowHandle, Keys modifiers)
         {
+            CloseEditor();
             int prev = FocusedRowHandle;
             if (IsMultiSelect)
             {

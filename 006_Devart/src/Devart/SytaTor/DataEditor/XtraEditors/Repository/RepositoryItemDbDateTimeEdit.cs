@@ -54,12 +54,17 @@ namespace Devart.SytaTor.DataEditor.XtraEditors.Repository
 
         public override string GetDisplayText(object value)
         {
+            return GetDisplayText(DisplayFormat, value);
+        }
+
+        public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object value)
+        {
             if (value == null || value is DBNull)
                 return NullText;
             DbDateTime dateTime = ToDbDateTime(value);
             if (dateTime.IsNull)
                 return Convert.ToString(value, CultureInfo.CurrentCulture);
-            return dateTime.ToString(DisplayFormat.FormatString, CultureInfo.CurrentCulture);
+            return dateTime.ToString((format ?? DisplayFormat).FormatString, CultureInfo.CurrentCulture);
         }
 
         /// <summary>

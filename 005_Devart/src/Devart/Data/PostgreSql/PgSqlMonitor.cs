@@ -3,7 +3,8 @@ using System.Data;
 using System.ComponentModel;
 
 using Devart.Common;
-using Devart.SytaTor.Data;
+// Devart.SytaTor.Data (002) is not on main yet; the using returns with IDbMonitor.
+// using Devart.SytaTor.Data;
 using DataTableSupport;
 
 namespace Devart.Data.PostgreSql

@@ -116,6 +116,23 @@ namespace Devart.Data.PostgreSql.Tests
     }
 
     [Fact]
+    public void CatalogColumnsOfEveryTypeAreRead()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      using (PgSqlDataReader reader = new PgSqlCommand(
+        "select c.relacl, c.oid, p.proargtypes, c.relkind, '0044-03-15 BC'::date from pg_class c, pg_proc p " +
+        "where c.relname = 'pg_class' and p.proname = 'pg_get_expr' and p.pronargs = 2", connection).ExecuteReader())
+      {
+        Assert.True(reader.Read());
+        Assert.Contains("=r/", ((string[])reader.GetValue(0))[1]);
+        Assert.Equal(1259, reader.GetInt32(1));
+        Assert.Equal(new[] { 194, 26 }, (int[])reader.GetValue(2));
+        Assert.Equal('r', reader.GetChar(3));
+        Assert.Equal("0044-03-15 00:00:00 BC", reader.GetValue(4).ToString());
+      }
+    }
+
+    [Fact]
     public void ProviderSpecificParametersKeepBcDatesAndIntervals()
     {
       using (PgSqlConnection connection = Server.Open())

@@ -258,6 +258,9 @@ namespace Devart.Data.PostgreSql
       if (active != null && !active.IsFinished)
         command.Transaction = active.NpgsqlTransaction;
       command.CommandTimeout = CommandTimeout;
+      // Results come as text and are read by the column's type (PgSqlTextValues), so that types
+      // without a binary form (aclitem…) and values .NET types cannot hold can be read.
+      command.AllResultTypesAreUnknown = true;
 
       bool bind = parameterPrefixes.Length > 0 || commandType == CommandType.StoredProcedure;
       if (bind)
@@ -383,7 +386,7 @@ namespace Devart.Data.PostgreSql
         if (ordinal < 0)
           ordinal = next;
         if (ordinal < reader.FieldCount)
-          parameter.Value = PgSqlUtils.FromNpgsqlValue(reader.GetValue(ordinal), false, reader.GetDataTypeName(ordinal));
+          parameter.Value = PgSqlTextValues.Parse(reader.IsDBNull(ordinal) ? null : reader.GetString(ordinal), PgSqlTextValues.TypeKey(reader.GetPostgresType(ordinal)), false);
         next = ordinal + 1;
       }
     }

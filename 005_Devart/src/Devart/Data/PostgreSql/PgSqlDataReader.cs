@@ -111,6 +111,7 @@ namespace Devart.Data.PostgreSql
     {
       try
       {
+        keys = null;
         return inner.NextResult();
       }
       catch (Exception ex)
@@ -137,44 +138,45 @@ namespace Devart.Data.PostgreSql
       return inner.GetDataTypeName(ordinal);
     }
 
+    private string[] keys;
+
+    /// <summary>
+    /// The type keys of the current result's columns (see PgSqlTextValues.TypeKey).
+    /// </summary>
+    private string Key(int ordinal)
+    {
+      if (keys == null || keys.Length != inner.FieldCount)
+      {
+        keys = new string[inner.FieldCount];
+        for (int i = 0; i < keys.Length; i++)
+          keys[i] = PgSqlTextValues.TypeKey(inner.GetPostgresType(i));
+      }
+      return keys[ordinal];
+    }
+
     public override Type GetFieldType(int ordinal)
     {
-      Type type = PgSqlUtils.GetProviderSpecificType(inner.GetDataTypeName(ordinal), null);
-      if (type == typeof(int))
-        return type;
-      if (type == typeof(PgSqlInterval))
-        return typeof(TimeSpan);
-      Type fieldType = inner.GetFieldType(ordinal);
-      if (fieldType == typeof(uint[]))
-        return typeof(int[]);
-      return fieldType;
+      return PgSqlTextValues.GetFieldType(Key(ordinal), false);
     }
 
     public override Type GetProviderSpecificFieldType(int ordinal)
     {
-      return PgSqlUtils.GetProviderSpecificType(inner.GetDataTypeName(ordinal), GetFieldType(ordinal));
+      return PgSqlTextValues.GetFieldType(Key(ordinal), true);
     }
 
-    private object ReadRaw(int ordinal)
+    private string ReadText(int ordinal)
     {
-      if (inner.IsDBNull(ordinal))
-        return DBNull.Value;
-      string dataTypeName = inner.GetDataTypeName(ordinal);
-      if (dataTypeName == "interval")
-        return inner.GetFieldValue<NpgsqlTypes.NpgsqlInterval>(ordinal);
-      if (dataTypeName == "inet")
-        return inner.GetFieldValue<NpgsqlTypes.NpgsqlInet>(ordinal);
-      return inner.GetValue(ordinal);
+      return inner.IsDBNull(ordinal) ? null : inner.GetString(ordinal);
     }
 
     public override object GetValue(int ordinal)
     {
-      return PgSqlUtils.FromNpgsqlValue(ReadRaw(ordinal), false, inner.GetDataTypeName(ordinal));
+      return PgSqlTextValues.Parse(ReadText(ordinal), Key(ordinal), false);
     }
 
     public override object GetProviderSpecificValue(int ordinal)
     {
-      return PgSqlUtils.FromNpgsqlValue(ReadRaw(ordinal), true, inner.GetDataTypeName(ordinal));
+      return PgSqlTextValues.Parse(ReadText(ordinal), Key(ordinal), true);
     }
 
     public override int GetValues(object[] values)
@@ -210,7 +212,12 @@ namespace Devart.Data.PostgreSql
 
     public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length)
     {
-      return inner.GetBytes(ordinal, dataOffset, buffer, bufferOffset, length);
+      byte[] bytes = (byte[])GetValue(ordinal);
+      if (buffer == null)
+        return bytes.Length;
+      int count = (int)Math.Max(0, Math.Min(length, bytes.Length - dataOffset));
+      Array.Copy(bytes, dataOffset, buffer, bufferOffset, count);
+      return count;
     }
 
     public override char GetChar(int ordinal)
@@ -224,7 +231,12 @@ namespace Devart.Data.PostgreSql
 
     public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length)
     {
-      return inner.GetChars(ordinal, dataOffset, buffer, bufferOffset, length);
+      string text = GetString(ordinal);
+      if (buffer == null)
+        return text.Length;
+      int count = (int)Math.Max(0, Math.Min(length, text.Length - dataOffset));
+      text.CopyTo((int)dataOffset, buffer, bufferOffset, count);
+      return count;
     }
 
     public override DateTime GetDateTime(int ordinal)
@@ -249,7 +261,8 @@ namespace Devart.Data.PostgreSql
 
     public override Guid GetGuid(int ordinal)
     {
-      return inner.GetGuid(ordinal);
+      object value = GetValue(ordinal);
+      return value is Guid ? (Guid)value : new Guid(Convert.ToString(value));
     }
 
     public override short GetInt16(int ordinal)

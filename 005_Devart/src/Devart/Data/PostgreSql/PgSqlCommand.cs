@@ -14,7 +14,7 @@ namespace Devart.Data.PostgreSql
   /// are written in the text with a prefix from ParameterPrefixes (":" or "@").
   /// </summary>
   [DesignerCategory("Code")]
-  public class PgSqlCommand : DbCommand, ICloneable
+  public class PgSqlCommand : DbCommand, ICloneable, Devart.SytaTor.IDbCommandExtension
   {
     private string commandText = string.Empty;
     private int commandTimeout = -1;

@@ -417,6 +417,9 @@ namespace Devart.Data.PostgreSql
     /// </summary>
     internal static Exception Translate(Exception ex)
     {
+      // A cancelled statement arrives wrapped; the server's error inside it is what is reported.
+      if (ex is OperationCanceledException && ex.InnerException is PostgresException)
+        ex = ex.InnerException;
       PostgresException server = ex as PostgresException;
       if (server != null)
       {

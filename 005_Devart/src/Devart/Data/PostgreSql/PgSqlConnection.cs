@@ -240,6 +240,9 @@ namespace Devart.Data.PostgreSql
           target.TargetSessionAttributes = "prefer-standby";
           break;
       }
+      // Redshift lacks catalog parts Npgsql reads at connect time; Npgsql has a mode for it.
+      if (target.Host.IndexOf("redshift", StringComparison.OrdinalIgnoreCase) >= 0)
+        target.ServerCompatibilityMode = ServerCompatibilityMode.Redshift;
       target.IncludeErrorDetail = true;
       target.Enlist = false;
       return target;

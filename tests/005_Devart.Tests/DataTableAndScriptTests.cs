@@ -116,6 +116,38 @@ namespace Devart.Data.PostgreSql.Tests
     }
 
     [Fact]
+    public void RowsAreSavedOnTheConnectionGivenInRowUpdating()
+    {
+      string name = "r005_" + Guid.NewGuid().ToString("N");
+      using (PgSqlConnection setup = Server.Open())
+      {
+        new PgSqlCommand("create table " + name + "(id int primary key, name text)", setup).ExecuteNonQuery();
+        try
+        {
+          new PgSqlCommand("insert into " + name + " values (1, 'one')", setup).ExecuteNonQuery();
+          var table = new PgSqlDataTable("select * from " + name, Server.Open());
+          table.Open();
+          table.SelectCommand.Connection.Close();
+          table.SelectCommand.Connection = null;
+          PgSqlConnection lent = null;
+          table.RowUpdating += (sender, e) => table.SelectCommand.Connection = lent = Server.Open();
+          table.RowUpdated += (sender, e) => table.SelectCommand.Connection = null;
+
+          table.Rows[0]["name"] = "uno";
+          table.Update();
+
+          Assert.NotNull(lent);
+          lent.Close();
+          Assert.Equal("uno", new PgSqlCommand("select name from " + name, setup).ExecuteScalar());
+        }
+        finally
+        {
+          new PgSqlCommand("drop table " + name, setup).ExecuteNonQuery();
+        }
+      }
+    }
+
+    [Fact]
     public void CatalogColumnsOfEveryTypeAreRead()
     {
       using (PgSqlConnection connection = Server.Open())

@@ -131,6 +131,19 @@ namespace Devart.Common
         DataAdapterInternal.MissingSchemaAction = Columns.Count == 0 ? MissingSchemaAction.AddWithKey : MissingSchemaAction.Add;
         DataAdapterInternal.Fill(this);
         active = true;
+        // The save commands are made now, while the select command has its connection: the
+        // connection may be gone (given back to a pool) by the time rows are saved.
+        try
+        {
+          PrepareUpdateCommands(DataAdapterInternal);
+        }
+        catch (Exception ex)
+        {
+          if (!(ex is DbException || ex is InvalidOperationException))
+            throw;
+          // A select the builder cannot write back to (joins, expressions) leaves the table
+          // read-only; saving it reports why.
+        }
       }
       finally
       {
@@ -157,7 +170,9 @@ namespace Devart.Common
       if (rows.Length == 0)
         return 0;
       DbDataAdapter adapter = DataAdapterInternal;
-      if (!CachedUpdateSchema || adapter.UpdateCommand == null)
+      DbConnection connection = Connection;
+      bool connected = connection != null && connection.State == ConnectionState.Open;
+      if (adapter.UpdateCommand == null || !CachedUpdateSchema && connected)
         PrepareUpdateCommands(adapter);
       updating = true;
       try

@@ -62,6 +62,15 @@ namespace Devart.Shell.Common
 
     public ulong[] ToArray() => (ulong[])words.Clone();
 
+    /// <summary>A flags enumeration value as the set of its bits (bit n is the flag 1 &lt;&lt; n).</summary>
+    public static implicit operator BitSet(Enum flags)
+    {
+      if (flags == null)
+        return null;
+      ulong value = Convert.GetTypeCode(flags) == TypeCode.UInt64 ? Convert.ToUInt64(flags) : unchecked((ulong)Convert.ToInt64(flags));
+      return new BitSet(new[] { value });
+    }
+
     public static BitSet operator |(BitSet a, BitSet b) => Combine(a, b, (x, y) => x | y);
 
     public static BitSet operator &(BitSet a, BitSet b) => Combine(a, b, (x, y) => x & y);

@@ -76,6 +76,25 @@ namespace Devart.Data.PostgreSql.Tests
     }
 
     [Fact]
+    public void ANewRowLeavesItsEmptyColumnsToTheServerDefaults()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      {
+        new PgSqlCommand("create temp table n005(id serial primary key, name text, kind text default 'plain')", connection).ExecuteNonQuery();
+        var table = new PgSqlDataTable("select * from n005", connection) { RefreshMode = RefreshRowMode.RefreshChanges };
+        table.Open();
+
+        DataRow row = table.NewRow();
+        row["name"] = "first";
+        table.Rows.Add(row);
+        table.Update();
+
+        Assert.Equal(1, row["id"]);
+        Assert.Equal("plain", row["kind"]);
+      }
+    }
+
+    [Fact]
     public void WithoutCachedUpdatesEachRowIsSavedAtOnce()
     {
       using (PgSqlConnection connection = Server.Open())

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
@@ -131,6 +132,26 @@ namespace Devart.Common
         DataAdapterInternal.MissingSchemaAction = Columns.Count == 0 ? MissingSchemaAction.AddWithKey : MissingSchemaAction.Add;
         DataAdapterInternal.Fill(this);
         active = true;
+        // Serial and identity values are made by the server when the row is saved, not by the
+        // table: such columns may stay empty in a new row.
+        foreach (DataColumn column in Columns)
+        {
+          if (!column.AutoIncrement)
+            continue;
+          column.AutoIncrement = false;
+          for (int i = Constraints.Count - 1; i >= 0; i--)
+          {
+            UniqueConstraint unique = Constraints[i] as UniqueConstraint;
+            if (unique != null && Array.IndexOf(unique.Columns, column) >= 0)
+            {
+              if (unique.IsPrimaryKey)
+                PrimaryKey = null;
+              if (Constraints.CanRemove(unique))
+                Constraints.Remove(unique);
+            }
+          }
+          column.AllowDBNull = true;
+        }
         // The save commands are made now, while the select command has its connection: the
         // connection may be gone (given back to a pool) by the time rows are saved.
         try
@@ -224,6 +245,65 @@ namespace Devart.Common
         adapter.UpdateCommand = update;
         adapter.DeleteCommand = delete;
       }
+    }
+
+    /// <summary>
+    /// The insert command for one row: columns the row leaves empty are left out, so that the
+    /// server fills them with their defaults (serial and identity values among them).
+    /// </summary>
+    protected DbCommand GetRowInsertCommand(DbCommand template, DataRow row)
+    {
+      string text = template.CommandText;
+      int open = text.IndexOf(" (", StringComparison.Ordinal);
+      int values = text.IndexOf(") VALUES (", StringComparison.Ordinal);
+      if (open < 0 || values < open)
+        return template;
+
+      List<string> columns = SplitIdentifiers(text.Substring(open + 2, values - open - 2));
+      if (columns.Count != template.Parameters.Count)
+        return template;
+
+      DbCommand command = (DbCommand)((ICloneable)template).Clone();
+      var names = new List<string>();
+      var placeholders = new List<string>();
+      for (int i = columns.Count - 1; i >= 0; i--)
+      {
+        DbParameter parameter = command.Parameters[i];
+        if (parameter.SourceColumn.Length > 0 && row.Table.Columns.Contains(parameter.SourceColumn) && row[parameter.SourceColumn] == DBNull.Value)
+        {
+          command.Parameters.RemoveAt(i);
+          continue;
+        }
+        names.Insert(0, columns[i]);
+        placeholders.Insert(0, "@" + parameter.ParameterName.TrimStart('@', ':'));
+      }
+      string returning = template.UpdatedRowSource == UpdateRowSource.FirstReturnedRecord ? " RETURNING *" : string.Empty;
+      command.CommandText = names.Count == 0
+        ? text.Substring(0, open) + " DEFAULT VALUES" + returning
+        : text.Substring(0, open) + " (" + string.Join(", ", names.ToArray()) + ") VALUES (" + string.Join(", ", placeholders.ToArray()) + ")" + returning;
+      return command;
+    }
+
+    private static List<string> SplitIdentifiers(string list)
+    {
+      var items = new List<string>();
+      var current = new System.Text.StringBuilder();
+      bool quoted = false;
+      foreach (char c in list)
+      {
+        if (c == '"')
+          quoted = !quoted;
+        if (c == ',' && !quoted)
+        {
+          items.Add(current.ToString().Trim());
+          current.Length = 0;
+        }
+        else
+          current.Append(c);
+      }
+      if (current.Length > 0)
+        items.Add(current.ToString().Trim());
+      return items;
     }
 
     protected override void OnRowChanged(DataRowChangeEventArgs e)

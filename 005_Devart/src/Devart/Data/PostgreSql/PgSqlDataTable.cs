@@ -106,6 +106,8 @@ namespace Devart.Data.PostgreSql
 
     private void OnAdapterRowUpdating(object sender, PgSqlRowUpdatingEventArgs e)
     {
+      if (e.StatementType == StatementType.Insert && e.Command != null)
+        e.Command = (PgSqlCommand)GetRowInsertCommand(e.Command, e.Row);
       PgSqlRowUpdatingEventHandler handler = RowUpdating;
       if (handler != null)
         handler(this, e);

@@ -95,6 +95,28 @@ namespace Devart.Data.PostgreSql.Tests
     }
 
     [Fact]
+    public void ProviderSpecificColumnsAreEditedAndSaved()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      {
+        new PgSqlCommand("create temp table v005(id int primary key, ts timestamp, iv interval, b bytea, a int[], ip inet)", connection).ExecuteNonQuery();
+        new PgSqlCommand("insert into v005 values (1, '0100-01-01 BC', '1 mon', '\\x0102', '{1,2}', '10.0.0.1/8')", connection).ExecuteNonQuery();
+        var table = new PgSqlDataTable("select * from v005", connection) { ReturnProviderSpecificTypes = true, ConflictOption = ConflictOption.OverwriteChanges };
+        table.Open();
+
+        Assert.Equal(typeof(PgSqlTimeStamp), table.Columns["ts"].DataType);
+        Assert.Equal("0100-01-01 00:00:00 BC", table.Rows[0]["ts"].ToString());
+        table.Rows[0]["iv"] = PgSqlInterval.Parse("2 mons 3 days");
+        table.Rows[0]["b"] = new PgSqlBlob(new byte[] { 9 });
+        table.Rows[0]["ip"] = PgSqlInet.Parse("10.1.0.0/16");
+        table.Update();
+
+        Assert.Equal("2 mons 3 days|\\x09|10.1.0.0/16|{1,2}|0100-01-01 00:00:00 BC",
+          new PgSqlCommand("select iv::text || '|' || b::text || '|' || ip::text || '|' || a::text || '|' || ts::text from v005", connection).ExecuteScalar());
+      }
+    }
+
+    [Fact]
     public void WithoutCachedUpdatesEachRowIsSavedAtOnce()
     {
       using (PgSqlConnection connection = Server.Open())

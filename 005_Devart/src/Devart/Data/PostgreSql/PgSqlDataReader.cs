@@ -331,6 +331,12 @@ namespace Devart.Data.PostgreSql
       {
         foreach (DataRow row in schema.Rows)
         {
+          // The types are the ones this reader gives, values being read from their text.
+          int ordinal = Convert.ToInt32(row["ColumnOrdinal"]);
+          if (schema.Columns.Contains("DataType"))
+            row["DataType"] = GetFieldType(ordinal);
+          if (schema.Columns.Contains("ProviderSpecificDataType"))
+            row["ProviderSpecificDataType"] = GetProviderSpecificFieldType(ordinal);
           bool expression = schema.Columns.Contains("IsExpression") && row["IsExpression"] is bool && (bool)row["IsExpression"];
           row["IsReadOnly"] = expression || row["BaseColumnName"] == DBNull.Value || row["BaseTableName"] == DBNull.Value;
         }

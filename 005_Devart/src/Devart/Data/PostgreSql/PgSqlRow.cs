@@ -66,6 +66,8 @@ namespace Devart.Data.PostgreSql
   {
     private readonly object[] values;
 
+    public static readonly PgSqlRow Null = new PgSqlRow(null, null);
+
     public PgSqlRow(PgSqlRowType rowType, object[] values)
     {
       RowType = rowType;

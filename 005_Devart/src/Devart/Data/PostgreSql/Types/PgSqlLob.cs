@@ -14,6 +14,8 @@ namespace Devart.Data.PostgreSql
     private readonly string value;
     private readonly Encoding encoding;
 
+    public static readonly PgSqlText Null = new PgSqlText(null);
+
     public PgSqlText(string value)
       : this(value, Encoding.UTF8)
     {
@@ -58,6 +60,8 @@ namespace Devart.Data.PostgreSql
   public class PgSqlBlob : INullable
   {
     private readonly byte[] value;
+
+    public static readonly PgSqlBlob Null = new PgSqlBlob(null);
 
     public PgSqlBlob(byte[] value)
     {

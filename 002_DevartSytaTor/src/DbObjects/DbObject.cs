@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Threading;
 using Devart.Shell;
+using Devart.SytaTor.Compare;
 
 namespace Devart.SytaTor.DbObjects
 {
@@ -26,6 +27,7 @@ namespace Devart.SytaTor.DbObjects
     public enum DbObjectState
     {
         New,
+        Created,
         Described,
         Changed,
         Deleted
@@ -148,7 +150,7 @@ namespace Devart.SytaTor.DbObjects
         private string owner;
         private string schemaName;
         private string comment;
-        private IDbObject ownerObject;
+        private DbObject ownerObject;
 
         protected DbObject(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
         {
@@ -221,10 +223,18 @@ namespace Devart.SytaTor.DbObjects
 
         public DbObjectState State { get; set; }
 
-        public virtual IDbObject OwnerObject
+        /// <summary>
+        /// The object this one belongs to (the schema of a table, the table of a column).
+        /// </summary>
+        public virtual DbObject OwnerObject
         {
             get { return ownerObject; }
             set { ownerObject = value; }
+        }
+
+        IDbObject IDbObject.OwnerObject
+        {
+            get { return OwnerObject; }
         }
 
         public virtual string FullName
@@ -448,6 +458,98 @@ namespace Devart.SytaTor.DbObjects
                 ReadObjectsInfo(query, null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, true, cancellation)), cancellation);
                 SetGroupDescribed(group, true);
             }
+        }
+
+        #endregion
+
+        #region Dependencies and paths
+
+        /// <summary>
+        /// The node of the explorer's dependency tree for this object; null for kinds without one.
+        /// </summary>
+        public virtual DbDependency DependencyObject
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Whether the dependency must be kept when this object is recreated (the dependent
+        /// object has to be recreated too).
+        /// </summary>
+        public virtual bool IsStrongReference(DependencyInfo dependency)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Path of the object in the explorer: its owners, folder and name joined with '\u0001'.
+        /// </summary>
+        public virtual string GetPath(SchemaType schemaType)
+        {
+            string ownerPath = GetOwnerPath();
+            return string.IsNullOrEmpty(ownerPath) ? Name : ownerPath + '\u0001' + Name;
+        }
+
+        protected virtual string GetOwnerPath()
+        {
+            DbObject owner = OwnerObject as DbObject;
+            return owner != null ? owner.GetPath(SchemaType.Default) : Owner;
+        }
+
+        /// <summary>
+        /// Puts a child made elsewhere (a new object) among the children.
+        /// </summary>
+        public virtual void InsertChild(int index, object child)
+        {
+        }
+
+        #endregion
+
+        #region Synchronization
+
+        /// <summary>
+        /// The actions that create the object: a Create action of the object itself.
+        /// </summary>
+        public virtual IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            IScriptActionView view = this as IScriptActionView;
+            if (view != null)
+                actions.Add(new ScriptAction(ScriptAction.Types.Create, ScriptActionCategory.Create, view));
+            return actions;
+        }
+
+        /// <summary>
+        /// The actions that drop the object: a Drop action of the object itself.
+        /// </summary>
+        public virtual IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            IScriptActionView view = this as IScriptActionView;
+            if (view != null)
+                actions.Add(new ScriptAction(ScriptAction.Types.Drop, ScriptActionCategory.Drop, view));
+            return actions;
+        }
+
+        public bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        {
+            return CreateAction(actions, actionType, 0, category, view, data, out action);
+        }
+
+        /// <summary>
+        /// Makes an action unless <paramref name="actions"/> already has one of the same type,
+        /// sub-type and view; that one is returned then, with false.
+        /// </summary>
+        public bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        {
+            if (actions != null)
+            {
+                action = actions.FirstOrDefault(a => a.Type == actionType && a.SubType == subType && a.ScriptView == view);
+                if (action != null)
+                    return false;
+            }
+            action = new ScriptAction(actionType, subType, false, data, category, view);
+            return true;
         }
 
         #endregion

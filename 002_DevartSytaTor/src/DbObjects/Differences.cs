@@ -1,0 +1,360 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Devart.Shell;
+using Devart.SytaTor.Compare;
+
+namespace Devart.SytaTor.Compare
+{
+    /// <summary>
+    /// The state of one schema synchronisation (both sides, the differences found). Declared
+    /// partial: the comparison declares its members next to its own classes.
+    /// </summary>
+    public partial interface ISchemaSyncContext
+    {
+    }
+}
+
+namespace Devart.SytaTor.DbObjects
+{
+    /// <summary>
+    /// How one compared property came out. Several names stand for the same state.
+    /// </summary>
+    public enum DifferencePropertyStates
+    {
+        Equal = 0,
+        Different = 1,
+        NotEquals = Different,
+        ValueDifference = Different,
+        Changed = Different,
+        Unsupported = 2,
+        NotSupported = Unsupported,
+        Ignored = 3,
+        Ignore = Ignored
+    }
+
+    /// <summary>
+    /// How a difference is synchronised.
+    /// </summary>
+    public enum RebuildType
+    {
+        None = 0,
+        Alter,
+        AlterOnly,
+        Recreate,
+        ToRecreate,
+        RecreateOwner,
+        RecreateTable,
+        ToDrop
+    }
+
+    /// <summary>
+    /// Whether an object can be made on a given server.
+    /// </summary>
+    public enum DbObjectCompatibility
+    {
+        Unknown = 0,
+        Compatible,
+        Supported = Compatible,
+        Equal,
+        Partial,
+        PerformTheOperation,
+        Incompatible,
+        Unsupported,
+        NotSupported = Unsupported,
+        NoObject
+    }
+
+    /// <summary>
+    /// A link "DbObject depends on DependsOn" (a view on a table, a key on a column).
+    /// </summary>
+    public class DependencyInfo
+    {
+        public DependencyInfo(IDbObject dbObject, IDbObject dependsOn)
+        {
+            DbObject = dbObject;
+            DependsOn = dependsOn;
+        }
+
+        public DependencyInfo(IDbObject dbObject, IDbObject dependsOn, IDbObject subObject, string type)
+            : this(dbObject, dependsOn)
+        {
+            SubObject = subObject;
+            Type = type;
+        }
+
+        public IDbObject DbObject { get; private set; }
+
+        public IDbObject DependsOn { get; private set; }
+
+        /// <summary>
+        /// The part of DependsOn the dependency goes through (a column of a table).
+        /// </summary>
+        public IDbObject SubObject { get; set; }
+
+        public string Type { get; set; }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as DependencyInfo;
+            return other != null && Equals(DbObject, other.DbObject) && Equals(DependsOn, other.DependsOn) && Equals(SubObject, other.SubObject);
+        }
+
+        public override int GetHashCode()
+        {
+            return (DbObject == null ? 0 : DbObject.GetHashCode()) * 31 + (DependsOn == null ? 0 : DependsOn.GetHashCode());
+        }
+    }
+
+    /// <summary>
+    /// An object that takes part in schema synchronisation.
+    /// </summary>
+    public interface ISynchronizableDbObject : IDbObject
+    {
+        IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context);
+
+        IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
+    }
+
+    /// <summary>
+    /// A difference between a source object and a target object (either may be missing); it makes
+    /// the actions that turn the target into the source.
+    /// </summary>
+    public interface IDbDifference
+    {
+        IDbObject SourceObject { get; }
+
+        IDbObject TargetObject { get; }
+
+        RebuildType RebuildType { get; }
+
+        IList<IDbDifference> Details { get; }
+
+        IDbCommonDifference CommonDifference { get; }
+
+        IOptionGroup Options { get; }
+
+        IList<ScriptAction> GetSyncActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
+    }
+
+    /// <summary>
+    /// Actions every kind shares (owner, permissions), kept apart from the kind's own
+    /// difference.
+    /// </summary>
+    public interface IDbCommonDifference
+    {
+        void Merge(IDbObject result, ISchemaSyncContext context);
+
+        void AddCommonActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
+    }
+
+    public abstract class CommonActionDifference : IDbCommonDifference
+    {
+        private readonly IDbDifference difference;
+        private readonly IOptionGroup options;
+
+        protected CommonActionDifference(IDbDifference difference, IOptionGroup options)
+        {
+            this.difference = difference;
+            this.options = options;
+        }
+
+        public IDbDifference Difference
+        {
+            get { return difference; }
+        }
+
+        public IOptionGroup Options
+        {
+            get { return options; }
+        }
+
+        public virtual void Merge(IDbObject result, ISchemaSyncContext context)
+        {
+        }
+
+        public void AddCommonActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            AddCommonActionsInternal(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+        }
+
+        protected virtual void AddCommonActionsInternal(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Difference of two objects of one kind with the states of their compared properties. With
+    /// no source the target is dropped, with no target the source is created; otherwise the
+    /// target is altered or recreated as <see cref="RebuildType"/> says.
+    /// </summary>
+    public abstract class Difference<T> : IDbDifference, IScriptActionView where T : class
+    {
+        /// <summary>
+        /// Action number of an in-place change made by the difference itself.
+        /// </summary>
+        public const int AlterActionType = 1;
+
+        private readonly T source;
+        private readonly T target;
+        protected IOptionGroup options;
+        private DifferencePropertyStates[] propertyStates = new DifferencePropertyStates[0];
+
+        protected Difference(T source, T target, IOptionGroup options)
+        {
+            this.source = source;
+            this.target = target;
+            this.options = options;
+        }
+
+        public T Source
+        {
+            get { return source; }
+        }
+
+        public T Target
+        {
+            get { return target; }
+        }
+
+        public IDbObject SourceObject
+        {
+            get { return source as IDbObject; }
+        }
+
+        public IDbObject TargetObject
+        {
+            get { return target as IDbObject; }
+        }
+
+        public IOptionGroup Options
+        {
+            get { return options; }
+        }
+
+        public DifferencePropertyStates[] PropertyStates
+        {
+            get { return propertyStates; }
+            set { propertyStates = value ?? new DifferencePropertyStates[0]; }
+        }
+
+        public virtual RebuildType RebuildType
+        {
+            get { return RebuildType.Alter; }
+        }
+
+        public virtual IList<IDbDifference> Details
+        {
+            get { return new List<IDbDifference>(); }
+        }
+
+        public virtual IDbCommonDifference CommonDifference
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Whether the property at <paramref name="index"/> differs.
+        /// </summary>
+        public bool ArePropertiesDifferent(int index)
+        {
+            return index >= 0 && index < propertyStates.Length && propertyStates[index] == DifferencePropertyStates.Different;
+        }
+
+        /// <summary>
+        /// With <paramref name="input"/> false: whether one of the properties at
+        /// <paramref name="indexes"/> differs. With true: whether a property other than those
+        /// differs.
+        /// </summary>
+        public bool ArePropertiesDifferent(bool input, params int[] indexes)
+        {
+            for (int i = 0; i < propertyStates.Length; i++)
+            {
+                if (propertyStates[i] != DifferencePropertyStates.Different)
+                    continue;
+                if (indexes.Contains(i) != input)
+                    return true;
+            }
+            return false;
+        }
+
+        public virtual IList<ScriptAction> GetSyncActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+            return actions;
+        }
+
+        protected virtual void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var sourceObject = source as ISynchronizableDbObject;
+            var targetObject = target as ISynchronizableDbObject;
+            if (source == null && targetObject != null)
+                actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
+            else if (target == null && sourceObject != null)
+                actions.AddRange(sourceObject.GetCreateActions(removeDependenciesActions, invalidDependencies, detachedActions, options, (sourceObject).ServerInformation, context));
+            else
+            {
+                switch (RebuildType)
+                {
+                    case RebuildType.Recreate:
+                    case RebuildType.ToRecreate:
+                    case RebuildType.RecreateOwner:
+                    case RebuildType.RecreateTable:
+                        actions.AddRange(GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context));
+                        break;
+                    case RebuildType.ToDrop:
+                        if (targetObject != null)
+                            actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
+                        break;
+                    case RebuildType.None:
+                        break;
+                    default:
+                        if (propertyStates.Any(s => s == DifferencePropertyStates.Different))
+                            actions.Add(new ScriptAction(AlterActionType, ScriptActionCategory.Alter, this));
+                        SyncDetails(actions, detachedActions, context, null);
+                        break;
+                }
+            }
+            if (CommonDifference != null)
+                CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+        }
+
+        /// <summary>
+        /// Adds the actions of the detail differences (columns of a table...).
+        /// </summary>
+        protected virtual void SyncDetails(List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context, Action<ScriptAction> actionDelegate)
+        {
+            foreach (IDbDifference detail in Details)
+            {
+                foreach (ScriptAction action in detail.GetSyncActions(actions, null, detachedActions, context))
+                {
+                    if (actionDelegate != null)
+                        actionDelegate(action);
+                    actions.Add(action);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Drops the target and creates the source.
+        /// </summary>
+        protected virtual List<ScriptAction> GetRecreateActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            var targetObject = target as ISynchronizableDbObject;
+            var sourceObject = source as ISynchronizableDbObject;
+            if (targetObject != null)
+                actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
+            if (sourceObject != null)
+                actions.AddRange(sourceObject.GetCreateActions(removeDependenciesActions, invalidDependencies, detachedActions, options, sourceObject.ServerInformation, context));
+            return actions;
+        }
+
+        public abstract string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation);
+
+        public abstract string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null);
+
+        public abstract string GetActionSynopsis(ScriptAction action);
+    }
+}

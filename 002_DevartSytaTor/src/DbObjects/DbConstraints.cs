@@ -1,0 +1,313 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using Devart.Shell;
+
+namespace Devart.SytaTor.DbObjects
+{
+    /// <summary>
+    /// An index of a table or materialized view; its columns are references to the owner's
+    /// columns.
+    /// </summary>
+    public abstract class DbIndex : ContainerObject, IDbColumnsContainer
+    {
+        private readonly DbColumnCollection columns;
+
+        protected DbIndex(IIocContainer container, string name, DbObject table)
+            : base(container, name, table != null ? table.Name : string.Empty, table != null ? table.SchemaName : string.Empty,
+                  table != null ? table.ConnectionSupport : null, table != null ? table.ServerInformation : null)
+        {
+            OwnerObject = table;
+            columns = new DbColumnCollection(this, CreateColumns) { StoreReferences = true };
+        }
+
+        public override string ObjectType
+        {
+            get { return "Index"; }
+        }
+
+        public DbColumnCollection Columns
+        {
+            get { return columns; }
+        }
+
+        IDbObjectCollection IDbColumnsContainer.Columns
+        {
+            get { return columns; }
+        }
+
+        public bool IsUnique { get; set; }
+
+        public bool Unique
+        {
+            get { return IsUnique; }
+            set { IsUnique = value; }
+        }
+
+        /// <summary>
+        /// The index belongs to a unique or primary key constraint.
+        /// </summary>
+        public bool IsUniqueConstraint { get; set; }
+
+        public bool IsDisabled { get; set; }
+
+        public void AddColumn(DbColumn column)
+        {
+            columns.Add(column);
+        }
+
+        public override IDbObjectCollection GetCollection(string type)
+        {
+            return type == "Column" ? columns : null;
+        }
+
+        protected virtual string GetColumnsSql(SchemaType schemaType, object[] criteria)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Fills the index columns from the rows of the columns query.
+        /// </summary>
+        protected virtual void InternalCreateColumns(SchemaObjectCreateParams createParams)
+        {
+        }
+
+        protected override string GetObjectsQuery(IDbDescribeContext context, bool needFullDescribe)
+        {
+            if (context.GroupName == "Column")
+                return GetColumnsSql(SchemaType.Default, new object[] { this });
+            return base.GetObjectsQuery(context, needFullDescribe);
+        }
+
+        protected override void CreateSchemaObjects(SchemaObjectCreateParams createParams)
+        {
+            if (createParams.GroupName == "Column")
+            {
+                InternalCreateColumns(createParams);
+                return;
+            }
+            base.CreateSchemaObjects(createParams);
+        }
+
+        private void CreateColumns(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            ReadObjectsInfo(GetColumnsSql(schemaType, new object[] { this }), command,
+                reader => InternalCreateColumns(new SchemaObjectCreateParams(reader, "Column", list, force, cancellation)), cancellation);
+        }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbIndex index = (DbIndex)o;
+            index.IsUnique = IsUnique;
+            index.IsUniqueConstraint = IsUniqueConstraint;
+            index.IsDisabled = IsDisabled;
+            index.OwnerObject = OwnerObject;
+            index.columns.Clear(true);
+            index.columns.AddRange(columns);
+        }
+
+        public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            columns.CreateChildren(list, command, force, schemaType, cancellation);
+        }
+    }
+
+    /// <summary>
+    /// A primary key or unique constraint.
+    /// </summary>
+    public abstract class DbUniqueKey : DbIndex, IDbConstraint
+    {
+        protected DbUniqueKey(IIocContainer container, string name, bool isPrimary, DbObject table)
+            : base(container, name, table)
+        {
+            IsPrimary = isPrimary;
+            IsUnique = true;
+            IsUniqueConstraint = true;
+        }
+
+        public override string ObjectType
+        {
+            get { return IsPrimary ? "PrimaryKey" : "UniqueKey"; }
+        }
+
+        public bool IsPrimary { get; set; }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            ((DbUniqueKey)o).IsPrimary = IsPrimary;
+        }
+    }
+
+    /// <summary>
+    /// A foreign key: its columns and the referenced table's columns, in pairs by position.
+    /// </summary>
+    public abstract class DbForeignKey : ContainerObject, IDbConstraint, IDbColumnsContainer
+    {
+        private readonly DbColumnCollection columns;
+        private readonly DbColumnCollection referencedColumns;
+
+        protected DbForeignKey(IIocContainer container, string name, DbObject table)
+            : base(container, name, table != null ? table.Name : string.Empty, table != null ? table.SchemaName : string.Empty,
+                  table != null ? table.ConnectionSupport : null, table != null ? table.ServerInformation : null)
+        {
+            OwnerObject = table;
+            columns = new DbColumnCollection(this, CreateColumns) { StoreReferences = true };
+            referencedColumns = new DbColumnCollection(this) { StoreReferences = true };
+        }
+
+        public override string ObjectType
+        {
+            get { return "ForeignKey"; }
+        }
+
+        public DbColumnCollection Columns
+        {
+            get { return columns; }
+        }
+
+        IDbObjectCollection IDbColumnsContainer.Columns
+        {
+            get { return columns; }
+        }
+
+        public DbColumnCollection ReferencedColumns
+        {
+            get { return referencedColumns; }
+        }
+
+        public string ReferencedTableName { get; set; }
+
+        public virtual string ReferencedTableSchema { get; set; }
+
+        public string UpdateRule { get; set; }
+
+        public string DeleteRule { get; set; }
+
+        public virtual bool Enabled { get; set; }
+
+        protected virtual string GetColumnsSql(SchemaType schemaType, object[] criteria)
+        {
+            return null;
+        }
+
+        protected virtual void InternalCreateColumns(SchemaObjectCreateParams createParams)
+        {
+        }
+
+        protected override string GetObjectsQuery(IDbDescribeContext context, bool needFullDescribe)
+        {
+            if (context.GroupName == "Column")
+                return GetColumnsSql(SchemaType.Default, new object[] { this });
+            return base.GetObjectsQuery(context, needFullDescribe);
+        }
+
+        protected override void CreateSchemaObjects(SchemaObjectCreateParams createParams)
+        {
+            if (createParams.GroupName == "Column")
+            {
+                InternalCreateColumns(createParams);
+                return;
+            }
+            base.CreateSchemaObjects(createParams);
+        }
+
+        private void CreateColumns(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            ReadObjectsInfo(GetColumnsSql(schemaType, new object[] { this }), command,
+                reader => InternalCreateColumns(new SchemaObjectCreateParams(reader, "Column", list, force, cancellation)), cancellation);
+        }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbForeignKey key = (DbForeignKey)o;
+            key.ReferencedTableName = ReferencedTableName;
+            key.ReferencedTableSchema = ReferencedTableSchema;
+            key.UpdateRule = UpdateRule;
+            key.DeleteRule = DeleteRule;
+            key.Enabled = Enabled;
+            key.OwnerObject = OwnerObject;
+            key.columns.Clear(true);
+            key.columns.AddRange(columns);
+            key.referencedColumns.Clear(true);
+            key.referencedColumns.AddRange(referencedColumns);
+        }
+    }
+
+    /// <summary>
+    /// A CHECK constraint with its condition text.
+    /// </summary>
+    public abstract class DbCheckConstraint : ContainerObject, IDbConstraint
+    {
+        protected DbCheckConstraint(IIocContainer container, string name, IDbTable table)
+            : base(container, name, table != null ? table.Name : string.Empty, table != null ? table.SchemaName : string.Empty,
+                  table is DbObject ? ((DbObject)table).ConnectionSupport : null, table != null ? table.ServerInformation : null)
+        {
+            OwnerObject = table as DbObject;
+        }
+
+        public override string ObjectType
+        {
+            get { return "CheckConstraint"; }
+        }
+
+        public string Condition { get; set; }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbCheckConstraint constraint = (DbCheckConstraint)o;
+            constraint.Condition = Condition;
+            constraint.OwnerObject = OwnerObject;
+        }
+    }
+
+    /// <summary>
+    /// A trigger of a table or view, or a database (event) trigger.
+    /// </summary>
+    public abstract class DbTrigger : DbObject
+    {
+        protected DbTrigger(IIocContainer container, string name, string owner, string schema, string tableName, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, owner, schema, connectionSupport, serverInformation)
+        {
+            TableName = tableName;
+        }
+
+        protected DbTrigger(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : this(container, name, owner, schema, string.Empty, connectionSupport, serverInformation)
+        {
+        }
+
+        public override string ObjectType
+        {
+            get { return "Trigger"; }
+        }
+
+        /// <summary>
+        /// The table or view the trigger fires on.
+        /// </summary>
+        public string TableName { get; set; }
+
+        /// <summary>
+        /// Schema of that table.
+        /// </summary>
+        public string TableOwner { get; set; }
+
+        public bool IsDisabled { get; set; }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbTrigger trigger = (DbTrigger)o;
+            trigger.TableName = TableName;
+            trigger.TableOwner = TableOwner;
+            trigger.IsDisabled = IsDisabled;
+        }
+    }
+}

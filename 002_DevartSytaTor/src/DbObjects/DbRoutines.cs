@@ -1,0 +1,225 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Threading;
+using Devart.Shell;
+
+namespace Devart.SytaTor.DbObjects
+{
+    /// <summary>
+    /// A view: a table-like object defined by a query.
+    /// </summary>
+    public abstract class DbView : DbTable
+    {
+        protected DbView(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, owner, schema, connectionSupport, serverInformation)
+        {
+        }
+
+        public override string ObjectType
+        {
+            get { return "View"; }
+        }
+
+        /// <summary>
+        /// The defining query.
+        /// </summary>
+        public string Sql { get; set; }
+
+        /// <summary>
+        /// WITH CHECK OPTION.
+        /// </summary>
+        public bool CheckOption { get; set; }
+
+        /// <summary>
+        /// The view exists only as a definition (a new object not made on the server yet).
+        /// </summary>
+        public virtual bool IsNotCreated { get; set; }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbView view = (DbView)o;
+            view.Sql = Sql;
+            view.CheckOption = CheckOption;
+            view.IsNotCreated = IsNotCreated;
+        }
+    }
+
+    /// <summary>
+    /// A function or procedure with its parameters.
+    /// </summary>
+    public abstract class DbStoredProcedure : ContainerObject
+    {
+        private readonly DbObjectCollection parameters;
+
+        protected DbStoredProcedure(IIocContainer container, string name, string owner, string schema, bool isFunction, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, owner, schema, connectionSupport, serverInformation)
+        {
+            IsFunction = isFunction;
+            parameters = new DbObjectCollection(this, "Parameters", CreateParameters) { ItemType = "Parameter" };
+        }
+
+        public override string ObjectType
+        {
+            get { return IsFunction ? "Function" : "Procedure"; }
+        }
+
+        public bool IsFunction { get; set; }
+
+        public DbObjectCollection Parameters
+        {
+            get { return parameters; }
+        }
+
+        /// <summary>
+        /// The routine's body text.
+        /// </summary>
+        public string Body { get; set; }
+
+        /// <summary>
+        /// Reads the parameters into <paramref name="list"/>.
+        /// </summary>
+        protected virtual void CreateParameters(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+        }
+
+        public override IDbObjectCollection GetCollection(string type)
+        {
+            return type == "Parameter" ? parameters : null;
+        }
+
+        public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            list.Add(parameters);
+        }
+
+        public override void ClearChildren()
+        {
+            parameters.Clear();
+        }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbStoredProcedure procedure = (DbStoredProcedure)o;
+            procedure.IsFunction = IsFunction;
+            procedure.Body = Body;
+        }
+    }
+
+    /// <summary>
+    /// A parameter of a routine.
+    /// </summary>
+    public abstract class DbParameter : DbObject
+    {
+        protected DbParameter(IIocContainer container, string name, DbObject ownerObject, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, ownerObject != null ? ownerObject.Name : string.Empty, ownerObject != null ? ownerObject.SchemaName : string.Empty, connectionSupport, serverInformation)
+        {
+            OwnerObject = ownerObject;
+            Direction = ParameterDirection.Input;
+        }
+
+        public override string ObjectType
+        {
+            get { return "Parameter"; }
+        }
+
+        /// <summary>
+        /// Type text of the parameter, e.g. "integer".
+        /// </summary>
+        public string DataType { get; set; }
+
+        public ParameterDirection Direction { get; set; }
+
+        /// <summary>
+        /// Position among the routine's parameters, from 1.
+        /// </summary>
+        public int Position { get; set; }
+
+        /// <summary>
+        /// Same name, type and direction.
+        /// </summary>
+        public virtual bool IsEqual(DbParameter parameter)
+        {
+            return parameter != null
+                && string.Equals(Name, parameter.Name, StringComparison.Ordinal)
+                && string.Equals(DataType, parameter.DataType, StringComparison.OrdinalIgnoreCase)
+                && Direction == parameter.Direction;
+        }
+
+        /// <summary>
+        /// The direction named by the catalog's mode text.
+        /// </summary>
+        protected virtual ParameterDirection GetDirection(string direction)
+        {
+            switch ((direction ?? string.Empty).ToUpperInvariant())
+            {
+                case "OUT":
+                    return ParameterDirection.Output;
+                case "INOUT":
+                    return ParameterDirection.InputOutput;
+                case "RETURN":
+                    return ParameterDirection.ReturnValue;
+                default:
+                    return ParameterDirection.Input;
+            }
+        }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            DbParameter parameter = (DbParameter)o;
+            parameter.DataType = DataType;
+            parameter.Direction = Direction;
+            parameter.Position = Position;
+        }
+    }
+
+    /// <summary>
+    /// A database of a server.
+    /// </summary>
+    public abstract class DbDatabase : ContainerObject
+    {
+        protected DbDatabase(IIocContainer container, string name, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, string.Empty, connectionSupport, serverInformation)
+        {
+        }
+
+        public override string ObjectType
+        {
+            get { return "Database"; }
+        }
+    }
+}
+
+namespace Devart.SytaTor.Security
+{
+    using Devart.SytaTor.DbObjects;
+
+    /// <summary>
+    /// A user or role of a server.
+    /// </summary>
+    public abstract class DbPrincipal : DbObject
+    {
+        protected DbPrincipal(IIocContainer container, string name, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, string.Empty, string.Empty, connectionSupport, serverInformation)
+        {
+        }
+
+        protected DbPrincipal(IIocContainer container, string name, string owner, string password, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
+            : base(container, name, owner, string.Empty, connectionSupport, serverInformation)
+        {
+            Password = password;
+        }
+
+        public string Password { get; set; }
+
+        public override void CopyTo(DbObject o, bool copyOwner)
+        {
+            base.CopyTo(o, copyOwner);
+            ((DbPrincipal)o).Password = Password;
+        }
+    }
+}

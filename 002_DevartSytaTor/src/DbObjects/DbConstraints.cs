@@ -34,7 +34,7 @@ namespace Devart.SytaTor.DbObjects
             get { return columns; }
         }
 
-        IDbObjectCollection IDbColumnsContainer.Columns
+        IDbColumnCollection IDbColumnsContainer.Columns
         {
             get { return columns; }
         }
@@ -171,7 +171,7 @@ namespace Devart.SytaTor.DbObjects
             get { return columns; }
         }
 
-        IDbObjectCollection IDbColumnsContainer.Columns
+        IDbColumnCollection IDbColumnsContainer.Columns
         {
             get { return columns; }
         }

@@ -13,7 +13,7 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public interface IDbColumnsContainer
     {
-        IDbObjectCollection Columns { get; }
+        IDbColumnCollection Columns { get; }
     }
 
     public interface IDbColumnType
@@ -289,7 +289,7 @@ namespace Devart.SytaTor.DbObjects
             get { return columns; }
         }
 
-        IDbObjectCollection IDbColumnsContainer.Columns
+        IDbColumnCollection IDbColumnsContainer.Columns
         {
             get { return columns; }
         }
@@ -299,7 +299,7 @@ namespace Devart.SytaTor.DbObjects
             get { return constraints; }
         }
 
-        public DbObjectCollection Indexes
+        public virtual DbObjectCollection Indexes
         {
             get { return indexes; }
         }
@@ -329,6 +329,14 @@ namespace Devart.SytaTor.DbObjects
                 case "Trigger":
                     return triggers;
             }
+            return null;
+        }
+
+        /// <summary>
+        /// A new column for this table, named and added by the caller.
+        /// </summary>
+        public virtual IDbColumn CreateColumn()
+        {
             return null;
         }
 
@@ -433,7 +441,7 @@ namespace Devart.SytaTor.DbObjects
                     break;
                 case "Index":
                     InternalCreateIndexes(createParams.DataReader, createParams.List, createParams.CancellationToken);
-                    collection = indexes;
+                    collection = Indexes;
                     break;
                 case "Trigger":
                     InternalCreateTriggers(createParams.DataReader, createParams.List, createParams.CancellationToken, createParams.CacheObjects);
@@ -474,7 +482,7 @@ namespace Devart.SytaTor.DbObjects
         {
             list.Add(columns);
             list.Add(constraints);
-            list.Add(indexes);
+            list.Add(Indexes);
             list.Add(Triggers);
         }
 

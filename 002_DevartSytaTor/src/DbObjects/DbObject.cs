@@ -128,11 +128,16 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
-    /// An object that holds folders of other objects (a database, a schema, a table).
+    /// Something that shows children in the explorer (a database, a schema, a table, the
+    /// server's list of databases).
     /// </summary>
-    public interface IContainerObject : IDbObject
+    public interface IContainerObject
     {
-        IDbObjectCollection GetCollection(string type);
+        void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation);
+
+        void ClearChildren();
+
+        void InsertChild(int index, object child);
     }
 
     /// <summary>
@@ -353,6 +358,32 @@ namespace Devart.SytaTor.DbObjects
                 describedGroups.Remove(groupName);
         }
 
+        /// <summary>
+        /// Describes the object's groups; returns false when nothing had to be read.
+        /// </summary>
+        protected virtual bool DoDescribe(bool force, IOptionGroup options = null)
+        {
+            bool read = false;
+            foreach (string group in GetSchemaInfoGroups(options))
+            {
+                if (!force && IsGroupDescribed(group))
+                    continue;
+                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), CancellationToken.None);
+                ReadObjectsInfo(GetObjectsQuery(context, true), null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, force, CancellationToken.None)), CancellationToken.None);
+                SetGroupDescribed(group, true);
+                read = true;
+            }
+            return read;
+        }
+
+        /// <summary>
+        /// State of the object as the explorer shows it.
+        /// </summary>
+        public virtual DbObjectState GetObjectState()
+        {
+            return State;
+        }
+
         public virtual void ResetDescribe()
         {
             describedGroups.Clear();
@@ -444,20 +475,12 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Describes the groups of this object: for each group runs its query and makes the
-        /// objects from the rows.
+        /// Describes the groups of this object not described yet: for each group runs its query
+        /// and makes the objects from the rows.
         /// </summary>
-        public virtual void Describe(IOptionGroup options, CancellationToken cancellation)
+        public void Describe(IOptionGroup options)
         {
-            foreach (string group in GetSchemaInfoGroups(options))
-            {
-                if (IsGroupDescribed(group))
-                    continue;
-                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), cancellation);
-                string query = GetObjectsQuery(context, true);
-                ReadObjectsInfo(query, null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, true, cancellation)), cancellation);
-                SetGroupDescribed(group, true);
-            }
+            DoDescribe(false, options);
         }
 
         #endregion
@@ -556,6 +579,42 @@ namespace Devart.SytaTor.DbObjects
 
         #region Scripts
 
+        /// <summary>
+        /// Script of an action of the object: the DDL for Create, the DROP for Drop.
+        /// </summary>
+        public virtual string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
+        {
+            switch (action.Type)
+            {
+                case ScriptAction.Types.Create:
+                    return GetDdlText(options, serverInformation);
+                case ScriptAction.Types.Drop:
+                    return GetDropText(options, serverInformation);
+            }
+            return string.Empty;
+        }
+
+        public virtual string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
+        {
+            return GetActionSynopsis(action) + " " + FullName;
+        }
+
+        public virtual string GetActionSynopsis(ScriptAction action)
+        {
+            switch (action.Type)
+            {
+                case ScriptAction.Types.Create:
+                    return "Create " + ObjectType;
+                case ScriptAction.Types.Drop:
+                    return "Drop " + ObjectType;
+                case ScriptAction.Types.Rename:
+                    return "Rename " + ObjectType;
+                case ScriptAction.Types.AddComment:
+                    return "Comment " + ObjectType;
+            }
+            return "Alter " + ObjectType;
+        }
+
         public virtual string GetDdlText(IOptionGroup options, IServerInformation serverInformation)
         {
             return string.Empty;
@@ -577,7 +636,7 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// An object with folders of objects (database, schema).
     /// </summary>
-    public abstract class ContainerObject : DbObject, IContainerObject
+    public abstract class ContainerObject : DbObject, IContainerObject, IDbObjectCollectionProvider
     {
         protected ContainerObject(IIocContainer container, string name, string owner, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
             : base(container, name, owner, connectionSupport, serverInformation)

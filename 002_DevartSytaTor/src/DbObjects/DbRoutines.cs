@@ -68,6 +68,11 @@ namespace Devart.SytaTor.DbObjects
 
         public bool IsFunction { get; set; }
 
+        /// <summary>
+        /// Identifiers in the body are quoted with double quotes.
+        /// </summary>
+        public virtual bool AnsiQuotes { get; set; }
+
         public DbObjectCollection Parameters
         {
             get { return parameters; }
@@ -215,6 +220,14 @@ namespace Devart.SytaTor.Security
         }
 
         public string Password { get; set; }
+
+        /// <summary>
+        /// A new privilege of the principal's kind.
+        /// </summary>
+        protected virtual Privilege CreatePrivilege()
+        {
+            return new Privilege(string.Empty, string.Empty, false);
+        }
 
         public override void CopyTo(DbObject o, bool copyOwner)
         {

@@ -188,7 +188,7 @@ namespace Devart.SytaTor.DbObjects
     /// no source the target is dropped, with no target the source is created; otherwise the
     /// target is altered or recreated as <see cref="RebuildType"/> says.
     /// </summary>
-    public abstract class Difference<T> : IDbDifference, IScriptActionView where T : class
+    public class Difference<T> : IDbDifference, IScriptActionView
     {
         /// <summary>
         /// Action number of an in-place change made by the difference itself.
@@ -219,12 +219,12 @@ namespace Devart.SytaTor.DbObjects
 
         public IDbObject SourceObject
         {
-            get { return source as IDbObject; }
+            get { return (object)source as IDbObject; }
         }
 
         public IDbObject TargetObject
         {
-            get { return target as IDbObject; }
+            get { return (object)target as IDbObject; }
         }
 
         public IOptionGroup Options
@@ -243,9 +243,15 @@ namespace Devart.SytaTor.DbObjects
             get { return RebuildType.Alter; }
         }
 
+        private IList<IDbDifference> details = new List<IDbDifference>();
+
+        /// <summary>
+        /// Differences of the sub-objects (columns of a table...).
+        /// </summary>
         public virtual IList<IDbDifference> Details
         {
-            get { return new List<IDbDifference>(); }
+            get { return details; }
+            set { details = value ?? new List<IDbDifference>(); }
         }
 
         public virtual IDbCommonDifference CommonDifference
@@ -287,11 +293,11 @@ namespace Devart.SytaTor.DbObjects
 
         protected virtual void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
-            var sourceObject = source as ISynchronizableDbObject;
-            var targetObject = target as ISynchronizableDbObject;
-            if (source == null && targetObject != null)
+            var sourceObject = (object)source as ISynchronizableDbObject;
+            var targetObject = (object)target as ISynchronizableDbObject;
+            if ((object)source == null && targetObject != null)
                 actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
-            else if (target == null && sourceObject != null)
+            else if ((object)target == null && sourceObject != null)
                 actions.AddRange(sourceObject.GetCreateActions(removeDependenciesActions, invalidDependencies, detachedActions, options, (sourceObject).ServerInformation, context));
             else
             {
@@ -342,8 +348,8 @@ namespace Devart.SytaTor.DbObjects
         protected virtual List<ScriptAction> GetRecreateActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
             var actions = new List<ScriptAction>();
-            var targetObject = target as ISynchronizableDbObject;
-            var sourceObject = source as ISynchronizableDbObject;
+            var targetObject = (object)target as ISynchronizableDbObject;
+            var sourceObject = (object)source as ISynchronizableDbObject;
             if (targetObject != null)
                 actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
             if (sourceObject != null)
@@ -351,10 +357,36 @@ namespace Devart.SytaTor.DbObjects
             return actions;
         }
 
-        public abstract string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation);
+        /// <summary>
+        /// Copies what the difference decides into <paramref name="result"/>, the object made
+        /// from both sides.
+        /// </summary>
+        public virtual void Merge(IDbObject result, ISchemaSyncContext context)
+        {
+            if (CommonDifference != null)
+                CommonDifference.Merge(result, context);
+        }
 
-        public abstract string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null);
+        /// <summary>
+        /// Script of an action this difference made: the object's own script, taken from the
+        /// side the action belongs to.
+        /// </summary>
+        public virtual string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
+        {
+            IScriptActionView view = ((object)Source ?? Target) as IScriptActionView;
+            return view != null && !ReferenceEquals(view, this) ? view.GetActionScript(action, options, serverInformation) : string.Empty;
+        }
 
-        public abstract string GetActionSynopsis(ScriptAction action);
+        public virtual string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
+        {
+            IScriptActionView view = ((object)Source ?? Target) as IScriptActionView;
+            return view != null ? view.GetActionDescription(action, options, serverInformation) : GetActionSynopsis(action);
+        }
+
+        public virtual string GetActionSynopsis(ScriptAction action)
+        {
+            IScriptActionView view = ((object)Source ?? Target) as IScriptActionView;
+            return view != null ? view.GetActionSynopsis(action) : action.Type.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

@@ -259,6 +259,14 @@ namespace Devart.SytaTor.DbObjects
 
         public string Condition { get; set; }
 
+        /// <summary>
+        /// The columns the condition uses; none unless a server reads them.
+        /// </summary>
+        public virtual IDbObjectCollection Columns
+        {
+            get { return null; }
+        }
+
         public override void CopyTo(DbObject o, bool copyOwner)
         {
             base.CopyTo(o, copyOwner);

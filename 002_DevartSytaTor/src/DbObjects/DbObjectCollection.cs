@@ -35,7 +35,7 @@ namespace Devart.SytaTor.DbObjects
     /// <see cref="CreateChildren"/> reads them through the create delegate the first time, or
     /// again when forced, and caches them.
     /// </summary>
-    public class DbObjectCollection : ArrayList, IDbObjectCollection
+    public class DbObjectCollection : ArrayList, IDbObjectCollection, IContainerObject
     {
         private readonly IContainerObject owner;
         private readonly string name;
@@ -142,6 +142,16 @@ namespace Devart.SytaTor.DbObjects
             }
         }
 
+        void IContainerObject.ClearChildren()
+        {
+            Clear();
+        }
+
+        void IContainerObject.InsertChild(int index, object child)
+        {
+            Insert(index, child);
+        }
+
         /// <summary>
         /// First free name "prefix1", "prefix2"... among the objects of the collection.
         /// </summary>
@@ -169,6 +179,23 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
+    /// Indexes of a table or materialized view.
+    /// </summary>
+    public class DbIndexCollection : DbObjectCollection
+    {
+        public DbIndexCollection(IContainerObject owner, CreateObjectsDelegate createObjects)
+            : base(owner, "Indexes", createObjects)
+        {
+            ItemType = "Index";
+        }
+
+        public new DbIndex this[int index]
+        {
+            get { return (DbIndex)base[index]; }
+        }
+    }
+
+    /// <summary>
     /// Columns of a table, view, index or key.
     /// </summary>
     public class DbColumnCollection : DbObjectCollection, IDbColumnCollection
@@ -189,6 +216,17 @@ namespace Devart.SytaTor.DbObjects
         /// not columns of its own.
         /// </summary>
         public bool StoreReferences { get; set; }
+
+        public new DbColumn this[int index]
+        {
+            get { return (DbColumn)base[index]; }
+            set { base[index] = value; }
+        }
+
+        public new DbColumn this[string name]
+        {
+            get { return (DbColumn)base[name]; }
+        }
     }
 
     public interface IDbColumnCollection : IDbObjectCollection

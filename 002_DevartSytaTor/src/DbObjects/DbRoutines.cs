@@ -115,6 +115,41 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
+    /// Volatility of a function: whether its result may change within a statement or a
+    /// transaction.
+    /// </summary>
+    public enum VolatileType
+    {
+        Volatile,
+        Stable,
+        Immutable
+    }
+
+    /// <summary>
+    /// Whose rights a routine runs with.
+    /// </summary>
+    public enum SqlSecurity
+    {
+        /// <summary>
+        /// SECURITY DEFINER: runs with the rights of its owner.
+        /// </summary>
+        Definer = 0,
+
+        /// <summary>
+        /// SECURITY INVOKER: runs with the rights of the caller.
+        /// </summary>
+        Invoker = 1
+    }
+
+    /// <summary>
+    /// An object whose definition is hidden by the server.
+    /// </summary>
+    public interface IEncryptedObject
+    {
+        bool IsEncrypted { get; set; }
+    }
+
+    /// <summary>
     /// A parameter of a routine.
     /// </summary>
     public abstract class DbParameter : DbObject
@@ -201,6 +236,7 @@ namespace Devart.SytaTor.DbObjects
 
 namespace Devart.SytaTor.Security
 {
+    using System;
     using Devart.SytaTor.DbObjects;
 
     /// <summary>
@@ -220,6 +256,16 @@ namespace Devart.SytaTor.Security
         }
 
         public string Password { get; set; }
+
+        /// <summary>
+        /// A principal of the same class with the same name, connection and password.
+        /// </summary>
+        public override IDbObject CloneTo(IDbObject destinationObject)
+        {
+            DbPrincipal clone = (DbPrincipal)Activator.CreateInstance(GetType(), Container, Name, ConnectionSupport, ServerInformation);
+            CopyTo(clone, true);
+            return clone;
+        }
 
         /// <summary>
         /// A new privilege of the principal's kind.

@@ -41,10 +41,11 @@ namespace Devart.SytaTor.Security
     }
 
     /// <summary>
-    /// An object with privileges granted on it, by principal name.
+    /// An object with privileges granted on it; <see cref="Privileges"/> is the server's access
+    /// list text (an aclitem[] such as "{user=arwd/owner}").
     /// </summary>
     public interface IPrivilegesContainer
     {
-        Dictionary<string, List<Privilege>> Privileges { get; }
+        string Privileges { get; set; }
     }
 }

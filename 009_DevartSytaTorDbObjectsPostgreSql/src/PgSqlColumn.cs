@@ -430,7 +430,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     /// </summary>
     private DependencyProcessor GetDependencyProcessor(DependencyInfo directDependency)
     {
-      if (directDependency.DependsOn.ObjectType != Devart.SytaTor.DbObjects.DbObjectType.Sequence) return null;
+      if (directDependency.DependsOn.ObjectType != Devart.SytaTor.DbObjectType.Sequence) return null;
       return new PgSqlColumnToDefaultSequenceDependencyProcessor(this);
     }
 

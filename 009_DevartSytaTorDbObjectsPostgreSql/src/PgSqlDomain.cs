@@ -5,6 +5,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
+    using SchemaType = Devart.SytaTor.DbObjects.SchemaType;
     using System.Threading;
 
     using Devart.ComponentModel;

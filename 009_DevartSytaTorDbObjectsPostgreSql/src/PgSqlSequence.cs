@@ -4,6 +4,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
+    using SchemaType = Devart.SytaTor.DbObjects.SchemaType;
     using System.Linq;
 
     using Devart.Shell.Lexing;

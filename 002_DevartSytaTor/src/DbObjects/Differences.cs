@@ -122,9 +122,9 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public interface IDbDifference
     {
-        IDbObject SourceObject { get; }
+        IDbObject Source { get; }
 
-        IDbObject TargetObject { get; }
+        IDbObject Target { get; }
 
         RebuildType RebuildType { get; }
 
@@ -135,6 +135,14 @@ namespace Devart.SytaTor.DbObjects
         IOptionGroup Options { get; }
 
         IList<ScriptAction> GetSyncActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
+    }
+
+    /// <summary>
+    /// A difference that may be only a rename of the object.
+    /// </summary>
+    public interface IRenamable
+    {
+        bool IsRenamed { get; }
     }
 
     /// <summary>
@@ -217,12 +225,12 @@ namespace Devart.SytaTor.DbObjects
             get { return target; }
         }
 
-        public IDbObject SourceObject
+        IDbObject IDbDifference.Source
         {
             get { return (object)source as IDbObject; }
         }
 
-        public IDbObject TargetObject
+        IDbObject IDbDifference.Target
         {
             get { return (object)target as IDbObject; }
         }

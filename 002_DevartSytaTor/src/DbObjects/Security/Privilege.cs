@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace Devart.SytaTor.Security
 {
     /// <summary>
@@ -38,14 +36,5 @@ namespace Devart.SytaTor.Security
         {
             return Name;
         }
-    }
-
-    /// <summary>
-    /// An object with privileges granted on it; <see cref="Privileges"/> is the server's access
-    /// list text (an aclitem[] such as "{user=arwd/owner}").
-    /// </summary>
-    public interface IPrivilegesContainer
-    {
-        string Privileges { get; set; }
     }
 }

@@ -414,6 +414,11 @@ namespace Devart.SytaTor.DbObjectModels
         }
 
         /// <summary>
+        /// The events the trigger fires on.
+        /// </summary>
+        public TriggerEvent ExecutionEvents { get; set; }
+
+        /// <summary>
         /// BEFORE, AFTER or INSTEAD OF.
         /// </summary>
         public string ExecutionTime

@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Threading;
 using Devart.Shell;
+using Devart.SytaTor.Compare;
 
 namespace Devart.SytaTor.DbObjects
 {
@@ -26,6 +27,7 @@ namespace Devart.SytaTor.DbObjects
     public enum DbObjectState
     {
         New,
+        Created,
         Described,
         Changed,
         Deleted
@@ -126,11 +128,16 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
-    /// An object that holds folders of other objects (a database, a schema, a table).
+    /// Something that shows children in the explorer (a database, a schema, a table, the
+    /// server's list of databases).
     /// </summary>
-    public interface IContainerObject : IDbObject
+    public interface IContainerObject
     {
-        IDbObjectCollection GetCollection(string type);
+        void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation);
+
+        void ClearChildren();
+
+        void InsertChild(int index, object child);
     }
 
     /// <summary>
@@ -148,7 +155,7 @@ namespace Devart.SytaTor.DbObjects
         private string owner;
         private string schemaName;
         private string comment;
-        private IDbObject ownerObject;
+        private DbObject ownerObject;
 
         protected DbObject(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
         {
@@ -221,10 +228,18 @@ namespace Devart.SytaTor.DbObjects
 
         public DbObjectState State { get; set; }
 
-        public virtual IDbObject OwnerObject
+        /// <summary>
+        /// The object this one belongs to (the schema of a table, the table of a column).
+        /// </summary>
+        public virtual DbObject OwnerObject
         {
             get { return ownerObject; }
             set { ownerObject = value; }
+        }
+
+        IDbObject IDbObject.OwnerObject
+        {
+            get { return OwnerObject; }
         }
 
         public virtual string FullName
@@ -343,6 +358,32 @@ namespace Devart.SytaTor.DbObjects
                 describedGroups.Remove(groupName);
         }
 
+        /// <summary>
+        /// Describes the object's groups; returns false when nothing had to be read.
+        /// </summary>
+        protected virtual bool DoDescribe(bool force, IOptionGroup options = null)
+        {
+            bool read = false;
+            foreach (string group in GetSchemaInfoGroups(options))
+            {
+                if (!force && IsGroupDescribed(group))
+                    continue;
+                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), CancellationToken.None);
+                ReadObjectsInfo(GetObjectsQuery(context, true), null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, force, CancellationToken.None)), CancellationToken.None);
+                SetGroupDescribed(group, true);
+                read = true;
+            }
+            return read;
+        }
+
+        /// <summary>
+        /// State of the object as the explorer shows it.
+        /// </summary>
+        public virtual DbObjectState GetObjectState()
+        {
+            return State;
+        }
+
         public virtual void ResetDescribe()
         {
             describedGroups.Clear();
@@ -434,25 +475,145 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Describes the groups of this object: for each group runs its query and makes the
-        /// objects from the rows.
+        /// Describes the groups of this object not described yet: for each group runs its query
+        /// and makes the objects from the rows.
         /// </summary>
-        public virtual void Describe(IOptionGroup options, CancellationToken cancellation)
+        public void Describe(IOptionGroup options)
         {
-            foreach (string group in GetSchemaInfoGroups(options))
+            DoDescribe(false, options);
+        }
+
+        #endregion
+
+        #region Dependencies and paths
+
+        /// <summary>
+        /// The node of the explorer's dependency tree for this object; null for kinds without one.
+        /// </summary>
+        public virtual DbDependency DependencyObject
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Whether the dependency must be kept when this object is recreated (the dependent
+        /// object has to be recreated too).
+        /// </summary>
+        public virtual bool IsStrongReference(DependencyInfo dependency)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Path of the object in the explorer: its owners, folder and name joined with '\u0001'.
+        /// </summary>
+        public virtual string GetPath(SchemaType schemaType)
+        {
+            string ownerPath = GetOwnerPath();
+            return string.IsNullOrEmpty(ownerPath) ? Name : ownerPath + '\u0001' + Name;
+        }
+
+        protected virtual string GetOwnerPath()
+        {
+            DbObject owner = OwnerObject as DbObject;
+            return owner != null ? owner.GetPath(SchemaType.Default) : Owner;
+        }
+
+        /// <summary>
+        /// Puts a child made elsewhere (a new object) among the children.
+        /// </summary>
+        public virtual void InsertChild(int index, object child)
+        {
+        }
+
+        #endregion
+
+        #region Synchronization
+
+        /// <summary>
+        /// The actions that create the object: a Create action of the object itself.
+        /// </summary>
+        public virtual IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            IScriptActionView view = this as IScriptActionView;
+            if (view != null)
+                actions.Add(new ScriptAction(ScriptAction.Types.Create, ScriptActionCategory.Create, view));
+            return actions;
+        }
+
+        /// <summary>
+        /// The actions that drop the object: a Drop action of the object itself.
+        /// </summary>
+        public virtual IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            IScriptActionView view = this as IScriptActionView;
+            if (view != null)
+                actions.Add(new ScriptAction(ScriptAction.Types.Drop, ScriptActionCategory.Drop, view));
+            return actions;
+        }
+
+        public bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        {
+            return CreateAction(actions, actionType, 0, category, view, data, out action);
+        }
+
+        /// <summary>
+        /// Makes an action unless <paramref name="actions"/> already has one of the same type,
+        /// sub-type and view; that one is returned then, with false.
+        /// </summary>
+        public bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        {
+            if (actions != null)
             {
-                if (IsGroupDescribed(group))
-                    continue;
-                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), cancellation);
-                string query = GetObjectsQuery(context, true);
-                ReadObjectsInfo(query, null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, true, cancellation)), cancellation);
-                SetGroupDescribed(group, true);
+                action = actions.FirstOrDefault(a => a.Type == actionType && a.SubType == subType && a.ScriptView == view);
+                if (action != null)
+                    return false;
             }
+            action = new ScriptAction(actionType, subType, false, data, category, view);
+            return true;
         }
 
         #endregion
 
         #region Scripts
+
+        /// <summary>
+        /// Script of an action of the object: the DDL for Create, the DROP for Drop.
+        /// </summary>
+        public virtual string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
+        {
+            switch (action.Type)
+            {
+                case ScriptAction.Types.Create:
+                    return GetDdlText(options, serverInformation);
+                case ScriptAction.Types.Drop:
+                    return GetDropText(options, serverInformation);
+            }
+            return string.Empty;
+        }
+
+        public virtual string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
+        {
+            return GetActionSynopsis(action) + " " + FullName;
+        }
+
+        public virtual string GetActionSynopsis(ScriptAction action)
+        {
+            switch (action.Type)
+            {
+                case ScriptAction.Types.Create:
+                    return "Create " + ObjectType;
+                case ScriptAction.Types.Drop:
+                    return "Drop " + ObjectType;
+                case ScriptAction.Types.Rename:
+                    return "Rename " + ObjectType;
+                case ScriptAction.Types.AddComment:
+                    return "Comment " + ObjectType;
+            }
+            return "Alter " + ObjectType;
+        }
 
         public virtual string GetDdlText(IOptionGroup options, IServerInformation serverInformation)
         {
@@ -475,7 +636,7 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// An object with folders of objects (database, schema).
     /// </summary>
-    public abstract class ContainerObject : DbObject, IContainerObject
+    public abstract class ContainerObject : DbObject, IContainerObject, IDbObjectCollectionProvider
     {
         protected ContainerObject(IIocContainer container, string name, string owner, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
             : base(container, name, owner, connectionSupport, serverInformation)

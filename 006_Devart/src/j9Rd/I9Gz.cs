@@ -1,40 +1,32 @@
 using System;
+using System.Globalization;
 using Devart.Data.PostgreSql;
 
 namespace j9Rd
 {
     /// <summary>
-    /// Parses a PostgreSQL time (with or without time zone) laid out by a to_timestamp template.
+    /// Parses a PostgreSQL time (with or without time zone) written in a .NET time format, as the
+    /// timestamp parser does: the format is turned into a PostgreSQL template with the invariant
+    /// culture's separators.
     /// </summary>
     internal static class I9Gz
     {
         /// <summary>
-        /// False instead of an exception for text that does not match the template.
+        /// False instead of an exception for text that does not match the format.
         /// </summary>
         public static bool E99U(string s, string format, out PgSqlTime time)
         {
-            try
+            PgSqlTimeStamp timeStamp;
+            if (!PgSqlDateTimeFormat.TryParseTimeStamp(s, format, CultureInfo.InvariantCulture, out timeStamp) || timeStamp.IsNull || !timeStamp.IsFinite)
             {
-                PgSqlTimeStamp timeStamp = PgSqlTimeStamp.Parse(s, format);
-                if (timeStamp.IsNull || !timeStamp.IsFinite)
-                {
-                    time = default(PgSqlTime);
-                    return false;
-                }
-                TimeSpan? offset = timeStamp.ToDbDateTime().Offset;
-                time = offset.HasValue
-                    ? new PgSqlTime(timeStamp.Hour, timeStamp.Minute, timeStamp.Second, timeStamp.Microsecond, offset.Value)
-                    : new PgSqlTime(timeStamp.Hour, timeStamp.Minute, timeStamp.Second, timeStamp.Microsecond);
-                return true;
+                time = default(PgSqlTime);
+                return false;
             }
-            catch (FormatException)
-            {
-            }
-            catch (ArgumentException)
-            {
-            }
-            time = default(PgSqlTime);
-            return false;
+            TimeSpan? offset = timeStamp.ToDbDateTime().Offset;
+            time = offset.HasValue
+                ? new PgSqlTime(timeStamp.Hour, timeStamp.Minute, timeStamp.Second, timeStamp.Microsecond, offset.Value)
+                : new PgSqlTime(timeStamp.Hour, timeStamp.Minute, timeStamp.Second, timeStamp.Microsecond);
+            return true;
         }
     }
 }

@@ -43,7 +43,16 @@ namespace Devart.SytaTor.DataEditor.LobData
 
         public long Size { get; protected set; }
 
-        public virtual LobFormat DetectedFormat { get; protected set; }
+        /// <summary>
+        /// The format set for the value; while none is set, the format detected from the content.
+        /// </summary>
+        public virtual LobFormat DetectedFormat
+        {
+            get { return detectedFormat != LobFormat.Undefined ? detectedFormat : DetectFormat(content); }
+            protected set { detectedFormat = value; }
+        }
+
+        private LobFormat detectedFormat;
 
         protected virtual void SetValue(object value)
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Devart.SytaTor;
+using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
 using Devart.SytaTor.Repository;
@@ -66,36 +67,36 @@ namespace PVwt
 		{
 			if (functionIds.Count > 0)
 			{
-				context.AddReader(new cVj6(functionIds));
+				context.AddReader(new PgSqlFunctionReader(functionIds));
 				context.AddReader(new DataTypeNameReader());
 				context.AddReader(new ParameterDefaultReader());
-				context.AddReader(new CVWW());
+				context.AddReader(new FunctionReturnTypeReader());
 			}
 			if (tableIds.Count > 0)
 			{
-				context.AddReader(new aVWR(tableIds));
+				context.AddReader(new PgSqlTableReader(tableIds));
 				// Version numbers are compared as encoded integers; the table readers below are
 				// gated at 10010000, 12000000 and 9010000.
 				if (context.ServerInfo.ServerVersionNumber >= 10010000)
 				{
-					context.AddReader(new yVVi(tableIds));
+					context.AddReader(new PgSqlPartitionReader(tableIds));
 				}
-				context.AddReader(new cVVt());
-				context.AddReader(new vVVx());
-				context.AddReader(new MVVW());
-				context.AddReader(new oVVm());
-				context.AddReader(new VVjJ());
+				context.AddReader(new PgSqlTableColumnReader());
+				context.AddReader(new PgSqlTableIndexReader());
+				context.AddReader(new PgSqlIndexColumnReader());
+				context.AddReader(new PgSqlTableConstraintReader());
+				context.AddReader(new PgSqlRuleReader());
 				// OperatorReader and OperatorClassReader build their filters from collections
 				// filled by the readers added earlier.
 				context.AddReader(new OperatorReader());
 				context.AddReader(new OperatorClassReader());
 				if (context.ServerInfo.ServerVersionNumber >= 12000000)
 				{
-					context.AddReader(new IVVM());
+					context.AddReader(new TableAccessMethodReader());
 				}
 				if (context.ServerInfo.ServerVersionNumber >= 9010000)
 				{
-					context.AddReader(new vVjv());
+					context.AddReader(new CollationReader());
 				}
 			}
 			if (materializedViewIds.Count > 0)
@@ -110,16 +111,16 @@ namespace PVwt
 			}
 			if (viewIds.Count > 0)
 			{
-				context.AddReader(new MVWQ(viewIds));
+				context.AddReader(new PgSqlViewReader(viewIds));
 			}
 			if (triggerIds.Count > 0)
 			{
-				context.AddReader(new gVWH(triggerIds));
-				context.AddReader(new GVWh());
+				context.AddReader(new PgSqlTriggerReader(triggerIds));
+				context.AddReader(new TriggerFireModeReader());
 			}
 			if (ddlTriggerIds.Count > 0)
 			{
-				context.AddReader(new gVjm(ddlTriggerIds));
+				context.AddReader(new PgSqlEventTriggerReader(ddlTriggerIds));
 			}
 		}
 

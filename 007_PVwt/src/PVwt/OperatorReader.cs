@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Devart.SytaTor;
+using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
 using Devart.SytaTor.Repository;
@@ -12,14 +13,14 @@ namespace PVwt
 	/// Reads the operators used by exclusion constraints and fills in the name and schema of each
 	/// constraint column's operator reference.
 	/// </summary>
-	internal class OperatorReader : YVj3
+	internal class OperatorReader : PgSqlObjectReader
 	{
 		private SortedList<int, List<IDbObjectReference>> operatorReferences;
 
 		public OperatorReader()
 			: base("Operator", null)
 		{
-			hVWb("TableConstraint");
+			AddDependency("TableConstraint");
 		}
 
 		public override string GetQuery(string name)
@@ -36,22 +37,22 @@ namespace PVwt
 			{
 				{ "filter", filter }
 			};
-			return DVjr.Format("\r\nSELECT\r\n  po.oid,\r\n  po.oprname,\r\n  pn.nspname\r\nFROM pg_operator po\r\n  LEFT JOIN pg_namespace pn ON po.oprnamespace = pn.oid\r\nWHERE po.oid IN ({filter})\r\nORDER BY po.oid;", sortedList, '{', '}');
+			return QueryTemplate.Format("\r\nSELECT\r\n  po.oid,\r\n  po.oprname,\r\n  pn.nspname\r\nFROM pg_operator po\r\n  LEFT JOIN pg_namespace pn ON po.oprnamespace = pn.oid\r\nWHERE po.oid IN ({filter})\r\nORDER BY po.oid;", sortedList, '{', '}');
 		}
 
 		public override void Read(IDataReader reader)
 		{
 			string schemaName = reader.GetString(2);
-			PgSqlSchemaModel pgSqlSchemaModel = hVj2(schemaName);
+			PgSqlSchemaModel pgSqlSchemaModel = GetSchemaModel(schemaName);
 			long objectId = reader.GetInt64(0);
 			string operatorName = reader.GetString(1);
 			ObjectModelName objectModelName = new ObjectModelName(Context.NameConverter);
 			objectModelName.Parts.Add("Schema", schemaName);
 			objectModelName.Parts.Add("Operator", operatorName);
-			PgSqlOperatorModel pgSqlOperatorModel = new PgSqlOperatorModel(objectModelName, uVW6())
+			PgSqlOperatorModel pgSqlOperatorModel = new PgSqlOperatorModel(objectModelName, GetModelContext())
 			{
 				ObjectId = objectId,
-				Parent = base.VVWA(pgSqlSchemaModel.Name),
+				Parent = CreateReference(pgSqlSchemaModel.Name, DbObjectType.Schema),
 				ParentUID = pgSqlSchemaModel.UID,
 				RootUID = pgSqlSchemaModel.UID
 			};
@@ -62,7 +63,7 @@ namespace PVwt
 				item.Name = operatorName;
 				item.Parent = pgSqlOperatorModel.Parent;
 			}
-			UVWf(pgSqlOperatorModel);
+			AddObject(pgSqlOperatorModel);
 		}
 
 		/// <summary>

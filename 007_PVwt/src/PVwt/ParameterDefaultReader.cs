@@ -13,7 +13,7 @@ namespace PVwt
 	/// Fills in parameter default expressions for functions marked as having defaults, one SELECT
 	/// per parameter joined by UNION.
 	/// </summary>
-	internal class ParameterDefaultReader : MVWs
+	internal class ParameterDefaultReader : PgSqlServerReaderBase
 	{
 		private const byte ObjectIdProperty = 2;
 
@@ -26,7 +26,7 @@ namespace PVwt
 		public ParameterDefaultReader()
 			: base("Default")
 		{
-			hVWb("Function");
+			AddDependsOn("Function");
 		}
 
 		public override string GetQuery(string name)

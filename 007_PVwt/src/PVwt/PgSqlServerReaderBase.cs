@@ -8,7 +8,6 @@ using Devart.SytaTor;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
 using Devart.SytaTor.Repository;
-using Devart.Shell.Common;
 using Devart.Shell;
 
 namespace PVwt

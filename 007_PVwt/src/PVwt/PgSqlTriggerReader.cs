@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Devart.SytaTor;
+using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
 using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
@@ -16,7 +17,7 @@ namespace PVwt
     /// Builds trigger models from pg_trigger rows. Column ordinals used in Read follow the SELECT
     /// list order in GetQuery, so both must change together.
     /// </summary>
-    internal class PgSqlTriggerReader : YVj3
+    internal class PgSqlTriggerReader : PgSqlObjectReader
     {
         /// <summary>
         /// Property keys stored on the trigger model; each names the slot its value is written to,
@@ -57,11 +58,11 @@ namespace PVwt
         public override string GetQuery(string filter)
         {
             var dblinkParams = new SortedList<string, object>();
-            KVIO(dblinkParams);
+            FillParameters(dblinkParams);
 
             // Version-dependent columns are replaced by NULL or an older column so the ordinals
             // stay the same on every server version.
-            return DVjr.Format(@"
+            return QueryTemplate.Format(@"
 SELECT
   pt.tgname,
   pc.relname,
@@ -105,7 +106,7 @@ WHERE pt.oid IN ({filter});", dblinkParams, '{', '}');
             
             // Column 2 is the schema of the trigger's table; column 7 below is the schema of the
             // trigger function, which may differ.
-            var schemaModel = hVj2(reader.GetString(2));
+            var schemaModel = GetSchemaModel(reader.GetString(2));
             var tableRef = ReadTableReference(reader, schemaModel);
             
             var trigger = new PgSqlTriggerModel(triggerName, Location)
@@ -119,7 +120,7 @@ WHERE pt.oid IN ({filter});", dblinkParams, '{', '}');
 
             // schemaModel is reused here for the function's schema; the trigger's RootUID was
             // already taken from the table schema.
-            schemaModel = hVj2(reader.GetString(7));
+            schemaModel = GetSchemaModel(reader.GetString(7));
             IDbObjectReference tgFuncRef = CreateReference(reader.GetString(6), DbObjectType.TriggerFunction, DbObjectReferenceType.Dependency);
             tgFuncRef.Parent = CreateReference(schemaModel.Name, DbObjectType.Schema);
             trigger.AddReference(tgFuncRef);
@@ -142,7 +143,7 @@ WHERE pt.oid IN ({filter});", dblinkParams, '{', '}');
             AddModel(trigger);
         }
 
-		protected override void KVIO(SortedList<string, object> dblinkParams)
+		protected override void FillParameters(SortedList<string, object> dblinkParams)
         {
             // The pattern skips at least 35 characters of the trigger definition, then captures
             // the parenthesised WHEN expression that comes before EXECUTE.
@@ -153,7 +154,7 @@ WHERE pt.oid IN ({filter});", dblinkParams, '{', '}');
             dblinkParams.Add("no_condition", Context.ServerInfo.ServerVersionNumber < 9000000);
             dblinkParams.Add("no_internal", Context.ServerInfo.ServerVersionNumber < 9000000);
             
-            base.KVIO(dblinkParams);
+            base.FillParameters(dblinkParams);
         }
         
 		/// <summary>
@@ -239,7 +240,7 @@ WHERE pt.oid IN ({filter});", dblinkParams, '{', '}');
 
         private string UnescapeArgument(string value)
         {
-            return TVjf(value, true);
+            return UnescapeBytea(value, true);
         }
     }
 }

@@ -1,16 +1,17 @@
 using System.Collections.Generic;
 using System.Data;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql;
+using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
+using Devart.SytaTor.Repository;
 
 namespace PVwt
 {
     /// <summary>
     /// Reads plain views (relkind 'v') into view models, one per row.
     /// </summary>
-    internal class PgSqlViewReader : YVj3
+    internal class PgSqlViewReader : PgSqlObjectReader
     {
         private const byte ViewSource = 5;
         private const byte ViewTemporary = 20;
@@ -23,10 +24,10 @@ namespace PVwt
         public override string GetQuery(string filter)
         {
             var dblinkParams = new SortedList<string, object>();
-            KVIO(dblinkParams);
+            FillParameters(dblinkParams);
             // The istemp expression depends on the version: below 8.4 it is constant FALSE, below
             // 9.1 it is relistemp, and from 9.1 it is relpersistence = 't'.
-            return DVjr.Format(@"
+            return QueryTemplate.Format(@"
 SELECT
   pc.relname,
   pn.nspname,
@@ -43,7 +44,7 @@ WHERE pc.relkind = 'v' AND pc.oid IN ({filter});", dblinkParams, '{', '}');
         public override void Read(IDataReader reader)
         {
             string schemaName = reader.GetString(1);
-            var schemaModel = hVj2(schemaName);
+            var schemaModel = GetSchemaModel(schemaName);
             var viewName = new ObjectModelName(Context.NameConverter);
             viewName.Parts.Add("Schema", schemaName);
             viewName.Parts.Add("View", reader.GetString(0));
@@ -59,11 +60,11 @@ WHERE pc.relkind = 'v' AND pc.oid IN ({filter});", dblinkParams, '{', '}');
             // True when the view has no columns, taken from relnatts = 0.
             viewModel.Properties.SetProperty(ViewNoSchemaBinding, reader.GetBoolean(5));
             // Column 4 is NULL below 9.2. The parsed reloptions are stored under RelationOptions.
-            yVjA(vVjk(reader.GetString(4)), viewModel, RelationOptions);
+            ParseStringOptions(ParseArray(reader.GetString(4)), viewModel, RelationOptions);
             AddModel(viewModel);
         }
         
-		protected override void KVIO(SortedList<string, object> dblinkParams)
+		protected override void FillParameters(SortedList<string, object> dblinkParams)
         {
             dblinkParams.Add("no_options", Context.ServerInfo.ServerVersionNumber < 9020000);
             dblinkParams.Add("no_persistance", Context.ServerInfo.ServerVersionNumber < 9010000);
@@ -71,7 +72,7 @@ WHERE pc.relkind = 'v' AND pc.oid IN ({filter});", dblinkParams, '{', '}');
             // below 8.4 get FALSE even though both flags are true.
             dblinkParams.Add("no_temp", Context.ServerInfo.ServerVersionNumber < 8040000);
             
-            base.KVIO(dblinkParams);
+            base.FillParameters(dblinkParams);
         }
 
     }

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
 using Devart.SytaTor;
+using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
+using Devart.SytaTor.Repository;
 
 namespace PVwt
 {
@@ -10,7 +12,7 @@ namespace PVwt
 	/// Reads sequences with their settings, comment and the column that owns them, choosing the
 	/// catalog source by server version and variant.
 	/// </summary>
-	internal class SequenceReader : YVj3
+	internal class SequenceReader : PgSqlObjectReader
 	{
 		/// <summary>
 		/// Marks the owner column reference with a distinct reference type.
@@ -40,22 +42,22 @@ namespace PVwt
 		{
 			// Columns are read by alias because the two queries differ in column count and order.
 			string schemaName = reader.GetString("schema_name");
-			PgSqlSchemaModel pgSqlSchemaModel = hVj2(schemaName);
+			PgSqlSchemaModel pgSqlSchemaModel = GetSchemaModel(schemaName);
 			ObjectModelName objectModelName = new ObjectModelName(Context.NameConverter);
 			objectModelName.Parts.Add("Schema", schemaName);
 			objectModelName.Parts.Add("Sequence", reader.GetString("sequence_name"));
 			// Cache falls back to 1 when the query has no cache_size column, and a NULL data_type
 			// falls back to bigint.
-			PgSqlSequenceModel pgSqlSequenceModel = new PgSqlSequenceModel(objectModelName, uVW6())
+			PgSqlSequenceModel pgSqlSequenceModel = new PgSqlSequenceModel(objectModelName, GetModelContext())
 			{
 				Cache = (reader.HasColumn("cache_size") ? reader.GetInt64(reader.GetOrdinal("cache_size")) : 1),
 				Cycled = reader.GetBool("cycle"),
-				DataType = oVjs(reader.GetString("data_type") ?? "bigint", Context?.ServerInfo, Context?.GetDatabaseName(), schemaName, (bool)Context.ServerInfo.GetProperty("AnsiQuotes")),
+				DataType = GetDataTypeReference(reader.GetString("data_type") ?? "bigint", Context?.ServerInfo, Context?.GetDatabaseName(), schemaName, (bool)Context.ServerInfo.GetProperty("AnsiQuotes")),
 				Increment = reader.GetInt64("increment_by"),
 				MaxValue = reader.GetInt64("max_value"),
 				MinValue = reader.GetInt64("min_value"),
 				ObjectId = reader.GetInt32("id"),
-				Parent = base.VVWA(pgSqlSchemaModel.Name),
+				Parent = CreateReference(pgSqlSchemaModel.Name, DbObjectType.Schema),
 				ParentUID = pgSqlSchemaModel.UID,
 				RootUID = pgSqlSchemaModel.UID,
 				Start = reader.GetInt64("start_value"),
@@ -71,13 +73,13 @@ namespace PVwt
 			{
 				// The reference chain runs from the column to the table to the schema, so the
 				// owner keeps its full qualified path.
-				IDbObjectReference dbObjectReference = base.VVWA(ownerTable, DbObjectType.Table);
-				dbObjectReference.Parent = base.VVWA(ownerSchema);
-				IDbObjectReference objectColumn = base.VVWA(ownerColumn, DbObjectType.Column, OwnerColumnReferenceType);
+				IDbObjectReference dbObjectReference = CreateReference(ownerTable, DbObjectType.Table);
+				dbObjectReference.Parent = CreateReference(ownerSchema, DbObjectType.Schema);
+				IDbObjectReference objectColumn = CreateReference(ownerColumn, DbObjectType.Column, OwnerColumnReferenceType);
 				objectColumn.Parent = dbObjectReference;
 				sequenceModel.OwnerColumn = objectColumn;
 			}
-			UVWf(pgSqlSequenceModel);
+			AddObject(pgSqlSequenceModel);
 		}
 	}
 }

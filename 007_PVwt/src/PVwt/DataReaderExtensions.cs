@@ -1,0 +1,31 @@
+using System.Data;
+
+namespace PVwt
+{
+    /// <summary>
+    /// Reads a column of the current row by its name (SequenceReader's two queries differ in
+    /// column order).
+    /// </summary>
+    internal static class DataReaderExtensions
+    {
+        public static string GetString(this IDataReader reader, string name)
+        {
+            return reader.GetString(reader.GetOrdinal(name));
+        }
+
+        public static bool GetBool(this IDataReader reader, string name)
+        {
+            return reader.GetBoolean(reader.GetOrdinal(name));
+        }
+
+        public static int GetInt32(this IDataReader reader, string name)
+        {
+            return reader.GetInt32(reader.GetOrdinal(name));
+        }
+
+        public static long GetInt64(this IDataReader reader, string name)
+        {
+            return reader.GetInt64(reader.GetOrdinal(name));
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+using System.Linq;
+using Devart.SytaTor;
+using Devart.SytaTor.DbObjectControllers;
+using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
+using Devart.SytaTor.DbObjectModels;
+using Devart.SytaTor.DbObjectModels.PostgreSql;
+using Devart.SytaTor.Repository;
+using PVwt;
+using Xunit;
+
+namespace Devart.PVwt.Tests
+{
+    /// <summary>
+    /// Each reader fills its models with what the catalog holds for the schema the fixture made.
+    /// </summary>
+    public class ReaderTests : IClassFixture<CatalogSchema>
+    {
+        private readonly CatalogSchema db;
+
+        public ReaderTests(CatalogSchema db)
+        {
+            this.db = db;
+        }
+
+        private ServerReaderContext Run(params IServerReader[] readers)
+        {
+            return db.Run(db.ServerVersionNumber(), readers);
+        }
+
+        private static T Model<T>(ServerReaderContext context, string name) where T : class, IDbObjectModel
+        {
+            T model = context.Models.OfType<T>().FirstOrDefault(m => m.Name == name);
+            Assert.True(model != null, typeof(T).Name + " " + name + " was not read");
+            return model;
+        }
+
+        [Fact]
+        public void IndexReadersReadColumnsExpressionsAndOperatorClasses()
+        {
+            ServerReaderContext context = Run(
+                new PgSqlTableReader(new List<long> { db.RelationOid("item"), db.RelationOid("parent") }),
+                new PgSqlTableIndexReader(),
+                new PgSqlIndexColumnReader(),
+                new OperatorClassReader());
+
+            PgSqlTableModel item = Model<PgSqlTableModel>(context, "item");
+            Assert.Equal(db.Schema, item.Parent.Name);
+            Assert.Equal(db.RelationOid("item"), item.ObjectId);
+
+            PgSqlIndexModel index = Model<PgSqlIndexModel>(context, "item_name_idx");
+            Assert.Equal(item.UID, index.ParentUID);
+            Assert.False(index.IsUnique);
+            List<PgSqlIndexColumnReference> columns = index.Columns.Cast<PgSqlIndexColumnReference>().ToList();
+            Assert.Equal(2, columns.Count);
+            Assert.Contains("lower", columns.Single(c => c.IsExpression).Name);
+            PgSqlIndexColumnReference id = columns.Single(c => !c.IsExpression);
+            Assert.Equal("id", id.Name);
+            Assert.Equal(PgSqlIndexModel.SortOrderDesc, id.SortOrder);
+
+            PgSqlIndexModel primary = Model<PgSqlIndexModel>(context, "item_pk");
+            Assert.True(primary.IsUnique);
+            Assert.Equal("int4_ops", primary.Columns.Cast<PgSqlIndexColumnReference>().Single().OperatorClass.Name);
+            Assert.True(Model<PgSqlOperatorClassModel>(context, "int4_ops").IsDefault);
+        }
+
+        [Fact]
+        public void ViewAndMaterializedViewReadersReadTheirDefinitions()
+        {
+            ServerReaderContext context = Run(
+                new PgSqlViewReader(new List<long> { db.RelationOid("item_view") }),
+                new MaterializedViewReader(new List<long> { db.RelationOid("item_mv") }));
+
+            PgSqlViewModel view = Model<PgSqlViewModel>(context, "item_view");
+            Assert.Equal(db.Schema, view.Parent.Name);
+            Assert.Contains("FROM " + db.Schema + ".item", view.Properties.GetProperty<string>(5));
+            Assert.False(view.Properties.GetProperty<bool>(20));
+
+            PgSqlMaterializedViewModel materializedView = Model<PgSqlMaterializedViewModel>(context, "item_mv");
+            Assert.Contains("qty", materializedView.Properties.GetProperty<string>(5));
+            Assert.True(materializedView.Properties.GetProperty<bool>(PgSqlMaterializedViewModel.IsPopulatedProperty));
+            Assert.Equal(db.RelationOid("item_mv"), materializedView.ObjectId);
+            // Both are in the one schema model the two readers share.
+            Assert.Single(context.Models.OfType<PgSqlSchemaModel>().Where(s => s.Name == db.Schema));
+        }
+
+        [Fact]
+        public void FunctionReadersReadParametersTypesAndDefaults()
+        {
+            ServerReaderContext context = Run(
+                new PgSqlFunctionReader(new List<long> { db.FunctionOid("add_qty") }),
+                new DataTypeNameReader(),
+                new ParameterDefaultReader(),
+                new FunctionReturnTypeReader());
+
+            PgSqlFunctionModel function = Model<PgSqlFunctionModel>(context, "add_qty");
+            Assert.Equal("integer", function.DataType.Name);
+            Assert.Equal("sql", function.Properties.GetProperty<string>(PgSqlProcedureModel.LanguageProperty));
+            Assert.Contains("a + b", function.DefinitionText);
+
+            List<PgSqlParameterModel> parameters = context.Models.OfType<PgSqlParameterModel>().Where(p => p.Parent.Object == function).ToList();
+            Assert.Equal(new[] { "a", "b" }, parameters.Select(p => p.Name).ToArray());
+            Assert.All(parameters, p => Assert.Equal("integer", p.DataType.Name));
+            Assert.Null(parameters[0].DefaultValue);
+            Assert.Equal("5", parameters[1].DefaultValue);
+        }
+
+        [Fact]
+        public void ReaderWaitsForTheReaderItDependsOn()
+        {
+            // Added before the function reader, the default reader still runs after it.
+            ServerReaderContext context = Run(
+                new ParameterDefaultReader(),
+                new PgSqlFunctionReader(new List<long> { db.FunctionOid("add_qty") }));
+
+            Assert.Equal(new[] { "Function", "Default" }, context.ExecutedReaders.ToArray());
+            Assert.Equal("5", context.Models.OfType<PgSqlParameterModel>().Single(p => p.Name == "b").DefaultValue);
+        }
+    }
+}

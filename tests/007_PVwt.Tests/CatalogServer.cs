@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.Repository;
 using Npgsql;
+using Xunit;
 
 namespace Devart.PVwt.Tests
 {
@@ -110,12 +112,19 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
             foreach (IServerReader reader in readers)
                 context.AddReader(reader);
             context.Fetch();
+            // A failing reader reports its error and the read goes on; here that is a failure.
+            Assert.Empty(context.Errors.Select(e => e.ToString()));
             return context;
         }
 
         public ServerReaderContext NewContext(int serverVersionNumber, IDbObjectModel parent)
         {
-            return new ServerReaderContext(Connection, new TestServerInformation(serverVersionNumber), parent, null, Connection.Database);
+            return NewContext(new TestServerInformation(serverVersionNumber), parent);
+        }
+
+        public ServerReaderContext NewContext(IServerInformation serverInformation, IDbObjectModel parent)
+        {
+            return new ServerReaderContext(Connection, serverInformation, parent, null, Connection.Database);
         }
 
         public void Dispose()
@@ -180,6 +189,11 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
             this.versionNumber = versionNumber;
         }
 
+        /// <summary>
+        /// Pretends to be Amazon Redshift, whose catalog differs.
+        /// </summary>
+        public bool IsAmazonRedshift { get; set; }
+
         public string ServerVersion
         {
             get { return string.Format("{0}.{1}", versionNumber / 1000000, versionNumber / 10000 % 100); }
@@ -222,8 +236,9 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
         {
             switch (propertyName)
             {
-            case "AnsiQuotes":
             case "IsAmazonRedshift":
+                return IsAmazonRedshift;
+            case "AnsiQuotes":
             case "IsAlibabaAnalyticDB":
                 return false;
             }

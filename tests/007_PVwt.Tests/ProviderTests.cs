@@ -22,6 +22,7 @@ namespace Devart.PVwt.Tests
             ObjectServerReaderProvider provider = new ObjectServerReaderProvider(objects);
             ServerReaderContext context = db.NewContext(serverVersionNumber, provider.GetServerModel(new ServerLocation("test", null)));
             context.Read(provider, null);
+            Assert.Empty(context.Errors.Select(e => e.ToString()));
             return context;
         }
 

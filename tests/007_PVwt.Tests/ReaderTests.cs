@@ -116,5 +116,22 @@ namespace Devart.PVwt.Tests
             Assert.Equal(new[] { "Function", "Default" }, context.ExecutedReaders.ToArray());
             Assert.Equal("5", context.Models.OfType<PgSqlParameterModel>().Single(p => p.Name == "b").DefaultValue);
         }
+
+        [Fact]
+        public void FailingReaderIsReportedAndTheReadGoesOn()
+        {
+            // On Redshift the materialized view query reads pg_conf, which PostgreSQL lacks.
+            TestServerInformation redshift = new TestServerInformation(db.ServerVersionNumber()) { IsAmazonRedshift = true };
+            ServerReaderContext context = db.NewContext(redshift, new ServerModel(new ServerLocation("test", null)));
+            context.AddReader(new MaterializedViewReader(new List<long> { db.RelationOid("item_mv") }));
+            context.AddReader(new PgSqlViewReader(new List<long> { db.RelationOid("item_view") }));
+
+            context.Fetch();
+
+            Assert.Contains("pg_conf", Assert.Single(context.Errors).Message);
+            Assert.Equal(new[] { "View" }, context.ExecutedReaders.ToArray());
+            Assert.Empty(context.Models.OfType<PgSqlMaterializedViewModel>());
+            Model<PgSqlViewModel>(context, "item_view");
+        }
     }
 }

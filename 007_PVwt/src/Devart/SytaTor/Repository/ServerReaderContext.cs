@@ -22,6 +22,7 @@ namespace Devart.SytaTor.Repository
         private readonly List<IDbObjectModel> models = new List<IDbObjectModel>();
         private readonly List<KeyValuePair<DbObjectType, IDescribeModelCollection>> collections = new List<KeyValuePair<DbObjectType, IDescribeModelCollection>>();
         private readonly List<string> executed = new List<string>();
+        private readonly List<Exception> errors = new List<Exception>();
         private IDbObjectModel rootModel;
 
         public ServerReaderContext(IDbConnection connection, IServerInformation serverInfo, IDbObjectModel parent, ISchemaObjectNameConverter nameConverter, string defaultDatabase, IPropertiesCache propertiesCache = null)
@@ -85,6 +86,14 @@ namespace Devart.SytaTor.Repository
         public IList<string> ExecutedReaders
         {
             get { return executed.AsReadOnly(); }
+        }
+
+        /// <summary>
+        /// Errors of readers that handled them (see Fetch); the read went on without them.
+        /// </summary>
+        public IList<Exception> Errors
+        {
+            get { return errors.AsReadOnly(); }
         }
 
         public int CommandTimeout { get; set; }
@@ -157,7 +166,9 @@ namespace Devart.SytaTor.Repository
 
         /// <summary>
         /// Runs the readers added so far. A reader whose dependency was never added runs anyway;
-        /// readers that wait on each other are an error.
+        /// readers that wait on each other are an error. When a reader fails and, as an error
+        /// handler, reports the error handled, the read goes on with the next reader; otherwise
+        /// the error ends the read.
         /// </summary>
         public void Fetch()
         {
@@ -169,7 +180,17 @@ namespace Devart.SytaTor.Repository
                 if (next == null)
                     throw new InvalidOperationException("The readers " + string.Join(", ", pending.Select(r => r.Name).ToArray()) + " depend on each other.");
                 pending.Remove(next);
-                Execute(next);
+                try
+                {
+                    Execute(next);
+                }
+                catch (Exception e)
+                {
+                    ICategorizedErrorHandler handler = next as ICategorizedErrorHandler;
+                    if (handler == null || !handler.ProcessException(e, ErrorCategory.Error))
+                        throw;
+                    errors.Add(e);
+                }
                 // Readers added while reading run after the ones already waiting.
                 pending.AddRange(readers);
                 readers.Clear();

@@ -40,6 +40,8 @@ CREATE MATERIALIZED VIEW {0}.item_mv AS SELECT id, qty FROM {0}.item;
 CREATE FUNCTION {0}.add_qty(a integer, b integer DEFAULT 5) RETURNS integer LANGUAGE sql AS 'SELECT a + b';
 CREATE SEQUENCE {0}.item_seq INCREMENT 2 START 10 MAXVALUE 1000;
 CREATE FUNCTION {0}.item_trg() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END';
+CREATE TABLE {0}.measure (at date, city text) PARTITION BY RANGE (at, lower(city));
+CREATE RULE parent_log AS ON DELETE TO {0}.parent DO ALSO NOTIFY parent_changed;
 CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW EXECUTE PROCEDURE {0}.item_trg('one', 'two');
 ", Schema));
         }

@@ -75,7 +75,7 @@ namespace Devart.PVwt.Tests
             ServerReaderContext context = reader.Read(db.Schema, new ServerLocation("test", null));
 
             string[] tables = context.Models.OfType<PgSqlTableModel>().Select(t => t.Name).OrderBy(n => n).ToArray();
-            Assert.Equal(new[] { "item", "parent" }, tables);
+            Assert.Equal(new[] { "item", "measure", "parent" }, tables);
             Assert.Contains(context.Models, m => m is PgSqlViewModel && m.Name == "item_view");
             Assert.Contains(context.Models, m => m is PgSqlMaterializedViewModel && m.Name == "item_mv");
             Assert.Contains(context.Models, m => m is PgSqlFunctionModel && m.Name == "add_qty");

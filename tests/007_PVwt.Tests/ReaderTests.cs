@@ -133,5 +133,28 @@ namespace Devart.PVwt.Tests
             Assert.Empty(context.Models.OfType<PgSqlMaterializedViewModel>());
             Model<PgSqlViewModel>(context, "item_view");
         }
+
+        [Fact]
+        public void PartitionAndRuleReadersReadKeysAndRules()
+        {
+            ServerReaderContext context = Run(
+                new PgSqlTableReader(new List<long> { db.RelationOid("measure"), db.RelationOid("parent") }),
+                new PgSqlPartitionReader(new List<long> { db.RelationOid("measure"), db.RelationOid("parent") }),
+                new PgSqlRuleReader(),
+                new OperatorClassReader());
+
+            PgSqlPartitionModel partition = Assert.Single(context.Models.OfType<PgSqlPartitionModel>());
+            Assert.Equal("measure", partition.Parent.Name);
+            Assert.Equal("range", partition.Strategy);
+            List<PgSqlPartitionColumnReference> columns = partition.References.OfType<PgSqlPartitionColumnReference>().ToList();
+            Assert.Equal(new[] { "at", "lower(city)" }, columns.Select(c => c.Name).ToArray());
+            Assert.Equal(new[] { false, true }, columns.Select(c => c.IsExpression).ToArray());
+            Assert.Equal(new[] { "date_ops", "text_ops" }, columns.Select(c => c.OperatorClass.Name).ToArray());
+
+            PgSqlRuleModel rule = Model<PgSqlRuleModel>(context, "parent_log");
+            Assert.Equal("parent", rule.Target.Name);
+            Assert.Contains("NOTIFY parent_changed", rule.DefinitionText);
+            Assert.Equal(Model<PgSqlTableModel>(context, "parent").UID, rule.ParentUID);
+        }
     }
 }

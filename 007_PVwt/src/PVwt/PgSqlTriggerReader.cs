@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjectControllers.PostgreSql.Readers;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
 using Devart.SytaTor.DbObjects;

@@ -171,6 +171,9 @@ namespace Devart.SytaTor.DbObjectControllers.PostgreSql.Readers
             if (text == null)
                 return null;
             text = text.Trim();
+            // Arrays whose lower bound is not 1 start with their bounds: [0:1]={a,b}.
+            if (text.StartsWith("[", StringComparison.Ordinal) && text.IndexOf("={", StringComparison.Ordinal) > 0)
+                text = text.Substring(text.IndexOf("={", StringComparison.Ordinal) + 1);
             if (text.StartsWith("{", StringComparison.Ordinal) && text.EndsWith("}", StringComparison.Ordinal))
                 text = text.Substring(1, text.Length - 2);
             List<string> items = new List<string>();

@@ -1,4 +1,3 @@
-using Devart.SytaTor.Resources;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;

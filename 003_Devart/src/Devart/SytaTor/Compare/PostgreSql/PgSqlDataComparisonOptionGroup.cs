@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Devart.SytaTor.Common;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 

@@ -3,7 +3,6 @@ using Devart.SytaTor.Compare.Data.Synchronization;
 using Devart.Shell;
 using Devart.Shell.Integration.Interfaces;
 using Devart.SytaTor.PostgreSql;
-using Devart.Shell.Options;
 using Devart.SytaTor;
 
 namespace Devart.SytaTor.Compare.PostgreSql

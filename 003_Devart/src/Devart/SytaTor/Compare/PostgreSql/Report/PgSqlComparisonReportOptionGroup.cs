@@ -1,4 +1,3 @@
-using Devart.SytaTor.Compare.Model.Provider;
 
 namespace Devart.SytaTor.Compare.PostgreSql.Report
 {

@@ -1,6 +1,7 @@
 using System;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
@@ -10,7 +11,7 @@ namespace iRrH
     /// <summary>
     /// Dispatches a constraint to the creator for its concrete type.
     /// </summary>
-    internal class ConstraintDifferenceCreator : LRmS
+    internal class ConstraintDifferenceCreator : PgSqlBaseDifferenceCreator
     {
         internal ConstraintDifferenceCreator(IOptionGroup options)
             : base(options)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
@@ -10,7 +11,7 @@ namespace iRrH
     /// <summary>
     /// Builds the difference record for a foreign key from twelve property slots.
     /// </summary>
-    internal class ForeignKeyDifferenceCreator : LRmS
+    internal class ForeignKeyDifferenceCreator : PgSqlBaseDifferenceCreator
     {
         internal ForeignKeyDifferenceCreator(IOptionGroup options)
             : base(options)
@@ -29,20 +30,20 @@ namespace iRrH
             IList<IDbDifference> subdiffs = GetIfSupported<IList<IDbDifference>>(context.Difference.Details, ((IPropertyProvider) targetObject.ServerInformation).IsPropertySupported("SupportsRenameColumn"));
             bool ignoreForeignKeyActions = SytaTorUtils.GetOptionValue(options, "IgnoreForeignKeyActions", false);
             NameComparer nameComparer = new NameComparer(NameConverter, options);
-            return HRmY<PgSqlForeignKey>(sourceObject, targetObject, 12)
-                .RRmI(0, (x, y) => NameComparer.AreNamesEqual(x.Name, y.Name), null)
-                .RRmI(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
-                .RRmI(1, (x, y) => NRmQ(x.ReferencedColumns, y.ReferencedColumns, NameConverter), null)
-                .SRmR(4, x => x.MatchType, null)
-                .rRmw(7, x => x.Deferrable, null)
-                .rRmw(8, x => x.Deferred, null)
-                .SRmR(10, x => x.Comment, null)
-                .sRm9(2, x => x.ReferencedTableName, NameConverter, null)
-                .sRm9(11, x => x.ReferencedTableSchema, NameConverter, null)
-                .sRm9(3, x => x.ReferencedConstraint, NameConverter, null)
-                .SRmR(5, x => x.DeleteRule, () => ignoreForeignKeyActions)
-                .SRmR(6, x => x.UpdateRule, () => ignoreForeignKeyActions)
-                .NRm8((x, y, props) => new PgSqlForeignKeyDifference(x, y, props, options, NameConverter));
+            return StartVisiting<PgSqlForeignKey>(sourceObject, targetObject, 12)
+                .Visit(0, (x, y) => NameComparer.AreNamesEqual(x.Name, y.Name), null)
+                .Visit(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
+                .Visit(1, (x, y) => ListsAreEqual(x.ReferencedColumns, y.ReferencedColumns, NameConverter), null)
+                .Visit(4, x => x.MatchType, null)
+                .Visit(7, x => x.Deferrable, null)
+                .Visit(8, x => x.Deferred, null)
+                .Visit(10, x => x.Comment, null)
+                .Visit(2, x => x.ReferencedTableName, NameConverter, null)
+                .Visit(11, x => x.ReferencedTableSchema, NameConverter, null)
+                .Visit(3, x => x.ReferencedConstraint, NameConverter, null)
+                .Visit(5, x => x.DeleteRule, () => ignoreForeignKeyActions)
+                .Visit(6, x => x.UpdateRule, () => ignoreForeignKeyActions)
+                .Create((x, y, props) => new PgSqlForeignKeyDifference(x, y, props, options, NameConverter));
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.PostgreSql;
@@ -12,25 +13,25 @@ using Devart.SytaTor.Security.PostgreSql;
 using Devart.Shell;
 
 namespace iRrH {
-  internal class FunctionDifferenceCreator : LRmS {
+  internal class FunctionDifferenceCreator : PgSqlBaseDifferenceCreator {
     internal FunctionDifferenceCreator (IOptionGroup optionGroup) : base (optionGroup) {
     }
 
     public override IDbDifference GetDifference (IDbObject source, IDbObject target, ISchemaComparisonContext context) {
       var nameComparer = new NameComparer (this.NameConverter, this.options);
-      var builder = this.HRmY<PgSqlFunction> (source, target, 12);
-      builder = builder.RRmI (0, (x, y) => nameComparer.AreNamesEqual (x.Name, y.Name), null);
+      var builder = this.StartVisiting<PgSqlFunction> (source, target, 12);
+      builder = builder.Visit (0, (x, y) => nameComparer.AreNamesEqual (x.Name, y.Name), null);
       // Config entries are sorted by Item1 on both sides first, so the same settings listed in a
       // different order still compare equal.
-      builder = builder.RRmI (2, (x, y) => this.FRme (x.Config.OrderBy (z => z.Item1).ToList (), y.Config.OrderBy (z => z.Item1).ToList ()), null);
-      builder = builder.RRmI (3, ParametersAreEqual, null);
-      builder = builder.RRmI (4, (x, y) => {
+      builder = builder.Visit (2, (x, y) => this.ListsAreEqual (x.Config.OrderBy (z => z.Item1).ToList (), y.Config.OrderBy (z => z.Item1).ToList ()), null);
+      builder = builder.Visit (3, ParametersAreEqual, null);
+      builder = builder.Visit (4, (x, y) => {
         var pgSqlCreateFunctionSettings = new PgSqlCompareSettings (this.options, x.AnsiQuotes, y.AnsiQuotes);
         return ServiceManager.GetService<ILanguageService> ().SourceHelper.Compare (x.Body, y.Body, pgSqlCreateFunctionSettings);
       }, null);
-      builder = builder.rRmw<int> (1, x => (int) x.Security, null);
-      builder = builder.rRmw<bool> (5, x => x.AnsiQuotes, null);
-      builder = builder.RRmI (6, (x, y) => {
+      builder = builder.Visit<int> (1, x => (int) x.Security, null);
+      builder = builder.Visit<bool> (5, x => x.AnsiQuotes, null);
+      builder = builder.Visit (6, (x, y) => {
         var redshift = (bool) source.ServerInformation.GetProperty ("IsAmazonRedshift");
         var redshift2 = (bool) target.ServerInformation.GetProperty ("IsAmazonRedshift");
         // Languages match when equal, or when exactly one side is Amazon Redshift and both
@@ -40,21 +41,21 @@ namespace iRrH {
       }, null);
       // Owner differences count only when IgnoreDatabaseObjectOwners is false; that option
       // defaults to true.
-      builder = builder.SRmR (10, x => x.OwnerUser, () => options.GetOptionValue<bool> ("IgnoreDatabaseObjectOwners", true));
-      builder = builder.SRmR (7, x => x.Comment, () => options.GetOptionValue<bool> ("IgnoreCommentsOptions", false));
-      builder = builder.RRmI (8, VolatileTypesAreEqual, null);
-      builder = builder.rRmw<bool> (9, x => x.IsStrict, null);
+      builder = builder.Visit (10, x => x.OwnerUser, () => options.GetOptionValue<bool> ("IgnoreDatabaseObjectOwners", true));
+      builder = builder.Visit (7, x => x.Comment, () => options.GetOptionValue<bool> ("IgnoreCommentsOptions", false));
+      builder = builder.Visit (8, VolatileTypesAreEqual, null);
+      builder = builder.Visit<bool> (9, x => x.IsStrict, null);
       // Columns are compared by position, so equal columns listed in a different order make this
       // property unequal.
-      builder = builder.RRmI (11, (x, y) => {
+      builder = builder.Visit (11, (x, y) => {
         if (x.Columns.Count != y.Columns.Count) return false;
         for (int i = 0; i < x.Columns.Count; i++) {
-          var colDiff = new mRm7 (this.options).GetDifference ((PgSqlColumn) x.Columns [i], (PgSqlColumn) y.Columns [i], context);
+          var colDiff = new PgSqlColumnDifferenceCreator (this.options).GetDifference ((PgSqlColumn) x.Columns [i], (PgSqlColumn) y.Columns [i], context);
           if (colDiff.State != ComparisonState.Equal) return false;
         }
         return true;
       }, null);
-      return builder.NRm8<PgSqlFunctionDifference> ((x, y, props) => {
+      return builder.Create<PgSqlFunctionDifference> ((x, y, props) => {
         return new PgSqlFunctionDifference (x, y, props, this.options, this.NameConverter);
       });
     }
@@ -167,7 +168,7 @@ namespace iRrH {
     }
   }
 
-  internal class SchemaDifferenceCreator : LRmS {
+  internal class SchemaDifferenceCreator : PgSqlBaseDifferenceCreator {
     internal SchemaDifferenceCreator (IOptionGroup optionGroup) : base (optionGroup) {
     }
 
@@ -181,7 +182,7 @@ namespace iRrH {
     }
   }
 
-  internal class ColumnDifferenceCreator : LRmS {
+  internal class ColumnDifferenceCreator : PgSqlBaseDifferenceCreator {
     internal ColumnDifferenceCreator (IOptionGroup optionGroup) : base (optionGroup) {
     }
 
@@ -203,7 +204,7 @@ namespace iRrH {
     }
   }
 
-  internal class ViewDifferenceCreator : LRmS {
+  internal class ViewDifferenceCreator : PgSqlBaseDifferenceCreator {
     internal ViewDifferenceCreator (IOptionGroup optionGroup) : base (optionGroup) {
     }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
@@ -10,7 +11,7 @@ namespace iRrH
     /// <summary>
     /// Builds the difference record for an index or unique key from five property slots.
     /// </summary>
-    internal class IndexDifferenceCreator : LRmS
+    internal class IndexDifferenceCreator : PgSqlBaseDifferenceCreator
     {
         internal IndexDifferenceCreator(IOptionGroup options)
             : base(options)
@@ -23,19 +24,19 @@ namespace iRrH
             // An ignored primary key gets an all-default state array, reporting no differences.
             if (uke != null && uke.IsPrimary && ((DbIndex) sourceObject).GetIgnoreOptionValue(options, "IgnorePrimaryKeys"))
                 return new PgSqlIndexDifference((DbIndex) sourceObject, (DbIndex) targetObject, new DifferencePropertyStates[5], options, NameConverter);
-            IList<IDbDifference> subdiffs = qRm0<IList<IDbDifference>>(context.Difference.Details, ((IPropertyProvider) targetObject.ServerInformation).IsPropertySupported("SupportsRenameColumn"));
+            IList<IDbDifference> subdiffs = IfTrue<IList<IDbDifference>>(context.Difference.Details, ((IPropertyProvider) targetObject.ServerInformation).IsPropertySupported("SupportsRenameColumn"));
             NameComparer nameComparer = new NameComparer(NameConverter, options);
-            return HRmY<DbIndex>(sourceObject, targetObject, 5)
-                .RRmI(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name), () =>
+            return StartVisiting<DbIndex>(sourceObject, targetObject, 5)
+                .Visit(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name), () =>
                 {
                     PgSqlUniqueKey uke2 = targetObject as PgSqlUniqueKey;
                     // Name differences are ignored for primary keys, or when index names are
                     // ignored by option.
                     return uke2 != null && uke2.IsPrimary || ((DbIndex) sourceObject).GetIgnoreOptionValue(options, "IgnoreIndexesNames");
                 })
-                .RRmI(2, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
-                .rRmw(1, x => x.Unique, null)
-                .NRm8((x, y, properties) => new PgSqlIndexDifference(x, y, properties, options, NameConverter));
+                .Visit(2, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
+                .Visit(1, x => x.Unique, null)
+                .Create((x, y, properties) => new PgSqlIndexDifference(x, y, properties, options, NameConverter));
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.PostgreSql;
@@ -13,7 +14,7 @@ namespace iRrH
     /// Builds the difference record for a materialized view; each slot of the nine-entry state
     /// array stands for one compared property.
     /// </summary>
-    internal class MaterializedViewDifferenceCreator : LRmS
+    internal class MaterializedViewDifferenceCreator : PgSqlBaseDifferenceCreator
     {
         internal MaterializedViewDifferenceCreator(IOptionGroup options)
             : base(options)

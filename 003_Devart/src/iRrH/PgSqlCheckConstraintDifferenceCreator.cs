@@ -1,6 +1,7 @@
 using Devart.SytaTor;
 using Devart.SytaTor.Common.SchemaComparison.DifferenceCreators;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.Interfaces;
@@ -11,7 +12,7 @@ using System;
 
 namespace iRrH
 {
-	internal class PgSqlCheckConstraintDifferenceCreator : LRmS
+	internal class PgSqlCheckConstraintDifferenceCreator : PgSqlBaseDifferenceCreator
 	{
 		internal PgSqlCheckConstraintDifferenceCreator(IOptionGroup options)
 			: base(options)

@@ -1,6 +1,7 @@
 using Devart.SytaTor;
 using Devart.SytaTor.Common.SchemaComparison.DifferenceCreators;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.Interfaces;
@@ -14,7 +15,7 @@ namespace iRrH
 	/// Database objects are compared entirely by the base class; this type only makes it
 	/// registrable under the PostgreSQL factory.
 	/// </summary>
-	internal class PgSqlDatabaseDifferenceCreator : LRmS
+	internal class PgSqlDatabaseDifferenceCreator : PgSqlBaseDifferenceCreator
 	{
 		internal PgSqlDatabaseDifferenceCreator(IOptionGroup options)
 			: base(options)

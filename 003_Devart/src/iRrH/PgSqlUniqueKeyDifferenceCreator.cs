@@ -1,6 +1,7 @@
 using Devart.SytaTor;
 using Devart.SytaTor.Common.SchemaComparison.DifferenceCreators;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.Interfaces;
@@ -13,7 +14,7 @@ using System.Linq;
 
 namespace iRrH
 {
-	internal class PgSqlUniqueKeyDifferenceCreator : LRmS
+	internal class PgSqlUniqueKeyDifferenceCreator : PgSqlBaseDifferenceCreator
 	{
 		internal PgSqlUniqueKeyDifferenceCreator(IOptionGroup options)
 			: base(options)
@@ -33,17 +34,17 @@ namespace iRrH
 				return new PgSqlUniqueKeyDifference(source, target, new DifferencePropertyStates[6], this.options, this.NameConverter);
 			}
 
-			var columnDifferences = this.qRm0<IList<IDbDifference>>(context.Difference.Details, targetObject.ServerInformation.IsPropertySupported("SupportsRenameColumn"));
+			var columnDifferences = this.IfTrue<IList<IDbDifference>>(context.Difference.Details, targetObject.ServerInformation.IsPropertySupported("SupportsRenameColumn"));
 			var nameComparer = new NameComparer(this.NameConverter, this.options);
 
-			MRDT<PgSqlUniqueKey> builder = this.HRmY<PgSqlUniqueKey>(sourceObject, targetObject, 6);
+			DifferenceStatesVisitor<PgSqlUniqueKey> builder = this.StartVisiting<PgSqlUniqueKey>(sourceObject, targetObject, 6);
 			// For a primary key the trailing condition is also passed; the same is done for the
 			// comment slot.
-			builder = builder.RRmI(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name),
+			builder = builder.Visit(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name),
 				() => target.IsPrimary);
 			// Column lists are compared with the column differences so that renamed columns can be
 			// matched.
-			builder = builder.RRmI(1, 
+			builder = builder.Visit(1, 
 				(x, y) => DifferenceUtils.AreIndexesEqualByColumns(
 					x, 
 					y, 
@@ -52,13 +53,13 @@ namespace iRrH
 					columnDifferences, 
 					base.NameConverter, 
 					this.options));
-			builder = builder.RRmI(4, 
+			builder = builder.Visit(4, 
 				(x, y) => PgSqlUniqueKeyDifferenceCreator.CompareKeyLengths(x, y));
-			builder = builder.rRmw(2, x => x.Deferrable);
-			builder = builder.rRmw(3, x => x.Deferred);
-			builder = builder.SRmR(5, x => x.Comment, () => target.IsPrimary);
+			builder = builder.Visit(2, x => x.Deferrable);
+			builder = builder.Visit(3, x => x.Deferred);
+			builder = builder.Visit(5, x => x.Comment, () => target.IsPrimary);
 
-			return builder.NRm8(
+			return builder.Create(
 				(x, y, properties) => new PgSqlUniqueKeyDifference(x, y, properties, options, NameConverter));
 		}
 

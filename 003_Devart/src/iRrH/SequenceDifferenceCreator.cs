@@ -1,6 +1,7 @@
 using System;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
@@ -11,7 +12,7 @@ namespace iRrH
     /// Builds the difference record for a sequence; most property mismatches can be downgraded to
     /// ignored through user options.
     /// </summary>
-    internal class SequenceDifferenceCreator : LRmS
+    internal class SequenceDifferenceCreator : PgSqlBaseDifferenceCreator
     {
         internal SequenceDifferenceCreator(IOptionGroup options)
             : base(options)

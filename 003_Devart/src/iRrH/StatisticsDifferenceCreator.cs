@@ -1,5 +1,6 @@
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
@@ -9,7 +10,7 @@ namespace iRrH
     /// <summary>
     /// Builds the difference record for extended statistics, comparing only name and column set.
     /// </summary>
-    internal class StatisticsDifferenceCreator : LRmS
+    internal class StatisticsDifferenceCreator : PgSqlBaseDifferenceCreator
     {
         internal StatisticsDifferenceCreator(IOptionGroup options)
             : base(options)

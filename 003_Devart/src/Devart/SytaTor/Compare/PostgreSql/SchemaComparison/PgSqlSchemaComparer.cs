@@ -8,6 +8,7 @@ using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.PostgreSql.Security;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
+using iRrH;
 
 namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
 {
@@ -31,7 +32,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
             IDifferenceCreator differenceCreator = Container.Resolve<IDifferenceCreatorFactory>().GetDifferenceCreator(source.ObjectType, options);
             // The generic creator is wrapped so each side's properties are compared against that
             // side's own security data.
-            PgSqlDifferenceCreator pgSqlDifferenceCreator = new PgSqlDifferenceCreator(differenceCreator, SourceSecurity, TargetSecurity, options);
+            PrivilegesDifferenceCreator pgSqlDifferenceCreator = new PrivilegesDifferenceCreator(differenceCreator, SourceSecurity, TargetSecurity, options);
             return pgSqlDifferenceCreator.GetDifference(source, target, new SchemaComparisonContext(schemaComparisonObject, null));
         }
         protected override void CompareObjectsGroup(string objectType, List<IDbObject> sourceGroup, List<IDbObject> targetGroup, IOptionGroup options, bool two_way)

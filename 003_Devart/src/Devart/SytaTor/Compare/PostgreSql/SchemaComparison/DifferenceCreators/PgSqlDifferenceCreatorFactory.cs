@@ -1,4 +1,5 @@
 using Devart.Shell;
+using Devart.SytaTor.PostgreSql.Comparison;
 using iRrH;
 
 namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
@@ -15,20 +16,20 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 			// stay registered.
 			RegisterDifferenceCreator("CheckConstraint", options => new PgSqlCheckConstraintDifferenceCreator(options));
 			RegisterDifferenceCreator("Column", options => new PgSqlColumnDifferenceCreator(options));
-			RegisterDifferenceCreator("Constraint", options => new bRmO(options));
+			RegisterDifferenceCreator("Constraint", options => new ConstraintDifferenceCreator(options));
 			RegisterDifferenceCreator("Database", options => new PgSqlDatabaseDifferenceCreator(options));
-			RegisterDifferenceCreator("ForeignKey", options => new NRmB(options));
-			RegisterDifferenceCreator("Function", options => new SRmL(options));
-			RegisterDifferenceCreator("Procedure", options => new SRmL(options));
-			RegisterDifferenceCreator("TableValuedFunction", options => new SRmL(options));
-			RegisterDifferenceCreator("Index", options => new PRmZ(options));
-			RegisterDifferenceCreator("MaterializedView", options => new nRmD(options));
-			RegisterDifferenceCreator("Schema", options => new BRmT(options));
-			RegisterDifferenceCreator("Sequence", options => new BRmm(options));
-			RegisterDifferenceCreator("Statistics", options => new zRmJ(options));
-			RegisterDifferenceCreator("Table", options => new zRmX(options));
+			RegisterDifferenceCreator("ForeignKey", options => new ForeignKeyDifferenceCreator(options));
+			RegisterDifferenceCreator("Function", options => new FunctionDifferenceCreator(options));
+			RegisterDifferenceCreator("Procedure", options => new FunctionDifferenceCreator(options));
+			RegisterDifferenceCreator("TableValuedFunction", options => new FunctionDifferenceCreator(options));
+			RegisterDifferenceCreator("Index", options => new IndexDifferenceCreator(options));
+			RegisterDifferenceCreator("MaterializedView", options => new MaterializedViewDifferenceCreator(options));
+			RegisterDifferenceCreator("Schema", options => new SchemaDifferenceCreator(options));
+			RegisterDifferenceCreator("Sequence", options => new SequenceDifferenceCreator(options));
+			RegisterDifferenceCreator("Statistics", options => new StatisticsDifferenceCreator(options));
+			RegisterDifferenceCreator("Table", options => new PgSqlTableDifferenceCreator(options));
 			RegisterDifferenceCreator("UniqueKey", options => new PgSqlUniqueKeyDifferenceCreator(options));
-			RegisterDifferenceCreator("View", options => new VRmu(options));
+			RegisterDifferenceCreator("View", options => new ViewDifferenceCreator(options));
 		}
 	}
 }

@@ -24,5 +24,10 @@ namespace Devart.SytaTor.Compare
 		[DefaultValue(true)]
 		[Persistent]
 		public bool OptionsVisible { get; set; }
+
+		/// <summary>
+		/// The formats the report dialog offers.
+		/// </summary>
+		public ReportType EnabledReports { get; set; }
 	}
 }

@@ -1,13 +1,5 @@
-using Devart.SytaTor.Compare.Diff.Generator.Html;
-using Devart.SytaTor.Compare.Synchronization.Script.Report;
 using Devart.SytaTor.Compare;
-using Devart.SytaTor.Compare.Diff;
-using Devart.SytaTor.DbObjects;
-using Devart.SytaTor.Resources.Compare;
 using Devart.Shell;
-using Devart.SytaTor.Context;
-using Devart.SytaTor.Common;
-using Devart.SytaTor.Interfaces;
 
 namespace Devart.SytaTor.Compare
 {

@@ -1,7 +1,4 @@
 using Devart.SytaTor.Compare;
-using Devart.SytaTor.Utils;
-using Devart.SytaTor.Data;
-using Devart.SytaTor.DbObjects;
 using Devart.Shell;
 
 namespace Devart.SytaTor.Compare

@@ -1,0 +1,20 @@
+using Devart.Shell;
+using Devart.SytaTor.Compare.PostgreSql.Report;
+
+namespace Devart.SytaTor.Compare.PostgreSql
+{
+	/// <summary>
+	/// Registers the PostgreSQL implementations of the comparison services.
+	/// </summary>
+	[IocRegistration]
+	internal class IocModuleRegistration : IIocModuleRegistration
+	{
+		public void Register(IIocContainerBuilder builder)
+		{
+			builder.Register<PgSqlWhereExpressionValidator, WhereExpressionValidator>();
+			builder.Register<PgSqlServerCompareCommandLineGenerator, CompareCommandLineGenerator>();
+			builder.Register<PgSqlComparisonReportFormatHelper, ComparisonReportFormatHelper>();
+			builder.Register<PgSqlComparisonReportOptionGroup, ComparisonReportOptionGroup>();
+		}
+	}
+}

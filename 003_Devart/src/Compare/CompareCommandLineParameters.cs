@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using Devart.SytaTor;
 
 namespace Devart.SytaTor.Compare
 {
@@ -11,19 +12,6 @@ namespace Devart.SytaTor.Compare
 	{
 		Schema,
 		Data
-	}
-
-	/// <summary>
-	/// Where one side of a comparison comes from.
-	/// </summary>
-	public enum StorageTypes
-	{
-		/// <summary>A live database, given by a connection string.</summary>
-		Database,
-		/// <summary>A schema snapshot file.</summary>
-		Snapshot,
-		/// <summary>An open project.</summary>
-		Project
 	}
 
 	/// <summary>

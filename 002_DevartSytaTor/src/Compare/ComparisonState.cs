@@ -9,14 +9,12 @@ namespace Devart.SytaTor.Compare
 		Equal,
 		/// <summary>Both sides have it and it differs.</summary>
 		Different,
-		/// <summary>Only the source has it.</summary>
+		/// <summary>Only the source has it: the synchronization creates it in the target.</summary>
 		SourceOnly,
-		/// <summary>Only the target has it.</summary>
+		New = SourceOnly,
+		/// <summary>Only the target has it: the synchronization drops it.</summary>
 		TargetOnly,
-		/// <summary>A part only the source has: the synchronization adds it.</summary>
-		New,
-		/// <summary>A part only the target has: the synchronization drops it.</summary>
-		Deleted,
+		Deleted = TargetOnly,
 		/// <summary>Created only when the target lacks it (CREATE ... IF NOT EXISTS).</summary>
 		IfNotExists
 	}

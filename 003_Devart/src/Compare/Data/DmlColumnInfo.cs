@@ -39,10 +39,5 @@ namespace Devart.SytaTor.Compare
 			string type = ColumnType;
 			return !string.IsNullOrEmpty(type) && (type.EndsWith("]", System.StringComparison.Ordinal) || type.StartsWith("_", System.StringComparison.Ordinal));
 		}
-
-		/// <summary>
-		/// What the SELECT list holds for the column: the expression, or the column name.
-		/// </summary>
-		public string SelectText => string.IsNullOrEmpty(Expression) ? ColumnName : Expression;
 	}
 }

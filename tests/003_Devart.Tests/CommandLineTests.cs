@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Xunit;
 

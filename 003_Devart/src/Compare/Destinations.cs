@@ -22,6 +22,12 @@ namespace Devart.SytaTor
 	public interface IMetadataProvider
 	{
 		StorageTypes Type { get; }
+
+		/// <summary>The server the objects come from (or were saved from).</summary>
+		IServerInformation ServerInformation { get; }
+
+		/// <summary>The database (or schema) compared.</summary>
+		string SchemaName { get; }
 	}
 
 	/// <summary>
@@ -123,5 +129,30 @@ namespace Devart.SytaTor.Compare
 
 		/// <summary>The open project.</summary>
 		public object Project { get; }
+
+		/// <summary>A project is not bound to a server.</summary>
+		public IServerInformation ServerInformation => null;
+
+		public string SchemaName => Project?.ToString();
+	}
+
+	/// <summary>
+	/// The side of a comparison that a live database supplies, through its connection.
+	/// </summary>
+	public class DatabaseMetadataProvider : IMetadataProvider
+	{
+		public DatabaseMetadataProvider(IDataConnectionSupport connectionSupport)
+		{
+			ConnectionSupport = connectionSupport;
+		}
+
+		public StorageTypes Type => StorageTypes.Database;
+
+		public IDataConnectionSupport ConnectionSupport { get; }
+
+		public IServerInformation ServerInformation => ConnectionSupport.ServerInformation;
+
+		/// <summary>The connection's database.</summary>
+		public string SchemaName => ConnectionSupport.Database;
 	}
 }

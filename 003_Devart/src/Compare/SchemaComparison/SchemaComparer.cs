@@ -9,7 +9,7 @@ namespace Devart.SytaTor.Compare
 	/// Compares the described objects of two sides kind by kind: pairs them, makes the difference
 	/// of each pair and lists one-sided objects.
 	/// </summary>
-	public abstract class SchemaComparer
+	public abstract class SchemaComparer : ISchemaComparer
 	{
 		private SchemaComparisonResult result;
 

@@ -25,7 +25,7 @@ namespace Devart.SytaTor.PostgreSql
 
     protected override IDocumentFactory CreateEditorFactory()
     {
-      return new EditorFactory();
+      return new PgSqlItemTemplates.PgSqlSqlItemFactory();
     }
 
     protected override IDbMonitor CreateSqlMonitor()

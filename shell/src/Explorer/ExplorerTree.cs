@@ -85,6 +85,10 @@ namespace Devart.Shell.Explorer
       bool loaded = !(treeNode.Nodes.Count == 1 && treeNode.Nodes[0].Text == Placeholder);
       if (loaded && !refresh)
         return;
+      // Nodes expanded before a refresh are expanded again when their objects are still there.
+      var expanded = new HashSet<string>();
+      if (loaded)
+        CollectExpanded(treeNode.Nodes, expanded);
       IList<INode> children = node.GetChildren(refresh);
       tree.BeginUpdate();
       try
@@ -92,10 +96,49 @@ namespace Devart.Shell.Explorer
         treeNode.Nodes.Clear();
         foreach (INode child in children)
           treeNode.Nodes.Add(CreateTreeNode(child));
+        if (expanded.Count > 0)
+          ExpandAgain(treeNode.Nodes, expanded);
       }
       finally
       {
         tree.EndUpdate();
+      }
+    }
+
+    /// <summary>The key generator of the provider, or the plain one.</summary>
+    static DbObjectHierarchyKeyGenerator KeyGenerator
+    {
+      get
+      {
+        IIocContainer container = ServiceManager.Container;
+        return container.IsRegistered(typeof(DbObjectHierarchyKeyGenerator), null)
+          ? container.Resolve<DbObjectHierarchyKeyGenerator>()
+          : new DbObjectHierarchyKeyGenerator();
+      }
+    }
+
+    static void CollectExpanded(TreeNodeCollection nodes, HashSet<string> keys)
+    {
+      foreach (TreeNode treeNode in nodes)
+      {
+        if (!treeNode.IsExpanded || !(treeNode.Tag is INode node))
+          continue;
+        keys.Add(KeyGenerator.GetKey(node));
+        CollectExpanded(treeNode.Nodes, keys);
+      }
+    }
+
+    void ExpandAgain(TreeNodeCollection nodes, HashSet<string> keys)
+    {
+      foreach (TreeNode treeNode in nodes)
+      {
+        if (!(treeNode.Tag is INode node) || !keys.Contains(KeyGenerator.GetKey(node)))
+          continue;
+        // Children of a node read again are read again too.
+        node.GetChildren(true);
+        Expand(treeNode, false);
+        treeNode.Expand();
+        ExpandAgain(treeNode.Nodes, keys);
       }
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Devart.Shell;
 using Devart.SytaTor.DbObjects;
@@ -232,14 +233,8 @@ namespace Devart.SytaTor.DbObjectsUI
 
         public IList<INode> GetChildren(bool refresh)
         {
-            var dbObject = Root as DbObject;
             var list = new ArrayList();
-            if (dbObject != null)
-            {
-                if (refresh)
-                    dbObject.ClearChildren();
-                dbObject.CreateChildren(list, null, refresh, SchemaType.Default, CancellationToken.None);
-            }
+            ReadDatabases(Root, list, refresh);
             INodeFactory factory = Container.Resolve<INodeFactory>();
             var nodes = new List<INode>();
             foreach (object item in list)
@@ -249,6 +244,38 @@ namespace Devart.SytaTor.DbObjectsUI
                     nodes.Add(node);
             }
             return nodes;
+        }
+
+        /// <summary>
+        /// Fills the list with the databases of the server: the root's children read for the server
+        /// (<see cref="SchemaType.Server"/>). The root is a database object or a container of its own kind with the
+        /// same CreateChildren and ClearChildren.
+        /// </summary>
+        private static void ReadDatabases(IContainerObject root, IList list, bool refresh)
+        {
+            var dbObject = root as DbObject;
+            if (dbObject != null)
+            {
+                if (refresh)
+                    dbObject.ClearChildren();
+                dbObject.CreateChildren(list, null, refresh, SchemaType.Server, CancellationToken.None);
+                return;
+            }
+            Type type = root.GetType();
+            MethodInfo create = type.GetMethod("CreateChildren", new[] { typeof(IList), typeof(IDbCommandExtension), typeof(bool), typeof(SchemaType), typeof(CancellationToken) });
+            if (create == null)
+                throw new InvalidOperationException("The navigation root " + type.FullName + " lists no children.");
+            MethodInfo clear = type.GetMethod("ClearChildren", Type.EmptyTypes);
+            try
+            {
+                if (refresh && clear != null)
+                    clear.Invoke(root, null);
+                create.Invoke(root, new object[] { list, null, refresh, SchemaType.Server, CancellationToken.None });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
         }
     }
 }

@@ -1,4 +1,3 @@
-using Antlr;
 using Antlr.Runtime;
 using Stack = System.Collections.Stack;
 using IList = System.Collections.IList;
@@ -12,6 +11,7 @@ using RD = Devart.SytaTor.DeclarationRepository;
 using System.Collections.Generic;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase {
 	public void alterRoleStatement() 
 	{

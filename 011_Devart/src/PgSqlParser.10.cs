@@ -3,28 +3,16 @@
 #pragma warning disable 162
 
 using Antlr.Runtime;
-using tokenData = Devart.SytaTor.LanguageService.PgSql.IPgSqlTokensTracker.ICodeObject;
 using IToken = Antlr.Runtime.IToken;
 using Devart.SytaTor;
 using Devart.Shell;
-using Devart.SytaTor.Shell;
-using Devart.SytaTor.SqlParsing;
-using Devart.SytaTor.LanguageService.ParserHelpers;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.DeclarationRepository.Model;
-using Devart.SytaTor.LanguageService.DeclarationRepository.Visiting;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SqlFormatting;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SqlParsing.Model;
-using Devart.Data.PostgreSql;
-using Devart.SytaTor.Shell.Utils;
-using SqlContextObject = Devart.SytaTor.SqlComplete.ContextObject;
 using Devart.SytaTor.LanguageService;
 
-using Devart.SytaTor.LanguageService.PgSql.Common;
-using Devart.SytaTor.LanguageService.Workspace;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
 public void conflictTarget()

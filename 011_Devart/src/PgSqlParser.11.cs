@@ -2,11 +2,11 @@ using System.Resources;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.SytaTor;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using StringBuilder = System.Text.StringBuilder;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
 #region moveStatement

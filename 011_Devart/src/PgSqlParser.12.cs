@@ -2,6 +2,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 using SytaTor = Devart.SytaTor;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
     // $ANTLR start revokeGrantOption

@@ -6,6 +6,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 [Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 public partial class PgSqlParser : PgSqlParserBase
 {

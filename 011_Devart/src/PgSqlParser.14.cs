@@ -8,16 +8,12 @@ using Hashtable = System.Collections.Hashtable;using System.Text.RegularExpressi
 using Devart.SytaTor.LanguageService;
 
 
-using Devart.Common;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.MetaModel;
-using Devart.SytaTor.Resources;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SyntaxParser;
-using Devart.SytaTor.SyntaxValidation;
 using Devart.Shell;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : global::Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	/// <summary>
@@ -19,7 +20,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 			// Completion candidates are offered before the branch is chosen, so they are still
 			// offered when the next token is neither alternative. When suppressEmanateTokens is
 			// set, null arrays are passed in place of the lists.
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1047), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1047), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			if ((LA2986_2 == 2348))
 			{
 				alt2986 = 1;
@@ -108,7 +109,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 				Do(131075u, (Devart.SytaTor.SqlComplete.CodeContexts) 214, TE(-1));
 			int alt2987 = 2;
 			int LA2987_2 = input.LA(1);
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1048), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1048), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			// This set must stay equal to the first tokens handled by vacuumOptions. A token
 			// missing here would silently skip options that vacuumOptions could parse. Token 156
 			// is taken as an option here, not as the start of another statement.
@@ -142,7 +143,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 			// test sets it to 1.
 			int alt2988 = 2;
 			int LA2988_2 = input.LA(1);
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1049), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1049), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			// The table list is optional. It is entered only when the next token has the type that
 			// MetaIdentifier reports for an identifier.
 			if ((LA2988_2 == MetaIdentifier(1, CHECK_ARRAY_EMPTY)))
@@ -196,7 +197,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 				Do(131075u, (Devart.SytaTor.SqlComplete.CodeContexts) 214, TE(-1));
 			int alt2989 = 2;
 			int LA2989_2 = input.LA(1);
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1050), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1050), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			if (((LA2989_2 == 74 || LA2989_2 == 2363)))
 			{
 				alt2989 = 1;
@@ -214,7 +215,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 
 			int alt2990 = 2;
 			int LA2990_2 = input.LA(1);
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1051), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1051), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			if ((LA2990_2 == MetaIdentifier(1, CHECK_ARRAY_EMPTY)))
 			{
 				alt2990 = 1;
@@ -263,7 +264,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 		{
 			int alt2993 = 2;
 			int LA2993_2 = input.LA(1);
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1052), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1052), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			if ((LA2993_2 == 74))
 			{
 				alt2993 = 1;
@@ -296,7 +297,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					{
 						int alt2991 = 2;
 						int LA2991_2 = input.LA(1);
-						EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1053), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+						EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1053), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 						if ((LA2991_2 == 78))
 						{
 							alt2991 = 1;
@@ -359,7 +360,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 		{
 			int alt2999 = 2;
 			int LA2999_2 = input.LA(1);
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1054), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1054), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			if ((LA2999_2 == 2363))
 			{
 				alt2999 = 1;
@@ -383,7 +384,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					if (failed) return;
 					int alt2997 = 2;
 					int LA2997_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1055), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1055), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					// This set lists the tokens that can start booleanOptionValue. It must match
 					// that rule, and the same set appears in the second branch.
 					switch (LA2997_2)
@@ -416,7 +417,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					if (failed) return;
 					int alt2998 = 2;
 					int LA2998_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1056), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1056), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					switch (LA2998_2)
 					{
 						case 9:
@@ -478,7 +479,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 			// Here alt starts at 5, not 2. Every input that is not a syntax error reassigns it in
 			// the switch below, so the initial value is never used.
 			int alt3008 = 5;
-			EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1057), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1057), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 			switch (input.LA(1))
 			{
 				case 74:
@@ -517,7 +518,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					{
 						int alt3000 = 2;
 						int LA3000_2 = input.LA(1);
-						EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1058), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+						EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1058), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 						if ((LA3000_2 == 78))
 						{
 							alt3000 = 1;
@@ -548,7 +549,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					if (failed) return;
 					int alt3002 = 2;
 					int LA3002_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1059), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1059), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					if ((LA3002_2 == 1074))
 					{
 						alt3002 = 1;
@@ -563,7 +564,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 
 					int alt3003 = 2;
 					int LA3003_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1060), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1060), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					if ((LA3003_2 == 2363))
 					{
 						alt3003 = 1;
@@ -578,7 +579,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 
 					int alt3004 = 2;
 					int LA3004_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1061), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1061), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					if ((LA3004_2 == 156))
 					{
 						alt3004 = 1;
@@ -599,7 +600,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					if (failed) return;
 					int alt3006 = 2;
 					int LA3006_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1062), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1062), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					if ((LA3006_2 == 2363))
 					{
 						alt3006 = 1;
@@ -614,7 +615,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 
 					int alt3007 = 2;
 					int LA3007_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1063), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1063), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					if ((LA3007_2 == 156))
 					{
 						alt3007 = 1;
@@ -635,7 +636,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 					if (failed) return;
 					int alt3009 = 2;
 					int LA3009_2 = input.LA(1);
-					EmanateFollowTokens(-1, (suppressEmanateTokens ? (System.Int32[]) null : CHECK_ARRAY_1064), true, (suppressEmanateTokens ? (System.Int32[]) null : PHRASE_ARRAY_EMPTY));
+					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1064), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 					if ((LA3009_2 == 156))
 					{
 						alt3009 = 1;

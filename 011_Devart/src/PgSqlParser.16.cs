@@ -2,9 +2,6 @@ using Antlr.Runtime;
 
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Commands;
-using Devart.SytaTor.LanguageService.Sql;
-using Devart.SytaTor.LanguageService.Sql.Antlr3;
 using Devart.Shell;
 using Devart.SytaTor.LanguageService.PgSql;
 
@@ -12,6 +9,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 /// Antlr parser class for PgSql statements analysis.
 /// Extends PgSqlParserBase.
 /// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
     #region Rules

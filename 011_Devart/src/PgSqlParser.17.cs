@@ -6,9 +6,9 @@ using System;
 using System.Text.RegularExpressions;
 
 using Antlr.Runtime;
+using Stack = Antlr.Runtime.Collections.StackList;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -16,6 +16,7 @@ using Hashtable 	= System.Collections.Hashtable;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase 
 {
 	/// <summary>
@@ -34,7 +35,6 @@ public partial class PgSqlParser : PgSqlParserBase
 	/// <summary>
 	/// Null phrase table for decisions that pass a candidate list but no phrase data.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = null;
 	public static readonly int[][] PHRASE_ARRAY_406 = new int[][] { new int[] {-1}, new int[] {0x05000000, 0x00007F00, unchecked((int)0x9A238540), 0x00000000, 0x01000000, unchecked((int)0xB1604821), 0x08000001, unchecked((int)0xA0801830), 0x20010002, 0x10417441, 0x00008001, 0x010A0800}, new int[] {unchecked((int)UInt32.MaxValue)} };
 	
 	/// <summary>

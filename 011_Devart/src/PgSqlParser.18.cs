@@ -1,5 +1,6 @@
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     #region CHECK arrays
@@ -424,7 +425,6 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
     /// <summary>
     /// Shared empty phrase table, used where a decision has no phrase candidates of its own.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {  };
     public static readonly int[][] PHRASE_ARRAY_407 = new int[][] {  };
     public static readonly int[][] PHRASE_ARRAY_408 = new int[][] {  };
     public static readonly int[][] PHRASE_ARRAY_409 = new int[][] {  };

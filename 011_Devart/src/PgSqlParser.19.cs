@@ -3,7 +3,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.Shell.Core;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase {
     #region rule 'arguments'
     // $ANTLR start "arguments"

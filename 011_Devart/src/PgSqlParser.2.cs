@@ -7,11 +7,10 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.DeclarationRepository.Internals;
 using Devart.Shell;
 
 
-using Devart.SytaTor.LanguageService.Diagnostic;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
 	// $ANTLR start "namedQueryColumnList"
@@ -457,7 +456,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				// The declaration is finalized with the scope returned by enclosedSubQuery.
 				// ACTION_RESET in the finally block then clears the pending declaration, whether
 				// this succeeded or not.
-				enclosedSubQuery304 = enclosedSubQuery(ScriptScopeType.MultiProgramLabel);
+				enclosedSubQuery304 = enclosedSubQuery((int) ScriptScopeType.MultiProgramLabel);
 				EmanateFollowTokens(-1, FOLLOW_enclosedSubQuery_in_namedQueryReadonly1884, PHRASE_FOLLOW_enclosedSubQuery_in_namedQueryReadonly1884);
 				followingStackPointer_--;
 

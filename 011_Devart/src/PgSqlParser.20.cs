@@ -1,12 +1,8 @@
 using Devart.SytaTor;
-using Devart.SytaTor.LanguageService.PgSql.Language;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SyntaxParser;
-using Devart.SytaTor.LanguageService.Languages.ScriptParser;
-using Devart.SytaTor.LanguageService.Languages.ScriptParser.StatementAst;
-using Devart.SytaTor.LanguageService.Languages.ScriptParser.StatementAstGroup;
 using Antlr.Runtime;
 using IToken = Antlr.Runtime.IToken;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial  class PgSqlParser : PgSqlParserBase {
     /// <summary>
     /// The static arrays below come in pairs. Each BitSet named FOLLOW_x_in_y is passed to
@@ -33,7 +29,6 @@ public partial  class PgSqlParser : PgSqlParserBase {
     /// This is an empty phrase list, passed where no multi-token phrases are offered beside the
     /// plain token list.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
     /// <summary>
     /// There is one single-token phrase per optional leading token of trimArgs. They are offered
     /// together with CHECK_ARRAY_1295 when trimArgs emanates tokens after its opening token.

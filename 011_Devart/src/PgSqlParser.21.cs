@@ -8,7 +8,7 @@ using global::Devart.SytaTor;
 using global::Devart.SytaTor.LanguageService;
 using global::Devart.SytaTor.LanguageService.PgSql;
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase 
 {
     #region Auto-generated contents of PgSqlParser - DO NOT MODIFY	
@@ -16,7 +16,6 @@ public partial class PgSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1352 = { 78, 5, 532, 22};
     public static readonly int[] CHECK_ARRAY_1353 = { 78, 5, 532, 22};
     public static readonly int[] CHECK_ARRAY_1354 = { 5, 532, 71, 60, 82, 83, 22, 524, 608, 1148, 1659, 1807, 2090};
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
     public static readonly BitSet FOLLOW_74_in_lagLeadArguments24104 = new BitSet(new ulong[]{XRM_Phrase_ID});
     public static readonly int[][] PHRASE_FOLLOW_74_in_lagLeadArguments24104 = {ENCODE_PHRASE(346, 0, 0, 2540)};
     public static readonly BitSet FOLLOW_expression_in_lagLeadArguments24108 = new BitSet(new ulong[]{XRM_Phrase_ID});

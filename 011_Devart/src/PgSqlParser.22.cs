@@ -1,15 +1,16 @@
 #pragma warning disable 168, 219
 using System;
 using Antlr.Runtime;
+using Stack = Antlr.Runtime.Collections.StackList;
 
 
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
-using Stack = Antlr.Runtime.Collections.StackList;
 
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 

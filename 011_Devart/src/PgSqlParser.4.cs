@@ -1,5 +1,6 @@
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 	// $ANTLR start "abbreviatedPrivilege"
 	public void abbreviatedPrivilege()

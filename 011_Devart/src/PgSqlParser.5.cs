@@ -2,6 +2,7 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 

@@ -9,6 +9,7 @@ using Antlr.Runtime;
 
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
     /// <summary>

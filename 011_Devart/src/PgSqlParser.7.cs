@@ -5,10 +5,10 @@ using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.CodeModel;
 using Devart.SytaTor.SqlComplete;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
 

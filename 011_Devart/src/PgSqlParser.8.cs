@@ -10,6 +10,7 @@ using Devart.SytaTor.LanguageService;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
     public void schemaElement()  

@@ -3,6 +3,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using DC = Devart.SytaTor.SqlComplete.CodeContexts;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
     #region EventTriggerDdl

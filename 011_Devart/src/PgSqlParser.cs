@@ -6,6 +6,7 @@ using Devart.Shell;
 
 /// <summary> Parser for PostgreSql
 /// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
 #region Rules

@@ -1,6 +1,7 @@
 #pragma warning disable 162, 219, 252
 
 using System; using System.Text; using System.Collections.Generic; using Antlr.Runtime; using Devart.SytaTor; using Devart.SytaTor.LanguageService.PgSql;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser:PgSqlParserBase {
 
 #region grammar

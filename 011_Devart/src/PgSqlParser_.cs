@@ -11,6 +11,7 @@ using ArrayList = System.Collections.ArrayList;
 
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PgSqlParser : PgSqlParserBase
 {
 	private void stmtMulti_list()

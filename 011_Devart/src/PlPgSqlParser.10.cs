@@ -18,22 +18,14 @@ using HashMap = System.Collections.Generic.Dictionary<object, object>;
 using Antlr.Runtime.Debug;
 
 using System.Collections.Generic;
-using Devart.Common;
-using Devart.Common.Grammar;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SqlSmartMatching;
-using Devart.SytaTor.LanguageService.PgSql.Literals;
-using Devart.SytaTor.LanguageService.PgSql.Expressions;
-using Devart.SytaTor.LanguageService.PgSql.Dml;
-using Devart.SytaTor.LanguageService.PgSql.Ddl;
-using Devart.SytaTor.LanguageService.PgSql.BeginEnd;
-using Devart.SytaTor.LanguageService.PgSql.FormatRules;
 
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser: PgSqlParserBase {
     /// <summary>
     /// Parses the action of ALTER SEQUENCE in one of three forms: the shared alterActionBase, one

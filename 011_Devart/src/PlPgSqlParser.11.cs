@@ -3,6 +3,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	// $ANTLR start "alterTableWithDescedants"

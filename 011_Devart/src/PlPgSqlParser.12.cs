@@ -5,6 +5,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 /// <summary>
 /// Represnts a parser for PL/pgSQL language.
 /// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 [System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 public partial class PlPgSqlParser : PgSqlParserBase
 {

@@ -5,6 +5,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	public void routineParameterDefinition()

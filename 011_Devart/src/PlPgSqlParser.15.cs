@@ -1,30 +1,12 @@
 using Antlr.Runtime;
 using System;
-using Devart;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.AntLR;
-using Devart.SytaTor.LanguageService.Common;
-using Devart.SytaTor.LanguageService.MsSql;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.PgDom;
-using Devart.SytaTor.LanguageService.PgSql.PgDom.DataTypes;
-using Devart.SytaTor.LanguageService.PgSql.PgDom.Expressions;
-using Devart.SytaTor.LanguageService.PgSql.PgDom.Operators;
-using Devart.SytaTor.LanguageService.PgSql.PgDom.References;
-using Devart.SytaTor.LanguageService.PgSql.PgDom.Statements;
-using Devart.SytaTor.LanguageService.PgSql.TreeWalkers;
-using Devart.SytaTor.LanguageService.SqlNodeTypes;
-using Devart.SytaTor.LanguageService.Utils;
-using Devart.SytaTor.Interfaces.LanguageServices;
-using Devart.SytaTor.LanguageService.MetadataProvider;
-using Devart.SytaTor.LanguageService.SemAnalysis;
-using Devart.SytaTor.LanguageService.Tasks;
-using Devart.SytaTor.Utils.Parsers;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.LanguageService.AntLR.RunTime;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     #region routineBody

@@ -6,6 +6,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 

@@ -2,6 +2,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 #pragma warning disable 162
 #pragma warning disable 219
 #pragma warning disable 642
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     

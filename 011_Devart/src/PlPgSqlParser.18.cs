@@ -8,6 +8,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 /// <summary>
 /// PlPgSqlParser
 /// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {    
     #region StartRules

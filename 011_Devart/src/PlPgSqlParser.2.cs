@@ -13,7 +13,6 @@ using Devart.SytaTor.LanguageService.PgSql;
 using System.Data.Common;
 
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Integration;
 
 /*****************************************************************
  * 
@@ -23,6 +22,7 @@ using Devart.SytaTor.LanguageService.Integration;
 
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     #region Parser

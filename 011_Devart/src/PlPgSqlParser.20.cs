@@ -15,6 +15,7 @@ using Variants		= System.Collections.IList;
 using Antlr.Runtime.Tree;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 

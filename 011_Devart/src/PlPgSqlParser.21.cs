@@ -6,12 +6,11 @@ using Stack 		= Antlr.Runtime.Collections.StackList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 using Devart.SytaTor;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.LanguageService.Sf;
 using Devart.SytaTor.LanguageService.PgSql;
 
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	public void tableStorageIntParameters() 

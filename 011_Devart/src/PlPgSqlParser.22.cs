@@ -3,6 +3,7 @@ using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 	/// <summary>
 	/// Reads one trigger timing choice. One alternative is a two-token sequence, so the lookahead

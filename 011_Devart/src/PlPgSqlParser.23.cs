@@ -6,6 +6,7 @@ using Devart.Shell;
 
 #pragma warning disable 3021
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 

@@ -4,6 +4,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	public static readonly int[] CHECK_ARRAY_770;
@@ -13,7 +14,6 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_774;
 	public static readonly int[] CHECK_ARRAY_775;
 	public static readonly int[] CHECK_ARRAY_776;
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
 	public static readonly int[][] PHRASE_ARRAY_295;
 
 	/// <summary>

@@ -8,6 +8,7 @@ using Devart.Shell;
 
 using static Devart.SytaTor.SqlComplete.CodeContexts;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     #region insert

@@ -11,7 +11,7 @@ using Devart.SytaTor;
 using Devart.Shell;
 
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser: PgSqlParserBase {
 	public void fetchStatementBody_PgSqlBase() {
 		try  {

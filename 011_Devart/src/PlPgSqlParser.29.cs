@@ -6,6 +6,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
   public void checkFromItemSubquery()

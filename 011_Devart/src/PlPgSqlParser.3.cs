@@ -2,6 +2,7 @@ using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	// $ANTLR start forLoopRange

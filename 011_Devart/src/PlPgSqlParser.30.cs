@@ -16,6 +16,7 @@ using EXPR_TYPE = Devart.SytaTor.SemanticAnalyzer.ExpressionType;
 using EXPR_FLAGS = Devart.SytaTor.SemanticAnalyzer.ExpressionFlags;
 using CODE_CONTEXTS = Devart.SytaTor.SqlComplete.CodeContexts;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser
 {
 #pragma warning disable 219 // The variable 'x' is assigned but its value is never used.

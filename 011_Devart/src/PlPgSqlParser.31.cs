@@ -8,6 +8,7 @@ using Devart.Shell;
 ///<summary>
 /// Parser class for the PlPgSql grammar.
 ///</summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	#region Rules
@@ -24,7 +25,6 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_1186;
 	public static readonly int[] CHECK_ARRAY_1187;
 	public static readonly int[] CHECK_ARRAY_1188;
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
 	public static readonly int[][] PHRASE_ARRAY_423;
 	public static readonly int[][] PHRASE_ARRAY_424;
 	public static readonly int[][] PHRASE_ARRAY_425;

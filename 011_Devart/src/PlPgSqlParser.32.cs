@@ -2,6 +2,7 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 
 	public void numberConstant()

@@ -1,4 +1,3 @@
-using Antlr;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using ArrayList = System.Collections.ArrayList;
@@ -10,11 +9,10 @@ using System.Collections.Generic;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.SytaTor.Interfaces;
 using Devart.Shell;
 
 #pragma warning disable 162,219,1591
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 	public static readonly int[] CHECK_ARRAY_1353;
 	public static readonly int[] CHECK_ARRAY_1354;
@@ -29,7 +27,6 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
 	public static readonly int[] CHECK_ARRAY_1363;
 	public static readonly int[] CHECK_ARRAY_1364;
 	public static readonly int[] CHECK_ARRAY_1365;
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
 	public static readonly int[][] PHRASE_ARRAY_463;
 	public static readonly int[][] PHRASE_ARRAY_464;
 	public static readonly int[][] PHRASE_ARRAY_465;

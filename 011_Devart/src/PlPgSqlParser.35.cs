@@ -3,6 +3,7 @@ using Devart.SytaTor;
 using Devart.Shell;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 

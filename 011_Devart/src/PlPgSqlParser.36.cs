@@ -5,30 +5,11 @@
 #pragma warning disable CS0108
 #pragma warning disable CS0168
 using Antlr.Runtime;
-using EditorCommonUI;
-using Devart.Data;
-using Devart.Data.PgSql;
-using Devart.SytaTor.LanguageService.Expression;
 using Devart.Shell;
-using Devart.Shell.Services;
-using Devart.Shell.Utils;
-using Devart.Shell.Collections;
-using Devart.Shell.Properties;
-using Devart.SytaTor.Script;
-using Devart.SytaTor.Common.Metadata.PgSql;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Common.Metadata;
-using Devart.SytaTor.Utils.Metadata;
-using Devart.CoreLab.Utils.PgSql;
-using Devart.SytaTor.SqlParser;
-using Devart.SytaTor.SqlParser.PlPgSql;
-using Devart.SytaTor.SqlParser.PgSql;
-using Devart.SytaTor.Common.PgSql;
-using Devart.SytaTor.Common.Metadata.InformationSchema.PgSql;
-using Devart.CoreLab.Utils;
-using Devart.CoreLab.Utils.Metadata;
 using System.CodeDom.Compiler;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : global::Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 	/// <summary>
 	/// Matches a single token from a four-token set; these are the same four tokens

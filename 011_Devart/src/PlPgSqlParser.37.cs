@@ -7,6 +7,7 @@ using Hashtable = System.Collections.Hashtable;
 
 using Devart.SytaTor.LanguageService;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase {
     /* $ANTLR start reservedWords */
     public void reservedWords() {

@@ -10,6 +10,7 @@ using ArrayList 	= System.Collections.ArrayList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : global::Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	// follow sets

@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 
 using Antlr.Runtime;
-using Devart.SytaTor.LanguageService.SqlCe;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.Editor;
-using Devart.SytaTor.LanguageService.Enums;
-using Devart.SytaTor.LanguageService.LanguageServices;
-using Devart.SytaTor.LanguageService.PgSql.Dom;
-using Devart.SytaTor.LanguageService.Declaration;
-using Devart.SytaTor.LanguageService.Extensions;
-using Devart.SytaTor.LanguageService.LanguageServices.TypeDescription;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     #region Grammar

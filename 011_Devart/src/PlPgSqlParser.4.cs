@@ -27,6 +27,7 @@ using System;
 /// </remarks>
 /// <seealso cref="Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase" />
 /// <preliminary/>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     /// <summary>

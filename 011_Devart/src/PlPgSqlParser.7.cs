@@ -8,6 +8,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.DeclarationRepository;
 using DdlAction = Devart.SytaTor.LanguageService.DdlAction;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     #region Rule methods

@@ -8,10 +8,9 @@ using Devart.SytaTor;
 using Devart.Shell;
 
 
-using Devart.Shell.Interfaces;
-using Devart.Common;
 using System.Runtime.InteropServices;using Devart.SytaTor.SyntaxEditor.Antlr;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     public void databaseOptionsBase()

@@ -14,6 +14,7 @@ using Devart.SytaTor.DeclarationRepository;
 #endregion
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 #pragma warning restore

@@ -12,12 +12,10 @@ using IToken = Antlr.Runtime.IToken;
 
 using Devart.Shell;
 using Devart.SytaTor;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Shared;
 using Devart.SytaTor.LanguageService.PgSql;
 
-[System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     #region Exported Constants

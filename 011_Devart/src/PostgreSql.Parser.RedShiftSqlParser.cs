@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	public void sqlCommandStatement()

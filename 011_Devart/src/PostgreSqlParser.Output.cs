@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.SytaTor.Localization;
 
 using IList 	= System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -12,6 +11,7 @@ using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     public void createMaterializedView()

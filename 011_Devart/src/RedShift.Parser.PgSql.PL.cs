@@ -3,6 +3,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	public void partitionBoundsSpec()

@@ -8,10 +8,8 @@ using T = Antlr.Runtime.IToken;
 using TS = Antlr.Runtime.CommonTokenStream;
 using Utils = Devart.SytaTor.LanguageService.Utils;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql.Schema;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Bases;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 using Antlr.Runtime;
@@ -19,6 +17,7 @@ using Antlr.Runtime;
   	/// <summary>
   	/// PostgreSql language parser
   	/// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
     public partial class RedShiftPlParser : PgSqlParserBase {
 	    /// <summary>
 	    /// Parses 'LOGGED' followed by loggedAndUnloggedAction.

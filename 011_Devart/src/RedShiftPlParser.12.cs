@@ -1,5 +1,6 @@
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	/// <summary>

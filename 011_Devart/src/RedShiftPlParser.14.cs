@@ -4,6 +4,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 
 	// $ANTLR start alterTypeAction

@@ -1,14 +1,10 @@
-using Devart.Common;
-using Devart.Common.LanguageService;
 using Devart.SytaTor;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.AntlrGenerated;
-using Devart.SytaTor.LanguageService.Common;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SqlRefactor.ObjectModel;
 using Devart.Shell;
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
     /// <summary>
     /// Parses one of three option forms, chosen by the first token: 146, 635 1664 or 1587. Each

@@ -8,8 +8,8 @@ using Devart.SytaTor.LanguageService.PgSql;
 using StringBuilder = System.Text.StringBuilder;
 using IDictionary = System.Collections.IDictionary;
 using DictionaryEntry = System.Collections.DictionaryEntry;
-using Devart.SytaTor.Resources.PostgreSql.Properties;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
 	public void functionAttribute() {
 		try

@@ -6,10 +6,7 @@
 
 using System.Collections.Generic;
 using Devart.SytaTor;
-using Devart.SytaTor.LanguageService.AntlrExtension;
-using Devart.SytaTor.LanguageService.AntlrExtension.Supplementary;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.SqlModelBuilder;
 using Antlr.Runtime;
 using IList 	= System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -17,6 +14,7 @@ using Stack 	= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 
 

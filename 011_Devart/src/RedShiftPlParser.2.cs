@@ -4,6 +4,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	public static readonly int[] CHECK_ARRAY_37 = new int[]

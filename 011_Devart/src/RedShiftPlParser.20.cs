@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
@@ -12,6 +11,7 @@ using List = System.Array;
 using Map = System.Collections.Hashtable;
 using Set = System.Collections.Hashtable;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     // $ANTLR start ruleEvent

@@ -3,6 +3,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	// RedShiftPl.G:7000:1: creatingTableType_PgSqlBase : ( ( KwLocal | KwGlobal )? temporaryObject | KwVolatile );

@@ -10,6 +10,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser:Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	public  void  ordinaryTable()

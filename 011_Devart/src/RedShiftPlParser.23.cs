@@ -1,19 +1,9 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Internal;
-using Devart.SytaTor.LanguageService.PgSql.StateMachine;
-using Devart.SytaTor.SyntaxServices.PgSql;
-using Devart.SytaTor.SyntaxServices.PgSql.Messages;
-using Devart.SytaTor.Grammar.PgSql;
-using Devart.SytaTor.Common.PgSql.DatabaseObjects;
-using Devart.SytaTor.Common.PgSql.Enums;
-using Devart.SytaTor.Common.PgSql.DatabaseObjects.Drop.Options;
-using Devart.SytaTor.Common.PgSql.DatabaseObjects.Alter.Options;
-using Devart.SytaTor.Common.PgSql.Enums.Common;
-using Devart.SytaTor.SyntaxServices.PgSql.Context;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
     #region opt_identity
     // $ANTLR start "identityOption"

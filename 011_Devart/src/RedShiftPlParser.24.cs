@@ -5,14 +5,11 @@ using Antlr.Runtime;
 
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.SyntaxManagement;
-using DebugModelBuilder;
-using ModelExtender;
-using Devart.SytaTor.ModelExtender;
 using Devart.SytaTor.LanguageService.PgSql;
 
 using Antlr.Runtime.Tree;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     /// <summary>

@@ -9,6 +9,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
 
         [GrammarRule("excludeElementOperatorBase")]

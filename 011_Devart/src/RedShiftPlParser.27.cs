@@ -6,6 +6,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	/// <summary>

@@ -8,15 +8,11 @@ using Antlr.Runtime.Tree;
 using ANTLR_USER_EXCEPTION = System.Exception;
 using ANTLR_USER_PROPERTY_EXCEPTION = System.Exception;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.Shell.Resources;
-using Devart.SytaTor.Utils;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser {
     // $ANTLR start typeDefinitions
     public void typeDefinitions() {

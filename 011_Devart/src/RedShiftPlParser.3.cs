@@ -14,6 +14,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase 
 {
 

@@ -1,4 +1,3 @@
-using Antlr;
 using Antlr.Runtime;
 using Devart.Shell;
 
@@ -6,6 +5,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	public void explainOptions() 

@@ -10,6 +10,7 @@ using ArrayList 	= System.Collections.ArrayList;
 using Devart.SytaTor.LanguageService.PgSql;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	// $ANTLR start "grantOption"

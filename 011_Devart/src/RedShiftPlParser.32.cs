@@ -16,7 +16,8 @@ using ArrayList = System.Collections.ArrayList;
 /// <summary>
 /// The Redshift PL language parser.
 /// </summary>
-public partial class RedShiftPlParser : PlParserBase
+namespace Devart.SytaTor.LanguageService.PgSql;
+public partial class RedShiftPlParser : PgSqlParserBase
 {
 	#region Rules
 

@@ -13,6 +13,7 @@ using YYStack = System.Collections.Generic.Stack<byte[]>;
 
 #pragma warning disable 168, 219, 162
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     /// <summary>

@@ -4,6 +4,7 @@ using SyntaxErrorRecoveryMode = Devart.SytaTor.SyntaxErrorRecoveryMode;
 using Devart.SytaTor.SqlComplete;
 using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
 using PgSqlParserBase = Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	/// <summary>

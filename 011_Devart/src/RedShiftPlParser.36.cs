@@ -12,6 +12,7 @@ using ArrayList = System.Collections.Generic.List<object>;
 
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public 
 partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {

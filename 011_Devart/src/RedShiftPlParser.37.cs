@@ -11,6 +11,7 @@ using Devart.Shell;
 
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
 	/// <summary>
 	/// Candidate token sets that are reported to completion at each lookahead step. A list that
@@ -55,8 +56,6 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		82, 115
 	};
 
-	static public readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {
-	};
 	/// <summary>
 	/// Phrase candidates reported along with token 9 after token 74. Each inner array is one
 	/// phrase.

@@ -10,6 +10,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	#region Follow sets implementation
@@ -41,10 +42,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	/// <summary>
 	/// An empty phrase table is passed where a decision adds no phrase data for completion.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = 
-		new int[][] 
-		{
-		};
 	public static readonly int[][] PHRASE_ARRAY_423 = 
 		new int[][]
 		{

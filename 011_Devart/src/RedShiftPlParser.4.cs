@@ -9,6 +9,7 @@ using SyntaxErrorRecoveryMode = Devart.SytaTor.SyntaxErrorRecoveryMode;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	public void operatorArgTypes( )

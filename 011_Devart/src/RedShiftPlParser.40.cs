@@ -7,6 +7,7 @@ using Type = System.Type;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
     /// <summary>
     /// Parses a string literal. It is either a single-quoted string, followed by any number of

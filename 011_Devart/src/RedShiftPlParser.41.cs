@@ -4,6 +4,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	/// <summary>

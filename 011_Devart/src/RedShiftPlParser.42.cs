@@ -7,14 +7,11 @@ using System.Text.RegularExpressions;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Codereflection;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor;
-using Devart.SytaTor.Utils;
 using Tokens = Devart.SytaTor.LanguageService.PgSql.PgSqlParserTokens;
-using Devart.Shell.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
     // $ANTLR start "customScalarOperator"
     public void customScalarOperator() // throws RecognitionException [1]

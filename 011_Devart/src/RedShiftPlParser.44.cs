@@ -1,11 +1,10 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     /// <summary>

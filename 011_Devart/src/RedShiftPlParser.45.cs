@@ -3,6 +3,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Antlr.Runtime.Tree;
 using Antlr.Runtime;
 #pragma warning disable 219, 162
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
     #region Parsing rules

@@ -13,6 +13,7 @@ using Map = System.Collections.IDictionary;
 
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     	/// <summary>

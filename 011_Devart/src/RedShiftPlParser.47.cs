@@ -5,6 +5,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
 /// <summary>Class that represent RedShiftPlParser parser</summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {    
 	#region custom actions

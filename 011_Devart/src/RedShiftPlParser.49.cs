@@ -7,6 +7,7 @@ using Devart.Shell;
 using System.CodeDom.Compiler;
 using Devart.SytaTor;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     // $ANTLR start "reservedWords"

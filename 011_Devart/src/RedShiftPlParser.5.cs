@@ -12,6 +12,7 @@ using Devart.Shell;
 #pragma warning disable 1591
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     // $ANTLR start "ctePrefixReadonly"

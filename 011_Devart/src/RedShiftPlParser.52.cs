@@ -4,6 +4,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase 
 {
 	// $ANTLR start "queryStartBody_PlPgSql"

@@ -1,16 +1,14 @@
 using Antlr.Runtime.Tree;
 using Antlr.Runtime;
 
-using Devart.Common.LanguageService;
 using Devart.Shell;
 using Devart.SytaTor;
-using Devart.SytaTor.Common;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources.PostgreSql;
 using TaskStatus = System.Threading.Tasks.TaskStatus;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 

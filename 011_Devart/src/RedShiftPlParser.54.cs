@@ -7,12 +7,12 @@ using Stack = System.Collections.Generic.Stack<object>;
 
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     /// <summary>

@@ -5,8 +5,8 @@ using Devart.SytaTor.LanguageService;
 using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
 using Devart.Shell;
-using Devart.SytaTor.Resources.PostgreSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {
 	/// <summary>

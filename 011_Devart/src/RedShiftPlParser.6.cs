@@ -7,6 +7,7 @@ using Devart.Shell;
 
 #pragma warning disable 164
 #pragma warning disable 219
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     public static readonly int[] CHECK_ARRAY_101;
@@ -25,7 +26,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_113;
 
     // Follow sets:
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
     public static readonly int[][] PHRASE_ARRAY_46;
     public static readonly BitSet FOLLOW_1773_in_scrollOption2781;
     public static readonly int[][] PHRASE_FOLLOW_1773_in_scrollOption2781;

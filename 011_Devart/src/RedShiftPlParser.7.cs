@@ -10,6 +10,7 @@ using Devart.Shell;
 using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
 using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     public void alterStatements() // throws RecognitionException [1]

@@ -5,6 +5,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     public static readonly int[] CHECK_ARRAY_175;
@@ -21,7 +22,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_186;
     public static readonly int[] CHECK_ARRAY_187;
     public static readonly int[] CHECK_ARRAY_188;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
     public static readonly int[][] PHRASE_ARRAY_79;
     public static readonly int[][] PHRASE_ARRAY_80;
     public static readonly int[][] PHRASE_ARRAY_81;

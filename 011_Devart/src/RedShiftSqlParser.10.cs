@@ -6,6 +6,7 @@ using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
     // $ANTLR start alterViewColumnActions
     public void alterViewColumnActions() // throws RecognitionException [1]

@@ -2,10 +2,8 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Utils;
 using Devart.SytaTor;
 using Devart.Shell;
-using Devart.Shell.Integration;
 using Enumerable = global::System.Linq.Enumerable;
 using Hashtable = global::System.Collections.Hashtable;
 using Stack = global::System.Collections.Stack;
@@ -17,6 +15,7 @@ using System.Collections.Generic;
 
 using Array = System.Array;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 		// $ANTLR start parameterDefinition

@@ -10,6 +10,7 @@ using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase {
     /// <summary>
     /// Parses one aggregate option by choosing among 20 alternatives from a single token of

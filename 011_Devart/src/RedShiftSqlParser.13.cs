@@ -5,6 +5,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 
     // $ANTLR start "routineParameterBody"

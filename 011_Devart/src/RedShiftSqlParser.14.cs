@@ -5,6 +5,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.DeclarationRepository;
 using Antlr.Runtime;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase 
 {
 

@@ -1,14 +1,10 @@
 using Antlr.Runtime;
-using Devart.SytaTor.LanguageService.Stuff;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Framework;
-using Devart.SytaTor.LanguageService.Common;
-using Devart.SytaTor.Resources;
 using Devart.Shell;
-using Devart.Shell.Core;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser: PgSqlParserBase
 {
 	// $ANTLR start indexStorageParameter

@@ -7,6 +7,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
     // $ANTLR start "excludeElementOperatorBase"

@@ -1,14 +1,10 @@
-using Devart.SytaTor.LanguageService.PgSql.Parser;
 using Antlr.Runtime;
 using Devart.SytaTor;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.Formatter;
-using Devart.SytaTor.SyntaxErrorAssistance;
-using Devart.SytaTor.LanguageService.AntlrEx.Parser;
 using Devart.Shell;
 using Stack = System.Collections.Generic.Stack<System.Tuple<int, object[]>>;
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase {
     
 	#region Rules (Parser)

@@ -4,6 +4,7 @@ using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
 using System.Collections.Generic;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
   {
     public void distkey()
@@ -127,7 +128,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // token can begin a role option.
             int num1 = 2;
             int lookAhead = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_26, true,
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_26, true,
                 this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_17);
             // This set is the union of the roleOption alternatives plus 2379. Any token outside it
             // means the optional options part is skipped rather than treated as an error.
@@ -191,7 +192,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             int num1 = 2;
             int lookAhead = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_27,
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_27,
                 true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_18);
             switch (lookAhead)
             {
@@ -277,7 +278,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // the set that roleOption forwards to this rule, or a forwarded token would fall into
             // the error branch.
             int num1 = 8;
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_28,
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_28,
                 true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_19);
             switch (this.input.LA(1))
             {
@@ -367,7 +368,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     // keyword 2328 must follow; anything else is reported as a syntax error.
                     int num2 = 2;
                     int lookAhead2 = this.input.LA(1);
-                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_30,
+                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_30,
                         true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
                     switch (lookAhead2)
                     {
@@ -407,7 +408,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         return;
                     int num3 = 2;
                     int lookAhead4 = this.input.LA(1);
-                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_31,
+                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_31,
                         true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
                     // After 1858 the value is either a string constant in one of the two quote
                     // styles or the keyword 798.
@@ -488,7 +489,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             int num1 = 2;
             int lookAhead = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_32, true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_20);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_32, true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_20);
             // The or-replace prefix is optional and is chosen only when the first token is 1834.
             if (lookAhead == 1834)
                 num1 = 1;
@@ -522,7 +523,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 });
             int num2 = 2;
             int lookAhead1 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : CHECK_ARRAY_33, true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_33, true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
             // Column aliases are optional and start only at token 74.
             if (lookAhead1 == 74)
                 num2 = 1;
@@ -548,7 +549,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 return;
             int num3 = 2;
             int lookAhead2 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_34, true, this.suppressEmanateTokens ? (List<uint[]>)null : PHRASE_ARRAY_21);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_34, true, this.suppressEmanateTokens ? (List<uint[]>)null : PHRASE_ARRAY_21);
             // The trailing clause is optional; once 2379 is seen, all four tokens 2379, 1773, 2103
             // and 295 must follow in that order.
             if (lookAhead2 == 2379)
@@ -651,7 +652,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 });
             int num1 = 2;
             int lookAhead1 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : RedShiftSqlParser.CHECK_ARRAY_35, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_22);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_35, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_22);
             // The optional backup clause starts only at token 269 and, when present, precedes
             // every table attribute.
             if (lookAhead1 == 269)
@@ -673,7 +674,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 int num3 = 2;
                 int lookAhead2 = this.input.LA(1);
-                this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : RedShiftSqlParser.CHECK_ARRAY_36, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_23);
+                this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_36, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_23);
                 // The range check lookAhead2 >= 824 && lookAhead2 <= 825 covers exactly the two
                 // tokens 824 and 825.
                 if (lookAhead2 == 622 || lookAhead2 >= 824 && lookAhead2 <= 825 || (lookAhead2 == 1507 || lookAhead2 == 2154))
@@ -691,7 +692,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             }
             int num2 = 2;
             int lookAhead3 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : RedShiftSqlParser.CHECK_ARRAY_37, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_24);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_37, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_24);
             // Auto refresh is optional and is accepted only after all table attributes and before
             // the view definition; token 253 starts it.
             if (lookAhead3 == 253)

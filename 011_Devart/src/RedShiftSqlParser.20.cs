@@ -1,6 +1,7 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase {
 
     /// <summary>

@@ -7,16 +7,13 @@ using Stack = System.Collections.Stack;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 using StackList = Antlr.Runtime.StackList;
-using Devart.Common;
-using Devart.Common.SyntaxValidation;
-using Devart.Common.SyntaxValidation.Antlr;
 using Devart.SytaTor;
-using Devart.SytaTor.LanguageService.SyntaxValidation;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	#region Delegates

@@ -12,11 +12,11 @@ using Devart.SytaTor.DeclarationRepository;
 using DeclarationType = Devart.SytaTor.SqlComplete.DeclarationType;
 using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.MySql;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 

@@ -18,6 +18,7 @@ using Devart.Shell;
 
 	#region Parser
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
         public IScope enclosedSubQueryInner()

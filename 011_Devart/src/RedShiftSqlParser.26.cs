@@ -11,21 +11,14 @@ using Hashtable     = System.Collections.Hashtable;
 using Array         = System.Array;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.SqlGenerators;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.Languages;
-using Devart.SytaTor.LanguageService.SqlParser;
-using Devart.SytaTor.Localization;
-using Devart.SytaTor.Query;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.SqlProvider.PostgreSql;
-using Devart.SytaTor.Objects;
 using Devart.Shell;
 
 using Resource = Devart.SytaTor.Resources.Resource;
 using BitSet   = Antlr.Runtime.BitSet;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase 
 {
 	/// <summary>

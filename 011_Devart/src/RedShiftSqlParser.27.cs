@@ -4,11 +4,9 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.Resources.PostgreSql;
 using Devart.Shell;
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.LanguageService.Ast;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
     #region Rules

@@ -9,9 +9,8 @@ using Devart.SytaTor.DeclarationRepository;
 using BaseRecognizer = Devart.SytaTor.LanguageService.FL.RdParserBase;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Grammar.Intellicode;
-using Devart.SytaTor.LanguageService.Grammar;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	public void checkEnclosedTableReferences()

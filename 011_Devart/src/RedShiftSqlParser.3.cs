@@ -3,6 +3,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 
 #pragma warning disable CS0109
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
     #region Implementation code

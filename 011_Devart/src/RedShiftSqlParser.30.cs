@@ -3,10 +3,9 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;
 using System.Runtime.ExceptionServices;
-using Microsoft.Win32;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	public static readonly Int32[] CHECK_ARRAY_1029                   = { 40, 1037, 2630, 2673 };
@@ -24,7 +23,6 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	public static readonly Int32[] CHECK_ARRAY_1041                   = { 70, 78 };
 	public static readonly Int32[] CHECK_ARRAY_1042                   = { 1098, 1593, 1982, 2158 };
 	public static readonly Int32[] CHECK_ARRAY_1043                   = { 830, 909, 910, 1706, 1786, 1787, 2340, 2410 };
-	public static readonly int[][] PHRASE_ARRAY_EMPTY                 = { Array.Empty<int>() };
 	public static readonly int[][] PHRASE_ARRAY_398                   = { new int[] { 40 }, new int[] { 40 }, new int[] { 40 }, new int[] { 40 } };
 	public static readonly int[][] PHRASE_ARRAY_399                   = { new int[] { 8, 40 }, new int[] { 8, 40 }, new int[] { 8, 40 }, new int[] { 8, 40 } };
 	public static readonly int[][] PHRASE_ARRAY_400                   = { new int[] { 8, 40 }, new int[] { 8, 40 }, new int[] { 8, 40 }, new int[] { 8, 40 } };

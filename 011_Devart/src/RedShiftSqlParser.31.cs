@@ -1,5 +1,4 @@
 using Antlr.Runtime;
-using Devart.Antlr3.Grammars.PgSqlClasses;
 using ArrayList = System.Collections.ArrayList;
 using Hashtable = System.Collections.Hashtable;
 using Stack = Antlr.Runtime.Collections.StackList;
@@ -12,8 +11,8 @@ using Devart.SytaTor.LanguageService.PgSql;
 
 using Devart.Shell;
 using System.Collections.Generic;
-using Devart.SytaTor.LanguageService.PgSql.Resources;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser: PgSqlParserBase {
 
 	/// <summary>
@@ -39,7 +38,6 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	/// <summary>
 	/// follow sets
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{new int[]{}};
 	public static readonly int[][] PHRASE_ARRAY_422 = new int[][]{new int[]{
 		9}};
 	/// <summary>

@@ -8,14 +8,12 @@ using System;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Utils;
 
 using Antlr.Runtime;
 
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.Resources;
 
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
     /// <summary>
@@ -52,7 +50,6 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     /// This holds a single empty phrase. It is passed wherever follow tokens are emitted without
     /// phrase suggestions.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {new int[] { }};
     public static readonly int[][] PHRASE_ARRAY_424;
     public static readonly BitSet FOLLOW_constant_in_expressionAtom19457 = new BitSet(new ulong[]{1086320771510702L,2178217276309508L,0L,0L,0L,0L});
     public static readonly int[][] PHRASE_FOLLOW_constant_in_expressionAtom19457 = new int[][] {new int[] { 82, 424, 315, 639, 712, 720, 721, 994, 76, 377, 495, 1006, 429, 1320, 434, 443, 458, 470, 176, 520, 2101, 461, 975, 806, 823, 2153, 1123, 1025, 1391, 476, 480, 485, 499, 514, 532, 815, 882, 898, 915, 1376, 599, 609, 604, 617, 622, 665, 643, 703, 707, 887, 643, 718, 921, 764, 766, 1525, 787, 1406, 850, 855, 3006, 865, 880, 877, 875, 907, 2101, 903, 915, 2101, 968, 1032, 1336}};

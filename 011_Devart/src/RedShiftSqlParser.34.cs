@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Antlr;
 using Antlr.Runtime;
 
 using Devart.SytaTor.LanguageService.PgSql;
@@ -11,6 +10,7 @@ using ArrayList = System.Collections.ArrayList;
 using Map = System.Collections.IDictionary;
 using HashMap = System.Collections.Hashtable;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 public void stringConstant()

@@ -5,11 +5,10 @@ using Antlr.Runtime.Tree;
 using Antlr.Runtime.Debug;
 using Stack = Antlr.Runtime.Collections.StackList;
 using Devart.SytaTor;
-using Devart.SytaTor.LanguageService.Binder;
-using Devart.SytaTor.LanguageService.SqlParser;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	// $ANTLR start "customScalarOperator"

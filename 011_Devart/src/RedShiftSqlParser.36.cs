@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.Resources;
 using Devart.Shell;
 using Antlr.Runtime;
 using IList 					= System.Collections.IList;
@@ -12,6 +11,7 @@ using IDictionary				= System.Collections.IDictionary;
 using Hashtable 				= System.Collections.Hashtable;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	// $ANTLR start "arraySize"

@@ -2,6 +2,7 @@ using Devart.SytaTor.LanguageService;
 using Antlr.Runtime;
 using Devart.SytaTor;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser
 {
 	// $ANTLR start "characterTypesReservedBase"

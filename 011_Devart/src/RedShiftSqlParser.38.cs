@@ -3,6 +3,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	/// <summary>
@@ -640,7 +641,6 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 
 	public static readonly int[] CHECK_ARRAY_1325;
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
 
 	public static readonly int[][] PHRASE_ARRAY_454;
 

@@ -6,6 +6,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase {
 	public void extractField() {
 		try {

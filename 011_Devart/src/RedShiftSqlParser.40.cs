@@ -5,10 +5,10 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Enumerable = Devart.SytaTor.LanguageService.Utils.Enumerable;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.Shell;
 using SytaTor = Devart.SytaTor;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase {
     // $ANTLR start "hypotheticalSetAggregateFunctions"
     // PGSQLIntellisenseParser.g3$157:1:1: hypotheticalSetAggregateFunctions : ( PERCENT_RANK | CUME_DIST | RANK | DENSE_RANK );

@@ -1,13 +1,11 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Contexts;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Parsing;
-using Devart.SytaTor.LanguageService.Parsing.LanguagesCombination;
 using Devart.Shell;
 using BitSet = Antlr.Runtime.BitSet;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase 
 { 
 	#region Parser methods
@@ -327,7 +325,6 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	/// One shared empty phrase table, passed whenever completion hints are suppressed or no phrase
 	/// applies, so that no empty array is allocated per call.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
 	/// <summary>
 	/// Follow set after the opening token of lag/lead. It must cover every token that can begin an
 	/// expression, so that completion and recovery work at the first argument.

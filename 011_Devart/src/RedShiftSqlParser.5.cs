@@ -8,6 +8,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 using System;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	public void alterStatements() // throws RecognitionException [1]
@@ -831,7 +832,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				    	int LA95_0 = input.LA(1);
 
 				    	EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : this.CHECK_ARRAY_124,
-							true, (suppressEmanateTokens) ? null : this.PHRASE_ARRAY_EMPTY);
+							true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
 
 				    	// A configuration parameter name is recognised through MetaIdentifier, so
 				    	// it is tested before ALL (145). The order matters only if the identifier

@@ -6,6 +6,7 @@ using Stack = System.Collections.Generic.Stack<object>;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
 		#region Rules

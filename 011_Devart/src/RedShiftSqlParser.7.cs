@@ -3,6 +3,7 @@ using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {
 	// $ANTLR start "abbreviatedPrivilege"
 	public void abbreviatedPrivilege()

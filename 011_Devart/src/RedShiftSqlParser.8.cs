@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources.PostgreSql;
 using Devart.Shell;
-using Devart.Shell.Integration;
 using Token = Antlr.Runtime.IToken;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -12,7 +10,6 @@ using Stack = Antlr.Runtime.Collections.StackList;
 
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
-using Devart.SytaTor.Common.PostgreSql;
 
 #pragma warning disable 168, 219
 
@@ -21,6 +18,7 @@ using Devart.SytaTor.Common.PostgreSql;
 using System.Text.RegularExpressions;
 using Enumerable = System.Linq.Enumerable;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
     // $ANTLR start "alterTableAnyForm"

@@ -10,6 +10,7 @@
 
 
 /*
+namespace Devart.SytaTor.LanguageService.PgSql;
 	$ANTLR 3.3.1 004 RedShiftSql.g 2020-07-01 11:04:16
 */
 
@@ -91,7 +92,6 @@ public 	partial 	class  	RedShiftSqlParser : PgSqlParserBase {
 
 		public static readonly int[] CHECK_ARRAY_2 =  { StatementDelimiter, -1 };
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 
 		public static readonly int[] CHECK_ARRAY_3 =  { 1530 };
 

@@ -7,9 +7,6 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.Interfaces.Metadata;
-using Devart.SytaTor.LanguageService.SqlContexts;
-using Devart.SytaTor.Resources.LanguageService;
 
 using ANTLR3 = global::Antlr.Runtime;
 using Devart.Shell;
@@ -21,6 +18,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 /// <summary>
 /// Contains methods parsing code by grammar
 /// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class  RedShiftSqlParser : PgSqlParserBase
 {
 

@@ -7,6 +7,7 @@ using Devart.SytaTor;
 #pragma warning disable CS3021
 #pragma warning disable CS1591
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
   /// <summary>
   /// Parses one option of an aggregate definition. The first token alone selects the alternative.

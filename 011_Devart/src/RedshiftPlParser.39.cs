@@ -1,12 +1,11 @@
 using Antlr.Runtime;
 
-using Devart;
 using Devart.Shell;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	// $ANTLR start "arguments"

@@ -1,11 +1,5 @@
-namespace Devart
+namespace Devart.SytaTor.LanguageService.PgSql
 {
-	namespace SytaTor
-	{
-		namespace LanguageService
-		{
-			namespace PgSql
-			{
 				using Antlr.Runtime;
 				using Devart.SytaTor.DeclarationRepository;
 				using Devart.SytaTor.LanguageService;
@@ -594,6 +588,3 @@ namespace Devart
 			// $ANTLR end existsPredicate
 		}
 			}
-		}
-	}
-}

@@ -4,9 +4,7 @@ using Devart.Shell;
 
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart
-{
-namespace SytaTor.LanguageService.PgSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 /// <summary>
 /// <para>Language Service parser</para>
@@ -823,4 +821,3 @@ public partial class PgSqlParser : PgSqlParserBase
 	// $ANTLR end "aggregateParameters"
 }
 } // namespace SytaTor.LanguageService.PgSql
-} // namespace Devart

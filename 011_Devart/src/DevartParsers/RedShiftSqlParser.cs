@@ -1,6 +1,6 @@
 #pragma warning disable 168, 3001, 3002, 3003, 614, 162
 
-namespace DevartParsers
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     using System;
     using System.Collections;

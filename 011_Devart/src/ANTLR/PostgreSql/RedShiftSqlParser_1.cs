@@ -4,20 +4,14 @@ using System.Resources;
 using Antlr.Runtime;
 using Antlr.Runtime.Debug;
 using Antlr.Runtime.Tree;
-using ANTLR.Base;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql.Components;
-using ANTLR.Base.Parser;
 
-using ANTLR.Base;
 using Devart.SytaTor.LanguageService;
-using ANTLR.Base.GrammarRules;
 using System.Text.RegularExpressions;
 
 using Devart.SytaTor.LanguageService.PgSql;
-using ANTLR.Base.Parser;
 
-namespace ANTLR.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -90,7 +84,6 @@ public static readonly int[] CHECK_ARRAY_491 = {
 
     ;
 
-public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
 
 public static readonly int[][] PHRASE_ARRAY_198 = new int[][] { TokenParent.EMPTY_ARRAY
 	};

@@ -1,8 +1,6 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-using Devart.SytaTor.SyntaxExpectation;
-using Devart.SytaTor.SyntaxResolving;
 
 using System.Runtime.InteropServices;using Devart.SytaTor.LanguageService.PgSql;
 
@@ -10,7 +8,7 @@ using Token = Devart.SytaTor.LanguageService.SqlToken;
 using Devart.SytaTor;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	/// <summary>
 	/// Represents an SQL-script parser for the PostgreSql Parser.
@@ -30,7 +28,6 @@ namespace Devart.SytaTor.LanguageService
     public static readonly int[] CHECK_ARRAY_1118;
     public static readonly int[] CHECK_ARRAY_1119;
     public static readonly int[] CHECK_ARRAY_1120;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
     public static readonly int[][] PHRASE_ARRAY_404;
 
     public static readonly BitSet FOLLOW_referencePartIdentifier_in_charOperandPart18679;

@@ -4,9 +4,8 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.SytaTor.LanguageService.PgSql.Internal;
 
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 		{
 public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {/* triggerEventType

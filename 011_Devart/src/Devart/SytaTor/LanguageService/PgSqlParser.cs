@@ -1,9 +1,7 @@
 using System;
 using Antlr.Runtime;
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 {
-    namespace PgSql
-    {
         public partial class PgSqlParser : PgSqlParserBase
         {
             public void dropStatements()
@@ -1056,4 +1054,3 @@ namespace Devart.SytaTor.LanguageService
             }
         }
     }
-}

@@ -11,15 +11,9 @@ using Hashtable   = System.Collections.Hashtable;
 using Devart.Shell;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.SytaTor.Utils;
-using Devart.SytaTor.LanguageService.Helpers;
-using Devart.SytaTor.LanguageService.LightParser;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Constants;
 
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 {
   using IScope = Devart.SytaTor.DeclarationRepository.IScope;
   /// <summary>

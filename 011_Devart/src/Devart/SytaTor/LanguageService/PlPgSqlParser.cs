@@ -5,10 +5,8 @@ using Devart.Shell;
 
 // ReSharper disable RedundantUnsafeContext
 
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 {
-    namespace PgSql
-    {
         public partial class PlPgSqlParser
         {
             public void namedQueryColumnList() {
@@ -806,4 +804,3 @@ if ( (backtracking==0) ) {
             }
         }
     }
-}

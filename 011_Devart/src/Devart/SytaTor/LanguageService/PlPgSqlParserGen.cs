@@ -4,7 +4,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
@@ -38,7 +38,6 @@ namespace Devart.SytaTor.LanguageService
 
 		public static readonly int[] CHECK_ARRAY_1121;
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 
 		public static readonly int[][] PHRASE_ARRAY_413;
 

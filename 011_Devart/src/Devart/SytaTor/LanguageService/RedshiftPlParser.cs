@@ -1,6 +1,6 @@
 using Devart.SytaTor.DeclarationRepository;
 
-namespace Devart.SytaTor.LanguageService
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class RedShiftPlParser : PgSql.PgSqlParserBase
 	{
@@ -14,7 +14,6 @@ namespace Devart.SytaTor.LanguageService
 		public static readonly int[] CHECK_ARRAY_908;
 		public static readonly int[] CHECK_ARRAY_909;
 		public static readonly int[] CHECK_ARRAY_910;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_350;
 		public static readonly int[][] PHRASE_ARRAY_351;
 		public static readonly int[][] PHRASE_ARRAY_352;

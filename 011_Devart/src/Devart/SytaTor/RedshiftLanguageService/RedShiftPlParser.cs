@@ -3,15 +3,11 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.ObjectModel;
-using Devart.SytaTor.LanguageService.UdcMessages;
-using Devart.SytaTor.SyntaxErrors;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
-using Devart.Shell.SourceElements;
 
 
-namespace Devart.SytaTor.RedshiftLanguageService {
+namespace Devart.SytaTor.LanguageService.PgSql {
 using BitSet = Antlr.Runtime.BitSet;
 
 public partial class RedShiftPlParser : PgSqlParserBase {

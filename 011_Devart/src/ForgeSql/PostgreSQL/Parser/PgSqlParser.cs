@@ -1,7 +1,7 @@
 using System;
 using Antlr.Runtime;
-using IToken = Antlr.Runtime.IToken;
 using Stack = Antlr.Runtime.Collections.StackList;
+using IToken = Antlr.Runtime.IToken;
 
 using IList    = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -11,10 +11,9 @@ using Devart.SytaTor.LanguageService.PgSql;
 
 using System.Runtime.InteropServices;
 
-namespace ForgeSql.PostgreSQL.Parser
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 public partial class PgSqlParser : PgSqlParserBase
 {
 	#region From :  OraParserDDL.g

@@ -1,7 +1,7 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
 
-namespace Devart.Language.Parser.PLSQL
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
     {

@@ -3,7 +3,7 @@ using Antlr.Runtime;
 using Devart.Shell;
 using Devart.SytaTor.LanguageService;
 
-namespace Devart.LanguageService.PostgreSql.Compiler
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 public partial class RedShiftPlParser : global::Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 {

@@ -5,7 +5,7 @@ using Devart.Shell;
 using System;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.Parsers.PostgreSql.Language
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class PgSqlParser : PgSqlParserBase
     {
@@ -867,8 +867,6 @@ namespace Devart.Parsers.PostgreSql.Language
         /// This is a shared empty phrase array. Every PHRASE_FOLLOW field aliases this one
         /// instance, so it must never be modified.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]
-        { };
 
         /// <summary>
         /// Each phrase array holds one six-element entry. Entries 380 to 383 differ only in their

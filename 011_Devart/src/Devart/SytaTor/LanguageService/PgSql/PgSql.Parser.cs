@@ -2,25 +2,15 @@ namespace  Devart.SytaTor.LanguageService.PgSql
 {
 	using System;
 	using Antlr.Runtime;
+	using Stack = Antlr.Runtime.Collections.StackList;
 	using IList 		= System.Collections.IList;
 	using ArrayList 	= System.Collections.ArrayList;
-	using Stack 		= Antlr.Runtime.Collections.StackList;
     using DictionaryEntry = System.Collections.DictionaryEntry;
     using SqlParserException = System.ApplicationException;
     using SourceChangedException = Devart.Shell.SourceChangedException;
     using Devart.SytaTor.SqlComplete;
-    using Devart.SytaTor.LanguageService.CranberryCommon;
-    using Devart.SytaTor.Resources;
-    using ISqlCompleteConnectionProvider = Devart.SytaTor.Interfaces.SqlComplete.ISqlCompleteConnectionProvider;
-    using ISqlCompleteProvider = Devart.SytaTor.Interfaces.SqlComplete.ISqlCompleteProvider;
-    using CodePropositionClass = Devart.SytaTor.Interfaces.SqlComplete.CodePropositionClass;
-    using Devart.SytaTor.LanguageService.SqlComparer;
-    using Devart.SytaTor.Interfaces.SqlComplete;
-    using Devart.SytaTor.Interfaces.Db.Intellicode.Data;
-    using SqlStatementTypes = Devart.SytaTor.SqlComplete.SqlStatementTypes;
 
 using System.Runtime.InteropServices;
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 
 
 public partial class PgSqlParser : PgSqlParserBase 

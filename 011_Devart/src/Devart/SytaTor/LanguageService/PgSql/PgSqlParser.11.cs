@@ -5,7 +5,6 @@ using Devart.SytaTor;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
 	using System.Runtime.InteropServices;
-	[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		// $ANTLR start "alterTableAlterAction"

@@ -2,31 +2,13 @@ namespace Devart.SytaTor.LanguageService.PgSql {
     using Antlr.Runtime;
 
 
-    using Devart.SytaTor.LaunchPad;
-	using Devart.SytaTor.Messages;
 	using Devart.Shell;
-	using Devart.Shell.Data;
-	using Devart.Shell.Service;
     using Devart.SytaTor;
     using Devart.SytaTor.DeclarationRepository;
-	using Devart.SytaTor.Database.Metadata;
 
 	using Devart.SytaTor.LanguageService;
-	using Devart.SytaTor.Project;
 
-	using ISchemaDbObject = Devart.SytaTor.Database.Metadata.ISchemaDb;
-	using IDatabaseObject = Devart.SytaTor.Database.Metadata.IDatabaseObject;
-	using BuildInAttributes = Devart.SytaTor.Database.Metadata.BuildInAttributes;
-	using IDomains = Devart.SytaTor.Database.Metadata.IDomains;
-	using ISchemaDb = Devart.SytaTor.Database.Metadata.ISchemaDb;
 
-	using ISQLSchemaContext = Devart.SytaTor.MetadataProvider.ISQLSchemaContext;
-	using IRuleScopeInfo = Devart.SytaTor.MetadataProvider.IRuleScopeInfo;
-	using ITableHeaderInfo = Devart.SytaTor.MetadataProvider.ITableHeaderInfo;
-	using ITableHeaderColumnInfo = Devart.SytaTor.MetadataProvider.ITableHeaderColumnInfo;
-	using IFormatOptions = Devart.SytaTor.MetadataProvider.IFormatOptions;
-	using IProjectWatcher = Devart.SytaTor.Project.IProjectWatcher;
-	using IExceptionServices = Devart.SytaTor.ExceptionServices.IExceptionServices;
 
 	
     public partial class PgSqlParser : PgSqlParserBase

@@ -3,11 +3,6 @@ using Hashtable = System.Collections.Hashtable;
 using System.Windows.Forms;
 
 using Devart.SytaTor.LanguageService;
-    using DF = Devart.SytaTor.DataProvider;
-    using NVL = global::Devart.SytaTor.LanguageService.LiteralValue;
-    using LK = Devart.SytaTor.LanguageService.LiteralKind;
-using Devart.SytaTor.LanguageService.Utils;
-using LEX = global::Devart.SytaTor.SqlParser;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 

@@ -12,7 +12,6 @@ using Devart.SytaTor.SqlComplete;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
-    [Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
     public partial class PgSqlParser : PgSqlParserBase
 	{
         //CREATE INDEX STATEMENT

@@ -1,16 +1,8 @@
 using Antlr.Runtime;
 
-using Devart.Common.LexerAntlr3;
-using Devart.Common.SyntaxServiceAntlr3;
-using Devart.Common.LanguageService;
 using Devart.Shell;
-using Devart.Common;
-using Devart.Data.SQLLexer;
-using Constants = Devart.Common.SyntaxServiceAntlr3.ParserConst;
-using Devart.SytaTor.Lib;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources.PostgreSql;
 namespace Devart.SytaTor.LanguageService.PgSql {
 	public partial class PgSqlParser: PgSqlParserBase {
 		/// <summary>

@@ -1,13 +1,12 @@
 using Antlr.Runtime;
+using Stack = Antlr.Runtime.Collections.StackList;
 using Antlr.Runtime.Tree;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
-using Stack = Antlr.Runtime.Collections.StackList;
 
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
 using Devart.Shell;
-using Devart.SytaTor.SqlSupport;
 using Devart.SytaTor;
 
 namespace Devart.SytaTor.LanguageService.PgSql

@@ -1,10 +1,7 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Parser;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
 using CancelEventArgs = System.ComponentModel.CancelEventArgs;
 
 namespace Devart.SytaTor.LanguageService.PgSql
@@ -17,7 +14,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             try
             {
                 DebugEnterRule(__version__, "extractField");
-                EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1302, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1302, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 int LA779_0 = input.LA(1);
 
                 switch (LA779_0)
@@ -510,7 +507,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             try
             {
                 DebugEnterRule(__version__, "xmlFunction");
-                EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1303, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1303, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 int LA776_0 = input.LA(1);
 
                 switch (LA776_0)
@@ -778,12 +775,12 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 DebugLocation(5260, 21);
                 int LA777_49 =  input.LA(1);
 
-                EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1304, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1304, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if ( (LA777_49 == 78) )
                 {
                     int LA777_50 =  input.LA(2);
 
-                    EmanateFollowTokens(1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1305, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_439);
+                    EmanateFollowTokens(1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1305, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_439);
                     if ( (LA777_50 == 2394) )
                     {
                         alt777 = 1;
@@ -825,7 +822,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         DebugEnterDecision(778, false);
                         int LA778_0 = input.LA(1);
 
-                        EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1306, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_EMPTY);
+                        EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1306, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if ( (LA778_0 == 78) )
                         {
                             alt778 = 1;
@@ -933,7 +930,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                             DebugEnterDecision(779, false);
                             int LA779_0 = input.LA(1);
 
-                            EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1307, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_EMPTY);
+                            EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1307, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                             if ( (LA779_0 == 78) )
                             {
                                 alt779 = 1;
@@ -1026,7 +1023,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 DebugLocation(5274, 5);
                 int LA781_0 = input.LA(1);
 
-                EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_1308, true, this.suppressEmanateTokens ? (BitSet)null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1308, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if ( (LA781_0 == 235) )
                 {
                     alt781 = 1;

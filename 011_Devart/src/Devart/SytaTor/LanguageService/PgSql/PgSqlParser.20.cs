@@ -2,18 +2,14 @@ using System.Collections;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using ArrayList = System.Collections.ArrayList;
 using Stack = Antlr.Runtime.Collections.StackList;
+using ArrayList = System.Collections.ArrayList;
 
 using IList = System.Collections.IList;
 using Token = Antlr.Runtime.IToken;
 using Devart.Shell;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Common.PgSql;
-using Devart.Common;
-using Devart.Common.DbGeneral;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

@@ -1,9 +1,9 @@
 #pragma warning disable 168, 219, 162
 
 using Antlr.Runtime;
+using Stack = Antlr.Runtime.Collections.StackList;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -11,18 +11,9 @@ using System.Collections.Generic;
 using System.Collections;
 
 
-using ParserBase = Devart.Shell.LanguageService.Parsing.ParserBase;
-using ErrorDescription = Devart.Shell.LanguageService.Parsing.ErrorDescription;
-using FollowInfo = Devart.Shell.LanguageService.Parsing.FollowInfo;
-using FollowOption = Devart.Shell.LanguageService.Parsing.FollowOption;
-using ScriptIndicator = Devart.Shell.LanguageService.Parsing.ScriptIndicatorBase;
-using DeclarationAction = Devart.Shell.LanguageService.Parsing.DeclarationAction;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.Shell;
-using Devart.Shell.LanguageService.Parsing;
-using Devart.Shell.LanguageService;
 using System.Text.RegularExpressions;
-using Devart.Shell.Environment;
 
 namespace Devart.SytaTor.LanguageService.PgSql {
 	public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

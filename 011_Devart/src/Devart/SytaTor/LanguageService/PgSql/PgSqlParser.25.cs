@@ -3,17 +3,10 @@ using System;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-using AntlrService = Devart.SytaTor.LanguageService.AntlrService;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageStatementSemanticData.StatementItemInformation;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.DictionaryItems;
-using Devart.SytaTor.LanguageService.ExecutionInformation;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.PlsqlLanguageInsight;
-using Devart.SytaTor.ProceduralLanguageCommon.Intellisense;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SqlComplete.Formatting;
 
 using SourceChangedException = Devart.Shell.SourceChangedException;
 
@@ -29,17 +22,10 @@ using System;
 
 using Hashtable = System.Collections.Hashtable;
 
-using Devart.SytaTor.ProceduralLanguageCommon;
-using Devart.SytaTor.ProceduralLanguageCommon.Intellisense;
-using Devart.SytaTor.ProceduralLanguageCommon.Intellisense.ServiceResolvedItems;
 
 using Devart.SytaTor.LanguageService;
-using ServiceResolvers = Devart.SytaTor.ProceduralLanguageCommon.ServiceResolvedStatementPartResolvers;
-using ObjectResolvers = Devart.SytaTor.ProceduralLanguageCommon.Intellisense.ObjectResolvers;
 
-using Enums = Devart.SytaTor.ProceduralLanguageCommon.ServiceResolvedDeclareRoutineItem.Enums;
 
-using HoverInfoBuilder = Devart.SytaTor.SqlComplete.PgSql.PgSqlSqlHintHoverInfoBuilder;
 
 
 #pragma warning disable 168

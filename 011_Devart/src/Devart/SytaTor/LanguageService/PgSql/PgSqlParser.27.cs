@@ -2,9 +2,9 @@ namespace Devart.SytaTor.LanguageService.PgSql {
   using System;
   using System.Collections.Generic;
   using Antlr.Runtime;
+  using Stack = Antlr.Runtime.Collections.StackList;
   using IList 		= System.Collections.IList;
   using ArrayList 	= System.Collections.ArrayList;
-  using Stack 		= Antlr.Runtime.Collections.StackList;
 
   using IDictionary	= System.Collections.IDictionary;
   using Hashtable 	= System.Collections.Hashtable;

@@ -8,7 +8,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
     /// <summary>
     /// A PostgreSQL parser.
     /// </summary>
-    [Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
     public partial class PgSqlParser : PgSqlParserBase
     {
         // $ANTLR start "fetchStatementBody"

@@ -2,12 +2,9 @@ using Antlr.Runtime;
 using System.Text.RegularExpressions;
 
 using Devart.Shell;
-using Devart.Common.Properties;
 using Devart.SytaTor.LanguageService;
-using Devart.ModelServices;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.Antlr;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

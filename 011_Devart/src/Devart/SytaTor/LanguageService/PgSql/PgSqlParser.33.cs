@@ -1,3 +1,4 @@
+using Devart.SytaTor.DeclarationRepository;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
   using System;
@@ -5,7 +6,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
   
   using Devart.Shell;
   using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
-  using IScope = Devart.SytaTor.DeclarationRepository.IScope;
   
   /// <summary>
   /// Parser for PgSql language.

@@ -1,6 +1,5 @@
 namespace  Devart.SytaTor.LanguageService.PgSql
 {
-    using Types = Devart.SytaTor.LanguageService.PgSql.PgSqlParserTypes;
 		using Antlr.Runtime;
 	using Devart.SytaTor.LanguageService.PgSql;
 

@@ -5,15 +5,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using System.Security.Cryptography;
 	using Antlr.Runtime;
 	using Devart.SytaTor.LanguageService;
-	using Devart;
 	using Devart.SytaTor;
 	using Devart.Shell;
 	using Devart.SytaTor.SqlComplete;
-	using Devart.SytaTor.Resources.PostgreSql;
-	using Devart.SytaTor.Resources;
-	using Devart.SytaTor.PostgreSql;
-	using Devart.SytaTor.PostgreSql.Extensibility;
-	using Devart.SytaTor.LanguageService.Intellisense;
 
 
 	public partial class PgSqlParser: PgSqlParserBase

@@ -28,7 +28,6 @@ public partial class PgSqlParser : PgSqlParserBase
     /// A phrase table that holds only null offers no phrase. The tables built from pairs list one
     /// pair per phrase that can be suggested.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {null};
     public static readonly int[][] PHRASE_ARRAY_390 = new int[][] {new int[] {836}};
     public static readonly int[][] PHRASE_ARRAY_391 = new int[][] {new int[] {1791}};
     public static readonly int[][] PHRASE_ARRAY_392 = new int[][] {new int[] {2304, 0}};

@@ -9,7 +9,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Devart.SytaTor;
 	using Devart.SytaTor.LanguageService.PgSql;
 	
-	[global::System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 	public static readonly int[] CHECK_ARRAY_1100 = new int[]{17, 19, 27, 74, 533, 923, 1514};
@@ -22,7 +21,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	public static readonly int[] CHECK_ARRAY_1107 = new int[]{82, 115, 1};
 	public static readonly int[] CHECK_ARRAY_1108 = new int[]{17, 19, 74, 82, 115};
 	
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{};
 	public static readonly int[][] PHRASE_ARRAY_403 = new int[][]{};
 	public static readonly Antlr.Runtime.BitSet FOLLOW_identifierPart_in_operand18609 = new Antlr.Runtime.BitSet(new ulong[]{18014954227941378UL});
 	public static readonly int[][] PHRASE_FOLLOW_identifierPart_in_operand18609 = new int[][]{};

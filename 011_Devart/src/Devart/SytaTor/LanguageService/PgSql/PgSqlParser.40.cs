@@ -2,16 +2,11 @@
 using System;
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Antlr;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.Constructor;
-using Devart.SytaTor.ModelException;
 using System.Runtime.InteropServices;
-using Devart.SytaTor.LanguageService.OutlineManager;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 public partial class PgSqlParser : PgSqlParserBase
 {
 	public static readonly int[] CHECK_ARRAY_1121 = new int[] {17, 19, 74, 82, 115};
@@ -31,7 +26,6 @@ public partial class PgSqlParser : PgSqlParserBase
 	/// Five entries, the same shape as every PHRASE_FOLLOW array below. EmanateFollowTokens
 	/// receives both in the same argument position.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { PHRASE_EMPTY, PHRASE_EMPTY, PHRASE_EMPTY, PHRASE_EMPTY, PHRASE_EMPTY};
 	/// <summary>
 	/// Differs from PHRASE_ARRAY_EMPTY only in the third slot, which holds a separate empty array
 	/// instead of PHRASE_EMPTY.

@@ -2,24 +2,15 @@
 namespace Devart.SytaTor.LanguageService.PgSql {
 using Antlr.Runtime;
 
-using Devart.SytaTor.SyntaxInsight.MSSql.Antlr.Syntax;
 
 #pragma warning disable 162
 
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.SyntaxInsight.Core.Data;
 using Devart.SytaTor;
-using Devart.SytaTor.SyntaxInsight;
-using Devart.SytaTor.SyntaxInsight.Core;
-using Devart.SytaTor.SyntaxInsight.Core.Syntax;
-using Devart.SytaTor.SyntaxInsight.Core.Syntax.Controllers;
-using Devart.SytaTor.SyntaxInsight.Core.Factories;
-using Serialization;
 using System.Collections;
 
 using Devart.Shell;
 using Token			= Antlr.Runtime.IToken;
-using Devart.SytaTor.SyntaxInsight.Core.Surface;
 
 public partial class PgSqlParser : PgSqlParserBase
 {

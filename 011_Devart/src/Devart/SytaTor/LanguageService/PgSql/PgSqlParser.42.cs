@@ -21,7 +21,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1212 = new int[] { 103, 105 };
 		public static readonly int[] CHECK_ARRAY_1213 = new int[] { 113, 114 };
 		public static readonly int[] CHECK_ARRAY_1214 = new int[] { 157, 1834 };
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_422;
 		public static readonly BitSet FOLLOW_enclosedSubQuery_in_allAnySomeOperand19949;
 		public static readonly int[][] PHRASE_FOLLOW_enclosedSubQuery_in_allAnySomeOperand19949;

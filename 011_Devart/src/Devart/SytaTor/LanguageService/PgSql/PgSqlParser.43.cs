@@ -17,7 +17,6 @@ public partial class PgSqlParser : PgSqlParserBase
         public static readonly int[] CHECK_ARRAY_1223;
         public static readonly int[] CHECK_ARRAY_1224;
         public static readonly int[] CHECK_ARRAY_1225;
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
         public static readonly int[][] PHRASE_ARRAY_423;
 
 // $ANTLR start "dataType"

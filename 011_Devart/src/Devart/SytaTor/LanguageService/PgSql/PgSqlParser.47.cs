@@ -1,19 +1,12 @@
 using System;
 using Antlr.Runtime;
-using Devart.Common;
 using Devart.Shell;
-using Devart.SytaTor.Resources;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.SqlAstEx;
-using Devart.SytaTor.LanguageService.Metadata;
-using Devart.SytaTor.Utils;
 using Token = Devart.SytaTor.LanguageService.SqlToken;
 using System.Runtime.InteropServices;
-using AEF = Devart.SytaTor.LanguageService.SqlASTStorageModeEx.SqlASTExpressionFlags;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
-	[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		/// <summary>

@@ -8,7 +8,6 @@ using System;
 using System.CodeDom.Compiler;
 
 using Antlr.Runtime.Misc;
-[System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 public partial class PgSqlParser : PgSqlParserBase
 {
 public void extractArgs()

@@ -1,6 +1,5 @@
 using Regex = System.Text.RegularExpressions.Regex;
 using Devart.SytaTor.LanguageService;
-using Devart.Shell.Core;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
 using Antlr.Runtime;
@@ -9,7 +8,6 @@ using ArrayList 	= System.Collections.ArrayList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
-using CommonSyntaxErrorInfo = SyntaxErrorInfo<PgSqlErrorNumbers, Devart.SytaTor.LanguageService.PgSql.PgSqlParsingResult>;
 
 public partial class PgSqlParser : PgSqlParserBase
 {

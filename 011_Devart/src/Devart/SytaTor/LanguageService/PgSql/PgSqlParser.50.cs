@@ -1,6 +1,5 @@
 namespace Devart.SytaTor.LanguageService.PgSql
 {
-  using Antlr;
   using Antlr.Runtime;
   using Devart.SytaTor.LanguageService;
 

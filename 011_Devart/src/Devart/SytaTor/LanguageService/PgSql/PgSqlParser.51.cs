@@ -1,12 +1,7 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.TextsAndDecorations;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SqlComplete.Services;
 using Devart.Shell;
-using Devart.Shell.Core;
-using Devart.SytaTor.LanguageService.PgSql.Resources;
-using RuleReturnScope = Antlr.Runtime.RuleReturnScope;
 using Token = Antlr.Runtime.IToken;
 using HashList = Antlr.Runtime.BitSet;
 

@@ -1,21 +1,13 @@
 using Antlr.Runtime;
 using System.Text.RegularExpressions;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Base;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SqlProcessor;
-using Devart.SytaTor.SqlValidate;
 using Antlr.Runtime.Tree;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.SytaTor.Utils;
 using Devart.Shell;
 using TokenStrList = System.Collections.Generic.List<string>;
-using TokenInfo = Devart.SytaTor.LanguageService.Base.SemanticInformation<Devart.SytaTor.SqlValidate.SemanticValidatorHandler,Antlr.Runtime.IToken>;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

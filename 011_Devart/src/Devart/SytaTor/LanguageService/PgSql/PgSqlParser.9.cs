@@ -1,5 +1,3 @@
-using Devart.SytaTor.LanguageService.Core;
-using Devart.SytaTor.LanguageService.Utils;
 using Devart.Shell;
 
 namespace Devart.SytaTor.LanguageService.PgSql
@@ -37,7 +35,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
 			        // Position 1 means the expected tokens are recorded for the second word, after
 			        // 2064 has already been seen.
-			        this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_204, true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+			        this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_204, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			        // Token 2064 opens two alternatives that differ only in the second token: 640
 			        // selects the inline sequence, while 614 or an identifier selects
 			        // renameColumnAction. Without the second-token check the choice could not be
@@ -258,7 +256,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 	{
                 	int LA125_14 = input.LA(2);
 
-                	this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_208, true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                	this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_208, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 	// Token 2064 followed by 640, 614 or an identifier is handed to
                 	// alterTableWithDescedants, which splits those same follow-ups again; only
                 	// 2064 followed by 2247 goes to renameAction here, so the two methods'
@@ -384,7 +382,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 	{
                 	    int alt126 = 2;
                 	    int LA126_0 = input.LA(1);
-                	    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_210, true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                	    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_210, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
                 	    // Only 78 continues the list. Any other token ends the loop without an
                 	    // error, and in ErrorTable mode the lookahead is confirmed first so
@@ -540,7 +538,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 		// from the base action (607), which is why lookahead goes to depth 3 here.
                 		int LA135_12 = input.LA(3);
 
-                		this.EmanateFollowTokens(2, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_215, true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                		this.EmanateFollowTokens(2, this.suppressEmanateTokens ? null : this.CHECK_ARRAY_215, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 		if ( (LA135_12 == 1822) ) 
                 		{
                 		    alt135 = 6;

@@ -1,11 +1,6 @@
 using Antlr.Runtime.Debug;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.CodeWriter;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.Utils;
 using Devart.Shell;
-using Devart.Shell.Utils;
 using Antlr.Runtime;
 
 namespace Devart.SytaTor.LanguageService.PgSql
@@ -25,7 +20,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
         public static readonly int[] CHECK_ARRAY_1221;
         public static readonly int[] CHECK_ARRAY_1222;
 
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
         public static readonly int[][] PHRASE_ARRAY_437;
 
         public static readonly BitSet FOLLOW_referencePartIdentifier_in_charOperandPart22015;

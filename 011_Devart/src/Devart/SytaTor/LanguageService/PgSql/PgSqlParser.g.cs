@@ -1,28 +1,14 @@
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
-using Semantics = Devart.SytaTor.PgSql.SqlComplete.PgSqlSemantics;
-using Utility = Devart.SytaTor.PgSql.SqlComplete.Utility;
 using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
 using DdlAction = Devart.SytaTor.LanguageService.DdlAction;
-using DdlApplicationTarget = Devart.SytaTor.LanguageService.DdlApplicationTarget;
-using DdlApplicationType = Devart.SytaTor.LanguageService.DdlApplicationType;
-using QueryObjectKind = Devart.SytaTor.PgSql.SqlComplete.PgSqlQueryObjectKind;
-using QuestionType = Devart.SytaTor.PgSql.SqlComplete.QuestionType;
-using GoEditorState = Devart.SytaTor.PgSql.SqlComplete.GoEditorState;
-using QuickInputBuffer = Devart.SytaTor.SqlComplete.QuickInputBuffer;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
 using Stack 		= System.Collections.Stack;
 using Regex = System.Text.RegularExpressions.Regex;
-using Options = Devart.SytaTor.PgSql.PgSqlLanguageOptions;
-using QuoteCompletionMode = Devart.SytaTor.SqlComplete.QuoteCompletionMode;
 
-using Devart.SytaTor.PgSql;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.PgSql.SqlComplete;
-using Devart.SytaTor.PgSql.LanguageService;
-using CompletionMask = Devart.SytaTor.SqlComplete.CompletionWordMasks;
 
 using System.Collections.Generic;
 namespace  Devart.SytaTor.LanguageService.PgSql {

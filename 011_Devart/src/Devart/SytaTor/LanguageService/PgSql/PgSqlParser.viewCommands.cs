@@ -11,7 +11,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_672;
 		public static readonly int[] CHECK_ARRAY_673;
 		public static readonly int[] CHECK_ARRAY_674;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_262;
 		/// <summary>
 		/// Each FOLLOW_ set is always passed together with the PHRASE_FOLLOW_ table of the same

@@ -6,9 +6,6 @@ using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SqlComplete.Entities;
-using Devart.SytaTor.SqlComplete.Providers.ScriptExecution;
-using Devart.SytaTor.SqlParsing;
 using Devart.Shell;
 
 namespace Devart.SytaTor.LanguageService.PgSql

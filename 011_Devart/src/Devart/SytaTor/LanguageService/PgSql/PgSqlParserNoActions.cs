@@ -1,13 +1,8 @@
 using System;
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.SytaTor.Common.PgSql;
-using Devart.Common;
-using Devart.SytaTor.SyntaxParser;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql.Parsing;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.Scanner;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class PgSqlParser : PgSqlParserBase

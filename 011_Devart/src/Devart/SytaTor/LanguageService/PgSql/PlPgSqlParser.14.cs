@@ -8,16 +8,12 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
 	using System.Data.Common;
 	using System.ComponentModel.Design;
-	using Colorer.SyntaxLanguageHelpers;
 	using Antlr.Runtime;
 	using Hashtable = System.Collections.Hashtable;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;using System.Diagnostics;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
 using Devart.SytaTor;
 using Devart.Shell;
-using Devart.SytaTor.Utils;
 
 using Antlr.Runtime.Tree;
 using AstChangeInfo = System.Int32;

@@ -1,7 +1,6 @@
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.SytaTor;
-using Devart.SytaTor.Language;
 
 
 #pragma warning disable 168, 219

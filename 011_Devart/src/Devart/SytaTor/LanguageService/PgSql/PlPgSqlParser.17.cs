@@ -1,7 +1,6 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Stack;
 using Devart.SytaTor.SqlComplete;
 namespace Devart.SytaTor.LanguageService.PgSql
 {

@@ -10,7 +10,6 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 
-[System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 public partial class PlPgSqlParser : PgSqlParserBase
 {
     

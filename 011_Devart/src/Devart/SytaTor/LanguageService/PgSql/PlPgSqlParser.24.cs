@@ -3,7 +3,6 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Shared;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 

@@ -3,7 +3,6 @@ using Devart.SytaTor.SqlComplete;
 using Antlr.Runtime;
 using Antlr.Runtime.Debug;
 using Antlr.Runtime.Tree;
-using ANTLR.Extension;
 using Token = Antlr.Runtime.IToken;
 using Devart.Shell;
 

@@ -13,7 +13,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1208;
 		public static readonly int[] CHECK_ARRAY_1209;
 		public static readonly int[] CHECK_ARRAY_1210;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_436;
 		public static readonly Antlr.Runtime.BitSet FOLLOW_identifierPart_in_operand21945;
 		public static readonly int[][] PHRASE_FOLLOW_identifierPart_in_operand21945;

@@ -1,4 +1,3 @@
-using Antlr;
 using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;

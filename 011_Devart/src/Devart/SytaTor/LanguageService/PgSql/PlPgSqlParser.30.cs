@@ -31,7 +31,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[]  CHECK_ARRAY_1243 = new int[ ] {82, 115};
 
 		/*FOLLOW[][] array*/
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
 		/// <summary>
 		/// Phrase hints for completion. Each row begins with -2, and rows are chosen by index in
 		/// the PHRASE_FOLLOW tables below, so the order of the rows must not change.

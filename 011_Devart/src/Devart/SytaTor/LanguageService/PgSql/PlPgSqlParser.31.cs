@@ -95,7 +95,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
     /// This is a shared empty array used wherever a position has no phrases to offer. It must never
     /// be modified, since every such position uses this same instance.
     /// </summary>
-    public static readonly int[] PHRASE_ARRAY_EMPTY = new int[] {};
     /// <summary>
     /// These fields have no initialiser here. Being static readonly, they can only be assigned in a
     /// static constructor of this class. Until then they are null, and they are passed to

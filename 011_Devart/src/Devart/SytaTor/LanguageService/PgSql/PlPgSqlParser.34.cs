@@ -1,16 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.SytaTor.SyntaxService.CodeCompletion;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.Shell.ExtendedControls.TreeViewAdv;
-using Devart.SytaTor.LanguageService.ParsingWorkspace;
-using Devart.SytaTor.LanguageService.ResourceReferenceProcessing;
-using Devart.SytaTor.LanguageService.CodeParsing;
-using Devart.SytaTor.LanguageService.AntlrParser;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.Shell.ExtendedControls;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

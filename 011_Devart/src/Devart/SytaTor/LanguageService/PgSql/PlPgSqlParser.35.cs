@@ -6,7 +6,6 @@ using Arr = Antlr.Runtime;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
-	[Guid( "7A9915DD-F095-4355-930F-3AC5C1AE34A8" )]
 	public partial class PlPgSqlParser:PgSqlParserBase
 	{
 		#region Rules

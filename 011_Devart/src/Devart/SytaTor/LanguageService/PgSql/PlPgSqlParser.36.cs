@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using Antlr.Runtime;
 using System.Collections;
-using Devart.SytaTor.SchemaModel;
-using Devart.SytaTor.LanguageService.Dom;
-using Devart.SytaTor.LanguageService.LSShared;
 using IToken = Antlr.Runtime.IToken;
 using Stack = System.Collections.Generic.Stack<object>;
 using Devart.SytaTor;
-using Devart.SytaTor.DataTypes;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
@@ -29,8 +25,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 int alt6 = 6;
                 // Candidate tokens are offered before the first lookahead so completion can list
                 // the interval keywords even when the caret sits where the qualifier begins.
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1366, true,
-                    suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1366, true,
+                    suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
                 // A single token of lookahead picks the alternative; each leading keyword starts
                 // exactly one branch, so no backtracking is needed here.
                 switch (input.LA(1))
@@ -84,7 +80,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         // PlSql.g:3953:4: YEAR ( TO MONTH )?
                         {
                             Match(input, 2407, FOLLOW_2407_in_intervalType24822,
-                                LSPgSqlParser.PHRASE_FOLLOW_2407_in_intervalType24822);
+                                PlPgSqlParser.PHRASE_FOLLOW_2407_in_intervalType24822);
                             // After each Match the failed flag is checked; while backtracking
                             // Match sets it instead of throwing, and returning early keeps the
                             // speculative parse from going on.
@@ -100,8 +96,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
                             int LA3_0 = input.LA(1);
                             // Completion candidates for the optional TO part are emitted here,
                             // before the decision, so they are offered right after the keyword.
-                            EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1367, true,
-                                suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_466);
+                            EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1367, true,
+                                suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_466);
                             if (LA3_0 == 2247)
                             {
                                 alt3 = 1;
@@ -117,14 +113,14 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                     // PlSql.g:3955:5: TO MONTH
                                     {
                                         Match(input, 2247, FOLLOW_2247_in_intervalType24825,
-                                            LSPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24825);
+                                            PlPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24825);
                                         if (failed)
                                         {
                                             return name;
                                         }
 
                                         Match(input, 1731, FOLLOW_1731_in_intervalType24827,
-                                            LSPgSqlParser.PHRASE_FOLLOW_1731_in_intervalType24827);
+                                            PlPgSqlParser.PHRASE_FOLLOW_1731_in_intervalType24827);
                                         if (failed)
                                         {
                                             return name;
@@ -139,7 +135,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         // PlSql.g:3958:4: MONTH
                         {
                             Match(input, 1731, FOLLOW_1731_in_intervalType24834,
-                                LSPgSqlParser.PHRASE_FOLLOW_1731_in_intervalType24834);
+                                PlPgSqlParser.PHRASE_FOLLOW_1731_in_intervalType24834);
                             if (failed)
                             {
                                 return name;
@@ -150,7 +146,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         // PlSql.g:3960:4: DAY ( TO ( HOUR | MINUTE | SECOND ) )?
                         {
                             Match(input, 753, FOLLOW_753_in_intervalType24839,
-                                LSPgSqlParser.PHRASE_FOLLOW_753_in_intervalType24839);
+                                PlPgSqlParser.PHRASE_FOLLOW_753_in_intervalType24839);
                             if (failed)
                             {
                                 return name;
@@ -159,8 +155,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
                             // PlSql.g:3962:4: ( TO ( HOUR | MINUTE | SECOND ) )?
                             int alt4 = 2;
                             int LA4_0 = input.LA(1);
-                            EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1368, true,
-                                suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_467);
+                            EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1368, true,
+                                suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_467);
                             if (LA4_0 == 2247)
                             {
                                 alt4 = 1;
@@ -176,7 +172,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                     // PlSql.g:3963:5: TO ( HOUR | MINUTE | SECOND )
                                     {
                                         Match(input, 2247, FOLLOW_2247_in_intervalType24842,
-                                            LSPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24842);
+                                            PlPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24842);
                                         if (failed)
                                         {
                                             return name;
@@ -188,12 +184,12 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                         if (
                                             input.LA(1) == 1236 || input.LA(1) == 1722 || input.LA(1) == 2112)
                                         {
-                                            EmanateFollowTokens(1, LSPgSqlParser.FOLLOW_set_in_intervalType24844,
-                                                LSPgSqlParser.PHRASE_FOLLOW_set_in_intervalType24844);
+                                            EmanateFollowTokens(1, PlPgSqlParser.FOLLOW_set_in_intervalType24844,
+                                                PlPgSqlParser.PHRASE_FOLLOW_set_in_intervalType24844);
                                             // NextToken consumes the set member; errorRecovery and
                                             // failed are then reset because a valid token was
                                             // accepted.
-                                            NextToken(LSPgSqlParser.CHECK_ARRAY_1369);
+                                            NextToken(PlPgSqlParser.CHECK_ARRAY_1369);
                                             errorRecovery = false;
                                             failed = false;
                                         }
@@ -214,7 +210,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                             // PlSql.g:3964:4: HOUR ( TO ( MINUTE | SECOND ) )?
                             {
                                 Match(input, 1236, FOLLOW_1236_in_intervalType24861,
-                                    LSPgSqlParser.PHRASE_FOLLOW_1236_in_intervalType24861);
+                                    PlPgSqlParser.PHRASE_FOLLOW_1236_in_intervalType24861);
                                 if (failed)
                                 {
                                     return name;
@@ -223,8 +219,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                 // PlSql.g:3966:4: ( TO ( MINUTE | SECOND ) )?
                                 int alt5 = 2;
                                 int LA5_0 = input.LA(1);
-                                EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1370, true,
-                                    suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_468);
+                                EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1370, true,
+                                    suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_468);
                                 if (LA5_0 == 2247)
                                 {
                                     alt5 = 1;
@@ -240,7 +236,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                         // PlSql.g:3967:5: TO ( MINUTE | SECOND )
                                         {
                                             Match(input, 2247, FOLLOW_2247_in_intervalType24864,
-                                                LSPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24864);
+                                                PlPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24864);
                                             if (failed)
                                             {
                                                 return name;
@@ -250,9 +246,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                             // end field must be finer than the start field.
                                             if (input.LA(1) == 1722 || input.LA(1) == 2112)
                                             {
-                                                EmanateFollowTokens(1, LSPgSqlParser.FOLLOW_set_in_intervalType24866,
-                                                    LSPgSqlParser.PHRASE_FOLLOW_set_in_intervalType24866);
-                                                NextToken(LSPgSqlParser.CHECK_ARRAY_1371);
+                                                EmanateFollowTokens(1, PlPgSqlParser.FOLLOW_set_in_intervalType24866,
+                                                    PlPgSqlParser.PHRASE_FOLLOW_set_in_intervalType24866);
+                                                NextToken(PlPgSqlParser.CHECK_ARRAY_1371);
                                                 errorRecovery = false;
                                                 failed = false;
                                             }
@@ -274,7 +270,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                             // PlSql.g:3968:4: MINUTE ( TO SECOND )?
                             {
                                 Match(input, 1722, FOLLOW_1722_in_intervalType24879,
-                                    LSPgSqlParser.PHRASE_FOLLOW_1722_in_intervalType24879);
+                                    PlPgSqlParser.PHRASE_FOLLOW_1722_in_intervalType24879);
                                 if (failed)
                                 {
                                     return name;
@@ -283,8 +279,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                 // PlSql.g:3970:4: ( TO SECOND )?
                                 int alt7 = 2;
                                 int LA7_0 = input.LA(1);
-                                EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1372, true,
-                                    suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_469);
+                                EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1372, true,
+                                    suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_469);
                                 if (LA7_0 == 2247)
                                 {
                                     alt7 = 1;
@@ -300,14 +296,14 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                         // PlSql.g:3971:5: TO SECOND
                                         {
                                             Match(input, 2247, FOLLOW_2247_in_intervalType24882,
-                                                LSPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24882);
+                                                PlPgSqlParser.PHRASE_FOLLOW_2247_in_intervalType24882);
                                             if (failed)
                                             {
                                                 return name;
                                             }
 
                                             Match(input, 2112, FOLLOW_2112_in_intervalType24884,
-                                                LSPgSqlParser.PHRASE_FOLLOW_2112_in_intervalType24884);
+                                                PlPgSqlParser.PHRASE_FOLLOW_2112_in_intervalType24884);
                                             if (failed)
                                             {
                                                 return name;
@@ -323,7 +319,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         // PlSql.g:3974:4: SECOND
                         {
                             Match(input, 2112, FOLLOW_2112_in_intervalType24891,
-                                LSPgSqlParser.PHRASE_FOLLOW_2112_in_intervalType24891);
+                                PlPgSqlParser.PHRASE_FOLLOW_2112_in_intervalType24891);
                             if (failed)
                             {
                                 return name;
@@ -381,8 +377,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 int alt276 = 2;
                 int LA276_0 = input.LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1373, true,
-                    suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1373, true,
+                    suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
                 switch (LA276_0)
                 {
                     case 1093:
@@ -407,7 +403,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 {
                     case 1:
                         p = input.LT(1);
-                        Match(input, 1093, FOLLOW_1093_in_postGisTypes24919, LSPgSqlParser.PHRASE_FOLLOW_1093_in_postGisTypes24919);
+                        Match(input, 1093, FOLLOW_1093_in_postGisTypes24919, PlPgSqlParser.PHRASE_FOLLOW_1093_in_postGisTypes24919);
                         if (failed)
                         {
                             return name;
@@ -416,7 +412,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         break;
                     case 2:
                         p = input.LT(1);
-                        Match(input, 1092, FOLLOW_1092_in_postGisTypes24927, LSPgSqlParser.PHRASE_FOLLOW_1092_in_postGisTypes24927);
+                        Match(input, 1092, FOLLOW_1092_in_postGisTypes24927, PlPgSqlParser.PHRASE_FOLLOW_1092_in_postGisTypes24927);
                         if (failed)
                         {
                             return name;
@@ -427,8 +423,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
                 int alt277 = 2;
                 int LA277_0 = input.LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1374, true,
-                    suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1374, true,
+                    suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
                 // Token 74 opens the modifier; without it the type is taken bare.
                 if (LA277_0 == 74)
                 {
@@ -445,7 +441,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         // PgSql.g:1607:12: spatialTypeModifier
                         PushFollow(FOLLOW_spatialTypeModifier_in_postGisTypes24930);
                         spatialTypeModifier();
-                        EmanateFollowTokens(-1, FOLLOW_spatialTypeModifier_in_postGisTypes24930, LSPgSqlParser.PHRASE_FOLLOW_spatialTypeModifier_in_postGisTypes24930);
+                        EmanateFollowTokens(-1, FOLLOW_spatialTypeModifier_in_postGisTypes24930, PlPgSqlParser.PHRASE_FOLLOW_spatialTypeModifier_in_postGisTypes24930);
                         followingStackPointer_--;
                         if (failed)
                         {
@@ -498,7 +494,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
         {
             try
             {
-                Match(input,74,FOLLOW_74_in_spatialTypeModifier24942, LSPgSqlParser.PHRASE_FOLLOW_74_in_spatialTypeModifier24942);
+                Match(input,74,FOLLOW_74_in_spatialTypeModifier24942, PlPgSqlParser.PHRASE_FOLLOW_74_in_spatialTypeModifier24942);
                 if (failed)
                 {
                     return;
@@ -507,7 +503,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 PushFollow(FOLLOW_openGeospatialTypes_in_spatialTypeModifier24944);
                 openGeospatialTypes();
 
-                EmanateFollowTokens(-1,FOLLOW_openGeospatialTypes_in_spatialTypeModifier24944, LSPgSqlParser.PHRASE_FOLLOW_openGeospatialTypes_in_spatialTypeModifier24944);
+                EmanateFollowTokens(-1,FOLLOW_openGeospatialTypes_in_spatialTypeModifier24944, PlPgSqlParser.PHRASE_FOLLOW_openGeospatialTypes_in_spatialTypeModifier24944);
                 // The follow entry pushed before the nested call is popped here whether or not
                 // that call failed, so the follow stack stays balanced before the early return.
                 followingStackPointer_--;
@@ -518,8 +514,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
                 int alt280 = 2;
                 int LA280_0 =  input.LA(1) ;
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : LSPgSqlParser.CHECK_ARRAY_1375, true,
-                    suppressEmanateTokens ? null : LSPgSqlParser.PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1375, true,
+                    suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
                 // The integer part is optional and is entered only when token 78 comes next;
                 // otherwise the closing token is matched straight away.
                 if ( (LA280_0 == 78) )
@@ -534,13 +530,13 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 {
                     case 1:
                         
-                        Match(input, 78, FOLLOW_78_in_spatialTypeModifier24947, LSPgSqlParser.PHRASE_FOLLOW_78_in_spatialTypeModifier24947);
+                        Match(input, 78, FOLLOW_78_in_spatialTypeModifier24947, PlPgSqlParser.PHRASE_FOLLOW_78_in_spatialTypeModifier24947);
                         if (failed)
                         {
                             return;
                         }
 
-                        Match(input, LSPgSqlParser.IntegerDecimalNumber, FOLLOW_IntegerDecimalNumber_in_spatialTypeModifier24949, LSPgSqlParser.PHRASE_FOLLOW_IntegerDecimalNumber_in_spatialTypeModifier24949);
+                        Match(input, PlPgSqlParser.IntegerDecimalNumber, FOLLOW_IntegerDecimalNumber_in_spatialTypeModifier24949, PlPgSqlParser.PHRASE_FOLLOW_IntegerDecimalNumber_in_spatialTypeModifier24949);
                         if (failed)
                         {
                             return;
@@ -552,7 +548,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
                 // The closing token is required in both branches; if it is missing the modifier
                 // fails and the caller returns null.
-                Match(input, 75, FOLLOW_75_in_spatialTypeModifier24954, LSPgSqlParser.PHRASE_FOLLOW_75_in_spatialTypeModifier24954);
+                Match(input, 75, FOLLOW_75_in_spatialTypeModifier24954, PlPgSqlParser.PHRASE_FOLLOW_75_in_spatialTypeModifier24954);
                 if (failed)
                 {
                     return;
@@ -596,8 +592,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 // valid subtypes inside the modifier as well.
                 if ((input.LA(1) >= 592 && input.LA(1) <= 595) || (input.LA(1) >= 623 && input.LA(1) <= 626) || (input.LA(1) >= 696 && input.LA(1) <= 699) || (input.LA(1) >= 1093 && input.LA(1) <= 1097) || (input.LA(1) >= 1666 && input.LA(1) <= 1673) || (input.LA(1) >= 1741 && input.LA(1) <= 1760) || (input.LA(1) >= 1967 && input.LA(1) <= 1970) || (input.LA(1) >= 1972 && input.LA(1) <= 1979) || (input.LA(1) >= 2242 && input.LA(1) <= 2243) || (input.LA(1) >= 2245 && input.LA(1) <= 2246) || (input.LA(1) >= 2272 && input.LA(1) <= 2275)) 
                 {
-                    EmanateFollowTokens(1,LSPgSqlParser. FOLLOW_set_in_openGeospatialTypes0, LSPgSqlParser.PHRASE_FOLLOW_set_in_openGeospatialTypes0);
-                    NextToken(LSPgSqlParser.CHECK_ARRAY_1376);
+                    EmanateFollowTokens(1,PlPgSqlParser. FOLLOW_set_in_openGeospatialTypes0, PlPgSqlParser.PHRASE_FOLLOW_set_in_openGeospatialTypes0);
+                    NextToken(PlPgSqlParser.CHECK_ARRAY_1376);
                     errorRecovery = false;
                     failed = false;
                 }
@@ -645,8 +641,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 if ( input.LA(1) == 342 || input.LA(1) == 562 || input.LA(1) == 1665 || input.LA(1) == 1694 || input.LA(1) == 1859 || input.LA(1) == 1967 || input.LA(1) == 1972 ) 
                 {
-                    EmanateFollowTokens(1,LSPgSqlParser. FOLLOW_set_in_geometricTypes0, LSPgSqlParser.PHRASE_FOLLOW_set_in_geometricTypes0);
-                    NextToken(LSPgSqlParser.CHECK_ARRAY_1377);
+                    EmanateFollowTokens(1,PlPgSqlParser. FOLLOW_set_in_geometricTypes0, PlPgSqlParser.PHRASE_FOLLOW_set_in_geometricTypes0);
+                    NextToken(PlPgSqlParser.CHECK_ARRAY_1377);
                     errorRecovery = false;
                     failed = false;
                 }
@@ -701,8 +697,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 if ( input.LA(1) == 555 || input.LA(1) == 1272 || (input.LA(1) >= 1697 && input.LA(1) <= 1698) ) 
                 {
-                    EmanateFollowTokens(1,LSPgSqlParser. FOLLOW_set_in_networkingTypes0, LSPgSqlParser.PHRASE_FOLLOW_set_in_networkingTypes0);
-                    NextToken(LSPgSqlParser.CHECK_ARRAY_1378);
+                    EmanateFollowTokens(1,PlPgSqlParser. FOLLOW_set_in_networkingTypes0, PlPgSqlParser.PHRASE_FOLLOW_set_in_networkingTypes0);
+                    NextToken(PlPgSqlParser.CHECK_ARRAY_1378);
                     errorRecovery = false;
                     failed = false;
                 }
@@ -754,8 +750,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 if ( input.LA(1) == 1158 || input.LA(1) == 2296 || input.LA(1) == 2299 ) 
                 {
-                    EmanateFollowTokens(1,LSPgSqlParser. FOLLOW_set_in_fullTextSearchTypes0, LSPgSqlParser.PHRASE_FOLLOW_set_in_fullTextSearchTypes0);
-                    NextToken(LSPgSqlParser.CHECK_ARRAY_1379);
+                    EmanateFollowTokens(1,PlPgSqlParser. FOLLOW_set_in_fullTextSearchTypes0, PlPgSqlParser.PHRASE_FOLLOW_set_in_fullTextSearchTypes0);
+                    NextToken(PlPgSqlParser.CHECK_ARRAY_1379);
                     errorRecovery = false;
                     failed = false;
                 }
@@ -808,8 +804,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 if ( input.LA(1) == 161 || input.LA(1) == 176 || input.LA(1) == 179 || input.LA(1) == 182 || input.LA(1) == 185 || input.LA(1) == 670 || input.LA(1) == 913 || input.LA(1) == 942 || input.LA(1) == 1265 || input.LA(1) == 1648 || input.LA(1) == 1827 || input.LA(1) == 2027 || input.LA(1) == 2295 || input.LA(1) == 2366 ) 
                 {
-                    EmanateFollowTokens(1,LSPgSqlParser. FOLLOW_set_in_pseudoTypes0, LSPgSqlParser.PHRASE_FOLLOW_set_in_pseudoTypes0);
-                    NextToken(LSPgSqlParser.CHECK_ARRAY_1380);
+                    EmanateFollowTokens(1,PlPgSqlParser. FOLLOW_set_in_pseudoTypes0, PlPgSqlParser.PHRASE_FOLLOW_set_in_pseudoTypes0);
+                    NextToken(PlPgSqlParser.CHECK_ARRAY_1380);
                     errorRecovery = false;
                     failed = false;
                 }
@@ -862,8 +858,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 if ( input.LA(1) == 747 || input.LA(1) == 1424 || input.LA(1) == 1490 || input.LA(1) == 1812 || (input.LA(1) >= 2297 && input.LA(1) <= 2298) ) 
                 {
-                    EmanateFollowTokens(1,LSPgSqlParser. FOLLOW_set_in_rangeTypes0, LSPgSqlParser.PHRASE_FOLLOW_set_in_rangeTypes0);
-                    NextToken(LSPgSqlParser.CHECK_ARRAY_1381);
+                    EmanateFollowTokens(1,PlPgSqlParser. FOLLOW_set_in_rangeTypes0, PlPgSqlParser.PHRASE_FOLLOW_set_in_rangeTypes0);
+                    NextToken(PlPgSqlParser.CHECK_ARRAY_1381);
                     errorRecovery = false;
                     failed = false;
                 }

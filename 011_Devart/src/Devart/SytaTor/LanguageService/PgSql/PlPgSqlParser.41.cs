@@ -1,11 +1,7 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Data;
-using Devart.SytaTor.LanguageService.Data.Metadata;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SQL.LanguageService.Refactoring;
 using Devart.Shell;
-using Devart.Shell.Integration;
 
 namespace Devart.SytaTor.LanguageService.PgSql {
   public partial class PlPgSqlParser : PgSqlParserBase {
@@ -31,7 +27,6 @@ public static readonly int[] CHECK_ARRAY_1457 = { 524, 608, 1148, 1659, 1807, 20
 /// Shared empty phrase list passed to the look-ahead reports, so those calls add candidate tokens
 /// but no multi-token phrases.
 /// </summary>
-public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
 public static readonly BitSet FOLLOW_74_in_lagLeadArguments27440 = new BitSet(new ulong[]{74});
 #warning PHRASE_FOLLOW
 public static readonly int[][] PHRASE_FOLLOW_74_in_lagLeadArguments27440 = { };

@@ -5,24 +5,9 @@ using Antlr.Runtime;
 using Label = System.String;
 
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.Common.CrossDB;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.Services;
-using Devart.SytaTor.Common;
-using Devart.SytaTor.Common.Parser;
-using Devart.SytaTor.Common.Utils;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.Shell.Utils;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.Shell;
-using Devart.SytaTor.SqlComplete.PostgreSql;
-using Devart.SytaTor.LanguageService.Entity;
-using Devart.SytaTor.LanguageService.Entity.Schema;
-using Devart.SytaTor.LanguageService.Entity.Storage;
-using Devart.SytaTor.LanguageService.Entity.Storage.Convertor;
-using Devart.SytaTor.LanguageService.NoTypeInference;
-using Devart.SytaTor.SqlComplete.PostgreSql.Providers;
-using Devart.SytaTor.LanguageService.CommonDB;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

@@ -1,10 +1,7 @@
 namespace Devart.SytaTor.LanguageService.PgSql {
     using Antlr.Runtime;
     using Devart.SytaTor;
-    using Devart.SytaTor.PgSql;
-    using Devart.SytaTor.Text;
     using Devart.SytaTor.DeclarationRepository;
-    using Devart.SytaTor.LanguageService.OperatorProcessing;
     using DF = Devart.SytaTor;
     using System.Collections;
     using Antlr.Runtime;

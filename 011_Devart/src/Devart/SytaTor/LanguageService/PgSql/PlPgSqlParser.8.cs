@@ -1,17 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using Devart.Common;
 using Devart.SytaTor;
-using Devart.SytaTor.Properties;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Creators;
-using Devart.SytaTor.SyntaxErrorRecovery;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.Helpers;
-using Devart.SytaTor.TokenStream;
-using Devart.SytaTor.LanguageService.Markers;
-using Devart.SytaTor.LanguageService.AutoReplacement;
-using Devart.SytaTor.LanguageService.Antlr3;
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
 
@@ -26,14 +17,8 @@ namespace  Devart.SytaTor.LanguageService.PgSql
 	using Hashtable		= System.Collections.Hashtable;
 	
 	
-	using Devart.SytaTor.LanguageService.Creators;
 	using Devart.SytaTor.SqlComplete;
-	using Devart.SytaTor.SyntaxErrorRecovery;
 	using Devart.SytaTor.DeclarationRepository;
-	using Devart.Common;
-	using Devart.SytaTor.Properties;
-	using Devart.SytaTor.LanguageService.Helpers;
-	using Devart.SytaTor.TokenStream;
 
 	/// <summary>
 	/// PlPgSql parsing class.
@@ -62,7 +47,6 @@ namespace  Devart.SytaTor.LanguageService.PgSql
         /// This is the shared empty phrase set. It differs from the null passed when emanation is
         /// suppressed: the call still happens, but with no phrases.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
 
         public static readonly int[][] PHRASE_ARRAY_95 = new int[][] {new int[] {-2}, new int[] {5}, new int[] {32,5}};
 

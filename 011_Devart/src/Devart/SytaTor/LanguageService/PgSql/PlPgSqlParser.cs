@@ -1,15 +1,9 @@
 namespace Devart.SytaTor.LanguageService.PgSql
 {
     using Antlr.Runtime;
-    using Devart;
     using Devart.SytaTor;
-    using Devart.SytaTor.Interfaces;
     using Devart.SytaTor.LanguageService;
-    using Devart.SytaTor.Resources;
     using Devart.Shell;
-    using Devart.Shell.Core;
-    using Devart.Shell.Integration;
-    using Devart.Shell.Resources;
     using System.Runtime.Versioning;
 
     public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

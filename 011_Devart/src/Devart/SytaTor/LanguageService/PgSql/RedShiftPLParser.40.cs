@@ -1,4 +1,3 @@
-using Devart.SytaTor.LanguageService.PgSql.ParserResources;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Antlr.Runtime.Tree;

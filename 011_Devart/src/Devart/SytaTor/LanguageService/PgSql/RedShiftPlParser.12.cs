@@ -115,10 +115,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
     /// Shared placeholder with a single -1 row. Decisions that should offer no phrase completions
     /// pass this instead of null.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]
-    {
-        new int[]{-1}
-    };
 
     /// <summary>
     /// Phrase hints for sequenceMaxValue. There is one row per alternative, in the same order as

@@ -6,12 +6,8 @@ using System;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.CodeIndent;
-using Devart.SytaTor.LanguageService.CommonFormatter;
 using Devart.Shell;
 using Tuple = System.Tuple;
-using Devart.Common;
-using Devart.Common.LanguageService;
 
 
 namespace Devart.SytaTor.LanguageService.PgSql

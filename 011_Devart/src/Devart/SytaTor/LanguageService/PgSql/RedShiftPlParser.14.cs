@@ -1,7 +1,6 @@
 using System;
 using Antlr.Runtime;
 using Devart.SytaTor;
-using Devart.SytaTor.Utils;
 using Devart.Shell;
 
 namespace Devart.SytaTor.LanguageService.PgSql {

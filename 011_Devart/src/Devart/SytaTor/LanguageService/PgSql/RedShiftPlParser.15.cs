@@ -4,8 +4,6 @@ using ArrayList = System.Collections.Generic.List<object>;
 using Stack = System.Collections.Generic.Stack<object>;
 using System.Collections.Generic;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.PgSql.Expressions;
-using Devart.SytaTor.LanguageService.PgSql.PgSqlObjects;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;

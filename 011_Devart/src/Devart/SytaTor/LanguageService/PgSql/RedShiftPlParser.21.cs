@@ -1,8 +1,6 @@
 using Antlr.Runtime;
 
 using Devart.Shell;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.DeclarationRepository;

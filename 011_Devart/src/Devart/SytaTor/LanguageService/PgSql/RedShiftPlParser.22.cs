@@ -1,7 +1,6 @@
 using System;
 using Antlr.Runtime;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.FormattingEngine;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;

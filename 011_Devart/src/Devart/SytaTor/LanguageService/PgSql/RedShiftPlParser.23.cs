@@ -1,12 +1,9 @@
 using Antlr.Runtime;
 
 using Devart.Shell;
-using Devart.SytaTor.Controls.DBContainers;
-using Devart.SytaTor.Controls.SqlEditor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
-using Devart.Shell.Utils;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

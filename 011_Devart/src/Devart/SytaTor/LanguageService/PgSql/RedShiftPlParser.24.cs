@@ -22,7 +22,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1009;
 		public static readonly int[] CHECK_ARRAY_1010;
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_385;
 		public static readonly int[][] PHRASE_ARRAY_386;
 		public static readonly int[][] PHRASE_ARRAY_387;

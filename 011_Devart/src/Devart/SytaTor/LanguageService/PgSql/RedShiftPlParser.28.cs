@@ -517,7 +517,6 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 		/// This is null rather than an empty array. Callers that pass it get the same result as
 		/// passing null when follow-token emission is suppressed.
 		/// </summary>
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = null;
 
 	#endregion Parser static structures
 	#region Parser static calls

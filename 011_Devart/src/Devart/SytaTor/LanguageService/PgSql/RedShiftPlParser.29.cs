@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Color = System.Drawing.Color;
-using Devart.SytaTor.SmartSql;
-using Devart.SytaTor.SmartSql.Parsing;
-using Devart.SytaTor.LanguageService.PgSql.Parsing;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.Syntax.AST;
 
 
 namespace  Devart.SytaTor.LanguageService.PgSql
@@ -17,8 +13,6 @@ using Stack = System.Collections.Generic.Stack<object>;
 using List = System.Collections.IList;
 using ArrayList = System.Collections.Generic.List<object>;
 using Hashtable = System.Collections.Generic.Dictionary<object, object>;
-using Devart.SytaTor.SmartSql.Parsing;
-using Devart.SytaTor.SmartSql;
 
 public partial class RedShiftPlParser : PgSqlParserBase
 {

@@ -1,8 +1,5 @@
 using Antlr.Runtime;
-using Devart.SytaTor.LanguageService.Services;
-using Devart.SytaTor.Interfaces;
 using Devart.Shell;
-using Devart.Shell.Service;
 using Devart.SytaTor.LanguageService;
 
 namespace Devart.SytaTor.LanguageService.PgSql

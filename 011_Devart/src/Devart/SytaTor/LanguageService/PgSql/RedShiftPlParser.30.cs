@@ -6,10 +6,8 @@ using Devart.Shell;
 
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources;
 
 
-using Devart.SytaTor.Common;
 
 namespace Devart.SytaTor.LanguageService.PgSql {
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

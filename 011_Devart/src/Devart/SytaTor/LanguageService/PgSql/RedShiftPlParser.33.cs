@@ -1,11 +1,7 @@
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.AntlrUtils.Debugger;
-using Devart.SytaTor.SyntaxHighlighting;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Common;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Types;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
@@ -14,7 +10,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1373;
 		public static readonly int[] CHECK_ARRAY_1374;
 		public static readonly int[] CHECK_ARRAY_1375;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly BitSet FOLLOW_74_in_lagLeadArguments24728;
 		public static readonly int[][] PHRASE_FOLLOW_74_in_lagLeadArguments24728;
 		public static readonly BitSet FOLLOW_expression_in_lagLeadArguments24732;

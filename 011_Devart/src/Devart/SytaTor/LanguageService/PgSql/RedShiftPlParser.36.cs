@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.SqlComplete;
-using Antlr;
 using Antlr.Runtime;
 
 using IList		= System.Collections.IList;
@@ -28,7 +27,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
     
     public static readonly int[] CHECK_ARRAY_1443 = new int[] {  1,  0 } ;
 
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {  } ;
     /// <summary>
     /// Phrase arrays link one check array to the next phrase. This forms a chain that completion
     /// walks to list the tokens allowed from this point onward. PHRASE_ARRAY_EMPTY ends every

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using IDictionary = System.Collections.IDictionary; 
-using Devart;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.Utils;
 using Devart.Shell;
 
 namespace Devart.SytaTor.LanguageService.PgSql
@@ -30,7 +28,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	/// Shared empty phrase list for follow sets that offer no completion phrases, so these fields
 	/// do not each allocate their own array.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
 	public static readonly int[][] PHRASE_ARRAY_510 = new int[][] {
 			new int[] {1737},
 			new int[] {2336, 541673, 541689, 541719, 541763, 541789, 541821, 541839, 541888, 541911, 541972, 1330217},

@@ -3,8 +3,6 @@ using Devart.SytaTor;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.Shell;
-using Devart.Shell.Integration;
-using Devart.Shell.Core;
 namespace  Devart.SytaTor.LanguageService.PgSql 
 {
 public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase {

@@ -11,7 +11,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Devart.SytaTor.LanguageService;
 	using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
 
-	using Devart.SytaTor.LanguageService.PostgreSql;
 	using Token = System.Int32;
 	using IRepository = Devart.SytaTor.SqlComplete.IRepository;
 

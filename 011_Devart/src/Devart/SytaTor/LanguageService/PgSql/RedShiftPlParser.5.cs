@@ -1,10 +1,8 @@
 using System.Resources;
 
-using Antlr;
 
 using Antlr.Runtime;
 
-using Devart;
 
 using Devart.Shell;
 

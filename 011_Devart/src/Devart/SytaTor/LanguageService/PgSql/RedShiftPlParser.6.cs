@@ -2,7 +2,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 {
 	using Antlr.Runtime;
 	using Devart.Shell;
-	using Devart.SytaTor.SqlParser.DefaultParser;
 	
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{

@@ -6,19 +6,6 @@ using HashList = System.Collections.Generic.HashSet<object>;
 using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PgSql.Ast.FlowControl;
-using Devart.SytaTor.LanguageService.PgSql.Ast.FlowControl.PLpgSql;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Subroutine;
-using Devart.SytaTor.LanguageService.PgSql.Ast.DataType;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Declaration;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Pl;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Expression;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Query;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Query.Select;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Query.Tablesource;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Statement;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Statement.Expression;
-using Devart.SytaTor.LanguageService.PgSql.Ast.Statement.Schema;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

@@ -13,7 +13,6 @@ using Antlr.Runtime.Tree;
 using ANTLR3_MARKER = System.Int32;
 using ANTLR3_UINT32 = System.UInt32;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.SqlParser;
 namespace  Devart.SytaTor.LanguageService.PgSql 
 {
 public partial class RedShiftPlParser : global::Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
@@ -491,7 +490,6 @@ public partial class RedShiftPlParser : global::Devart.SytaTor.LanguageService.P
 	/// A shared zero-length phrase array is used where an optional element has no phrases to offer,
 	/// so no separate empty array is created per decision.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
 	public static readonly int[][] PHRASE_ARRAY_147;
 	public static readonly int[][] PHRASE_ARRAY_148;
 	public static readonly int[][] PHRASE_ARRAY_149;

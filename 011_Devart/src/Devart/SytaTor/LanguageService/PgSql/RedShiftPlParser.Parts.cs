@@ -4,8 +4,6 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql.PlPgSql;
-using Devart.SytaTor.LanguageService.PgSql.Utility;
 
 using Devart.Shell;
 
@@ -24,7 +22,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_693;
 		public static readonly int[] CHECK_ARRAY_694;
 		public static readonly int[] CHECK_ARRAY_695;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_279;
 		/// <summary>
 		/// Each FOLLOW_ bit set is paired with the PHRASE_FOLLOW_ array of the same name, and the

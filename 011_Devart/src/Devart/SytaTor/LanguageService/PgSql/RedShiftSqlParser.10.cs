@@ -22,9 +22,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using MismatchedTokenException  = Antlr.Runtime.MismatchedTokenException;
 	using MismatchedSetException    = Antlr.Runtime.MismatchedSetException;
 
-	using Devart.SytaTor.LanguageService.Antlr3.Dfl;
 	using System;
-	using Devart.SytaTor.LanguageService.Antlr3.Dfl.AST;
 	using Symbols = Devart.SytaTor.SqlComplete.PgSql.Symbols;
 	using SequenceCache = Devart.SytaTor.SqlComplete.PgSql.SequenceCache;
 	using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;

@@ -1,6 +1,5 @@
 using Antlr.Runtime;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.PgSql.TaskProcessing;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

@@ -1,9 +1,7 @@
 using Antlr.Runtime;
 
-using Devart.Shell.Integration;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.SytaTor.Intellisense;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

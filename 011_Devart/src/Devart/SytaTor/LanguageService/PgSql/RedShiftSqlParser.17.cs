@@ -1,10 +1,7 @@
 using System;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Parser;
 using Antlr.Runtime;
-using Devart.Common;
-using Devart.SytaTor.SqlParserBase;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
   public partial class RedShiftSqlParser : PgSqlParserBase
@@ -24,7 +21,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
     /// <summary>
     /// This is the phrase list used at most decision points. Its only entry is -1.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new[]{new[] { -1 }};
     public static readonly int[][] PHRASE_ARRAY_280 = new[]{new[] { -1 }, new[] { 2311 }};
     /// <summary>
     /// Each FOLLOW_ set is the follow set pushed or passed for the element named in its suffix. The

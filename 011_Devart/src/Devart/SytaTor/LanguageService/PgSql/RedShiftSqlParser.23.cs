@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 #undef TRACE
 using System.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SqlLanguageService;
 using System.Collections.Generic;
 using Tag = Devart.Common.LanguageService.PgSql.PgSqlReservedKeywordsTags;
 using Phr = Devart.SytaTor.SqlLanguageService.Phrase;

@@ -19,7 +19,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_911;
     public static readonly int[] CHECK_ARRAY_912;
     public static readonly int[] CHECK_ARRAY_913;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
     public static readonly int[][] PHRASE_ARRAY_351;
     public static readonly int[][] PHRASE_ARRAY_352;
     public static readonly int[][] PHRASE_ARRAY_353;

@@ -31,7 +31,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1012 = new int[]{269,1820};
 		public static readonly int[] CHECK_ARRAY_1013 = new int[]{269,1664,969};
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{};
 		/// <summary>
 		/// Each row holds an index followed by three phrase values. Rows are passed with follow
 		/// sets when reporting expected tokens.

@@ -5,7 +5,6 @@ namespace  Devart.SytaTor.LanguageService.PgSql {
   using Antlr.Runtime.Tree;
   using DictionaryDictionary = System.Collections.Generic.Dictionary<string, int>;
   using ListList = System.Collections.Generic.List<int>;
-  using SytaTor.SqlComplete;
   using System.Collections.Generic;
   using Action = System.Action;
   using Devart.SytaTor;

@@ -1,8 +1,5 @@
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.SytaTor.Common;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 

@@ -22,7 +22,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1155 = new int[]{17,19,74,82,115};
 		public static readonly int[] CHECK_ARRAY_1156 = new int[]{82,115};
 		public static readonly int[] CHECK_ARRAY_1157 = new int[]{82,115};
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{};
 		public static readonly int[][] PHRASE_ARRAY_423 = new int[][]{new int[]{-1,17,19,25,44,57,59,60,61,62,63,64,65,66,68,69,70,71,72,73,75,76,77,78,79,80,81,82,84,85,86,88,89,90,91,92,93,94,95,96,97,98,99,100,101,102,103,104,105,106,107,108,109,112,113,114,115,116,117,157,235,236,244,277,462,548,611,640,665,669,773,775,789,824,831,864,868,871,895,917,969,1064,1065,1075,1078,1090,1147,1149,1225,1247,1250,1254,1308,1309,1513,1530,1586,1592,1600,1660,1663,1664,1766,1791,1797,1803,1808,1820,1825,1830,1834,1835,1843,1844,1857,1959,1985,1990,2019,2031,2079,2083,2090,2094,2143,2154,2229,2324,2325,2346,2371,2372,2376,2379,2414,2415,2417,2418,2420,2421,2422}};
 		public static readonly Antlr.Runtime.BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart19396 = new Antlr.Runtime.BitSet(new ulong[]{0x600000008002L,0x20L,0x0L});
 		public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart19396 = new int[][]{new int[]{-1}};

@@ -24,7 +24,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
         public static readonly int[] CHECK_ARRAY_114 = new int[] { 1, -1 };
         public static readonly int[] CHECK_ARRAY_115 = new int[] { 82, -1 };
         public static readonly int[] CHECK_ARRAY_116 = new int[] { 500, 623, 709, 805, 874, 1110, 1239, 1477, 1483, 2087, 2186, 2215, 2357, 2384, 2400, -1 };
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { };
         /// <summary>
         /// Phrase hints passed alongside a check set; each inner array is a token sequence offered
         /// together, and PHRASE_ARRAY_EMPTY means no phrase hints at that point.

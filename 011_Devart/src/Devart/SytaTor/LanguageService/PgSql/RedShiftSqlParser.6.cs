@@ -6,10 +6,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Hashtable = System.Collections.Hashtable;
 	using ArrayList = System.Collections.ArrayList;
 	using Stack = System.Collections.Stack;
-	using Devart.SytaTor.Common;
 	using Devart.SytaTor.LanguageService;
 	using Devart.SytaTor.DeclarationRepository;
-	using Devart.Shell.Log;
 	using Message = Devart.Shell.Log.Message;
 
 	using Antlr.Runtime;

@@ -1,30 +1,20 @@
 using Antlr.Runtime;
 
-using Devart.Common.PostgreSql;
 
-using Devart.SytaTor.Common;
 
-using Devart.SytaTor.LanguageService.Data;
 
-using Devart.SytaTor.LanguageService.CodeFormat;
 
-using Devart.SytaTor.EDataProvider;
 
 using Devart.SytaTor.LanguageService;
 
 using Devart.SytaTor.SqlComplete;
 
-using Devart.SytaTor.SqlComplete.Language;
 
-using Devart.SytaTor.SqlComplete.Language.PostgreSql;
 
-using Devart.SytaTor.VisualPart;
 
 using Devart.Shell;
 
-using Devart.SytaTor.VisualPart.SqlEditor;
 
-using Devart.SytaTor.Resources;
 
 // ReSharper disable RedundantIfElseBlock, RedundantBreakStatement, InconsistentNaming, InvertIf, ArrangeThisQualifier, ConvertIfToOrExpression, RedundantThisQualifier, ConvertIfStatementToSwitchStatement, SimplifyConditionalTernaryExpression, BitwiseOperatorOnEnumWithoutFlags
 

@@ -1,17 +1,10 @@
 using System;
-using Devart.Common;
 using Antlr.Runtime;
-using Devart.Common.PostgreSql.Completion;
-using Devart.Data.PostgreSql;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor;
-using Devart.SytaTor.SqlLanguage.SqlParsers;
-using Devart.SytaTor.Parsing;
-using Devart.SytaTor.Intellisense;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SqlFormat;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

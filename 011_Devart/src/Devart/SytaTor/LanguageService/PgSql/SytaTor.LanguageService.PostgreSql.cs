@@ -18,7 +18,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1260;
 		public static readonly int[] CHECK_ARRAY_1261;
 		public static readonly int[] CHECK_ARRAY_1262;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_430;
 		public static readonly int[][] PHRASE_ARRAY_431;
 		public static readonly int[][] PHRASE_ARRAY_432;

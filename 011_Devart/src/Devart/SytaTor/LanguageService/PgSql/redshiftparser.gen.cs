@@ -1,7 +1,6 @@
 using System;
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.Shell.Documents;
 using Devart.SytaTor.LanguageService.PgSql;
 
 #pragma warning disable 1685 // predefined type 'System.Runtime.CompilerServices.ExtensionAttribute' is defined in multiple assemblies in the global alias; using definition from 'c:\Program Files (x86)\Microsoft Visual Studio 10.0\Common7\IDE\mscorlib.dll'

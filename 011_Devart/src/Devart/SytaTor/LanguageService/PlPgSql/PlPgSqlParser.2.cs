@@ -1,22 +1,8 @@
-using Antlr3.ST;
-using Antlr3.ST.Language;
 using Antlr.Runtime;
 using System.Resources;
-using Devart.SytaTor.SyntaxEditor.Parsing.Bases;
-using Devart.SytaTor.SyntaxEditor.Parsing.Consts;
-using Devart.SytaTor.SyntaxEditor.Parsing.Containers;
-using Devart.SytaTor.SyntaxEditor.Parsing.Exceptions;
-using Devart.SytaTor.SyntaxEditor.IntegralServices;
-using Devart.SytaTor.SyntaxEditor.Metadata;
-using Devart.SytaTor.SyntaxEditor;
-using Devart.SytaTor.SyntaxEditor.KnownObjects;
-using Devart.SytaTor.SyntaxEditor.Utilities;
-using Devart.SytaTor.SyntaxEditor.Parsing.Nodes;
-using Devart.SytaTor.SyntaxEditor.Parsing.Tokens;
 using Devart.Shell;
 
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.PlPgSql;
 
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -24,7 +10,7 @@ using Stack = Antlr.Runtime.Collections.StackList;
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
 
-namespace  Devart.SytaTor.LanguageService.PlPgSql 
+namespace  Devart.SytaTor.LanguageService.PgSql 
 {
 public partial class PlPgSqlParser : PgSqlParserBase
 {
@@ -32,7 +18,6 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	/// Shared empty phrase table, passed wherever a lookahead check offers tokens but no
 	/// multi-token phrases.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {  };
 	public static readonly int[] CHECK_ARRAY_122 = new int[] { 558, 172, 1662 };
 	public static readonly int[] CHECK_ARRAY_123 = new int[] { 558, 172, 1678 };
 	public static readonly int[] CHECK_ARRAY_124 = new int[] { 289, 497, 1253 };

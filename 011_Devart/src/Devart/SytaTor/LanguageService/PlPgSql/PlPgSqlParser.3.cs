@@ -7,13 +7,9 @@ using System.Linq;
 using Antlr.Runtime;
 using Stack = System.Collections.Stack;
 using ConditionalAttribute = System.Diagnostics.ConditionalAttribute;
-using Devart.SytaTor.LanguageService.PgSql.Model;
-using Devart.SytaTor.LanguageService.PgSql.SyntaxChecker;
 
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.Utils;
 
-namespace Devart.SytaTor.LanguageService.PlPgSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{

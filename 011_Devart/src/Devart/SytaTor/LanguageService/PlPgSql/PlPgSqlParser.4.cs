@@ -4,7 +4,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PlPgSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{

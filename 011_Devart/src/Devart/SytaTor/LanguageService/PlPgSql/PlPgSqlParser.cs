@@ -4,13 +4,11 @@ using System;
 using Devart.Shell;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.Interfaces.PostgreSql;
 
 using Antlr.Runtime;
 using Stack = System.Collections.Stack;
 
-namespace Devart.SytaTor.LanguageService.PlPgSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     using System;
     using Antlr.Runtime;

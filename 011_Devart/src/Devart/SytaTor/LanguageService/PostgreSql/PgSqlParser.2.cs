@@ -1,7 +1,7 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PgSqlParser : PgSql.PgSqlParserBase
 	{

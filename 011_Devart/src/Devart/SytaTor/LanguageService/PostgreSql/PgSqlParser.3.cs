@@ -2,7 +2,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
   public partial class PgSqlParser : PgSqlParserBase
   {

@@ -4,7 +4,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PgSqlParser
 	{

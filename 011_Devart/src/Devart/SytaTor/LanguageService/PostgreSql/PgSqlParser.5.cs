@@ -3,7 +3,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 public partial class PgSqlParser : PgSqlParserBase
 {

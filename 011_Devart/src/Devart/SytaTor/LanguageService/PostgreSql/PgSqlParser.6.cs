@@ -6,7 +6,7 @@ using Devart.Shell;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	using Antlr.Runtime;
 	using IList 		= System.Collections.IList;
@@ -15,7 +15,6 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 	using IDictionary	= System.Collections.IDictionary;
 	using Hashtable 	= System.Collections.Hashtable;
 
-	using Devart.SytaTor.Utils.Antlr;
 
 	public partial class PgSqlParser : PgSqlParserBase
 	{

@@ -1,4 +1,4 @@
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	//------ antlr output user code global start
 
@@ -8,16 +8,8 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 	using Antlr.Runtime;
 	using Devart.SytaTor.LanguageService;
 
-	using Devart.SytaTor.Resources;
 
-	using Block = Devart.Parsers.Objects.BlockNode;
-	using Parentheses = Devart.Parsers.Objects.ParenthesesNode;
-	using Brackets = Devart.Parsers.Objects.BracketsNode;
-	using Braces = Devart.Parsers.Objects.BracesNode;
-	using Scope = Devart.Parsers.Objects.ScopeNode;
-	using Index = Devart.Parsers.Objects.IndexNode;
 
-	using Name = Devart.SytaTor.LanguageService.PgSql.Name;
 
 	//------ antlr output user code global end
 
@@ -25,7 +17,6 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 	using Console = System.Console;
 	using IDictionary = System.Collections.IDictionary;
 	using IEnumerator = System.Collections.IEnumerator;
-	using SemanticException = Antlr.Runtime.SemanticException;
 	using Stack = System.Collections.Stack;
 
 	/// <summary>

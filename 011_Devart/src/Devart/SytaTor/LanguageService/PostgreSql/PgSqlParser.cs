@@ -4,7 +4,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PgSqlParser:PgSqlParserBase
 	{

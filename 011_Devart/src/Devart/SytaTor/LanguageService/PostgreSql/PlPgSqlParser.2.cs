@@ -1,10 +1,8 @@
 using Antlr.Runtime;
-using Devart.SytaTor.LanguageService.Checker;
-using Devart.SytaTor.LanguageService.Core;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     /// <summary>
     /// Provides syntax check of PlPgSql procedures.

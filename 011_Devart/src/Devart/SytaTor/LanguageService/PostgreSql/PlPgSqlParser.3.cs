@@ -1,10 +1,9 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Interfaces;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class PlPgSqlParser : PgSqlParserBase
   {

@@ -5,7 +5,7 @@ using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class PlPgSqlParser : PgSqlParserBase
     {

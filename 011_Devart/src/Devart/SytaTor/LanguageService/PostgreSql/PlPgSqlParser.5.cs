@@ -5,7 +5,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 
 
-namespace  Devart.SytaTor.LanguageService.PostgreSql 
+namespace  Devart.SytaTor.LanguageService.PgSql 
 {
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
@@ -21,7 +21,6 @@ namespace  Devart.SytaTor.LanguageService.PostgreSql
 		public static readonly int[] CHECK_ARRAY_1314;
 		public static readonly int[] CHECK_ARRAY_1315;
 		public static readonly int[] CHECK_ARRAY_1316;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
 		public static readonly int[][] PHRASE_ARRAY_455;
 		public static readonly BitSet FOLLOW_enclosedSubQuery_in_allAnySomeOperand23285;
 		public static readonly int[][] PHRASE_FOLLOW_enclosedSubQuery_in_allAnySomeOperand23285;

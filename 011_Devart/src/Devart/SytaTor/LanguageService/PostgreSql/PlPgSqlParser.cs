@@ -8,12 +8,11 @@ using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.PgSql;
 using Antlr.Runtime;
 using System;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.Shell;
 
 #endregion Header
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class PlPgSqlParser : PgSqlParserBase
     {

@@ -4,7 +4,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
   public partial class RedShiftSqlParser : PgSqlParserBase
   {

@@ -2,7 +2,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql {
+namespace Devart.SytaTor.LanguageService.PgSql {
 public partial class RedShiftPlParser : PgSqlParserBase {
     /// <summary>
     /// Parses a logical operator followed by one comparison expression. A failure in the first part

@@ -6,17 +6,13 @@ using Stack = Antlr.Runtime.Collections.StackList;
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Common;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SchemaProvider;
 using Devart.Shell;
-using Devart.Shell.Documents;
-using Devart.SytaTor.Utils.Classes;
 
 #pragma warning disable 169
 #pragma warning disable 162
 
-namespace  Devart.SytaTor.LanguageService.PostgreSql 
+namespace  Devart.SytaTor.LanguageService.PgSql 
 {
 	public partial class RedShiftPlParser : PgSqlParserBase 
 	{

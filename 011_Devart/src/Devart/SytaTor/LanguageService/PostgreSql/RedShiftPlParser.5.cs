@@ -7,11 +7,11 @@ using InPgSql = Devart.SytaTor.LanguageService.PgSql;
 #endregion // Using directives
 
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
   #region Class RedShiftPlParser
 
-  public partial class RedShiftPlParser : InPgSql.PgSqlParserBase
+  public partial class RedShiftPlParser : PgSqlParserBase
   {
     #region Declaration
 
@@ -25,7 +25,6 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
     /// <summary>
     /// This single empty phrase index array is the phrase set used at rule entry.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{InPgSql.PgSqlParserBase.EMPTY_PHRASE_INDEX_ARRAY};
 
     #endregion // Declaration
 

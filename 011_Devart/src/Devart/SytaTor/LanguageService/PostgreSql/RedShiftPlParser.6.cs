@@ -1,7 +1,7 @@
 using ANTLR_Temp_46_3_pre_7_3_7__RedShiftPl=Antlr.Runtime;
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 public partial class RedShiftPlParser: PgSqlParserBase
 {

@@ -1,14 +1,12 @@
 #pragma warning disable 1591, 0108, 0464, 0472, 0162, 0219, 108
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Implementation;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.SyntaxEvaluation;
 using Devart.Shell;
 
 public partial class RedShiftPlParser : PgSqlParserBase {

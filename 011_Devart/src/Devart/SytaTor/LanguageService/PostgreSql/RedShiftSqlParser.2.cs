@@ -6,7 +6,7 @@ using Antlr.Runtime;
 
 #pragma warning disable 1591
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	partial class RedShiftSqlParser
 	{

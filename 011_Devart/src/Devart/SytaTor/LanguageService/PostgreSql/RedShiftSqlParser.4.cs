@@ -6,23 +6,11 @@ using Antlr.Runtime;
 
 using System.Runtime.CompilerServices;
 using Devart.Shell;
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.Resources;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.SytaTor.Common.PostgreSql;
-using Devart.SytaTor.LanguageService.Core;
-using Devart.SytaTor.LanguageService.Core.DML;
-using Devart.SytaTor.LanguageService.Core.DDL;
-using Devart.SytaTor.LanguageService.Core.DCL;
-using Devart.SytaTor.LanguageService.Base;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Core.TAP;
-using Devart.SytaTor.Utils;
 
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.Core.Predefined;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
   public partial class RedShiftSqlParser : PgSqlParserBase
   {

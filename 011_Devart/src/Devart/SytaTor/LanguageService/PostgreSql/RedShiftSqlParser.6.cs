@@ -1,6 +1,6 @@
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	/// <summary>
 	/// ANTLR parser for the Redshift dialect of PostgreSQL SQL.

@@ -9,7 +9,7 @@ using Devart.Shell;
 
 using Antlr.Runtime;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class RedShiftSqlParser
 	{

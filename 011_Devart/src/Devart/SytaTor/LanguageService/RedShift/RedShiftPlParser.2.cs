@@ -4,7 +4,7 @@ using Devart.SytaTor.SqlComplete;
 using Antlr.Runtime;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.RedShift
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 	{

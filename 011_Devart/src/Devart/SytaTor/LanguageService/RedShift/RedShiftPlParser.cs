@@ -2,7 +2,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
-namespace Devart.SytaTor.LanguageService.RedShift
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class RedShiftPlParser : PgSqlParserBase
     {

@@ -5,7 +5,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 
-namespace Devart.SytaTor.LanguageService.RedShift{
+namespace Devart.SytaTor.LanguageService.PgSql{
 
 /// <remarks>
 /// Parser of the Redshift SQL dialect.

@@ -1,4 +1,4 @@
-namespace Devart.SytaTor.LanguageService.Redshift
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     using Antlr.Runtime;
     using Devart.SytaTor.LanguageService;

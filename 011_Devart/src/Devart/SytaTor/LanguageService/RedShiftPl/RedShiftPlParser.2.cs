@@ -1,4 +1,4 @@
-namespace Devart.SytaTor.LanguageService.RedShiftPl
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     using Antlr.Runtime;
     using Antlr.Runtime.Tree;
@@ -35,7 +35,6 @@ namespace Devart.SytaTor.LanguageService.RedShiftPl
         /// Phrase array used by decisions that publish tokens but no phrase hints. It is used in
         /// dateStyleValue.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
 
         public static readonly int[][] PHRASE_ARRAY_397;
         /// <summary>

@@ -1,4 +1,4 @@
-namespace Devart.SytaTor.LanguageService.RedShiftPL
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     using Devart.SytaTor.LanguageService;
     using Devart.SytaTor.LanguageService.PgSql;
@@ -19,7 +19,6 @@ namespace Devart.SytaTor.LanguageService.RedShiftPL
         public static readonly int[] CHECK_ARRAY_1320;
         public static readonly int[] CHECK_ARRAY_1321;
         public static readonly int[] CHECK_ARRAY_1322;
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
         public static readonly int[][] PHRASE_ARRAY_453;
         public static readonly int[][] PHRASE_ARRAY_454;
         public static readonly BitSet FOLLOW_74_in_substringArgs23370;

@@ -6,7 +6,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.RedShiftPl
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 public partial class RedShiftPlParser : PgSqlParserBase
 {

@@ -1,10 +1,9 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.SqlComplete;
-using Devart.Common.RedShift.LanguageService.SQL;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.Common.RedShift.LanguageService.SQL
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class RedShiftSqlParser : PgSqlParserBase
     {

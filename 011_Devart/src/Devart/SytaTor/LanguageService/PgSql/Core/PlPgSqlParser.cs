@@ -2,24 +2,14 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Antlr.Runtime;
-using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService.Core;
-using Devart.SytaTor.LanguageService.Core.StateStorage;
-using Devart.SytaTor.LanguageService.PgSql.Core;
 using Devart.Shell;
 using IToken = Antlr.Runtime.IToken;
 using DebuggerNonUserCodeAttribute = System.Diagnostics.DebuggerNonUserCodeAttribute;
-using Devart.SytaTor.LanguageService.ExpressionEval;
-using Devart.SytaTor.SqlExpressionParserProvider;
-using Devart.SytaTor.LanguageService.ExpressionEval.Core;
-using Devart.SytaTor.SqlExpressionParserProvider.Core;
-using Devart.Shell.Core;
 using FormatVersion = Devart.SytaTor.LanguageService.Core.StateStorage.FormatVersion;
 
-namespace Devart.SytaTor.LanguageService.PgSql.Core
+namespace Devart.SytaTor.LanguageService.PgSql
 {
-	[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 	public partial class PlPgSqlParser : PgSqlParserBase
 
 	{

@@ -1,4 +1,4 @@
-namespace Devart.SytaTor.LanguageService.PgSql.PlPgSqlGrammar
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	using Antlr.Runtime;
 	using Devart.SytaTor.SqlComplete;

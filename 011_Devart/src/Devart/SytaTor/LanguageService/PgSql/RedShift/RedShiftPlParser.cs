@@ -6,10 +6,8 @@ using ArrayList  = System.Collections.ArrayList;
 
 using System.Collections;
 using Antlr.Runtime.Tree;
-using CPP;
-namespace Devart.SytaTor.LanguageService.PgSql.RedShift
+namespace Devart.SytaTor.LanguageService.PgSql
 {
-	using Devart.SytaTor.Common;
 	using System;
 	using Antlr.Runtime;
 	using Antlr.Runtime.Misc;
@@ -18,13 +16,9 @@ namespace Devart.SytaTor.LanguageService.PgSql.RedShift
 	using Stack = System.Collections.Stack;
 	using IList = System.Collections.IList;
 	using ArrayList = System.Collections.ArrayList;
-	using Devart.SytaTor.LanguageService.Tokens;
-	using Devart.SytaTor.Variables;
 	using Devart.SytaTor.LanguageService.PgSql;
 	using Devart.SytaTor.LanguageService;
 	using System.Collections.Generic;
-using Devart.SytaTor.PgSql.Metadata;
-using Devart.SytaTor.LanguageService.FormatParser;
 
 	
 public partial class RedShiftPlParser : PgSqlParserBase

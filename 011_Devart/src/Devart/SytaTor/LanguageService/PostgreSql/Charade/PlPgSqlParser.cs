@@ -2,12 +2,11 @@ using Antlr.Runtime;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.SytaTor.Resources;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService;
 using IToken = Antlr.Runtime.IToken;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql.Charade 
+namespace Devart.SytaTor.LanguageService.PgSql 
 {   
 public partial class PlPgSqlParser : PgSqlParserBase
 {

@@ -2,7 +2,7 @@ using Antlr.Runtime;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql.Parser
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	/// <summary>
 	/// Partial class which implements recognizer routines for PlPgSqlParser, inherited from PgSqlParserBase

@@ -7,7 +7,7 @@ using System.Collections;
 using Stack = System.Collections.Stack;
 using Devart.SytaTor.LanguageService.PgSql;
 
-namespace  Devart.SytaTor.LanguageService.PostgreSql.Parser 
+namespace  Devart.SytaTor.LanguageService.PgSql 
 {
 
 

@@ -6,7 +6,7 @@ using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
-namespace Devart.SytaTor.LanguageService.PostgreSql.RedShiftLanguage
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 #pragma warning disable 3021
 

@@ -1,6 +1,6 @@
 using Antlr.Runtime;
 
-namespace Devart.SytaTor.Languages.PostgreSql.RedShiftPl
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
 	{

@@ -3,7 +3,7 @@ using Antlr.Runtime;
 using Devart.Shell;using Devart.SytaTor.LanguageService.PgSql;
 
 
-namespace Devart.SytaTor.VisualStudio.LanguageService.PostgreSql
+namespace Devart.SytaTor.LanguageService.PgSql
 {
  public partial class PlPgSqlParser:PgSqlParserBase
 	{

@@ -1,13 +1,10 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-using SytaTor.VS.LanguageService.PostgreSql;
-using SytaTor.VS.LanguageService.PostgreSql.Helpers;
-using SytaTor.VS.LanguageService.PostgreSql.References;
 
 using BitSet = Antlr.Runtime.BitSet;
 
-namespace SytaTor.VS.LanguageService.PostgreSql.Parser
+namespace Devart.SytaTor.LanguageService.PgSql
 {
   #pragma warning disable 168
   public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

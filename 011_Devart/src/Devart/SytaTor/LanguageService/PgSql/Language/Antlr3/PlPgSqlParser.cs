@@ -3,7 +3,7 @@ using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 
-namespace Devart.SytaTor.LanguageService.PgSql.Language.Antlr3 {
+namespace Devart.SytaTor.LanguageService.PgSql {
 public partial class PlPgSqlParser : PgSqlParserBase {
     // $ANTLR start "alterTypeAction"
     // alterTypeAction : ( alterActionBase | ADD VALUE_P ( ifNotExists )? stringConstant ( ( AFTER | BEFORE ) stringConstant )? | alterTypeAttributeAction ( dropOption )? );

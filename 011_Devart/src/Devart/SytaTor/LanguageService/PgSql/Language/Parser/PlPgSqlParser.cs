@@ -1,9 +1,6 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql.StaticTypeResolver;
-using Devart.SytaTor.LanguageService.Core;
-using Devart.SytaTor.LanguageService.Core.StaticResolver;
 
 using Devart.SytaTor.LanguageService.PgSql;
 using CodeProvider = Devart.SytaTor.LanguageService.PgSql.PgSqlCodeProvider;
@@ -14,19 +11,13 @@ using LanguageParserHelper = Devart.SytaTor.LanguageService.PgSql.PgSqlParserHel
 
 
 using Devart.Shell;
-using Devart.SytaTor.LanguageService.PgSql.Language.Metadata;
 
 
 
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.Resources;
-
-using Devart.SytaTor.LanguageService.PgSql.Language.Tree;
-using Devart.SytaTor.LanguageService.PgSql.Language.Parser;
-using Devart.SytaTor.LanguageService.PgSql.Language.Lexer;
 
 
-namespace Devart.SytaTor.LanguageService.PgSql.Language.Parser
+
+namespace Devart.SytaTor.LanguageService.PgSql
 {
 	#region Contexts
 	 
@@ -54,7 +45,6 @@ namespace Devart.SytaTor.LanguageService.PgSql.Language.Parser
 		public static readonly int[] CHECK_ARRAY_65 = { 761, 918, 1301, 1684, 1795, 2368 };
 		public static readonly int[] CHECK_ARRAY_66 = { 761, 918, 1301, 1684, 1795, 2368 };
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
 		public static readonly int[][] PHRASE_ARRAY_22 = { CHECK_ARRAY_58/*2372*/ };
 		public static readonly int[][] PHRASE_ARRAY_23 = { CHECK_ARRAY_59/*1149*/ };
 		public static readonly int[][] PHRASE_ARRAY_24 = { CHECK_ARRAY_60/*1225*/ };

@@ -4,7 +4,7 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql.RedShift.Core.AntlrParser
+namespace Devart.SytaTor.LanguageService.PgSql
 {
     public partial class RedShiftSqlParser : PgSqlParserBase
     {
@@ -32,7 +32,6 @@ namespace Devart.SytaTor.LanguageService.PostgreSql.RedShift.Core.AntlrParser
         /// An empty phrase array means only the plain follow tokens are suggested, with no
         /// multi-word phrases.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
         public static readonly int[][] PHRASE_ARRAY_80 = new int[][]
                                                         {
                                                             new []{ 1160, 1168, 1316, 1341, 1342, 1342, 1350, 1367, 1825, 1840, 1843, 1863, 1921, 2032, 2037, 2046 }

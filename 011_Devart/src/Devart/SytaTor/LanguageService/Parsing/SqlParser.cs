@@ -1,0 +1,824 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using Antlr.Runtime;
+using Devart.Shell;
+using Devart.SytaTor.DeclarationRepository;
+using Devart.SytaTor.SqlComplete;
+
+namespace Devart.SytaTor.LanguageService
+{
+  /// <summary>
+  /// Base of the generated SQL parsers: the ANTLR 3.0 members the generated code was written
+  /// against (failed, backtracking, followingStackPointer_, ruleMemo…) over the 3.5 runtime, error
+  /// reporting with line and column and recovery to the next statement, identifier/keyword
+  /// handling, the syntax tree (a node per statement), declarations and code contexts recorded by
+  /// Do, tracked token spans, and the formatting hooks (recorded, applied by the formatter).
+  /// </summary>
+  public abstract partial class SqlParser : Parser
+  {
+    public const int EOF = -1;
+    public const int UnknownToken = 4;
+    public const int BackSlash = 5;
+    public const int DecimalNumber = 6;
+    public const int HexadecimalNumber = 7;
+    public const int BinaryNumber = 8;
+    public const int IntegerDecimalNumber = 9;
+    public const int MonetaryValue = 10;
+    public const int Comment = 11;
+    public const int BlockComment = 12;
+    public const int Whitespace = 13;
+    public const int NationalString = 14;
+    public const int Identifier = 15;
+    public const int Delimiter = 16;
+    public const int SingleQuotedString = 17;
+    public const int DoubleQuotedString = 18;
+    public const int CustomQuotedString = 19;
+    public const int AtIdentifier = 20;
+    public const int DoubleAtIdentifier = 21;
+    public const int ProgramLabel = 22;
+    public const int RegionStart = 23;
+    public const int RegionEnd = 24;
+    public const int StatementDelimiter = 25;
+    public const int ProgramDelimiter = 26;
+    public const int Parameter = 27;
+    public const int MemoryCapacity = 28;
+    public const int EOL = 29;
+    public const int OraProgramLabelBegin = 30;
+    public const int OraProgramLabelEnd = 31;
+    public const int OraWrapped = 32;
+    public const int OraRemark = 33;
+    public const int MacrosDirective = 34;
+    public const int MySqlControlCommentBegin = 35;
+    public const int MySqlControlCommentEnd = 36;
+    public const int MySqlHintCommentBegin = 37;
+    public const int MySqlHintCommentEnd = 38;
+    public const int MySqlCharsetIntroducer = 39;
+    public const int MySqlIdentifierQuotedAtIdentifier = 40;
+    public const int MySqlSingleQuotedAtIdentifier = 41;
+    public const int MySqlDoubleQuotedAtIdentifier = 42;
+    public const int Sql92MultiLineTokenPart = 43;
+    public const int PostgreCustomOperator = 44;
+    public const int InjectionMarker = 45;
+    public const int Keyword = 46;
+    public const int Function = 47;
+    public const int Procedure = 48;
+    public const int Schema = 49;
+    public const int SqlOperator = 50;
+    public const int DataType = 51;
+    public const int Declaration = 52;
+    public const int TodoInLine = 53;
+    public const int TodoMultiLine = 54;
+    public const int PredefinedIdentifier = 55;
+    public const int Count = 56;
+
+    /// <summary>The value MetaIdentifier gives when the token is no identifier: equal to no token type.</summary>
+    protected const int NoIdentifier = int.MinValue;
+
+    public static readonly int[] CHECK_ARRAY_EMPTY = new int[0];
+
+    /// <summary>An empty phrase (a row of a phrase table).</summary>
+    protected static readonly int[] PHRASE_EMPTY = new int[0];
+
+    /// <summary>The follow word of a BitSet the tables give no tokens for.</summary>
+    protected const ulong XRM_Phrase_ID = 0UL;
+
+    /// <summary>The grammar version the debug hooks name.</summary>
+    protected const string __version__ = "3.0";
+
+    /// <summary>The visibility of a node that asks for none.</summary>
+    protected VisibilityState VisibilityStateNone => VisibilityState.Default;
+
+    /// <summary>Set by statements that lift the limits of an earlier statement; the parser only keeps it.</summary>
+    protected bool EditionLimits;
+
+    /// <summary>Set to stop a parse after the current statement (completion needs no more).</summary>
+    protected bool BreakParsing;
+
+    /// <summary>A phrase row: the values it is made of.</summary>
+    protected static int[] ENCODE_PHRASE(params int[] values)
+    {
+      return values;
+    }
+
+    /// <summary>The phrase table of a place the grammar tables give no phrases for.</summary>
+    protected static readonly int[][] EmptyPhrases = new int[0][];
+
+    protected new SqlTokenStream input;
+    protected bool suppressEmanateTokens = true;
+    protected SyntaxErrorRecoveryMode recoveryMode = SyntaxErrorRecoveryMode.Standard;
+    protected readonly SynpredHelper synpredHelper = new SynpredHelper();
+    protected SyntaxSchema syntaxSchema;
+    protected object nameConverter;
+    protected ParseOptions parseOptions = new ParseOptions();
+    protected BitSet sqlRecoverySet = new BitSet();
+    protected BitSet sqlValidTokens = new BitSet();
+    protected object formatter;
+
+    private IDictionary[] ruleMemoTable;
+    private readonly List<SyntaxError> errors = new List<SyntaxError>();
+    private readonly HashSet<int> expectedTokens = new HashSet<int>();
+    private readonly Stack<int> trackStarts = new Stack<int>();
+    private int trackStart = -1;
+    private int trackEnd = -1;
+    private readonly Stack<int[]> recoveryRanges = new Stack<int[]>();
+    private readonly List<IDeclaration> declarations = new List<IDeclaration>();
+    private readonly List<CodeContextInfo> codeContexts = new List<CodeContextInfo>();
+    private ParseNode root;
+    private ParseNode current;
+    private readonly Stack<bool> nodeOpened = new Stack<bool>();
+    private readonly List<FormatAction> formatActions = new List<FormatAction>();
+
+    protected SqlParser(ITokenStream input)
+      : base(input)
+    {
+      this.input = input as SqlTokenStream ?? new SqlTokenStream(ReadAll(input));
+      base.input = this.input;
+      syntaxSchema = CreateSyntaxSchema();
+      root = new ParseNode(0, null);
+      current = root;
+    }
+
+    private static IEnumerable<IToken> ReadAll(ITokenStream stream)
+    {
+      for (int i = 1; stream.LA(i) != EOF; i++)
+        yield return stream.LT(i);
+    }
+
+    #region ANTLR 3.0 members
+
+    protected bool failed
+    {
+      get { return state.failed; }
+      set { state.failed = value; }
+    }
+
+    protected int backtracking
+    {
+      get { return state.backtracking; }
+      set { state.backtracking = value; }
+    }
+
+    protected bool errorRecovery
+    {
+      get { return state.errorRecovery; }
+      set { state.errorRecovery = value; }
+    }
+
+    protected int followingStackPointer_
+    {
+      get { return state._fsp; }
+      set { state._fsp = value; }
+    }
+
+    protected BitSet[] following => state.following;
+
+    /// <summary>One memo table per rule index (set by the generated constructor).</summary>
+    protected IDictionary[] ruleMemo
+    {
+      get { return ruleMemoTable; }
+      set
+      {
+        ruleMemoTable = value;
+        state.ruleMemo = value == null ? null : new IDictionary<int, int>[value.Length + 1];
+      }
+    }
+
+    protected virtual void InitializeCyclicDFAs()
+    {
+    }
+
+    protected virtual void InitParser()
+    {
+    }
+
+    /// <summary>The current token stream (the one <c>input</c> names).</summary>
+    protected SqlTokenStream tokenStream => input;
+
+    #endregion
+
+    #region Language
+
+    public virtual string LanguageName => "sql";
+
+    public virtual Guid ProviderId => Guid.Empty;
+
+    protected virtual Antlr.Runtime.BitSet SqlRecoverySet => null;
+
+    protected virtual int[][] SqlRecoveryPhraseSet => null;
+
+    protected virtual Antlr.Runtime.BitSet PlRecoverySet => null;
+
+    protected virtual Antlr.Runtime.BitSet FromQuerySet => null;
+
+    public override string SourceName => LanguageName;
+
+    protected virtual SyntaxSchema CreateSyntaxSchema()
+    {
+      return new SyntaxSchema();
+    }
+
+    protected virtual void Initialize()
+    {
+      BitSet recovery = SqlRecoverySet;
+      sqlRecoverySet = recovery != null ? (BitSet) recovery.Clone() : new BitSet();
+      sqlRecoverySet.Add(StatementDelimiter);
+      sqlValidTokens = (BitSet) sqlRecoverySet.Clone();
+    }
+
+    /// <summary>The rule a parse starts with; every language knows parseScript at least.</summary>
+    protected virtual Action GetParseRule(StartParseRule startRule)
+    {
+      throw new NotSupportedException($"The {LanguageName} parser has no start rule {startRule}.");
+    }
+
+    #endregion
+
+    #region Parse entry and results
+
+    public IList<SyntaxError> Errors => errors;
+
+    public ParseNode Root => root;
+
+    public IList<IDeclaration> Declarations => declarations;
+
+    public IList<CodeContextInfo> CodeContextList => codeContexts;
+
+    public IList<FormatAction> FormatActions => formatActions;
+
+    public ICollection<int> ExpectedTokens => expectedTokens;
+
+    public ParseOptions Options
+    {
+      get { return parseOptions; }
+      set { parseOptions = value ?? new ParseOptions(); }
+    }
+
+    /// <summary>Parses the whole input from the given rule; the errors and the tree are kept.</summary>
+    public void Parse(StartParseRule startRule)
+    {
+      Initialize();
+      Action rule = GetParseRule(startRule);
+      rule();
+      while (current != root)
+        CloseNode(false);
+      root.StartToken = 0;
+      root.StopToken = input.Count - 1;
+    }
+
+    #endregion
+
+    #region Matching
+
+    /// <summary>
+    /// Matches the next token against ttype (an identifier also takes a keyword that is not
+    /// reserved). A mismatch sets failed while backtracking, else raises the error the rule's
+    /// handler reports.
+    /// </summary>
+    protected void Match(IIntStream input, int ttype, BitSet follow, int[][] phraseFollow)
+    {
+      int la = input.LA(1);
+      if (la != ttype && ttype == Identifier && la != EOF && syntaxSchema.IsIdentifier(la, true))
+      {
+        ChangeTokenType(this.input.LT(1) as SqlToken, Identifier);
+        la = Identifier;
+      }
+      if (la == ttype)
+      {
+        input.Consume();
+        state.errorRecovery = false;
+        state.failed = false;
+        return;
+      }
+      if (state.backtracking > 0)
+      {
+        state.failed = true;
+        return;
+      }
+      base.Match(input, ttype, follow);
+    }
+
+    /// <summary>Consumes the token that matched a token set.</summary>
+    protected void NextToken(int[] checkArray)
+    {
+      input.Consume();
+    }
+
+    protected void NextToken()
+    {
+      input.Consume();
+    }
+
+    /// <summary>
+    /// The token type at k when that token can be read as an identifier here (an identifier, or a
+    /// keyword that is not reserved when the token after it may follow an identifier), else a value
+    /// no token has.
+    /// </summary>
+    protected int MetaIdentifier(int k, int[] followTokens)
+    {
+      int la = input.LA(k);
+      if (la == Identifier)
+        return la;
+      if (la == EOF || !syntaxSchema.IsIdentifier(la, true))
+        return NoIdentifier;
+      if (followTokens == null || followTokens.Length == 0 || Array.IndexOf(followTokens, input.LA(k + 1)) >= 0)
+        return la;
+      return NoIdentifier;
+    }
+
+    /// <summary>
+    /// The token type at k for a decision on it: a keyword the decision names stays itself, any
+    /// other keyword that may be an identifier reads as Identifier.
+    /// </summary>
+    protected int CheckIdentifier(int k, int[] keywords, int[] followTokens)
+    {
+      int la = input.LA(k);
+      if (la == EOF || la == Identifier)
+        return la;
+      if (keywords != null && Array.IndexOf(keywords, la) >= 0)
+        return la;
+      if (syntaxSchema.IsIdentifier(la, true))
+        return Identifier;
+      return la;
+    }
+
+    protected void ChangeTokenType(SqlToken token, int type)
+    {
+      if (token != null && backtracking == 0)
+        token.Type = type;
+    }
+
+    protected void ChangeTokenType(IToken token, int type, int k)
+    {
+      if (token != null && backtracking == 0)
+        token.Type = type;
+    }
+
+    /// <summary>Skips tokens until one of the given types (or the end).</summary>
+    protected void ConsumeUntil(IIntStream input, IEnumerable<int> tokenTypes)
+    {
+      HashSet<int> set = new HashSet<int>(tokenTypes);
+      int la = input.LA(1);
+      while (la != EOF && !set.Contains(la))
+      {
+        input.Consume();
+        la = input.LA(1);
+      }
+    }
+
+    #endregion
+
+    #region Errors and recovery
+
+    /// <summary>
+    /// A syntax error found by a decision: while backtracking it only fails the attempt, else it is
+    /// reported and the input skips to the next statement.
+    /// </summary>
+    protected virtual void ProcessSyntaxError(RecognitionException re)
+    {
+      if (state.backtracking > 0)
+      {
+        state.failed = true;
+        return;
+      }
+      ReportError(re);
+      Recover(input, re);
+    }
+
+    public override void ReportError(RecognitionException e)
+    {
+      if (state.backtracking > 0)
+      {
+        state.failed = true;
+        return;
+      }
+      base.ReportError(e);
+    }
+
+    public override void DisplayRecognitionError(string[] tokenNames, RecognitionException e)
+    {
+      IToken token = e.Token ?? input.LT(1);
+      int line = token != null ? token.Line : 1;
+      int column = token != null ? token.CharPositionInLine : 0;
+      errors.Add(new SyntaxError(line, column, GetErrorMessage(e, tokenNames), token));
+    }
+
+    public override string GetErrorMessage(RecognitionException e, string[] tokenNames)
+    {
+      IToken token = e.Token ?? input.LT(1);
+      string near = token == null || token.Type == EOF ? "end of input" : "'" + token.Text + "'";
+      MismatchedTokenException mte = e as MismatchedTokenException;
+      if (mte != null && mte.Expecting > 0)
+        return $"Syntax error near {near}: {TokenText(mte.Expecting)} expected.";
+      return $"Syntax error near {near}.";
+    }
+
+    protected virtual string TokenText(int type)
+    {
+      switch (type)
+      {
+        case Identifier:
+          return "identifier";
+        case StatementDelimiter:
+          return "';'";
+        case EOF:
+          return "end of input";
+      }
+      string[] names = TokenNames;
+      if (names != null && type >= 0 && type < names.Length)
+        return names[type];
+      return "token " + type;
+    }
+
+    /// <summary>Skips to the next statement delimiter (or a recovery range token).</summary>
+    public override void Recover(IIntStream input, RecognitionException re)
+    {
+      if (state.lastErrorIndex == input.Index)
+        input.Consume();
+      state.lastErrorIndex = input.Index;
+      BeginResync();
+      HashSet<int> stop = new HashSet<int> { StatementDelimiter };
+      if (recoveryRanges.Count > 0)
+        stop.UnionWith(recoveryRanges.Peek());
+      ConsumeUntil(input, stop);
+      EndResync();
+    }
+
+    protected void StartRecoveryRange(bool enabled, int[] tokens)
+    {
+      recoveryRanges.Push(enabled ? tokens ?? new int[0] : new int[0]);
+    }
+
+    protected void EndRecoveryRange()
+    {
+      if (recoveryRanges.Count > 0)
+        recoveryRanges.Pop();
+    }
+
+    /// <summary>Tries to go on after an error at a token of one of the given types.</summary>
+    protected bool TryRecoverOnToken(int k, params int[] tokens)
+    {
+      return Array.IndexOf(tokens, input.LA(1)) >= 0;
+    }
+
+    /// <summary>Completion support: the tokens allowed at k are noted when k reaches the caret.</summary>
+    protected void EmanateFollowTokens(int k, int[] checkArray, bool lookAhead, int[][] phraseArray)
+    {
+      if (checkArray == null || !AtCaret(k))
+        return;
+      expectedTokens.UnionWith(checkArray);
+    }
+
+    protected void EmanateFollowTokens(int k, BitSet follow, int[][] phraseFollow)
+    {
+      if (follow == null || !AtCaret(k))
+        return;
+      expectedTokens.UnionWith(follow.ToArray());
+    }
+
+    protected void ConfirmLookAheadTokens(int k, bool confirmed)
+    {
+      if (!confirmed && AtCaret(k))
+        expectedTokens.Clear();
+    }
+
+    protected void AddExpectedKeywords(int k, bool confirmed, int[] keywords)
+    {
+      AddExpectedKeywords(k, keywords);
+    }
+
+    protected void AddExpectedKeywords(int k, params int[] keywords)
+    {
+      if (AtCaret(k))
+        expectedTokens.UnionWith(keywords);
+    }
+
+    private bool AtCaret(int k)
+    {
+      if (parseOptions.Request != ParseRequest.CaretNavigation || backtracking > 0)
+        return false;
+      IToken token = input.LT(k < 0 ? 1 : k + 1);
+      if (token == null)
+        return false;
+      Point caret = parseOptions.Caret;
+      return token.Type == EOF || token.Line > caret.Y || token.Line == caret.Y && token.CharPositionInLine >= caret.X;
+    }
+
+    protected void ExecuteSynpredActions(IList<string> predicates)
+    {
+    }
+
+    /// <summary>Completion support: notes the parentheses contexts around a subquery.</summary>
+    protected void SubquerySnapshot(SqlComplete.CodeContexts open, SqlComplete.CodeContexts close)
+    {
+      if (backtracking == 0)
+        codeContexts.Add(new CodeContextInfo(0x20003U, open, TS(1)));
+    }
+
+    #endregion
+
+    #region Token positions and tracking
+
+    protected Point TS(int k)
+    {
+      SqlToken token = input.LT(k) as SqlToken;
+      return token == null ? Point.Empty : token.Start;
+    }
+
+    protected Point TE()
+    {
+      return TE(-1);
+    }
+
+    protected TextSpan GetTokenSpan(IToken token)
+    {
+      SqlToken sqlToken = token as SqlToken;
+      return sqlToken == null ? TextSpan.Empty : sqlToken.TextSpan;
+    }
+
+    protected Point TE(int k)
+    {
+      SqlToken token = input.LT(k) as SqlToken;
+      return token == null ? Point.Empty : token.End;
+    }
+
+    protected string TT(IToken token)
+    {
+      return token == null ? null : token.Text;
+    }
+
+    protected string TT(int k)
+    {
+      IToken token = input.LT(k);
+      return token == null ? null : token.Text;
+    }
+
+    protected TextSpan GetTokenSpan(int k)
+    {
+      return new TextSpan(TS(k), TE(k));
+    }
+
+    protected bool NeedTextStore => backtracking == 0;
+
+    protected void StartTrackTokens()
+    {
+      if (trackStart >= 0)
+        trackStarts.Push(trackStart);
+      trackStart = input.Index();
+      trackEnd = -1;
+    }
+
+    protected void EndTrackTokens()
+    {
+      trackEnd = input.Index() - 1;
+    }
+
+    protected string GetTrackedText(bool keepQuotes, bool keepSpaces, string separator)
+    {
+      if (trackStart < 0)
+        return string.Empty;
+      int end = trackEnd >= trackStart ? trackEnd : input.Index() - 1;
+      StringBuilder sb = new StringBuilder();
+      for (int i = trackStart; i <= end; i++)
+      {
+        string text = input.Get(i).Text ?? string.Empty;
+        if (!keepQuotes && text.Length > 1 && text[0] == '"' && text[text.Length - 1] == '"')
+          text = text.Substring(1, text.Length - 2).Replace("\"\"", "\"");
+        if (sb.Length > 0 && keepSpaces && separator != null)
+          sb.Append(separator);
+        sb.Append(text);
+      }
+      return sb.ToString();
+    }
+
+    protected string GetTrackedText(bool keepQuotes, bool keepSpaces)
+    {
+      return GetTrackedText(keepQuotes, keepSpaces, string.Empty);
+    }
+
+    protected string GetTrackedText()
+    {
+      return GetTrackedText(false, false, string.Empty);
+    }
+
+    protected TextSpan GetTrackedSpan(bool pop)
+    {
+      if (trackStart < 0)
+        return TextSpan.Empty;
+      int end = trackEnd >= trackStart ? trackEnd : input.Index() - 1;
+      SqlToken first = input.Get(trackStart) as SqlToken;
+      SqlToken last = input.Get(Math.Max(end, trackStart)) as SqlToken;
+      TextSpan span = new TextSpan(first != null ? first.Start : Point.Empty, last != null ? last.End : Point.Empty);
+      if (pop)
+        trackStart = trackStarts.Count > 0 ? trackStarts.Pop() : -1;
+      return span;
+    }
+
+    protected TextSpan GetTrackedSpan()
+    {
+      return GetTrackedSpan(false);
+    }
+
+    /// <summary>Joins the texts of the non-null parts (tokens or strings).</summary>
+    public static string Join(string separator, params object[] parts)
+    {
+      return string.Join(separator, parts.Where(p => p != null).Select(p => p is IToken t ? t.Text : p.ToString()));
+    }
+
+    #endregion
+
+    #region Tree
+
+    /// <summary>Opens a node of the given kind under the current one (not while backtracking).</summary>
+    protected bool CreateNode(int kind, bool statementOnly, VisibilityState visibility)
+    {
+      if (backtracking > 0)
+      {
+        nodeOpened.Push(false);
+        return false;
+      }
+      ParseNode node = new ParseNode(kind, current)
+      {
+        StartToken = input.Index(),
+        Visibility = visibility
+      };
+      current.Children.Add(node);
+      current = node;
+      nodeOpened.Push(true);
+      return true;
+    }
+
+    protected bool CreateNode(int kind, bool statementOnly, VisibilityState visibility, int[] stopTokens)
+    {
+      return CreateNode(kind, statementOnly, visibility);
+    }
+
+    protected bool CreateNode(int kind, bool statementOnly)
+    {
+      return CreateNode(kind, statementOnly, VisibilityState.Default);
+    }
+
+    protected bool CreateNode(int kind)
+    {
+      return CreateNode(kind, false, VisibilityState.Default);
+    }
+
+    /// <summary>Closes the node the matching CreateNode opened; gives it (as a scope), or null.</summary>
+    protected IScope CloseNode(bool remove)
+    {
+      if (nodeOpened.Count == 0)
+        return null;
+      if (!nodeOpened.Pop() || current == root)
+        return null;
+      ParseNode node = current;
+      node.StopToken = input.Index() - 1;
+      current = node.Parent;
+      if (remove)
+        current.Children.Remove(node);
+      return node;
+    }
+
+    protected void CloseNode()
+    {
+      CloseNode(false);
+    }
+
+    protected ParseNode CurrentNode => current;
+
+    protected bool CreateSelectNode(bool statementOnly)
+    {
+      return CreateNode(ParseNodeKinds.Select, statementOnly, VisibilityState.Default);
+    }
+
+    protected IScope CloseSelectNode()
+    {
+      ParseNode node = current;
+      bool opened = nodeOpened.Count > 0 && nodeOpened.Peek();
+      CloseNode(false);
+      return opened ? node : null;
+    }
+
+    protected bool CreateDdlNode(DdlAction action)
+    {
+      bool created = CreateNode(ParseNodeKinds.Ddl, false, VisibilityState.Default);
+      if (created)
+        current.DdlAction = action;
+      return created;
+    }
+
+    protected void ScriptItemInit()
+    {
+    }
+
+    protected void ScriptItemFinally()
+    {
+    }
+
+    #endregion
+
+    #region Actions (declarations, code contexts, node data)
+
+    /// <summary>
+    /// Runs a parser action. The high word of the code names its group: 2 code contexts,
+    /// 4 declarations, 7 node data (the low word says which), 10 and 11 scopes and references.
+    /// Nothing is done while backtracking.
+    /// </summary>
+    protected IDeclaration Do(uint action, params object[] args)
+    {
+      if (backtracking > 0)
+        return null;
+      args = args ?? new object[0];
+      switch (action >> 16)
+      {
+        case 2:
+          codeContexts.Add(new CodeContextInfo(action, args.OfType<SqlComplete.CodeContexts>().FirstOrDefault(), args.OfType<Point>().FirstOrDefault()));
+          return null;
+        case 4:
+          {
+            string name = args.OfType<string>().FirstOrDefault();
+            if (name == null)
+              return null;
+            DeclarationType type = args.OfType<DeclarationType>().FirstOrDefault();
+            TextSpan span = args.OfType<TextSpan>().FirstOrDefault();
+            ParsedDeclaration declaration = new ParsedDeclaration(name, type, span, action);
+            declarations.Add(declaration);
+            current.Declarations.Add(declaration);
+            return declaration;
+          }
+        case 7:
+          if (current != root)
+            current.Actions.Add(new NodeAction(action, args));
+          if (current != root && args.Length > 0 && args[0] is string text && current.Name == null)
+            current.Name = text;
+          return null;
+        default:
+          if (current != root)
+            current.Actions.Add(new NodeAction(action, args));
+          return null;
+      }
+    }
+
+    protected T Do<T>(uint action, params object[] args)
+    {
+      object result = Do(action, args);
+      return result is T ? (T) result : default(T);
+    }
+
+    protected IDeclaration Do(int action, params object[] args)
+    {
+      return Do((uint) action, args);
+    }
+
+    /// <summary>Notes a property of the data type being parsed on the current node.</summary>
+    protected void AddTypeProperty(DataTypeModelProperty property, object value)
+    {
+      if (backtracking > 0 || current == root)
+        return;
+      current.Actions.Add(new NodeAction(0x70000U, new object[] { property, value is Antlr.Runtime.IToken t ? t.Text : value }));
+    }
+
+    /// <summary>Declares an alias of the given kind for the tokens just tracked.</summary>
+    protected void AddAlias(AliasType type)
+    {
+      if (backtracking > 0)
+        return;
+      string name = TT(-1);
+      if (!string.IsNullOrEmpty(name))
+        Do(262192U, name, DeclarationType.Alias, GetTokenSpan(-1));
+    }
+
+    /// <summary>
+    /// A predicate between two readings of a parenthesised FROM item: the first rule is tried
+    /// speculatively and, when it fits, parsed; else the alternative is parsed. failed tells
+    /// whether either fitted.
+    /// </summary>
+    protected void EnclosedTableSourcePredicate(Action first, Action alternative, bool subquery)
+    {
+      int start = input.Mark();
+      backtracking++;
+      first();
+      bool fits = !failed;
+      input.Rewind(start);
+      failed = false;
+      backtracking--;
+      if (fits)
+      {
+        if (backtracking > 0)
+          first();
+        return;
+      }
+      if (alternative == null)
+      {
+        failed = backtracking > 0;
+        return;
+      }
+      if (backtracking > 0)
+        alternative();
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,57 @@
+using System.Drawing;
+using Antlr.Runtime;
+using Devart.Shell;
+
+namespace Devart.SytaTor.LanguageService
+{
+  /// <summary>
+  /// A token of a SQL text: the ANTLR token plus where it starts and ends in the text
+  /// (X = zero-based column, Y = one-based line).
+  /// </summary>
+  public class SqlToken : CommonToken
+  {
+    public SqlToken(int type, string text, int startIndex, int line, int column)
+      : base(type, text)
+    {
+      StartIndex = startIndex;
+      StopIndex = startIndex + (text ?? string.Empty).Length - 1;
+      Line = line;
+      CharPositionInLine = column;
+      Channel = TokenChannels.Default;
+    }
+
+    /// <summary>True for white space and comments: the lexer keeps them, the parser skips them.</summary>
+    public bool IsHidden => Channel == TokenChannels.Hidden;
+
+    public Point Start => new Point(CharPositionInLine, Line);
+
+    /// <summary>The position just after the last character of the token.</summary>
+    public Point End
+    {
+      get
+      {
+        string text = Text ?? string.Empty;
+        int line = Line;
+        int column = CharPositionInLine;
+        foreach (char c in text)
+        {
+          if (c == '\n')
+          {
+            line++;
+            column = 0;
+          }
+          else
+            column++;
+        }
+        return new Point(column, line);
+      }
+    }
+
+    public TextSpan TextSpan => new TextSpan(Start, End);
+
+    public override string ToString()
+    {
+      return $"[{Type}] '{Text}' {Line}:{CharPositionInLine}";
+    }
+  }
+}

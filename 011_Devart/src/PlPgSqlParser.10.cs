@@ -4,7 +4,6 @@ using IToken = Antlr.Runtime.IToken;
 using CommonToken = Antlr.Runtime.CommonToken;
 using CommonTree = Antlr.Runtime.Tree.CommonTree;
 using ITreeNodeStream = Antlr.Runtime.Tree.ITreeNodeStream;
-using TreeNodeStream = Antlr.Runtime.Tree.TreeNodeStream;
 using RecognitionException = Antlr.Runtime.RecognitionException;
 using MissingTokenException = Antlr.Runtime.MissingTokenException;
 using UnwantedTokenException = Antlr.Runtime.UnwantedTokenException;

@@ -1,19 +1,9 @@
 using Antlr.Runtime;
 using Devart.SytaTor;
 
-using ANTLRParserUtils = Devart.SytaTor.SyntaxParserFramework.ANTLRParserUtils;
 using SCRIPT_SCOPE_TYPE = Devart.SytaTor.DeclarationRepository.ScriptScopeType;
-using SCRIPT_ELEMENT_FLAGS = Devart.SytaTor.DeclarationHighlighting.ScriptElementFlags;
-using SCRIPT_ELEMENT_BITS = Devart.SytaTor.DeclarationHighlighting.ScriptElementBits;
-using VAR_KIND = Devart.SytaTor.DeclarationRepository.VariableKind;
-using DATATYPE = Devart.SytaTor.DeclarationRepository.DbDataType;
-using ROUTINE_KIND = Devart.SytaTor.DeclarationRepository.RoutineKind;
 using DECLARATION_TYPE = Devart.SytaTor.DeclarationRepository.DeclarationType;
-using ALIAS_KIND = Devart.SytaTor.SemanticAnalyzer.AliasKind;
 
-using SUFFIX_PREFIX_TYPE = Devart.SytaTor.SemanticAnalyzer.SuffixPrefixType;
-using EXPR_TYPE = Devart.SytaTor.SemanticAnalyzer.ExpressionType;
-using EXPR_FLAGS = Devart.SytaTor.SemanticAnalyzer.ExpressionFlags;
 using CODE_CONTEXTS = Devart.SytaTor.SqlComplete.CodeContexts;
 
 namespace Devart.SytaTor.LanguageService.PgSql;

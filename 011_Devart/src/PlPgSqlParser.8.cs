@@ -1,5 +1,3 @@
-using W=Devart.Shell.SourceLog.LogWriter;
-using V=Devart.Shell.SourceLog.SourceLogVerboseLevel;
 using A=Antlr.Runtime;
 using S=System.Runtime.InteropServices;
 using I=System;
@@ -8,7 +6,7 @@ using Devart.SytaTor;
 using Devart.Shell;
 
 
-using System.Runtime.InteropServices;using Devart.SytaTor.SyntaxEditor.Antlr;
+using System.Runtime.InteropServices;
 
 namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

@@ -84,7 +84,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // selects the scale branch, and any other token goes straight to the closing ')'.
             var num = 2;
             var lookAhead = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1271, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1271, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
             if (lookAhead == 78)
                 num = 1;
             else if (this.recoveryMode == SyntaxErrorRecoveryMode.PartialAstBuilding)
@@ -223,7 +223,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         try
         {
             var altNum = 4;
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1272, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1272, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
             switch (this.input.LA(1))
             {
                 case 711:
@@ -308,7 +308,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         try
         {
             var altNum = 3;
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1273, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1273, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
             switch (this.input.LA(1))
             {
                 case 711:
@@ -341,7 +341,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     // returned text.
                     var num = 2;
                     var lookAhead = this.input.LA(1);
-                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1274, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1274, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                     if (lookAhead == 74)
                         num = 1;
                     else if (this.recoveryMode == SyntaxErrorRecoveryMode.PartialAstBuilding)
@@ -468,7 +468,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             }
             var num = 2;
             var lookAhead1 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1277, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_445);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1277, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_445);
             if (lookAhead1 == 74)
                 num = 1;
             else if (this.recoveryMode == SyntaxErrorRecoveryMode.PartialAstBuilding)
@@ -484,14 +484,14 @@ public partial class RedShiftPlParser : PgSqlParserBase
             }
             var num1 = 2;
             var lookAhead2 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1278, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_446);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1278, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_446);
             // With 2379 the suffix is entered only if the second token ahead is 2231, so 2379
             // followed by anything else leaves the suffix for the caller. With 2382 the suffix is
             // entered on that single token.
             if (lookAhead2 == 2379)
             {
                 var lookAhead3 = this.input.LA(2);
-                this.EmanateFollowTokens(1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1279, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_447);
+                this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1279, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_447);
                 if (lookAhead3 == 2231)
                     num1 = 1;
                 else if (this.recoveryMode == SyntaxErrorRecoveryMode.PartialAstBuilding)
@@ -576,7 +576,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // 3. That alternative matches nothing, so a bare interval keyword is accepted.
             var num = 3;
             var lookAhead = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1281, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1281, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
             switch (lookAhead)
             {
                 case 74:
@@ -611,7 +611,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     // and only the keyword text is returned.
                     var num1 = 2;
                     var lookAhead1 = this.input.LA(1);
-                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1282, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1282, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                     switch (lookAhead1)
                     {
                         case 753:
@@ -649,7 +649,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         return value;
                     var num2 = 2;
                     var lookAhead2 = this.input.LA(1);
-                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (uint[])null : RedShiftPlParser.CHECK_ARRAY_1283, true, this.suppressEmanateTokens ? (string[])null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+                    this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_1283, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                     if (lookAhead2 == 74)
                         num2 = 1;
                     else if (this.recoveryMode == SyntaxErrorRecoveryMode.PartialAstBuilding)

@@ -8,6 +8,7 @@ OUT = os.path.join(SRC, 'Devart', 'SytaTor', 'LanguageService', 'PgSql', 'Genera
 groups = json.load(open(os.path.join(HERE, 'parsers.json')))
 tok_src = open(os.path.join(SRC, 'Devart/SytaTor/LanguageService/PgSql/PgSqlTokens.cs')).read()
 TOKENS = {m.group(1).lower(): m.group(1) for m in re.finditer(r'const int (\w+) = \d+', tok_src)}
+TOKENS_EXACT = set(TOKENS.values())
 SYMBOLS = {
  'COMMA': 'Comma', 'LPAREN': 'LeftParenthesis', 'LEFT_PAREN': 'LeftParenthesis', 'PARENT_OPEN': 'LeftParenthesis',
  'LeftPar': 'LeftParenthesis', 'OPEN_PAREN': 'LeftParenthesis', 'L_PAREN': 'LeftParenthesis',
@@ -16,7 +17,7 @@ SYMBOLS = {
  'DOT': 'Dot', 'PERIOD_CHAR': 'PercentSign', 'ASTERISK': 'Asterisk', 'EQ': 'Equal', 'PERCENT_CHAR': 'Array',
  'BRACKET_IN_CHAR': 'LeftSquareBracket', 'L_BRAK': 'LeftSquareBracket', 'OPEN_BRACKET': 'LeftSquareBracket',
  'R_BRAK': 'RightSquareBracket', 'CLOSE_BRACKET': 'RightSquareBracket', 'SEMI': None, 'COLON': 'Colon',
- 'KW_CUME': 'Cume_dist', 'Comma': 'Comma',
+ 'KW_CUME': 'Cume_dist', 'Comma': 'Comma', 'S_CLOSE_BRACKET': 'RightSquareBracket', 'S_OPEN_BRACKET': 'LeftSquareBracket', 'S_EQUALS': 'Equal', 'S_COMMA': 'Comma',
 }
 GENERIC = {'DOLLAR': 'Delimiter', 'SEMI': 'StatementDelimiter'}
 log = open(sys.argv[1]).read()
@@ -32,9 +33,16 @@ def target(name):
     m = re.match(r'^(?:KW|T|K)(\d+)$', name)
     if m:
         return m.group(1)
+    if name in TOKENS_EXACT:
+        return 'PgSqlTokens.' + name
+    if name == 'OpenParenthesis':
+        return 'PgSqlTokens.LeftParenthesis'
+    if name == 'CloseParenthesis':
+        return 'PgSqlTokens.RightParenthesis'
     if not re.match(r'^[A-Z][A-Z0-9_]*$', name):
         return None
-    rest = re.sub(r'^(K_|KW_|T_|TOK_|COL_)', '', name)
+    rest = re.sub(r'^(K_|KW_|T_|TOK_|COL_|BK_|S_)', '', name)
+    rest = re.sub(r'_P$', '', rest)
     for cand in (rest, name):
         if cand.lower() in TOKENS:
             return 'PgSqlTokens.' + TOKENS[cand.lower()]

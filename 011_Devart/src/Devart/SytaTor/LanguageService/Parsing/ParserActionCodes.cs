@@ -97,6 +97,66 @@ namespace Devart.SytaTor.LanguageService
     public const uint DeclareObject = 0x40030;
   }
 
+  public static class TokenConstants
+  {
+    public const int EOF = -1;
+    public const int EOR = 1;
+    public const int BLOCK_COMMENT = SqlParser.BlockComment;
+  }
+
+  public static class FormatActionType
+  {
+    public const uint NoReformat = 0x20009;
+    public const uint EndConstruction = 0x2000A;
+  }
+
+  public enum Operation : uint
+  {
+    CreateColumn = 0x40030,
+    CreateCteName = 0x40033,
+    FinishName = 0x40034,
+    StartScope = 0xA0003,
+    FinishScope = 0xA0004,
+    SubQueryEnclosed = 0xA0006
+  }
+
+  [System.Flags]
+  public enum ExtendedCodeElementKind : uint
+  {
+    DeclaredName = 0x40030,
+    Remark = 0x0100
+  }
+
+  public static class ScriptNodeType
+  {
+    public const int DataChangeStatement = 5;
+  }
+
+  public static class ScriptFormatOptionType
+  {
+    public const int SelectListDelimiter = 20;
+  }
+
+  public static class FormattingPoint
+  {
+    public const int Insert = 21;
+  }
+
+  /// <summary>Phrase tables written as groups of tables (the 3.0 generator's dependency form).</summary>
+  public static class ConversionHelper
+  {
+    public static int[][] UnwrapDependencyArray(int[][][] groups)
+    {
+      System.Collections.Generic.List<int[]> rows = new System.Collections.Generic.List<int[]>();
+      foreach (int[][] group in groups)
+      {
+        if (group != null)
+          rows.AddRange(group);
+      }
+      return rows.ToArray();
+    }
+  }
+
   public static class FormatPoints
   {
     public const int Comment = 11;

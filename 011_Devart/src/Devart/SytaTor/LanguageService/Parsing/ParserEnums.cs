@@ -520,6 +520,7 @@ namespace Devart.SytaTor.DeclarationRepository
     SubQuery,
     Table,
     cteStatement,
+    DeclareTables,
   }
 
 }
@@ -707,6 +708,7 @@ namespace Devart.SytaTor.SqlComplete
     WindowOrderByClause,
     WindowPartition,
     indexOrClusterColumn,
+    Variables,
   }
 
 }

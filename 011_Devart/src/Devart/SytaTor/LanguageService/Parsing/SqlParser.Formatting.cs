@@ -204,6 +204,11 @@ namespace Devart.SytaTor.LanguageService
       Record(FormatActionKind.Hook, "EndFormatValuesClause");
     }
 
+    protected void EnclosedSubqueryFormattingFinished()
+    {
+      Record(FormatActionKind.Hook, "EnclosedSubqueryFormattingFinished");
+    }
+
     protected virtual bool StartFormatEventList()
     {
       return CanFormat;

@@ -103,5 +103,10 @@ namespace Devart.SytaTor.LanguageService
     protected void StartTypeDefinition() { Record(FormatActionKind.Hook, "StartTypeDefinition"); }
     protected bool StartWhereFormatting() { Record(FormatActionKind.Hook, "StartWhereFormatting"); return CanFormat; }
     protected bool StartWhereFormatting(bool arg0) { Record(FormatActionKind.Hook, "StartWhereFormatting"); return CanFormat; }
+    protected void EndFormatInto() { Record(FormatActionKind.Hook, "EndFormatInto"); }
+    protected void EndFormatIntoVariableList(object arg0, Action arg1) { Record(FormatActionKind.Hook, "EndFormatIntoVariableList"); }
+    protected void FormatBlockBody() { Record(FormatActionKind.Hook, "FormatBlockBody"); }
+    protected void StartFormatInto() { Record(FormatActionKind.Hook, "StartFormatInto"); }
+    protected bool StartFormatIntoVariableList() { Record(FormatActionKind.Hook, "StartFormatIntoVariableList"); return CanFormat; }
   }
 }

@@ -98,6 +98,35 @@ namespace Devart.SytaTor.LanguageService
     /// <summary>Set to stop a parse after the current statement (completion needs no more).</summary>
     protected bool BreakParsing;
 
+    /// <summary>A follow set written as 32-bit words (the 3.0 tables); later arrays add further words.</summary>
+    protected static BitSet BitSetOf(uint[] words, params uint[][] more)
+    {
+      List<int> members = new List<int>();
+      int bit = 0;
+      foreach (uint[] part in new[] { words }.Concat(more))
+      {
+        foreach (uint word in part)
+        {
+          for (int i = 0; i < 32; i++)
+          {
+            if ((word & (1u << i)) != 0)
+              members.Add(bit + i);
+          }
+          bit += 32;
+        }
+      }
+      return new BitSet(members);
+    }
+
+    /// <summary>The 3.0 generator's DFA helpers the grammars still call.</summary>
+    protected static class DFA
+    {
+      /// <summary>Completion support: which phrase of the rule element is being predicted.</summary>
+      public static void SetCurrentRuleElementPhraseNumber(int number)
+      {
+      }
+    }
+
     /// <summary>A phrase row: the values it is made of.</summary>
     protected static int[] ENCODE_PHRASE(params int[] values)
     {
@@ -301,6 +330,12 @@ namespace Devart.SytaTor.LanguageService
       base.Match(input, ttype, follow);
     }
 
+    /// <summary>Match, for a token the formatter treats on its own (a list separator).</summary>
+    protected void MatchFormat(IIntStream input, int ttype, BitSet follow, int[][] phraseFollow)
+    {
+      Match(input, ttype, follow, phraseFollow);
+    }
+
     /// <summary>Consumes the token that matched a token set.</summary>
     protected void NextToken(int[] checkArray)
     {
@@ -447,9 +482,9 @@ namespace Devart.SytaTor.LanguageService
       EndResync();
     }
 
-    protected void StartRecoveryRange(bool enabled, int[] tokens)
+    protected void StartRecoveryRange(bool useActions, params int[] tokens)
     {
-      recoveryRanges.Push(enabled ? tokens ?? new int[0] : new int[0]);
+      recoveryRanges.Push(tokens ?? new int[0]);
     }
 
     protected void EndRecoveryRange()
@@ -465,7 +500,7 @@ namespace Devart.SytaTor.LanguageService
     }
 
     /// <summary>Completion support: the tokens allowed at k are noted when k reaches the caret.</summary>
-    protected void EmanateFollowTokens(int k, int[] checkArray, bool lookAhead, int[][] phraseArray)
+    protected void EmanateFollowTokens(int k, int[] checkArray, bool doAdjust, int[][] phraseArray)
     {
       if (checkArray == null || !AtCaret(k))
         return;
@@ -479,21 +514,33 @@ namespace Devart.SytaTor.LanguageService
       expectedTokens.UnionWith(follow.ToArray());
     }
 
-    protected void ConfirmLookAheadTokens(int k, bool confirmed)
+    /// <summary>Completion support: far = false rejects the tokens offered for k (no alternative fits).</summary>
+    protected void ConfirmLookAheadTokens(int k = -1, bool far = true, bool doAdjust = true)
     {
-      if (!confirmed && AtCaret(k))
+      if (!(far && doAdjust) && AtCaret(k))
         expectedTokens.Clear();
     }
 
-    protected void AddExpectedKeywords(int k, bool confirmed, int[] keywords)
+    protected object AddExpectedKeywords(int k, bool confirmed, int[] keywords)
     {
-      AddExpectedKeywords(k, keywords);
+      return AddExpectedKeywords(k, keywords);
     }
 
-    protected void AddExpectedKeywords(int k, params int[] keywords)
+    /// <summary>Offers the keywords at k (completion); gives back what was added, for RemoveExpectedKeywords.</summary>
+    protected object AddExpectedKeywords(int k, params int[] keywords)
     {
-      if (AtCaret(k))
-        expectedTokens.UnionWith(keywords);
+      if (!AtCaret(k))
+        return null;
+      int[] added = keywords.Where(t => !expectedTokens.Contains(t)).ToArray();
+      expectedTokens.UnionWith(added);
+      return added;
+    }
+
+    protected void RemoveExpectedKeywords(object added)
+    {
+      int[] tokens = added as int[];
+      if (tokens != null)
+        expectedTokens.ExceptWith(tokens);
     }
 
     private bool AtCaret(int k)
@@ -633,7 +680,7 @@ namespace Devart.SytaTor.LanguageService
     #region Tree
 
     /// <summary>Opens a node of the given kind under the current one (not while backtracking).</summary>
-    protected bool CreateNode(int kind, bool statementOnly, VisibilityState visibility)
+    protected bool CreateNode(int kind, bool extendedItem, VisibilityState visibility)
     {
       if (backtracking > 0)
       {
@@ -667,7 +714,7 @@ namespace Devart.SytaTor.LanguageService
     }
 
     /// <summary>Closes the node the matching CreateNode opened; gives it (as a scope), or null.</summary>
-    protected IScope CloseNode(bool remove)
+    protected IScope CloseNode(bool bringIntoView)
     {
       if (nodeOpened.Count == 0)
         return null;
@@ -676,8 +723,6 @@ namespace Devart.SytaTor.LanguageService
       ParseNode node = current;
       node.StopToken = input.Index() - 1;
       current = node.Parent;
-      if (remove)
-        current.Children.Remove(node);
       return node;
     }
 
@@ -688,9 +733,9 @@ namespace Devart.SytaTor.LanguageService
 
     protected ParseNode CurrentNode => current;
 
-    protected bool CreateSelectNode(bool statementOnly)
+    protected bool CreateSelectNode(bool query)
     {
-      return CreateNode(ParseNodeKinds.Select, statementOnly, VisibilityState.Default);
+      return CreateNode(ParseNodeKinds.Select, false, VisibilityState.Default);
     }
 
     protected IScope CloseSelectNode()
@@ -720,6 +765,35 @@ namespace Devart.SytaTor.LanguageService
     #endregion
 
     #region Actions (declarations, code contexts, node data)
+
+    protected const uint AddDeclaration = 0x40030;
+    protected const uint FromItem = 0x40030;
+    protected const uint EndFromItem = 0x40035;
+    protected const uint EnsureContext = 0x20003;
+    protected const uint ContextBegin = 0x20003;
+    protected const uint ContextEnd = 0x20005;
+    protected const uint DbSetScriptCodeContext = 0x20003;
+    protected const uint DbRestoreScriptCodeContext = 0x20005;
+    protected const uint FormatPossibleColumn = 0x70011;
+    protected const uint ScriptModelStateSetValue = 0xA0007;
+    protected const uint ScriptModelStateRestoreValue = 0xA0008;
+
+    private readonly List<string> variables = new List<string>();
+
+    /// <summary>The PL/pgSQL variables declared so far in the block being parsed.</summary>
+    public IList<string> Variables => variables;
+
+    protected void AddVariable(string name)
+    {
+      if (backtracking == 0 && !string.IsNullOrEmpty(name))
+        variables.Add(name);
+    }
+
+    protected void ClearVariables()
+    {
+      if (backtracking == 0)
+        variables.Clear();
+    }
 
     /// <summary>
     /// Runs a parser action. The high word of the code names its group: 2 code contexts,

@@ -22,7 +22,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				int LA11827_0 = input.LA(1);
 				// The follow-token sets are emitted before the decision so completion can offer
 				// every token valid at this point, even when the optional name is absent.
-				EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_622, true, suppressEmanateTokens ? null : PHRASE_ARRAY_239);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_622, true, suppressEmanateTokens ? null : PHRASE_ARRAY_239);
 
 				if ( (LA11827_0 == 640) )
 				{
@@ -57,7 +57,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				if (failed) return ;
 				int alt11829=2;
 				int LA11829_0 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_623, true, suppressEmanateTokens ? null : PHRASE_ARRAY_240);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_623, true, suppressEmanateTokens ? null : PHRASE_ARRAY_240);
 
 				// Token 1791 can begin either the constraint definition (1791 1803) or the
 				// optional properties; it selects the properties only when the second token is
@@ -65,7 +65,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				if ( (LA11829_0 == 1791) )
 				{
 				    int LA11829_2 = input.LA(2);
-				    EmanateFollowTokens(1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_624, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				    EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_624, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 				    if ( (LA11829_2 == 775) )
 				    {
@@ -142,7 +142,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 			try {
 				int alt11828=8;
 
-				EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_625, true, suppressEmanateTokens ? null : PHRASE_ARRAY_241);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_625, true, suppressEmanateTokens ? null : PHRASE_ARRAY_241);
 
 				int LA11828_0 = input.LA(1);
 
@@ -175,17 +175,17 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				    // Token 1090 opens both an identity option and a stored computed option, so up
 				    // to three more tokens are read before choosing between them.
 				    int LA11828_7 = input.LA(2);
-				    EmanateFollowTokens(1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_626, true, suppressEmanateTokens ? null : PHRASE_ARRAY_242);
+				    EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_626, true, suppressEmanateTokens ? null : PHRASE_ARRAY_242);
 
 				    if ( (LA11828_7 == 149) )
 				    {
 				        int LA11828_8 = input.LA(3);
-				        EmanateFollowTokens(2, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_627, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				        EmanateFollowTokens(2, suppressEmanateTokens ? null : CHECK_ARRAY_627, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 				        if ( (LA11828_8 == 235) )
 				        {
 				            int LA11828_9 = input.LA(4);
-				            EmanateFollowTokens(3, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_628, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				            EmanateFollowTokens(3, suppressEmanateTokens ? null : CHECK_ARRAY_628, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 				            // After 1090 149 235, a following 1247 selects the identity option and
 				            // a following 74 selects the computed option; no other token is
@@ -246,7 +246,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					{
 					int alt11830=2;
 					int LA11830_0 = input.LA(1);
-					EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_629, true, suppressEmanateTokens ? null : PHRASE_ARRAY_243);
+					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_629, true, suppressEmanateTokens ? null : PHRASE_ARRAY_243);
 
 					if ( (LA11830_0 == 1791) )
 					{
@@ -295,7 +295,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					Match(input,2325,FOLLOW_2325_in_columnConstraintDefinition11877, PHRASE_FOLLOW_2325_in_columnConstraintDefinition11877); if (failed) return ;
 					int alt11833=2;
 					int LA11833_0 = input.LA(1);
-					EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_630, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_630, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 					if ( (LA11833_0 == 1259 || LA11833_0 == 2379) )
 					{
@@ -328,7 +328,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					Match(input,1645,FOLLOW_1645_in_columnConstraintDefinition11887, PHRASE_FOLLOW_1645_in_columnConstraintDefinition11887); if (failed) return ;
 					int alt11834=2;
 					int LA11834_0 = input.LA(1);
-					EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_631, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_631, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 					if ( (LA11834_0 == 1259 || LA11834_0 == 2379) )
 					{
@@ -436,7 +436,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				Match(input,1090,FOLLOW_1090_in_identityOption11945, PHRASE_FOLLOW_1090_in_identityOption11945); if (failed) return ;
 				int alt11839=2;
 				int LA11839_0 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_632, true, suppressEmanateTokens ? null : PHRASE_ARRAY_244);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_632, true, suppressEmanateTokens ? null : PHRASE_ARRAY_244);
 
 				switch ( LA11839_0 )
 				{
@@ -477,7 +477,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				Match(input,1247,FOLLOW_1247_in_identityOption11959, PHRASE_FOLLOW_1247_in_identityOption11959); if (failed) return ;
 				int alt11840=2;
 				int LA11840_0 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_633, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_633, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 				if ( (LA11840_0 == 74) )
 				{
@@ -500,7 +500,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					{
 					    int alt11841=2;
 					    int LA11841_0 = input.LA(1);
-					    EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_634, true, suppressEmanateTokens ? null : PHRASE_ARRAY_245);
+					    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_634, true, suppressEmanateTokens ? null : PHRASE_ARRAY_245);
 
 					    switch ( LA11841_0 )
 					    {
@@ -616,7 +616,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				Match(input,75,FOLLOW_75_in_checkConstraint12015, PHRASE_FOLLOW_75_in_checkConstraint12015); if (failed) return ;
 				int alt11842=2;
 				int LA11842_0 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? (System.Collections.BitArray[])null : CHECK_ARRAY_635, true, suppressEmanateTokens ? null : PHRASE_ARRAY_246);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_635, true, suppressEmanateTokens ? null : PHRASE_ARRAY_246);
 
 				if ( (LA11842_0 == 1773) )
 				{

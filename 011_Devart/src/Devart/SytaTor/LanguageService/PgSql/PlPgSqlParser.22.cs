@@ -9,7 +9,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
   /// ANTLR grammar rules for the PlPgSqlParser parser
   /// </summary>
 
-	[GuidAttribute("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
   public partial class PlPgSqlParser : PgSqlParserBase
   {
     public void queryStart()

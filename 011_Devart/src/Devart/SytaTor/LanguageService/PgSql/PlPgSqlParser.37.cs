@@ -38,58 +38,58 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		/// PHRASE_FOLLOW_* array with the same name lists the same follow candidates as completion
 		/// phrases, one per row.
 		/// </summary>
-		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_substringArgs26082 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_substringArgs26082 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_74_in_substringArgs26082 = new int[][]{new int[]{2285}, new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringArgs26088 = new BitSet(new uint[]{1090520064u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringArgs26088 = BitSetOf(new uint[]{1090520064u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringArgs26088 = new int[][]{new int[]{202}, new int[]{2308}, new int[]{4018}, new int[]{540}, new int[]{343}, new int[]{197}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_substringOptions_in_substringArgs26090 = new BitSet(new uint[]{0u, 0u, 0u, 33554432u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_substringOptions_in_substringArgs26090 = BitSetOf(new uint[]{0u, 0u, 0u, 33554432u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_substringOptions_in_substringArgs26090 = new int[][]{new int[]{75}, new int[]{1926}, new int[]{3311}, new int[]{3315}, new int[]{3326}, new int[]{2332}, new int[]{3328}, new int[]{688}, new int[]{3332}, new int[]{1187}, new int[]{3249}, new int[]{1077}, new int[]{3309}, new int[]{1043}, new int[]{746}, new int[]{972}, new int[]{3246}, new int[]{3330}, new int[]{3344}, new int[]{4026}, new int[]{4095}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_substringArgs26094 = new BitSet(new uint[]{2u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_substringArgs26094 = BitSetOf(new uint[]{2u});
 		/// <summary>
 		/// EOF marks a position after which nothing more is required inside this rule.
 		/// </summary>
 		public static readonly int[][] PHRASE_FOLLOW_75_in_substringArgs26094 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_substringOptions26105 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_substringOptions26105 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1075_in_substringOptions26105 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26107 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26107 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26107 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26110 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26110 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1065_in_substringOptions26110 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26112 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26112 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26112 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26119 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26119 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1065_in_substringOptions26119 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26121 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26121 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26121 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26126 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26126 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_78_in_substringOptions26126 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26128 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26128 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26128 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26131 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26131 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_78_in_substringOptions26131 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26133 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26133 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26133 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_trimArgs26152 = new BitSet(new uint[]{18952160u, 4294918144u, 32768u, 0u, 32768u, 19697536u, 545260034u, 4u, 2406029296u, 16449u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_trimArgs26152 = BitSetOf(new uint[]{18952160u, 4294918144u, 32768u, 0u, 32768u, 19697536u, 545260034u, 4u, 2406029296u, 16449u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_74_in_trimArgs26152 = new int[][]{new int[]{2285}, new int[]{417}, new int[]{175}, new int[]{419}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_trimArgs26156 = new BitSet(new uint[]{17695008u, 1073413056u, 32768u, 0u, 32768u, 52222u, 2764544u, 2147483648u, 2215550888u, 16384u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_trimArgs26156 = BitSetOf(new uint[]{17695008u, 1073413056u, 32768u, 0u, 32768u, 52222u, 2764544u, 2147483648u, 2215550888u, 16384u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
 		public static readonly int[][] PHRASE_FOLLOW_set_in_trimArgs26156 = new int[][]{new int[]{10751}, new int[]{14359}, new int[]{18938}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_internalTrimArgs_in_trimArgs26171 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_internalTrimArgs_in_trimArgs26171 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_internalTrimArgs_in_trimArgs26171 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_trimArgs26175 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_trimArgs26175 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_75_in_trimArgs26175 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26186 = new BitSet(new uint[]{1090520066u, 2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26186 = BitSetOf(new uint[]{1090520066u, 2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26186 = new int[][]{new int[]{202}, new int[]{2308}, new int[]{4018}, new int[]{540}, new int[]{343}, new int[]{197}, new int[]{EOF}, new int[]{75}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_internalTrimArgs26189 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_internalTrimArgs26189 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
 		public static readonly int[][] PHRASE_FOLLOW_set_in_internalTrimArgs26189 = new int[][]{new int[]{2285}, new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26197 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26197 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26197 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_internalTrimArgs26204 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_internalTrimArgs26204 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1075_in_internalTrimArgs26204 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26206 = new BitSet(new uint[]{1073743872u, 2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26206 = BitSetOf(new uint[]{1073743872u, 2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26206 = new int[][]{new int[]{202}, new int[]{2308}, new int[]{4018}, new int[]{343}, new int[]{197}, new int[]{EOF}, new int[]{78}, new int[]{75}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_internalTrimArgs26209 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_internalTrimArgs26209 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_78_in_internalTrimArgs26209 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26211 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26211 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26211 = new int[][]{new int[]{EOF}};
 
 		/// <summary>

@@ -6,7 +6,6 @@ using Devart.SytaTor.DeclarationRepository;
 using Devart.Shell;
 using IToken = Antlr.Runtime.IToken;
 using DebuggerNonUserCodeAttribute = System.Diagnostics.DebuggerNonUserCodeAttribute;
-using FormatVersion = Devart.SytaTor.LanguageService.Core.StateStorage.FormatVersion;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

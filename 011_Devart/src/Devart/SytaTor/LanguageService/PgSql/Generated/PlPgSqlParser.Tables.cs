@@ -2900,6 +2900,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_82_in_forLoopTarget815 = new BitSet();
     public static readonly BitSet FOLLOW_82_in_indexColumnIdentifier10271 = new BitSet();
     public static readonly BitSet FOLLOW_82_in_indexColumnIdentifier10276 = new BitSet();
+    public static readonly BitSet FOLLOW_82_in_intervalOperandPart18731 = new BitSet();
     public static readonly BitSet FOLLOW_82_in_parameterBody8440 = new BitSet();
     public static readonly BitSet FOLLOW_82_in_parameterBody8445 = new BitSet();
     public static readonly BitSet FOLLOW_82_in_parameterType2548 = new BitSet();
@@ -3351,6 +3352,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_alias_in_tableAlias18842 = new BitSet();
     public static readonly BitSet FOLLOW_alias_in_updateTarget21017 = new BitSet();
     public static readonly BitSet FOLLOW_allAnySomeOperand_in_subQueryOperand21857 = new BitSet();
+    public static readonly BitSet FOLLOW_allColumnsItem_in_intervalOperandPart18733 = new BitSet();
     public static readonly BitSet FOLLOW_alterActionBase_in_alterAggregateStatement5932 = new BitSet();
     public static readonly BitSet FOLLOW_alterActionBase_in_alterFunctionAction6348 = new BitSet();
     public static readonly BitSet FOLLOW_alterActionBase_in_alterSequenceAction7003 = new BitSet();
@@ -3446,6 +3448,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_arrayDefinition_in_routineParameterType9295 = new BitSet();
     public static readonly BitSet FOLLOW_arrayDefinition_in_routineParameterType9304 = new BitSet();
     public static readonly BitSet FOLLOW_arrayElementAccess_in_columnToModify15516 = new BitSet();
+    public static readonly BitSet FOLLOW_arrayElementAccess_in_intervalOperandPart18752 = new BitSet();
     public static readonly BitSet FOLLOW_arrayElement_in_arrayElements22938 = new BitSet();
     public static readonly BitSet FOLLOW_arrayElement_in_arrayElements22943 = new BitSet();
     public static readonly BitSet FOLLOW_arrayElements_in_arrayConstructorArgs22926 = new BitSet();
@@ -3579,6 +3582,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_commentStatement_in_scriptStatements_PgSqlBase4043 = new BitSet();
     public static readonly BitSet FOLLOW_commentsOperator_in_commentTarget4569 = new BitSet();
     public static readonly BitSet FOLLOW_commitStatement_in_scriptStatements_PgSqlBase4048 = new BitSet();
+    public static readonly BitSet FOLLOW_commonArguments_in_referenceFunctionPart18773 = new BitSet();
     public static readonly BitSet FOLLOW_commonSelectListItem_in_returningItems16000 = new BitSet();
     public static readonly BitSet FOLLOW_commonSelectListItem_in_returningItems16006 = new BitSet();
     public static readonly BitSet FOLLOW_comparisonOperator_in_excludeElementOperatorBase12667 = new BitSet();
@@ -4150,6 +4154,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_integerValue_in_sequenceStart11082 = new BitSet();
     public static readonly BitSet FOLLOW_integerValue_in_timeZoneValue20709 = new BitSet();
     public static readonly BitSet FOLLOW_intervalConstantInternal_in_intervalConstant22540 = new BitSet();
+    public static readonly BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart18726 = new BitSet();
     public static readonly BitSet FOLLOW_intervalType_in_intervalConstantInternal22554 = new BitSet();
     public static readonly BitSet FOLLOW_intervalType_in_intervalConstantInternal22568 = new BitSet();
     public static readonly BitSet FOLLOW_intoClause_in_executeStatement705 = new BitSet();
@@ -4371,9 +4376,14 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_rangeTypeAttribute_in_rangeTypeDefinition14239 = new BitSet();
     public static readonly BitSet FOLLOW_rangeTypeDefinition_in_typeDefinitions14131 = new BitSet();
     public static readonly BitSet FOLLOW_rangeTypes_in_builtInTypes23791 = new BitSet();
+    public static readonly BitSet FOLLOW_referenceFunctionPart_in_intervalOperandPart18747 = new BitSet();
+    public static readonly BitSet FOLLOW_referencePartBase_in_intervalOperandPart18754 = new BitSet();
+    public static readonly BitSet FOLLOW_referencePartBase_in_referenceFunctionPart18775 = new BitSet();
     public static readonly BitSet FOLLOW_referencePartBase_in_synpred210822163 = new BitSet();
     public static readonly BitSet FOLLOW_referencePartBase_in_synpred211022175 = new BitSet();
     public static readonly BitSet FOLLOW_referencePartBase_in_variableAssignmentStatement2433 = new BitSet();
+    public static readonly BitSet FOLLOW_referencePartIdentifier_in_intervalOperandPart18738 = new BitSet();
+    public static readonly BitSet FOLLOW_referencePart_in_intervalOperandPart18741 = new BitSet();
     public static readonly BitSet FOLLOW_refreshMaterializedViewOptions_in_refreshMaterializedViewStatement17208 = new BitSet();
     public static readonly BitSet FOLLOW_refreshMaterializedViewStatement_in_scriptStatements_PgSqlBase4113 = new BitSet();
     public static readonly BitSet FOLLOW_reindexOption_in_reindexOptions17464 = new BitSet();
@@ -7087,6 +7097,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_82_in_forLoopTarget815 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_82_in_indexColumnIdentifier10271 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_82_in_indexColumnIdentifier10276 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_82_in_intervalOperandPart18731 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_82_in_parameterBody8440 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_82_in_parameterBody8445 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_82_in_parameterType2548 = EmptyPhrases;
@@ -7538,6 +7549,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_alias_in_tableAlias18842 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_alias_in_updateTarget21017 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_allAnySomeOperand_in_subQueryOperand21857 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_allColumnsItem_in_intervalOperandPart18733 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_alterActionBase_in_alterAggregateStatement5932 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_alterActionBase_in_alterFunctionAction6348 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_alterActionBase_in_alterSequenceAction7003 = EmptyPhrases;
@@ -7633,6 +7645,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_routineParameterType9295 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_routineParameterType9304 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_columnToModify15516 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_intervalOperandPart18752 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_arrayElement_in_arrayElements22938 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_arrayElement_in_arrayElements22943 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_arrayElements_in_arrayConstructorArgs22926 = EmptyPhrases;
@@ -7766,6 +7779,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_commentStatement_in_scriptStatements_PgSqlBase4043 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_commentsOperator_in_commentTarget4569 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_commitStatement_in_scriptStatements_PgSqlBase4048 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_commonArguments_in_referenceFunctionPart18773 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_commonSelectListItem_in_returningItems16000 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_commonSelectListItem_in_returningItems16006 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_comparisonOperator_in_excludeElementOperatorBase12667 = EmptyPhrases;
@@ -8337,6 +8351,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_integerValue_in_sequenceStart11082 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_integerValue_in_timeZoneValue20709 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalConstant22540 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart18726 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_intervalType_in_intervalConstantInternal22554 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_intervalType_in_intervalConstantInternal22568 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_intoClause_in_executeStatement705 = EmptyPhrases;
@@ -8558,9 +8573,14 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_rangeTypeAttribute_in_rangeTypeDefinition14239 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_rangeTypeDefinition_in_typeDefinitions14131 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_rangeTypes_in_builtInTypes23791 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_referenceFunctionPart_in_intervalOperandPart18747 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_intervalOperandPart18754 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_referenceFunctionPart18775 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_synpred210822163 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_synpred211022175 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_variableAssignmentStatement2433 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_intervalOperandPart18738 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_referencePart_in_intervalOperandPart18741 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_refreshMaterializedViewOptions_in_refreshMaterializedViewStatement17208 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_refreshMaterializedViewStatement_in_scriptStatements_PgSqlBase4113 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_reindexOption_in_reindexOptions17464 = EmptyPhrases;

@@ -3,9 +3,6 @@ using Antlr.Runtime.Tree;
 using Devart.SytaTor.LanguageService;
 
 using Devart.SytaTor.LanguageService.PgSql;
-using CodeProvider = Devart.SytaTor.LanguageService.PgSql.PgSqlCodeProvider;
-using Language = Devart.SytaTor.LanguageService.PgSql.PostgreSQL;
-using LanguageParserHelper = Devart.SytaTor.LanguageService.PgSql.PgSqlParserHelper;
 
 
 

@@ -1,12 +1,6 @@
 using System;
-using A = Devart.SytaTor.LanguageService.AutoCompletionAction;
-using OraObject = Devart.SytaTor.DeclarationRepository.IOraDatabaseObject;
-using PgColumn = Devart.SytaTor.Common.PostgreSql.Schema.PgSqlColumn;
-using PgObject = Devart.SytaTor.Common.PostgreSql.Schema.IPgSqlDatabaseObject;
-using PgSqlTypeKind = Devart.SytaTor.Common.PostgreSql.Schema.NullablePropertyValue.PgSqlTypeKind;
 using T = Antlr.Runtime.IToken;
 using TS = Antlr.Runtime.CommonTokenStream;
-using Utils = Devart.SytaTor.LanguageService.Utils;
 using Devart.SytaTor;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;

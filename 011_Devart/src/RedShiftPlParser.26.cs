@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using Request = Devart.Shell.Request;
 using IEnumerator = System.Collections.IEnumerator;
 using DictionaryEntry = System.Collections.DictionaryEntry;
 using Devart.SytaTor.SqlComplete;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using RT = Devart.SytaTor.LanguageService.PgSql.PgSqlRuleTypes;
 using Devart.Shell;
 using Antlr.Runtime;
 using IToken = Antlr.Runtime.IToken;

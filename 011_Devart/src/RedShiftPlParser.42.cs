@@ -9,7 +9,6 @@ using Devart.Shell;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor;
-using Tokens = Devart.SytaTor.LanguageService.PgSql.PgSqlParserTokens;
 
 namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {

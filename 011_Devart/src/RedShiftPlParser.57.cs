@@ -18,17 +18,17 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 		protected internal System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>(1);
 	}
 
-	public class alias_return : Antlr.Runtime.ParserRuleReturnScope {
+	public class alias_return : ParserRuleReturnScope {
 		public string name;
 		public Devart.Shell.TextSpan span;
 	};
 
-	public class fromItemName_return : Antlr.Runtime.ParserRuleReturnScope {
+	public class fromItemName_return : ParserRuleReturnScope {
 		public string name;
 		public Devart.Shell.TextSpan span;
 	};
 
-	public class tableAlias_return : Antlr.Runtime.ParserRuleReturnScope {
+	public class tableAlias_return : ParserRuleReturnScope {
 		public string name;
 		public Devart.Shell.TextSpan span;
 	};

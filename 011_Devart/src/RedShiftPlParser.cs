@@ -1,4 +1,3 @@
-using SemanticAnalysis = Devart.SytaTor.LanguageService.PgSql.PgSqlSemanticAnalysis;
 using Devart.SytaTor.DeclarationRepository;
 using Antlr.Runtime;
 using IList = System.Collections.IList;

@@ -6,7 +6,7 @@ using Tokens = Antlr.Runtime.Tokens;
 using Stack = System.Collections.Stack;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
-using StackList = Antlr.Runtime.StackList;
+using StackList = Antlr.Runtime.Collections.StackList;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;

@@ -9,7 +9,6 @@ using Hashtable 		= System.Collections.Hashtable;
 
 using Devart.SytaTor;
 using Devart.SytaTor.DeclarationRepository;
-using DeclarationType = Devart.SytaTor.SqlComplete.DeclarationType;
 using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;

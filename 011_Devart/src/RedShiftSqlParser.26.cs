@@ -15,7 +15,6 @@ using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.Shell;
 
-using Resource = Devart.SytaTor.Resources.Resource;
 using BitSet   = Antlr.Runtime.BitSet;
 
 namespace Devart.SytaTor.LanguageService.PgSql;

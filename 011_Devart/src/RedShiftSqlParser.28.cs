@@ -1,12 +1,10 @@
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
-using SemanticException = Devart.Shell.Text.SemanticException;
 using SourceChangedException = Devart.Shell.SourceChangedException;
 using SyntaxErrorRecoveryMode = Devart.SytaTor.SyntaxErrorRecoveryMode;
 
 using System.Collections;
 using Devart.SytaTor.DeclarationRepository;
-using BaseRecognizer = Devart.SytaTor.LanguageService.FL.RdParserBase;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 

@@ -3,7 +3,6 @@ using System;
 using System.CodeDom.Compiler;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
-using Enumerable = Devart.SytaTor.LanguageService.Utils.Enumerable;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
 using SytaTor = Devart.SytaTor;

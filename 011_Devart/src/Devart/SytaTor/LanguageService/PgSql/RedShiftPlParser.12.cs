@@ -5,7 +5,6 @@ using CommonTree = Antlr.Runtime.Tree.CommonTree;
 using CommonErrorNode = Antlr.Runtime.Tree.CommonErrorNode;
 using DFA = Antlr.Runtime.DFA;
 
-using Token = Devart.SytaTor.LanguageService.Token;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
 

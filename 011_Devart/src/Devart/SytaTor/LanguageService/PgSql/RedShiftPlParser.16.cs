@@ -5,10 +5,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Antlr.Runtime;
 	using global::Devart.SytaTor.DeclarationRepository;
 	using global::Devart.SytaTor.LanguageService;
-	using global::Devart.SytaTor.LanguageService.Models;
 	using global::Devart.SytaTor.SqlComplete;
 	using global::Devart.Shell;
-	using global::Devart.Shell.Errors;
 	
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{

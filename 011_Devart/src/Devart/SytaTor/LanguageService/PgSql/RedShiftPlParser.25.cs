@@ -3,7 +3,6 @@ using Devart.Shell;
 using Antlr.Runtime;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
-using IErrorInfo = Devart.SytaTor.LanguageService.IErrorInfo;
 using Array = System.Array;
 namespace Devart.SytaTor.LanguageService.PgSql
 {

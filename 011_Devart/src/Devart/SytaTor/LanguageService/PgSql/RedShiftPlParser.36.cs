@@ -32,11 +32,11 @@ public partial class RedShiftPlParser : PgSqlParserBase
     /// walks to list the tokens allowed from this point onward. PHRASE_ARRAY_EMPTY ends every
     /// chain.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_488 = new int[][] {  CHECK_ARRAY_1435,  PHRASE_ARRAY_489 } ;
-    public static readonly int[][] PHRASE_ARRAY_489 = new int[][] {  CHECK_ARRAY_1436,  PHRASE_ARRAY_490 } ;
-    public static readonly int[][] PHRASE_ARRAY_490 = new int[][] {  CHECK_ARRAY_1437,  PHRASE_ARRAY_491 } ;
-    public static readonly int[][] PHRASE_ARRAY_491 = new int[][] {  CHECK_ARRAY_1438,  PHRASE_ARRAY_EMPTY } ;
-    public static readonly int[][] PHRASE_ARRAY_492 = new int[][] {  CHECK_ARRAY_1439,  PHRASE_ARRAY_493 } ;
+    public static readonly int[][] PHRASE_ARRAY_488 = new int[][] {  CHECK_ARRAY_1435,  PHRASE_EMPTY } ;
+    public static readonly int[][] PHRASE_ARRAY_489 = new int[][] {  CHECK_ARRAY_1436,  PHRASE_EMPTY } ;
+    public static readonly int[][] PHRASE_ARRAY_490 = new int[][] {  CHECK_ARRAY_1437,  PHRASE_EMPTY } ;
+    public static readonly int[][] PHRASE_ARRAY_491 = new int[][] {  CHECK_ARRAY_1438,  PHRASE_EMPTY } ;
+    public static readonly int[][] PHRASE_ARRAY_492 = new int[][] {  CHECK_ARRAY_1439,  PHRASE_EMPTY } ;
     public static readonly int[][] PHRASE_ARRAY_493 = new int[][] {  CHECK_ARRAY_1442 } ;
 
 	/// <summary>
@@ -45,27 +45,27 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	/// PHRASE_FOLLOW for completion.
 	/// </summary>
 	public static readonly BitSet FOLLOW_performQueryStart_in_performQuery32421 = new BitSet( new ulong[] { 0x4404000020020L, 0x8ac45842040L, 0x400000000000010L, 0xb880040200010L, 0x0L, 0x200L, 0x200000L, 0x840001280001L, 0x0L, 0x80100000L, 0x2001400000000L, 0x7e2000008008L, 0x50L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_performQueryStart_in_performQuery32421 = new int[][] { CHECK_ARRAY_1434, PHRASE_ARRAY_488 };
+	public static readonly int[][] PHRASE_FOLLOW_performQueryStart_in_performQuery32421 = new int[][] { CHECK_ARRAY_1434, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_fromClause_in_performQuery32423 = new BitSet( new ulong[] { 0x4000020020L, 0x58845842000L, 0x400000000000000L, 0x8000040200010L, 0x0L, 0x200L, 0x200000L, 0x800001000001L, 0x0L, 0x80000000L, 0x2001400000000L, 0x7e0000008008L, 0x50L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_fromClause_in_performQuery32423 = new int[][] { CHECK_ARRAY_1435, PHRASE_ARRAY_489 };
+	public static readonly int[][] PHRASE_FOLLOW_fromClause_in_performQuery32423 = new int[][] { CHECK_ARRAY_1435, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_whereClause_in_performQuery32426 = new BitSet( new ulong[] { 0x4000020020L, 0x8845840000L, 0x400000000000000L, 0x8000040200010L, 0x0L, 0x200L, 0x200000L, 0x800001000001L, 0x0L, 0x80000000L, 0x2001400000000L, 0x7e0000008008L, 0x50L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_whereClause_in_performQuery32426 = new int[][] { CHECK_ARRAY_1436, PHRASE_ARRAY_490 };
+	public static readonly int[][] PHRASE_FOLLOW_whereClause_in_performQuery32426 = new int[][] { CHECK_ARRAY_1436, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_groupByClause_in_performQuery32429 = new BitSet( new ulong[] { 0x4000020020L, 0x845840000L, 0x400000000000000L, 0x8000040200010L, 0x0L, 0x200L, 0x200000L, 0x800001000001L, 0x0L, 0x80000000L, 0x2001400000000L, 0x7e0000008008L, 0x50L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_groupByClause_in_performQuery32429 = new int[][] { CHECK_ARRAY_1437, PHRASE_ARRAY_EMPTY };
+	public static readonly int[][] PHRASE_FOLLOW_groupByClause_in_performQuery32429 = new int[][] { CHECK_ARRAY_1437, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_havingClause_in_performQuery32432 = new BitSet( new ulong[] { 0x4000020020L, 0x40840000L, 0x400000000000000L, 0x8000040200000L, 0x0L, 0x200L, 0x200000L, 0x800001000001L, 0x0L, 0x80000000L, 0x2001400000000L, 0x7e0000008008L, 0x50L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_havingClause_in_performQuery32432 = new int[][] { CHECK_ARRAY_1438, PHRASE_ARRAY_EMPTY };
+	public static readonly int[][] PHRASE_FOLLOW_havingClause_in_performQuery32432 = new int[][] { CHECK_ARRAY_1438, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_windowClause_in_performQuery32435 = new BitSet( new ulong[] { 0x4000020020L, 0x840000000L, 0x400000000000000L, 0x8000040200000L, 0x0L, 0x200L, 0x200000L, 0x800000000001L, 0x0L, 0x80000000L, 0x2001400000000L, 0x7e0000008008L, 0x50L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_windowClause_in_performQuery32435 = new int[][] { CHECK_ARRAY_1438, PHRASE_ARRAY_EMPTY };
+	public static readonly int[][] PHRASE_FOLLOW_windowClause_in_performQuery32435 = new int[][] { CHECK_ARRAY_1438, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_1864_in_performQueryStart32465 = new BitSet( new ulong[] { 0x4400002022060L, 0xb9a408627b86C0L, 0x52620200001011L, 0xb919e4202041E0L, 0x800000000000L, 0x2000200L, 0x2004200000L, 0x80001101d000fL, 0x40000000000000L, 0xc000052180400L, 0x1a0243f000000L, 0x7efa26208003cL, 0xdL, 0x0L, 0x0L, 0x0L } );
 	public static readonly int[][] PHRASE_FOLLOW_1864_in_performQueryStart32465 = new int[][] { CHECK_ARRAY_1442 };
 	public static readonly BitSet FOLLOW_selectList_in_performQueryStart32467 = new BitSet( new ulong[] { 0x2L } );
 	public static readonly int[][] PHRASE_FOLLOW_selectList_in_performQueryStart32467 = new int[][] {  };
 	public static readonly BitSet FOLLOW_2077_in_returnStatement32495 = new BitSet( new ulong[] { 0x4200L, 0x841b68100080A0L, 0x12620200001001L, 0x820136200241E0L, 0x800000000000L, 0x28000L, 0x1023140000006L, 0x2bL, 0x8L, 0x14L, 0x2000400000L, 0x842L, 0x0L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_2077_in_returnStatement32495 = new int[][] { CHECK_ARRAY_1439, PHRASE_ARRAY_491 };
+	public static readonly int[][] PHRASE_FOLLOW_2077_in_returnStatement32495 = new int[][] { CHECK_ARRAY_1439, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_returnArgument_in_returnStatement32497 = new BitSet( new ulong[] { 0x2L } );
 	public static readonly int[][] PHRASE_FOLLOW_returnArgument_in_returnStatement32497 = new int[][] {  };
 	public static readonly BitSet FOLLOW_2016_in_raiseStatement32521 = new BitSet( new ulong[] { 0x42000008978A0L, 0x29900826BC69L, 0x202000001001L, 0x210440220009L, 0x20000L, 0x2000400L, 0x4040000000L, 0x1000002000009L, 0x0L, 0x5109000000L, 0x280248c600000000L, 0x824000003904L, 0x4L, 0x0L, 0x0L, 0x0L } );
-	public static readonly int[][] PHRASE_FOLLOW_2016_in_raiseStatement32521 = new int[][] { CHECK_ARRAY_1441, PHRASE_ARRAY_492 };
+	public static readonly int[][] PHRASE_FOLLOW_2016_in_raiseStatement32521 = new int[][] { CHECK_ARRAY_1441, PHRASE_EMPTY };
 	public static readonly BitSet FOLLOW_raiseLevel_in_raiseStatement32524 = new BitSet( new ulong[] { 0x42000008978A0L, 0x29d00826BC69L, 0x202000001001L, 0x210440220009L, 0x20000L, 0x2000400L, 0x4040000000L, 0x1000002000009L, 0x0L, 0x5109000000L, 0x280248c600000000L, 0x824000003904L, 0x4L, 0x0L, 0x0L, 0x0L } );
 	public static readonly int[][] PHRASE_FOLLOW_raiseLevel_in_raiseStatement32524 = new int[][] { CHECK_ARRAY_1442 };
 	public static readonly BitSet FOLLOW_raiseArguments_in_raiseStatement32527 = new BitSet( new ulong[] { 0x2L } );

@@ -12,9 +12,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
 
 	using Token = System.Int32;
-	using IRepository = Devart.SytaTor.SqlComplete.IRepository;
 
-	using Bag = Devart.SytaTor.LanguageService.QueryBag; using IBag = Devart.SytaTor.LanguageService.IQueryBag;
 
 
 	public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

@@ -9,7 +9,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using IDictionary = System.Collections.IDictionary;
 	using Hashtable = System.Collections.Hashtable;
 	using Regex = System.Text.RegularExpressions.Regex;
-	using SytaTorTrace = Devart.SytaTor.Common.SytaTorTrace;
 	using CultureInfo = System.Globalization.CultureInfo;
 
 	using Antlr.Runtime;
@@ -23,8 +22,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using MismatchedSetException    = Antlr.Runtime.MismatchedSetException;
 
 	using System;
-	using Symbols = Devart.SytaTor.SqlComplete.PgSql.Symbols;
-	using SequenceCache = Devart.SytaTor.SqlComplete.PgSql.SequenceCache;
 	using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
 
     /// <summary>

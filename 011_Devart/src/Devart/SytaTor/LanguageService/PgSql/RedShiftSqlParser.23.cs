@@ -3,19 +3,11 @@
 using System.Resources;
 using Devart.SytaTor.LanguageService.PgSql;
 using System.Collections.Generic;
-using Tag = Devart.Common.LanguageService.PgSql.PgSqlReservedKeywordsTags;
-using Phr = Devart.SytaTor.SqlLanguageService.Phrase;
-using PhrC = Devart.SytaTor.SqlLanguageService.PhraseCupboard;
-using Vk = Devart.SytaTor.SqlLanguageService.ValueKind;
-using Cat = Devart.SytaTor.SqlLanguageService.TokenCategory;
-using Elt = Devart.SytaTor.SqlLanguageService.ErrorType;
-using NDT = Devart.SytaTor.SqlLanguageService.NullabilityDetectionType;
 using Antlr.Runtime;
 using TT = Antlr.Runtime.TokenTypes;
 using Stack = System.Collections.Stack;
 using List = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
-using Dbg = Devart.SytaTor.SqlLanguageService.PhrDebug;
 using Devart.Shell;
 
 namespace  Devart.SytaTor.LanguageService.PgSql

@@ -1,3 +1,4 @@
+using Devart.SytaTor.SqlComplete;
 namespace  Devart.SytaTor.LanguageService.PgSql {
   using Devart.Shell;
   using System;

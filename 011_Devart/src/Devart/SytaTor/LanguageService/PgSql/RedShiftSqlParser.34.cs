@@ -4,7 +4,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Antlr.Runtime;
 	using Hashtable = System.Collections.Hashtable;
 	using SqlToken = Devart.SytaTor.LanguageService.SqlToken;
-	using SyntaxErrorFormat = Devart.SytaTor.SyntaxErrorFormat;
 	using SyntaxErrorRecoveryMode = Devart.SytaTor.SyntaxErrorRecoveryMode;
 	using PgSqlParserBase = Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase;
 	public partial class RedShiftSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

@@ -8,7 +8,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Stack = System.Collections.Stack;
 	using Devart.SytaTor.LanguageService;
 	using Devart.SytaTor.DeclarationRepository;
-	using Message = Devart.Shell.Log.Message;
 
 	using Antlr.Runtime;
 	

@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Globalization; using Antlr.Runtime; using Hashtable = System.Collections.Hashtable; using ArrayList = System.Collections.ArrayList; using Stack = Devart.Common.Stack; using Devart.SytaTor.LanguageService; using Devart.SytaTor.LanguageService.Outlining;using Devart.SytaTor.Resources; using Devart.SytaTor.LanguageService.Intellisense.LanguageModel.Statement; using Devart.SytaTor.LanguageService.PgSql;
+using System; using System.Collections.Generic; using System.Globalization; using Antlr.Runtime; using Hashtable = System.Collections.Hashtable; using ArrayList = System.Collections.ArrayList; using Devart.SytaTor.LanguageService; using Devart.SytaTor.LanguageService.PgSql;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
 	public partial class RedShiftSqlParser : PgSqlParserBase

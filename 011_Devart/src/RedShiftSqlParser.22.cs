@@ -6,17 +6,14 @@ using Tokens = Antlr.Runtime.Tokens;
 using Stack = System.Collections.Stack;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
-using StackList = Antlr.Runtime.StackList;
-using Devart.Common;
-using Devart.Common.SyntaxValidation;
-using Devart.Common.SyntaxValidation.Antlr;
+using StackList = Antlr.Runtime.Collections.StackList;
 using Devart.SytaTor;
-using Devart.SytaTor.LanguageService.SyntaxValidation;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.SqlComplete;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	#region Delegates

@@ -122,7 +122,7 @@ namespace Devart.Common
   /// Base of the provider monitors. An active monitor receives every traced operation through
   /// the TraceEvent event.
   /// </summary>
-  public abstract class DbMonitorHelper : System.ComponentModel.Component
+  public abstract class DbMonitorHelper : System.ComponentModel.Component, Devart.SytaTor.Data.IDbMonitor
   {
     private bool registered;
 

@@ -12,7 +12,7 @@ namespace Devart.Data.PostgreSql
   /// ("Host", "User Id", "Port"…); the protocol is handed on to Npgsql.
   /// </summary>
   [DesignerCategory("Code")]
-  public class PgSqlConnection : DbConnection, ICloneable
+  public class PgSqlConnection : DbConnection, ICloneable, Devart.SytaTor.Data.IDbConnectionExtension
   {
     private string connectionString = string.Empty;
     private PgSqlConnectionStringBuilder options = new PgSqlConnectionStringBuilder();

@@ -41,7 +41,7 @@ namespace Devart.Data.PostgreSql
   /// Fills data sets and tables from PgSqlCommands and saves their changes back.
   /// </summary>
   [DesignerCategory("Code")]
-  public class PgSqlDataAdapter : DbDataAdapter, ICloneable
+  public class PgSqlDataAdapter : DbDataAdapter, ICloneable, Devart.SytaTor.Data.IDbDataAdapterExtension
   {
     public PgSqlDataAdapter()
     {

@@ -10,7 +10,7 @@ namespace Devart.Data.PostgreSql
   /// A table that fills itself from a PgSqlCommand and saves its changes back.
   /// </summary>
   [DesignerCategory("Code")]
-  public class PgSqlDataTable : DbDataTable
+  public class PgSqlDataTable : DbDataTable, Devart.SytaTor.Data.IDbDataTable
   {
     private readonly PgSqlDataAdapter adapter = new PgSqlDataAdapter();
 
@@ -67,6 +67,11 @@ namespace Devart.Data.PostgreSql
         adapter.UpdateCommand = null;
         adapter.DeleteCommand = null;
       }
+    }
+
+    IDbCommand Devart.SytaTor.Data.IDbDataTable.SelectCommand
+    {
+      get { return SelectCommand; }
     }
 
     public PgSqlCommand InsertCommand

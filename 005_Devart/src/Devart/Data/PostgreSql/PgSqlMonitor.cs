@@ -3,8 +3,7 @@ using System.Data;
 using System.ComponentModel;
 
 using Devart.Common;
-// Devart.SytaTor.Data (002) is not on main yet; the using returns with IDbMonitor.
-// using Devart.SytaTor.Data;
+using Devart.SytaTor.Data;
 using DataTableSupport;
 
 namespace Devart.Data.PostgreSql

@@ -253,10 +253,9 @@ namespace Devart.Data.PostgreSql
     private NpgsqlCommand CreateNpgsqlCommand()
     {
       CheckConnection();
+      // The statement runs in whatever transaction the connection has open, begun by
+      // BeginTransaction or by a BEGIN statement.
       var command = new NpgsqlCommand(GetExecutedText(), connection.NpgsqlConnection);
-      PgSqlTransaction active = transaction ?? connection.ActiveTransaction;
-      if (active != null && !active.IsFinished)
-        command.Transaction = active.NpgsqlTransaction;
       command.CommandTimeout = CommandTimeout;
       // Results come as text and are read by the column's type (PgSqlTextValues), so that types
       // without a binary form (aclitem…) and values .NET types cannot hold can be read.

@@ -243,6 +243,9 @@ namespace Devart.Data.PostgreSql
       // Redshift lacks catalog parts Npgsql reads at connect time; Npgsql has a mode for it.
       if (target.Host.IndexOf("redshift", StringComparison.OrdinalIgnoreCase) >= 0)
         target.ServerCompatibilityMode = ServerCompatibilityMode.Redshift;
+      else
+        // Values are read from their text, so the session uses the text forms the reader knows.
+        target.Options = "-c DateStyle=ISO,MDY -c IntervalStyle=postgres -c extra_float_digits=3";
       target.IncludeErrorDetail = true;
       target.Enlist = false;
       return target;

@@ -129,6 +129,28 @@ namespace Devart.Data.PostgreSql
     {
       if (text == null)
         return DBNull.Value;
+      try
+      {
+        return ParseText(text, key, providerSpecific);
+      }
+      catch (FormatException)
+      {
+        // Text in a form this reader does not know (a session that changed DateStyle or
+        // IntervalStyle, numbers beyond decimal) is given as it came.
+        return text;
+      }
+      catch (OverflowException)
+      {
+        return text;
+      }
+      catch (ArgumentOutOfRangeException)
+      {
+        return text;
+      }
+    }
+
+    private static object ParseText(string text, string key, bool providerSpecific)
+    {
       if (key.StartsWith("_"))
         return ParseArray(text, key.Substring(1), providerSpecific);
 

@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using Request = Devart.Shell.Request;
 using IEnumerator = System.Collections.IEnumerator;
 using DictionaryEntry = System.Collections.DictionaryEntry;
 using Devart.SytaTor.SqlComplete;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftPlParser : PgSqlParserBase {
 
         [GrammarRule("excludeElementOperatorBase")]

@@ -27,7 +27,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1402 = new int[]{14, 16, 18, 21, 23, 26, 28, 74, 78, 80, 88, 95, 96, 98, 106, 108, 110, 111, 113, 118, 119, 122, 123, 126, 127, 128, 130, 193, 194, 195, 200, 201, 202, 203, 204, 205, 206, 210, 211, 216, 225, 230, 233, 239, 245, 251, 252, 256, 257, 258, 259, 260, 267, 269, 270, 276, 277, 278, 279, 280, 281, 282, 295, 297, 300, 322, 324, 326, 328, 341, 342, 343, 344, 345, 346, 347, 348, 355, 368, 390, 434, 437, 440, 442, 444, 446, 457, 459, 460, 462, 464, 466, 469, 470, 471, 472, 473, 474, 475, 476, 480, 495, 498, 513, 516, 524, 533, 535, 536, 537, 538, 539, 540, 541, 542, 547, 552, 553, 560, 562, 563, 564, 565, 566, 586, 608, 612, 619, 623, 625, 628, 641, 642, 643, 653, 656, 657, 658, 659, 660, 676, 677, 679, 681, 683, 684, 687, 688, 689, 697, 702, 711, 718, 760, 768, 779, 780, 781, 782, 783, 784, 785, 786, 787, 788, 789, 826, 827, 834, 836, 839, 912, 916, 919, 921, 923, 932, 934, 943, 944, 945, 946, 947, 948, 950, 952, 969, 974, 983, 984, 990, 1003, 1009, 1073, 1075, 1139, 1145, 1147, 1148, 1155, 1161, 1182, 1196, 1197, 1198, 1201, 1207, 1214, 1223, 1238, 1239, 1246, 1247, 1248, 1256, 1266, 1267, 1268, 1269, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278, 1282, 1289, 1292, 1299, 1304, 1309, 1312, 1314, 1317, 1320, 1323, 1326, 1327, 1328, 1330, 1333, 1338, 1340, 1342, 1345, 1347, 1351, 1360, 1362, 1365, 1382, 1483, 1501, 1503, 1514, 1609, 1638, 1640, 1646, 1653, 1656, 1658, 1659, 1660, 1663, 1668, 1715, 1719, 1727, 1763, 1765, 1767, 1781, 1794, 1795, 1803, 1807, 1830, 1834, 1843, 1844, 1845, 1846, 1861, 1863, 1876, 1877, 1929, 1980, 1981, 1999, 2020, 2025, 2046, 2048, 2090, 2094, 2095, 2113, 2127, 2149, 2166, 2172, 2179, 2185, 2194, 2200, 2204, 2208, 2218, 2226, 2231, 2237, 2266, 2267, 2277, 2281, 2353, 2356, 2358, 2361, 2368, 2393, 2396, 2400, 2404, 2414, 2419, 2428, 2448, 2454, 2460, 2462, 2465, 2484};
 		public static readonly int[] CHECK_ARRAY_1403;
 		public static readonly int[] CHECK_ARRAY_1404;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = null;
 		/// <summary>
 		/// ConversionHelper.UnwrapDependencyArray flattens the nested table into one token sequence
 		/// per phrase. The three rows are alternative phrases.
@@ -39,58 +38,58 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		/// PHRASE_FOLLOW_* array with the same name lists the same follow candidates as completion
 		/// phrases, one per row.
 		/// </summary>
-		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_substringArgs26082 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_substringArgs26082 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_74_in_substringArgs26082 = new int[][]{new int[]{2285}, new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringArgs26088 = new BitSet(new uint[]{1090520064u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringArgs26088 = BitSetOf(new uint[]{1090520064u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringArgs26088 = new int[][]{new int[]{202}, new int[]{2308}, new int[]{4018}, new int[]{540}, new int[]{343}, new int[]{197}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_substringOptions_in_substringArgs26090 = new BitSet(new uint[]{0u, 0u, 0u, 33554432u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_substringOptions_in_substringArgs26090 = BitSetOf(new uint[]{0u, 0u, 0u, 33554432u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_substringOptions_in_substringArgs26090 = new int[][]{new int[]{75}, new int[]{1926}, new int[]{3311}, new int[]{3315}, new int[]{3326}, new int[]{2332}, new int[]{3328}, new int[]{688}, new int[]{3332}, new int[]{1187}, new int[]{3249}, new int[]{1077}, new int[]{3309}, new int[]{1043}, new int[]{746}, new int[]{972}, new int[]{3246}, new int[]{3330}, new int[]{3344}, new int[]{4026}, new int[]{4095}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_substringArgs26094 = new BitSet(new uint[]{2u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_substringArgs26094 = BitSetOf(new uint[]{2u});
 		/// <summary>
 		/// EOF marks a position after which nothing more is required inside this rule.
 		/// </summary>
 		public static readonly int[][] PHRASE_FOLLOW_75_in_substringArgs26094 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_substringOptions26105 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_substringOptions26105 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1075_in_substringOptions26105 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26107 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26107 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26107 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26110 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26110 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1065_in_substringOptions26110 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26112 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26112 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26112 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26119 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1065_in_substringOptions26119 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1065_in_substringOptions26119 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26121 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26121 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26121 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26126 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26126 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_78_in_substringOptions26126 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26128 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26128 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26128 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26131 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_substringOptions26131 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_78_in_substringOptions26131 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26133 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_substringOptions26133 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_substringOptions26133 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_trimArgs26152 = new BitSet(new uint[]{18952160u, 4294918144u, 32768u, 0u, 32768u, 19697536u, 545260034u, 4u, 2406029296u, 16449u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_74_in_trimArgs26152 = BitSetOf(new uint[]{18952160u, 4294918144u, 32768u, 0u, 32768u, 19697536u, 545260034u, 4u, 2406029296u, 16449u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_74_in_trimArgs26152 = new int[][]{new int[]{2285}, new int[]{417}, new int[]{175}, new int[]{419}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_trimArgs26156 = new BitSet(new uint[]{17695008u, 1073413056u, 32768u, 0u, 32768u, 52222u, 2764544u, 2147483648u, 2215550888u, 16384u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_trimArgs26156 = BitSetOf(new uint[]{17695008u, 1073413056u, 32768u, 0u, 32768u, 52222u, 2764544u, 2147483648u, 2215550888u, 16384u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
 		public static readonly int[][] PHRASE_FOLLOW_set_in_trimArgs26156 = new int[][]{new int[]{10751}, new int[]{14359}, new int[]{18938}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_internalTrimArgs_in_trimArgs26171 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_internalTrimArgs_in_trimArgs26171 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_internalTrimArgs_in_trimArgs26171 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_trimArgs26175 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_trimArgs26175 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_75_in_trimArgs26175 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26186 = new BitSet(new uint[]{1090520066u, 2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26186 = BitSetOf(new uint[]{1090520066u, 2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26186 = new int[][]{new int[]{202}, new int[]{2308}, new int[]{4018}, new int[]{540}, new int[]{343}, new int[]{197}, new int[]{EOF}, new int[]{75}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_internalTrimArgs26189 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_internalTrimArgs26189 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u, 0u, 0u, 0u, 1u});
 		public static readonly int[][] PHRASE_FOLLOW_set_in_internalTrimArgs26189 = new int[][]{new int[]{2285}, new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26197 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26197 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26197 = new int[][]{new int[]{EOF}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_internalTrimArgs26204 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_1075_in_internalTrimArgs26204 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_1075_in_internalTrimArgs26204 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26206 = new BitSet(new uint[]{1073743872u, 2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26206 = BitSetOf(new uint[]{1073743872u, 2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26206 = new int[][]{new int[]{202}, new int[]{2308}, new int[]{4018}, new int[]{343}, new int[]{197}, new int[]{EOF}, new int[]{78}, new int[]{75}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_internalTrimArgs26209 = new BitSet(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_78_in_internalTrimArgs26209 = BitSetOf(new uint[]{18949984u, 1073410176u, 32768u, 0u, 32768u, 19697408u, 545260032u, 4u, 2406029312u, 16416u, 0u, 16778500u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_78_in_internalTrimArgs26209 = new int[][]{new int[]{417}, new int[]{174}, new int[]{87}, new int[]{2308}, new int[]{4018}, new int[]{4108}, new int[]{4110}, new int[]{343}, new int[]{211}, new int[]{457}, new int[]{442}};
-		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26211 = new BitSet(new uint[]{2u}, new uint[]{0u});
+		public static readonly Antlr.Runtime.BitSet FOLLOW_expressionScalar_in_internalTrimArgs26211 = BitSetOf(new uint[]{2u}, new uint[]{0u});
 		public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_internalTrimArgs26211 = new int[][]{new int[]{EOF}};
 
 		/// <summary>

@@ -9,7 +9,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using IDictionary = System.Collections.IDictionary;
 	using Hashtable = System.Collections.Hashtable;
 	using Regex = System.Text.RegularExpressions.Regex;
-	using SytaTorTrace = Devart.SytaTor.Common.SytaTorTrace;
 	using CultureInfo = System.Globalization.CultureInfo;
 
 	using Antlr.Runtime;
@@ -22,11 +21,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using MismatchedTokenException  = Antlr.Runtime.MismatchedTokenException;
 	using MismatchedSetException    = Antlr.Runtime.MismatchedSetException;
 
-	using Devart.SytaTor.LanguageService.Antlr3.Dfl;
 	using System;
-	using Devart.SytaTor.LanguageService.Antlr3.Dfl.AST;
-	using Symbols = Devart.SytaTor.SqlComplete.PgSql.Symbols;
-	using SequenceCache = Devart.SytaTor.SqlComplete.PgSql.SequenceCache;
 	using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
 
     /// <summary>

@@ -66,11 +66,21 @@ namespace Devart.Data.PostgreSql.Tests
       using (PgSqlConnection connection = Server.Open())
       {
         var command = new PgSqlCommand("select pg_sleep(20)", connection);
-        var cancel = new Thread(() => { Thread.Sleep(700); command.Cancel(); });
+        bool done = false;
+        // Cancel is asked for until the statement ends, however late it starts running.
+        var cancel = new Thread(() => { while (!Volatile.Read(ref done)) { Thread.Sleep(300); command.Cancel(); } });
         cancel.Start();
 
-        PgSqlException e = Assert.Throws<PgSqlException>(() => command.ExecuteNonQuery());
-        cancel.Join();
+        PgSqlException e;
+        try
+        {
+          e = Assert.Throws<PgSqlException>(() => command.ExecuteNonQuery());
+        }
+        finally
+        {
+          Volatile.Write(ref done, true);
+          cancel.Join();
+        }
 
         Assert.Equal("57014", e.ErrorCode);
         Assert.Equal(1, new PgSqlCommand("select 1", connection).ExecuteScalar());

@@ -279,8 +279,7 @@ namespace Devart.Data.PostgreSql
       DateTime clock = value.Value;
       if (key != "timestamptz")
         return clock;
-      int offset = (int)typeof(PgSqlTimeStamp).GetMethod("GetUtcOffset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(value, null);
-      return DateTime.SpecifyKind(clock.AddSeconds(-offset), DateTimeKind.Utc).ToLocalTime();
+      return DateTime.SpecifyKind(clock.AddSeconds(-value.UtcOffsetSeconds), DateTimeKind.Utc).ToLocalTime();
     }
 
     private static decimal ParseMoney(string text)

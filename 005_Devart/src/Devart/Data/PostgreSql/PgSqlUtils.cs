@@ -14,10 +14,6 @@ namespace Devart.Data.PostgreSql
   /// </summary>
   internal static class PgSqlUtils
   {
-    private static int Offset(PgSqlTimeStamp value)
-    {
-      return (int)typeof(PgSqlTimeStamp).GetMethod("GetUtcOffset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(value, null);
-    }
 
     public static DbType PgSqlTypeToDbType(PgSqlType type)
     {
@@ -432,7 +428,7 @@ namespace Devart.Data.PostgreSql
           if (!withZone)
             return clock;
           if (ts.WithTimeZone)
-            return DateTime.SpecifyKind(clock.AddSeconds(-Offset(ts)), DateTimeKind.Utc);
+            return DateTime.SpecifyKind(clock.AddSeconds(-ts.UtcOffsetSeconds), DateTimeKind.Utc);
           return DateTime.SpecifyKind(clock, DateTimeKind.Local).ToUniversalTime();
         }
         // Years DateTime cannot hold go as text for the server to read.

@@ -260,6 +260,11 @@ namespace Devart.Data.PostgreSql
       return utcOffset;
     }
 
+    internal int UtcOffsetSeconds
+    {
+      get { return utcOffset; }
+    }
+
     /// <summary>
     /// The value as a DateTime; years outside 1..9999 and infinities cannot be given.
     /// </summary>

@@ -93,6 +93,24 @@ namespace Devart.Data.PostgreSql.Tests
     }
 
     [Fact]
+    public void AFunctionCalledAsAStoredProcedureFillsItsOutputParameters()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      {
+        new PgSqlCommand("create function pg_temp.split005(whole text, out head text, out rest int) language sql as $$ select split_part(whole, ',', 1), length(whole) $$", connection).ExecuteNonQuery();
+        var command = new PgSqlCommand("pg_temp.split005", connection) { CommandType = CommandType.StoredProcedure };
+        command.Parameters.Add("whole", PgSqlType.Text).Value = "ab,cde";
+        command.Parameters.Add(new PgSqlParameter("head", PgSqlType.Text) { Direction = ParameterDirection.Output });
+        command.Parameters.Add(new PgSqlParameter("rest", PgSqlType.Int) { Direction = ParameterDirection.Output });
+
+        command.ExecuteNonQuery();
+
+        Assert.Equal("ab", command.Parameters["head"].Value);
+        Assert.Equal(6, command.Parameters["rest"].Value);
+      }
+    }
+
+    [Fact]
     public void CommitAndRollbackEndTheTransactionInProgress()
     {
       using (PgSqlConnection connection = Server.Open())

@@ -1,7 +1,6 @@
 using System.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Registrator;
-using Devart.Data.Interfaces.Types;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.PostgreSql;

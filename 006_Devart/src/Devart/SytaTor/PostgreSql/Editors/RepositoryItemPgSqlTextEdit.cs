@@ -4,7 +4,6 @@ using System.Globalization;
 using Devart.SytaTor;
 using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.UI.Editors;
-using Devart.Data.Interfaces.Types;
 using Devart.Data.PostgreSql;
 
 namespace Devart.SytaTor.PostgreSql.Editors {

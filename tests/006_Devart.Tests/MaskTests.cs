@@ -24,7 +24,7 @@ namespace Devart.Tests006
             RepositoryItemTextEdit editor = Edit(c => { });
 
             Assert.Equal("MM/dd/yyyyyy HH:mm:ss zzz ee", editor.Mask.EditMask);
-            Assert.Equal(editor.Mask.EditMask, editor.DisplayFormat.FormatString);
+            Assert.Equal("MM/dd/yyyy HH:mm:ss zzz ee", editor.DisplayFormat.FormatString);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using Devart.Shell;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
@@ -70,13 +71,16 @@ namespace Devart.SytaTor.DataEditor.Editors
                 format = DefaultFormat;
 
             string mask = MaskPatcher.Apply(format);
+            // The mask leaves room for the database's wider years; shown values pad years to four
+            // digits only, as usual.
+            string displayFormat = Regex.Replace(mask, "y{5,}", "yyyy");
             editor.Mask.MaskType = MaskType.DateTimeAdvancingCaret;
             editor.Mask.EditMask = mask;
-            editor.Mask.UseMaskAsDisplayFormat = true;
+            editor.Mask.UseMaskAsDisplayFormat = false;
             editor.DisplayFormat.FormatType = FormatType.DateTime;
-            editor.DisplayFormat.FormatString = mask;
+            editor.DisplayFormat.FormatString = displayFormat;
             editor.EditFormat.FormatType = FormatType.DateTime;
-            editor.EditFormat.FormatString = mask;
+            editor.EditFormat.FormatString = displayFormat;
         }
 
         public virtual void Dispose()

@@ -49,7 +49,18 @@ namespace Devart.SytaTor.DataEditor.XtraEditors.Repository
         {
             if (value is DbDateTime dateTime)
                 return dateTime;
-            return ValueParser != null && value != null && !(value is DBNull) ? ValueParser.ToDbDateTime(value) : default(DbDateTime);
+            DbDateTime parsed = ValueParser != null && value != null && !(value is DBNull) ? ValueParser.ToDbDateTime(value) : default(DbDateTime);
+            if (!parsed.IsNull)
+                return parsed;
+            // .NET dates the parser does not know are taken as they are.
+            if (value is DateTime date)
+                return new DbDateTime(date.Year, date.Month, date.Day, date.TimeOfDay);
+            if (value is DateTimeOffset offsetDate)
+            {
+                DateTime local = offsetDate.DateTime;
+                return new DbDateTime(local.Year, local.Month, local.Day, local.Hour, local.Minute, local.Second, (int)(local.Ticks % TimeSpan.TicksPerSecond) * 100, offsetDate.Offset);
+            }
+            return parsed;
         }
 
         public override string GetDisplayText(object value)

@@ -290,7 +290,17 @@ namespace DevExpress.XtraEditors.Repository
 
         public string NullText { get; set; } = string.Empty;
 
-        public bool ReadOnly { get; set; }
+        private bool _readOnly;
+
+        public bool ReadOnly
+        {
+            get { return _readOnly; }
+            set
+            {
+                _readOnly = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
@@ -376,13 +386,53 @@ namespace DevExpress.XtraEditors.Repository
 
         public MaskProperties Mask { get; } = new MaskProperties();
 
-        public int MaxLength { get; set; }
+        private int _maxLength;
 
-        public char PasswordChar { get; set; }
+        public int MaxLength
+        {
+            get { return _maxLength; }
+            set
+            {
+                _maxLength = value;
+                OnPropertiesChanged();
+            }
+        }
 
-        public bool UseSystemPasswordChar { get; set; }
+        private char _passwordChar;
 
-        public CharacterCasing CharacterCasing { get; set; }
+        public char PasswordChar
+        {
+            get { return _passwordChar; }
+            set
+            {
+                _passwordChar = value;
+                OnPropertiesChanged();
+            }
+        }
+
+        private bool _useSystemPasswordChar;
+
+        public bool UseSystemPasswordChar
+        {
+            get { return _useSystemPasswordChar; }
+            set
+            {
+                _useSystemPasswordChar = value;
+                OnPropertiesChanged();
+            }
+        }
+
+        private CharacterCasing _characterCasing;
+
+        public CharacterCasing CharacterCasing
+        {
+            get { return _characterCasing; }
+            set
+            {
+                _characterCasing = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public override void Assign(RepositoryItem item)
         {
@@ -422,7 +472,17 @@ namespace DevExpress.XtraEditors.Repository
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
-        public TextEditStyles TextEditStyle { get; set; }
+        private TextEditStyles _textEditStyle;
+
+        public TextEditStyles TextEditStyle
+        {
+            get { return _textEditStyle; }
+            set
+            {
+                _textEditStyle = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public event ButtonPressedEventHandler ButtonClick;
 
@@ -458,7 +518,17 @@ namespace DevExpress.XtraEditors.Repository
 
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
 
-        public int DropDownRows { get; set; } = 7;
+        private int _dropDownRows = 7;
+
+        public int DropDownRows
+        {
+            get { return _dropDownRows; }
+            set
+            {
+                _dropDownRows = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public override void Assign(RepositoryItem item)
         {
@@ -496,13 +566,53 @@ namespace DevExpress.XtraEditors.Repository
             get { return "SpinEdit"; }
         }
 
-        public decimal MinValue { get; set; }
+        private decimal _minValue;
 
-        public decimal MaxValue { get; set; }
+        public decimal MinValue
+        {
+            get { return _minValue; }
+            set
+            {
+                _minValue = value;
+                OnPropertiesChanged();
+            }
+        }
 
-        public decimal Increment { get; set; } = 1;
+        private decimal _maxValue;
 
-        public bool IsFloatValue { get; set; } = true;
+        public decimal MaxValue
+        {
+            get { return _maxValue; }
+            set
+            {
+                _maxValue = value;
+                OnPropertiesChanged();
+            }
+        }
+
+        private decimal _increment = 1;
+
+        public decimal Increment
+        {
+            get { return _increment; }
+            set
+            {
+                _increment = value;
+                OnPropertiesChanged();
+            }
+        }
+
+        private bool _isFloatValue = true;
+
+        public bool IsFloatValue
+        {
+            get { return _isFloatValue; }
+            set
+            {
+                _isFloatValue = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public override void Assign(RepositoryItem item)
         {
@@ -709,7 +819,6 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class LabelControl : Label
     {
-        private string rawText = string.Empty;
         private bool allowHtmlString;
         private LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
 
@@ -724,7 +833,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 allowHtmlString = value;
-                Text = rawText;
+                OnTextLayoutChanged();
             }
         }
 
@@ -735,21 +844,22 @@ namespace DevExpress.XtraEditors
             {
                 autoSizeMode = value;
                 AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
-                if (value == LabelAutoSizeMode.Vertical)
-                    FitHeight();
+                OnTextLayoutChanged();
             }
         }
 
-        public override string Text
+        /// <summary>
+        /// The text as shown: without tags when AllowHtmlString is on.
+        /// </summary>
+        public string DisplayText
         {
-            get { return rawText; }
-            set
-            {
-                rawText = value ?? string.Empty;
-                base.Text = allowHtmlString ? StripHtml(rawText) : rawText;
-                if (autoSizeMode == LabelAutoSizeMode.Vertical)
-                    FitHeight();
-            }
+            get { return allowHtmlString ? StripHtml(Text ?? string.Empty) : Text; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnTextLayoutChanged();
         }
 
         protected override void OnSizeChanged(EventArgs e)
@@ -759,11 +869,36 @@ namespace DevExpress.XtraEditors
                 FitHeight();
         }
 
+        private void OnTextLayoutChanged()
+        {
+            if (autoSizeMode == LabelAutoSizeMode.Vertical)
+                FitHeight();
+            Invalidate();
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (!allowHtmlString)
+                return base.GetPreferredSize(proposedSize);
+            Size size = TextRenderer.MeasureText(DisplayText, Font);
+            return new Size(size.Width + Padding.Horizontal, size.Height + Padding.Vertical);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!allowHtmlString)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            TextRenderer.DrawText(e.Graphics, DisplayText, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.WordBreak | TextFormatFlags.Left | TextFormatFlags.Top);
+        }
+
         private void FitHeight()
         {
             if (Width <= 0)
                 return;
-            Size preferred = TextRenderer.MeasureText(base.Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak);
+            Size preferred = TextRenderer.MeasureText(DisplayText ?? string.Empty, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak);
             if (Height != preferred.Height)
                 Height = preferred.Height;
         }

@@ -1,7 +1,6 @@
 using System;
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.Shell.Documents;
 using Devart.SytaTor.LanguageService.PgSql;
 
 #pragma warning disable 1685 // predefined type 'System.Runtime.CompilerServices.ExtensionAttribute' is defined in multiple assemblies in the global alias; using definition from 'c:\Program Files (x86)\Microsoft Visual Studio 10.0\Common7\IDE\mscorlib.dll'
@@ -19,8 +18,6 @@ using StatementNodeType = System.Int16;
 using DefinitionType = System.Int16;
 using SyntaxNodeType = System.Int16;
 using ModelScriptType = System.Int16;
-using LocationPartType = Devart.SytaTor.LanguageService.PgSql.RedShiftLocationPartType;
-using PartType = Devart.SytaTor.LanguageService.PgSql.RedShiftPartType;
 using ExtendedOpType = System.Int16;
 using Cardinality = System.Int16;
 using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;

@@ -349,6 +349,8 @@ namespace DevExpress.XtraEditors.Repository
                 return;
             Name = item.Name;
             Tag = item.Tag;
+            // The editor made from the item parses its text as the item's handlers say.
+            ParseEditValue = item.ParseEditValue;
             NullText = item.NullText;
             ReadOnly = item.ReadOnly;
             CopyFormat(item.DisplayFormat, DisplayFormat);

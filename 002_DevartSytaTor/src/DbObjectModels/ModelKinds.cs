@@ -236,6 +236,15 @@ namespace Devart.SytaTor.DbObjectModels
         }
 
         public virtual bool IsSystemNamed { get; set; }
+
+        /// <summary>
+        /// The condition of the constraint (the text inside CHECK (...)).
+        /// </summary>
+        public string LogicalExpression
+        {
+            get { return DefinitionText; }
+            set { DefinitionText = value; }
+        }
     }
 
     public class ParameterModel : DbObjectModel, ITypedObjectModel

@@ -264,6 +264,60 @@ namespace Devart.SytaTor.DbObjects
             set { serverInformation = value; }
         }
 
+        /// <summary>
+        /// The name quoted as an identifier where needed.
+        /// </summary>
+        public string ValidName
+        {
+            get { return NameConverter != null ? NameConverter.Validate(Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) : Name; }
+        }
+
+        /// <summary>
+        /// "schema.name" with both parts quoted where needed; the name alone without a schema.
+        /// </summary>
+        public string GetNameWithSchema()
+        {
+            if (string.IsNullOrEmpty(SchemaName))
+                return ValidName;
+            if (NameConverter == null)
+                return SchemaName + "." + Name;
+            return NameConverter.Validate(SchemaName, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) + "." + ValidName;
+        }
+
+        /// <summary>
+        /// Same as <see cref="GetNameWithSchema()"/>; the options do not change the name.
+        /// </summary>
+        public string GetNameWithSchema(IOptionGroup options)
+        {
+            return GetNameWithSchema();
+        }
+
+        /// <summary>
+        /// The object's name as comments and action descriptions show it.
+        /// </summary>
+        public virtual string GetShortNameForComments()
+        {
+            return Name;
+        }
+
+        /// <summary>
+        /// "schema.name" as comments and action descriptions show it; <paramref name="name"/>
+        /// replaces the object's own name (a new name of a renamed object).
+        /// </summary>
+        public virtual string GetFullNameForComments(IOptionGroup options, string name = null)
+        {
+            string objectName = name ?? Name;
+            return string.IsNullOrEmpty(SchemaName) ? objectName : SchemaName + "." + objectName;
+        }
+
+        /// <summary>
+        /// Value of a boolean "Ignore..." option of the synchronisation; false without options.
+        /// </summary>
+        public bool GetIgnoreOptionValue(IOptionGroup options, string optionName)
+        {
+            return options != null && options.GetValue<bool>(optionName);
+        }
+
         public ISchemaObjectNameConverter NameConverter
         {
             get

@@ -18,6 +18,20 @@ namespace Devart.SytaTor.Compare
 namespace Devart.SytaTor.DbObjects
 {
     /// <summary>
+    /// How a compared object came out: on one side only, on both sides equal or different.
+    /// </summary>
+    public enum ComparisonState
+    {
+        Equal = 0,
+        Different,
+        New,
+        SourceOnly = New,
+        Deleted,
+        TargetOnly = Deleted,
+        IfNotExists
+    }
+
+    /// <summary>
     /// How one compared property came out. Several names stand for the same state.
     /// </summary>
     public enum DifferencePropertyStates
@@ -125,6 +139,16 @@ namespace Devart.SytaTor.DbObjects
         IDbObject Source { get; }
 
         IDbObject Target { get; }
+
+        /// <summary>
+        /// New when only the source has the object, Deleted when only the target has it.
+        /// </summary>
+        ComparisonState State { get; }
+
+        /// <summary>
+        /// The user excluded the difference from synchronisation.
+        /// </summary>
+        bool IsIgnored { get; set; }
 
         RebuildType RebuildType { get; }
 
@@ -239,6 +263,20 @@ namespace Devart.SytaTor.DbObjects
         {
             get { return options; }
         }
+
+        public virtual ComparisonState State
+        {
+            get
+            {
+                if ((object)target == null)
+                    return ComparisonState.New;
+                if ((object)source == null)
+                    return ComparisonState.Deleted;
+                return propertyStates.Any(p => p == DifferencePropertyStates.Different) || Details.Count > 0 ? ComparisonState.Different : ComparisonState.Equal;
+            }
+        }
+
+        public bool IsIgnored { get; set; }
 
         public DifferencePropertyStates[] PropertyStates
         {

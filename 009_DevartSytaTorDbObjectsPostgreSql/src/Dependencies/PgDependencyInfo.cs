@@ -10,14 +10,14 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Dependencies
   {
     private readonly long _oid;
 
-    public PgDependencyInfo(string name, string owner, long oid, string type, bool sourceDependency, ITextAddress address = null)
-      : base(name, owner, type, sourceDependency, null, address)
+    public PgDependencyInfo(string name, string owner, long oid, string type, bool referenced, ITextAddress address = null)
+      : base(name, owner, type, referenced, null, address)
     {
       _oid = oid;
     }
 
-    public PgDependencyInfo(string name, string owner, long oid, string type, bool sourceDependency, string schema, ITextAddress address = null)
-        : base(name, owner, type, sourceDependency, schema, null, address)
+    public PgDependencyInfo(string name, string owner, long oid, string type, bool referenced, string schema, ITextAddress address = null)
+        : base(name, owner, type, referenced, schema, null, address)
     {
       _oid = oid;
     }

@@ -496,6 +496,29 @@ namespace Devart.SytaTor.DbObjects
 
         #endregion
 
+        /// <summary>
+        /// Called for each action a table difference adds, so the table can add the actions that
+        /// belong with it; a table by itself adds none.
+        /// </summary>
+        public virtual void OnAddSyncAction(ScriptAction action, List<ScriptAction> actions, IDbDifference difference, IOptionGroup options, bool isDetail, Devart.SytaTor.Compare.ISchemaSyncContext context)
+        {
+        }
+
+        /// <summary>
+        /// The actions that replace <paramref name="target"/> by this table: the target's drop
+        /// actions, then <paramref name="createActions"/>.
+        /// </summary>
+        public virtual List<ScriptAction> GetDropCreateActions(IList<ScriptAction> removeDependenciesActions, IList<ScriptAction> createActions, IOptionGroup options,
+            IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, Devart.SytaTor.Compare.ISchemaSyncContext context, DbTable target, IList<IDbDifference> details)
+        {
+            var actions = new List<ScriptAction>();
+            if (target != null)
+                actions.AddRange(target.GetDropActions(options, removeDependenciesActions, detachedActions, context));
+            if (createActions != null)
+                actions.AddRange(createActions);
+            return actions;
+        }
+
         public override void CopyTo(DbObject o, bool copyOwner)
         {
             base.CopyTo(o, copyOwner);

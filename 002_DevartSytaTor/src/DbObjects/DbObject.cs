@@ -608,7 +608,7 @@ namespace Devart.SytaTor.DbObjects
             return actions;
         }
 
-        public bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        public static bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
         {
             return CreateAction(actions, actionType, 0, category, view, data, out action);
         }
@@ -617,7 +617,7 @@ namespace Devart.SytaTor.DbObjects
         /// Makes an action unless <paramref name="actions"/> already has one of the same type,
         /// sub-type and view; that one is returned then, with false.
         /// </summary>
-        public bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        public static bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
         {
             if (actions != null)
             {

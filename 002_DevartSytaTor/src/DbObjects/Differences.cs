@@ -364,28 +364,16 @@ namespace Devart.SytaTor.DbObjects
                     default:
                         if (propertyStates.Any(s => s == DifferencePropertyStates.Different))
                             actions.Add(new ScriptAction(AlterActionType, ScriptActionCategory.Alter, this));
-                        SyncDetails(actions, detachedActions, context, null);
+                        foreach (IDbDifference detail in Details)
+                        {
+                            if (!detail.IsIgnored)
+                                actions.AddRange(detail.GetSyncActions(actions, null, detachedActions, context));
+                        }
                         break;
                 }
             }
             if (CommonDifference != null)
                 CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
-        }
-
-        /// <summary>
-        /// Adds the actions of the detail differences (columns of a table...).
-        /// </summary>
-        protected virtual void SyncDetails(List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context, Action<ScriptAction> actionDelegate)
-        {
-            foreach (IDbDifference detail in Details)
-            {
-                foreach (ScriptAction action in detail.GetSyncActions(actions, null, detachedActions, context))
-                {
-                    if (actionDelegate != null)
-                        actionDelegate(action);
-                    actions.Add(action);
-                }
-            }
         }
 
         /// <summary>

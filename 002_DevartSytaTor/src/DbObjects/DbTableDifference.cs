@@ -1,0 +1,156 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Devart.Shell;
+using Devart.SytaTor.Compare;
+
+namespace Devart.SytaTor.DbObjects
+{
+    /// <summary>
+    /// Difference of two tables: besides the table's own properties, lists of sub-objects to
+    /// add and drop, and the differences of the sub-objects both sides have (details).
+    /// </summary>
+    public abstract class DbTableDifference<T> : Difference<T> where T : DbTable
+    {
+        /// <summary>
+        /// Lets a table add the actions that go with an action of its difference.
+        /// </summary>
+        public delegate void InternalDependencyHandler(ScriptAction action, List<ScriptAction> actions, IDbDifference difference, IOptionGroup options, bool isDetail, ISchemaSyncContext context);
+
+        private readonly List<IList> addDropLists = new List<IList>();
+
+        protected DbTableDifference(T source, T target, IOptionGroup options)
+            : base(source, target, options)
+        {
+        }
+
+        /// <summary>
+        /// The table made from both sides when the target is rebuilt.
+        /// </summary>
+        public T MergedTable { get; protected set; }
+
+        /// <summary>
+        /// The add and drop lists registered by the difference.
+        /// </summary>
+        protected IEnumerable<IList> AddDropLists
+        {
+            get { return addDropLists; }
+        }
+
+        public override RebuildType RebuildType
+        {
+            get
+            {
+                RebuildType rebuildType = GetRebuildType(null);
+                return rebuildType == RebuildType.None ? RebuildType.Alter : rebuildType;
+            }
+        }
+
+        /// <summary>
+        /// How the target is brought to the source; None when altering it in place does.
+        /// </summary>
+        protected virtual RebuildType GetRebuildType(IList<ScriptAction> removeDependenciesActions)
+        {
+            return RebuildType.None;
+        }
+
+        /// <summary>
+        /// Replaces a registered add or drop list by <paramref name="value"/>.
+        /// </summary>
+        protected void RegisterAddDropList(IList oldList, IList value)
+        {
+            if (oldList != null)
+                addDropLists.Remove(oldList);
+            if (value != null && !addDropLists.Contains(value))
+                addDropLists.Add(value);
+        }
+
+        /// <summary>
+        /// The detail difference whose target is <paramref name="target"/>, or null.
+        /// </summary>
+        protected IDbDifference GetDetailByTarget(IDbObject target)
+        {
+            return Details.FirstOrDefault(d => d.Target == target);
+        }
+
+        /// <summary>
+        /// Adds the drop actions of <paramref name="objects"/>; each action goes through
+        /// <paramref name="handler"/> too.
+        /// </summary>
+        protected void AddDropActions<TObject>(List<ScriptAction> actions, IList<TObject> objects, bool withDependencies, ISchemaSyncContext context, InternalDependencyHandler handler) where TObject : DbObject
+        {
+            if (objects == null)
+                return;
+            foreach (TObject dbObject in objects)
+            {
+                foreach (ScriptAction action in dbObject.GetDropActions(options, actions, null, context))
+                {
+                    actions.Add(action);
+                    if (handler != null)
+                        handler(action, actions, this, options, false, context);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds the create actions of <paramref name="objects"/>.
+        /// </summary>
+        protected void AddCreateActions<TObject>(List<ScriptAction> actions, IList<TObject> objects, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context) where TObject : DbObject
+        {
+            if (objects == null)
+                return;
+            foreach (TObject dbObject in objects)
+                actions.AddRange(dbObject.GetCreateActions(actions, null, detachedActions, options, dbObject.ServerInformation, context));
+        }
+
+        /// <summary>
+        /// Adds the actions of the detail differences; each goes through
+        /// <paramref name="internalDependencyHandler"/> too.
+        /// </summary>
+        protected virtual void SyncDetails(List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context, InternalDependencyHandler internalDependencyHandler)
+        {
+            foreach (IDbDifference detail in Details)
+            {
+                if (detail.IsIgnored)
+                    continue;
+                IList<ScriptAction> detailActions = detail.GetSyncActions(actions, null, detachedActions, context);
+                if (detailActions == null)
+                    continue;
+                actions.AddRange(detailActions);
+                if (internalDependencyHandler != null)
+                {
+                    foreach (ScriptAction action in detailActions)
+                        internalDependencyHandler(action, actions, this, options, true, context);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Name of the table the actions are written for.
+        /// </summary>
+        protected virtual string GetCorrectOwnerName()
+        {
+            return Target != null ? Target.Name : Source.Name;
+        }
+
+        /// <summary>
+        /// Whether an object the table's actions removed has to be made again afterwards.
+        /// </summary>
+        public virtual bool NeedRestoreDependency(IScriptActionView actionView)
+        {
+            return true;
+        }
+
+        protected override void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            if ((object)Source != null && (object)Target != null && GetRebuildType(removeDependenciesActions) == RebuildType.None)
+            {
+                SyncDetails(actions, detachedActions, context, Target.OnAddSyncAction);
+                if (CommonDifference != null)
+                    CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+                return;
+            }
+            base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+        }
+    }
+}

@@ -1,17 +1,14 @@
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
-using SemanticException = Devart.Shell.Text.SemanticException;
 using SourceChangedException = Devart.Shell.SourceChangedException;
 using SyntaxErrorRecoveryMode = Devart.SytaTor.SyntaxErrorRecoveryMode;
 
 using System.Collections;
 using Devart.SytaTor.DeclarationRepository;
-using BaseRecognizer = Devart.SytaTor.LanguageService.FL.RdParserBase;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Grammar.Intellicode;
-using Devart.SytaTor.LanguageService.Grammar;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 	public void checkEnclosedTableReferences()

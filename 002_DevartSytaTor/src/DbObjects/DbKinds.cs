@@ -267,7 +267,7 @@ namespace Devart.SytaTor.DbObjects
     {
         private readonly DbColumnCollection columns;
         private readonly DbObjectCollection constraints;
-        private readonly DbObjectCollection indexes;
+        private readonly DbIndexCollection indexes;
         private readonly DbObjectCollection triggers;
 
         protected DbTable(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
@@ -275,7 +275,7 @@ namespace Devart.SytaTor.DbObjects
         {
             columns = new DbColumnCollection(this, CreateColumns);
             constraints = new DbObjectCollection(this, "Constraints", CreateConstraints) { ItemType = "Constraint" };
-            indexes = new DbObjectCollection(this, "Indexes", CreateIndexes) { ItemType = "Index" };
+            indexes = new DbIndexCollection(this, CreateIndexes);
             triggers = new DbObjectCollection(this, "Triggers", CreateTriggers) { ItemType = "Trigger" };
         }
 
@@ -299,7 +299,7 @@ namespace Devart.SytaTor.DbObjects
             get { return constraints; }
         }
 
-        public virtual DbObjectCollection Indexes
+        public virtual DbIndexCollection Indexes
         {
             get { return indexes; }
         }

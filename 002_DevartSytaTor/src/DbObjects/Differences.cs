@@ -90,7 +90,7 @@ namespace Devart.SytaTor.DbObjects
             DependsOn = dependsOn;
         }
 
-        public DependencyInfo(IDbObject dbObject, IDbObject dependsOn, IDbObject subObject, string type)
+        public DependencyInfo(IDbObject dbObject, IDbObject dependsOn, IDbObject subObject, DependencyType type)
             : this(dbObject, dependsOn)
         {
             SubObject = subObject;
@@ -106,7 +106,7 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public IDbObject SubObject { get; set; }
 
-        public string Type { get; set; }
+        public DependencyType Type { get; set; }
 
         public override bool Equals(object obj)
         {
@@ -218,15 +218,11 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// Difference of two objects of one kind with the states of their compared properties. With
     /// no source the target is dropped, with no target the source is created; otherwise the
-    /// target is altered or recreated as <see cref="RebuildType"/> says.
+    /// target is recreated or, when <see cref="RebuildType"/> says alter, each kind adds its own
+    /// alter actions after the base has added those of the details.
     /// </summary>
     public class Difference<T> : IDbDifference, IScriptActionView
     {
-        /// <summary>
-        /// Action number of an in-place change made by the difference itself.
-        /// </summary>
-        public const int AlterActionType = 1;
-
         private readonly T source;
         private readonly T target;
         protected IOptionGroup options;
@@ -362,8 +358,8 @@ namespace Devart.SytaTor.DbObjects
                     case RebuildType.None:
                         break;
                     default:
-                        if (propertyStates.Any(s => s == DifferencePropertyStates.Different))
-                            actions.Add(new ScriptAction(AlterActionType, ScriptActionCategory.Alter, this));
+                        // The kinds add their own alter, rename and comment actions; the base adds
+                        // the actions of the details.
                         foreach (IDbDifference detail in Details)
                         {
                             if (!detail.IsIgnored)

@@ -15,6 +15,8 @@ namespace Devart.SytaTor.DbObjects
         private readonly IContainerObject dependencyOwner;
         private readonly string type;
         private readonly DbDependency parent;
+        private readonly DbObjectCollection dependencies;
+        private readonly DbObjectCollection dependents;
 
         protected DbDependency(IIocContainer container, IContainerObject dependencyOwner, string type, string name, string owner, string schema,
             string referencedType, IDataConnectionSupport connectionSupport, IServerInformation serverInfo, DbDependency parent)
@@ -24,6 +26,10 @@ namespace Devart.SytaTor.DbObjects
             this.type = type;
             this.parent = parent;
             ReferencedType = referencedType;
+            dependencies = new DbObjectCollection(dependencyOwner, "Depends On",
+                (list, command, force, schemaType, cancellation) => FillDependencies(list, command, schemaType, cancellation, false)) { ItemType = "Dependency" };
+            dependents = new DbObjectCollection(dependencyOwner, "Used By",
+                (list, command, force, schemaType, cancellation) => FillDependencies(list, command, schemaType, cancellation, true)) { ItemType = "Dependent" };
         }
 
         protected DbDependency(IIocContainer container, IContainerObject dependencyOwner, string type, IDataReader reader,
@@ -34,7 +40,24 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// "DependsOn" or "UsedBy" folder kind of the node.
+        /// Folder of the objects this one depends on.
+        /// </summary>
+        public DbObjectCollection Dependencies
+        {
+            get { return dependencies; }
+        }
+
+        /// <summary>
+        /// Folder of the objects that depend on this one.
+        /// </summary>
+        public DbObjectCollection Dependents
+        {
+            get { return dependents; }
+        }
+
+        /// <summary>
+        /// "Dependency" or "Dependent": which list the node was found in; null for the object
+        /// itself.
         /// </summary>
         public string DependencyType
         {
@@ -55,12 +78,6 @@ namespace Devart.SytaTor.DbObjects
         /// Kind of the object the node stands for.
         /// </summary>
         public string ReferencedType { get; protected set; }
-
-        public DbObjectState ObjectState
-        {
-            get { return State; }
-            set { State = value; }
-        }
 
         public override string ObjectType
         {
@@ -84,17 +101,26 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Fills <paramref name="list"/> with the nodes this one depends on, or with those that
-        /// depend on it.
+        /// Fills <paramref name="list"/> with the nodes this one depends on, or (with
+        /// <paramref name="fillDependents"/>) with those that depend on it.
         /// </summary>
         public virtual void FillDependencies(IList list, IDbCommandExtension command, SchemaType schemaType, CancellationToken cancellation, bool fillDependents)
         {
         }
 
+        /// <summary>
+        /// The object itself shows both folders; a node found among dependencies shows its own
+        /// dependencies, one found among dependents its own dependents.
+        /// </summary>
         public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
         {
-            if (CanHaveDependencies)
-                FillDependencies(list, command, schemaType, cancellation, string.Equals(type, "UsedBy", StringComparison.Ordinal));
+            if (type == null)
+            {
+                list.Add(dependencies);
+                list.Add(dependents);
+            }
+            else if (CanHaveDependencies)
+                FillDependencies(list, command, schemaType, cancellation, string.Equals(type, "Dependent", StringComparison.Ordinal));
         }
     }
 }

@@ -211,9 +211,35 @@ namespace Devart.SytaTor.DbObjects
 
         public bool Nullable { get; set; }
 
-        public virtual string DefaultValue { get; set; }
+        public virtual string DefaultValue
+        {
+            get { return defaultValue; }
+            set { defaultValue = value; }
+        }
 
         public virtual bool IsAutoIncrement { get; set; }
+
+        /// <summary>
+        /// Backing field of <see cref="DefaultValue"/> for kinds that override it.
+        /// </summary>
+        protected string defaultValue;
+
+        public string Collation { get; set; }
+
+        /// <summary>
+        /// The column is generated from <see cref="ComputeExpression"/>.
+        /// </summary>
+        public bool IsComputed { get; set; }
+
+        public string ComputeExpression { get; set; }
+
+        /// <summary>
+        /// Length of the column's type; null when the type has none.
+        /// </summary>
+        public int? Length
+        {
+            get { return dataType != null ? dataType.Length : null; }
+        }
 
         public bool IsPrimary { get; set; }
 
@@ -237,6 +263,9 @@ namespace Devart.SytaTor.DbObjects
             column.Nullable = Nullable;
             column.DefaultValue = DefaultValue;
             column.IsAutoIncrement = IsAutoIncrement;
+            column.Collation = Collation;
+            column.IsComputed = IsComputed;
+            column.ComputeExpression = ComputeExpression;
             column.IsPrimary = IsPrimary;
             column.IsUnique = IsUnique;
             column.OrdinalPosition = OrdinalPosition;
@@ -310,6 +339,11 @@ namespace Devart.SytaTor.DbObjects
         }
 
         public DbUniqueKey PrimaryKey { get; set; }
+
+        /// <summary>
+        /// The table is partitioned (its rows live in partitions).
+        /// </summary>
+        public bool Partitioned { get; set; }
 
         public IEnumerable<DbForeignKey> ForeignKeys
         {

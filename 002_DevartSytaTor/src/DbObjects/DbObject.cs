@@ -228,6 +228,12 @@ namespace Devart.SytaTor.DbObjects
 
         public DbObjectState State { get; set; }
 
+        public DbObjectState ObjectState
+        {
+            get { return State; }
+            set { State = value; }
+        }
+
         /// <summary>
         /// The object this one belongs to (the schema of a table, the table of a column).
         /// </summary>
@@ -282,6 +288,18 @@ namespace Devart.SytaTor.DbObjects
             if (NameConverter == null)
                 return SchemaName + "." + Name;
             return NameConverter.Validate(SchemaName, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) + "." + ValidName;
+        }
+
+        /// <summary>
+        /// The full name for a script: schema and <paramref name="name"/>, quoted where needed.
+        /// </summary>
+        public virtual string GetFullName(string name, IOptionGroup options, IServerInformation serverInformation)
+        {
+            if (NameConverter == null)
+                return string.IsNullOrEmpty(SchemaName) ? name : SchemaName + "." + name;
+            if (string.IsNullOrEmpty(SchemaName))
+                return NameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters);
+            return NameConverter.Build(SchemaObjectNameFormat.Full, SchemaName, name);
         }
 
         /// <summary>

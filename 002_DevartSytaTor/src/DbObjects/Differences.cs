@@ -128,6 +128,29 @@ namespace Devart.SytaTor.DbObjects
         IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context);
 
         IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
+
+        /// <summary>
+        /// Whether the server can make the object; warnings for what it would lose.
+        /// </summary>
+        DbObjectCompatibility CheckCompatibility(IServerInformation serverInformation, IOptionGroup options, IList<WarningInfo> warnings);
+
+        /// <summary>
+        /// Whether performing <paramref name="action"/> breaks <paramref name="dependency"/>;
+        /// <paramref name="removeToPerform"/> tells whether the dependent object has to be removed
+        /// first.
+        /// </summary>
+        bool ActionAffectsDependency(ScriptAction action, DependencyInfo dependency, out bool removeToPerform);
+
+        /// <summary>
+        /// Whether the dependency matters for <paramref name="targetObject"/>.
+        /// </summary>
+        bool IsDependencyApplicable(DependencyInfo dependency, IDbObject targetObject);
+
+        /// <summary>
+        /// Adds the actions that remove the object's dependencies before a change and restore them
+        /// after it.
+        /// </summary>
+        void RemoveDependencies(IDictionary<DependencyInfo, IList<ScriptAction>> removeActionsMap, IDictionary<DependencyInfo, IList<ScriptAction>> restoreActionsMap, IList<DependencyInfo> detachedDependencies, IDbDifference difference, IOptionGroup options, ISchemaSyncContext context);
     }
 
     /// <summary>

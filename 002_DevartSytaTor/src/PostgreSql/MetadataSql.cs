@@ -19,7 +19,7 @@ namespace Devart.SytaTor.PostgreSql
         }
 
         /// <summary>
-        /// Relations (tables, views, materialized views) the relation named {0} depends on: those
+        /// Relations (tables, views, materialized views) the relation with oid {0} depends on: those
         /// its rewrite rule (view query) reads and those its foreign keys reference. Columns:
         /// relkind, name, oid, schemaname.
         /// </summary>
@@ -30,18 +30,18 @@ namespace Devart.SytaTor.PostgreSql
             "  JOIN pg_depend d ON d.objid = r.oid AND d.classid = (SELECT oid FROM pg_class WHERE relname = 'pg_rewrite' AND relnamespace = (SELECT oid FROM pg_namespace WHERE nspname = 'pg_catalog'))\r\n" +
             "  JOIN pg_class t ON t.oid = d.refobjid\r\n" +
             "  JOIN pg_namespace tn ON tn.oid = t.relnamespace\r\n" +
-            "WHERE s.relname = '{0}' AND t.oid <> s.oid AND t.relkind IN ('r', 'v', 'm', 'p')\r\n" +
+            "WHERE s.oid = {0} AND t.oid <> s.oid AND t.relkind IN ('r', 'v', 'm', 'p')\r\n" +
             "UNION\r\n" +
             "SELECT t.relkind, t.relname AS name, t.oid::bigint AS oid, tn.nspname AS schemaname\r\n" +
             "FROM pg_constraint c\r\n" +
             "  JOIN pg_class s ON s.oid = c.conrelid\r\n" +
             "  JOIN pg_class t ON t.oid = c.confrelid\r\n" +
             "  JOIN pg_namespace tn ON tn.oid = t.relnamespace\r\n" +
-            "WHERE c.contype = 'f' AND s.relname = '{0}' AND t.oid <> s.oid\r\n" +
+            "WHERE c.contype = 'f' AND s.oid = {0} AND t.oid <> s.oid\r\n" +
             "ORDER BY name";
 
         /// <summary>
-        /// Relations that use the relation named {0}: views and materialized views whose query
+        /// Relations that use the relation with oid {0}: views and materialized views whose query
         /// reads it, and tables whose foreign keys reference it. Columns as in
         /// <see cref="DependsOnDependenciesTable"/>.
         /// </summary>
@@ -52,14 +52,14 @@ namespace Devart.SytaTor.PostgreSql
             "  JOIN pg_rewrite r ON r.oid = d.objid\r\n" +
             "  JOIN pg_class v ON v.oid = r.ev_class\r\n" +
             "  JOIN pg_namespace vn ON vn.oid = v.relnamespace\r\n" +
-            "WHERE t.relname = '{0}' AND v.oid <> t.oid\r\n" +
+            "WHERE t.oid = {0} AND v.oid <> t.oid\r\n" +
             "UNION\r\n" +
             "SELECT s.relkind, s.relname AS name, s.oid::bigint AS oid, sn.nspname AS schemaname\r\n" +
             "FROM pg_constraint c\r\n" +
             "  JOIN pg_class t ON t.oid = c.confrelid\r\n" +
             "  JOIN pg_class s ON s.oid = c.conrelid\r\n" +
             "  JOIN pg_namespace sn ON sn.oid = s.relnamespace\r\n" +
-            "WHERE c.contype = 'f' AND t.relname = '{0}' AND s.oid <> t.oid\r\n" +
+            "WHERE c.contype = 'f' AND t.oid = {0} AND s.oid <> t.oid\r\n" +
             "ORDER BY name";
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Devart.SytaTor.DbObjectControllers.Refactoring
 
         string Schema { get; }
 
-        string Type { get; }
+        string ObjectType { get; }
 
         /// <summary>
         /// True when the object is one the examined object refers to.
@@ -47,7 +47,7 @@ namespace Devart.SytaTor.DbObjectControllers.Refactoring
         {
             Name = name;
             Owner = owner;
-            Type = type;
+            ObjectType = type;
             Referenced = referenced;
             Schema = schema;
             DbObject = dbObject;
@@ -60,7 +60,7 @@ namespace Devart.SytaTor.DbObjectControllers.Refactoring
 
         public string Schema { get; private set; }
 
-        public string Type { get; private set; }
+        public string ObjectType { get; private set; }
 
         public bool Referenced { get; private set; }
 

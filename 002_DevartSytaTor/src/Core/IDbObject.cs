@@ -23,6 +23,11 @@ namespace Devart.SytaTor
 
         string FullName { get; }
 
+        /// <summary>
+        /// Schema of a schema-level object; empty for others.
+        /// </summary>
+        string SchemaName { get; }
+
         IServerInformation ServerInformation { get; set; }
     }
 }

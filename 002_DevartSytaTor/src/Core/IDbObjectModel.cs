@@ -196,6 +196,8 @@ namespace Devart.SytaTor
     public interface ITableModel : IDbObjectModel
     {
         IEnumerable<IColumnModel> Columns { get; }
+
+        IEnumerable<IDbObjectModel> Triggers { get; }
     }
 
     public interface IIndexModel : IDbObjectModel

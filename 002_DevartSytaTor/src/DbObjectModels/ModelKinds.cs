@@ -65,6 +65,18 @@ namespace Devart.SytaTor.DbObjectModels
             get { return Properties.GetProperty<bool>(IsPrimaryProperty); }
             set { Properties.SetProperty(IsPrimaryProperty, value); }
         }
+
+        /// <summary>
+        /// Name of the column's collation: the collation reference the reader added, if any.
+        /// </summary>
+        public string Collation
+        {
+            get
+            {
+                IDbObjectReference collation = references.FirstOrDefault(r => r.ObjectType == DbObjectType.Collation);
+                return collation != null ? collation.Name : null;
+            }
+        }
     }
 
     public class TableModel : DbObjectModel, ITableModel
@@ -72,6 +84,11 @@ namespace Devart.SytaTor.DbObjectModels
         public TableModel(IObjectModelName modelName, ILocation location)
             : base(modelName, DbObjectType.Table, location)
         {
+        }
+
+        public IEnumerable<IDbObjectModel> Triggers
+        {
+            get { return Members.GetMembersOfType(DbObjectType.Trigger); }
         }
 
         protected TableModel(IObjectModelName modelName, DbObjectType type, ILocation location)
@@ -90,6 +107,11 @@ namespace Devart.SytaTor.DbObjectModels
         public ViewModel(IObjectModelName modelName, ILocation location)
             : base(modelName, DbObjectType.View, location)
         {
+        }
+
+        public IEnumerable<IDbObjectModel> Triggers
+        {
+            get { return Members.GetMembersOfType(DbObjectType.Trigger); }
         }
 
         public IEnumerable<IColumnModel> Columns

@@ -38,7 +38,7 @@ namespace Devart.SytaTor.DbObjects
 
     public interface IDbTable : IDbObject, IDbColumnsContainer
     {
-        string SchemaName { get; }
+        DbObjectCollection Constraints { get; }
     }
 
     /// <summary>
@@ -46,6 +46,10 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public interface IDbConstraint : IDbObject
     {
+        /// <summary>
+        /// The model the constraint was made from, if any.
+        /// </summary>
+        IDbObjectModel ModelInfo { get; }
     }
 
     /// <summary>

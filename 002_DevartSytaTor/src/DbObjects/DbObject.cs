@@ -352,6 +352,11 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public IDbObjectModel Model { get; protected set; }
 
+        public IDbObjectModel ModelInfo
+        {
+            get { return Model; }
+        }
+
         #region Copy
 
         public abstract IDbObject CloneTo(IDbObject destinationObject);

@@ -227,6 +227,11 @@ namespace Devart.SytaTor.DbObjects
         {
         }
 
+        /// <summary>
+        /// Default collation of the database.
+        /// </summary>
+        public string CollationName { get; set; }
+
         public override string ObjectType
         {
             get { return "Database"; }

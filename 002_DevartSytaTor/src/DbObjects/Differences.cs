@@ -106,6 +106,12 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public IDbObject SubObject { get; set; }
 
+        /// <summary>
+        /// The part of DependsOn the dependency goes to (the column of a table a default or key
+        /// uses).
+        /// </summary>
+        public IDbObject DependsOnSubObject { get; set; }
+
         public DependencyType Type { get; set; }
 
         public override bool Equals(object obj)

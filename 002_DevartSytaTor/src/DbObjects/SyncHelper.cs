@@ -12,7 +12,7 @@ namespace Devart.SytaTor.DbObjects
         /// Puts every action of <paramref name="actions"/> into <paramref name="category"/>;
         /// returns the same list.
         /// </summary>
-        public static IList<ScriptAction> ChangeCategory(IList<ScriptAction> actions, ScriptActionCategory category)
+        public static IList<ScriptAction> ChangeCategory(this IList<ScriptAction> actions, ScriptActionCategory category)
         {
             if (actions != null)
             {
@@ -61,6 +61,40 @@ namespace Devart.SytaTor.DbObjects
             if (actions == null || others == null)
                 return;
             actions.RemoveAll(a => others.Any(o => o != a && o.Type == a.Type && o.SubType == a.SubType && o.ScriptView == a.ScriptView));
+        }
+
+        /// <summary>
+        /// Sorts the actions by category and hands them to every dependency: actions that remove
+        /// (drops) go to the lists of <paramref name="removeActionsMap"/>, the others (creates,
+        /// restores) to those of <paramref name="restoreActionsMap"/>.
+        /// </summary>
+        public static void SortAndDistributeActions(this List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> removeActionsMap, IDictionary<DependencyInfo, IList<ScriptAction>> restoreActionsMap)
+        {
+            foreach (ScriptAction action in SortActions(actions))
+            {
+                IDictionary<DependencyInfo, IList<ScriptAction>> map = IsRemoving(action) ? removeActionsMap : restoreActionsMap;
+                if (map == null)
+                    continue;
+                foreach (IList<ScriptAction> list in map.Values)
+                {
+                    if (!list.Contains(action))
+                        list.Add(action);
+                }
+            }
+        }
+
+        private static bool IsRemoving(ScriptAction action)
+        {
+            switch (action.Category)
+            {
+                case ScriptActionCategory.Drop:
+                case ScriptActionCategory.DropSoftDependencies:
+                case ScriptActionCategory.Removing:
+                case ScriptActionCategory.BeforeDependent:
+                case ScriptActionCategory.OptionalPre:
+                    return true;
+            }
+            return action.Type == ActionType.Drop;
         }
 
         /// <summary>

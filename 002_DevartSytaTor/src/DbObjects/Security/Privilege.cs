@@ -23,6 +23,16 @@ namespace Devart.SytaTor.Security
         public bool AdminOption { get; set; }
 
         /// <summary>
+        /// Schema (owner) of the object the privilege is on.
+        /// </summary>
+        public string ObjectOwner { get; set; }
+
+        /// <summary>
+        /// Name of the object the privilege is on.
+        /// </summary>
+        public string ObjectName { get; set; }
+
+        /// <summary>
         /// The column the privilege is limited to; null for the whole object.
         /// </summary>
         public string Column { get; set; }

@@ -95,6 +95,11 @@ namespace Devart.SytaTor.DbObjects
 
         public IDataTypeModel Model { get; protected set; }
 
+        /// <summary>
+        /// The column the type belongs to, if any.
+        /// </summary>
+        public DbColumn Column { get; set; }
+
         public virtual bool IsBlob { get { return false; } }
 
         public virtual bool IsFloat { get { return false; } }

@@ -1,3 +1,6 @@
+using System.Globalization;
+using System.Linq;
+
 namespace Devart.SytaTor.PostgreSql
 {
     /// <summary>
@@ -6,6 +9,156 @@ namespace Devart.SytaTor.PostgreSql
     /// </summary>
     public static class MetadataSql
     {
+        private static bool IsRedshift(IServerInformation serverInformation)
+        {
+            return serverInformation != null && serverInformation.IsPropertySupported("IsAmazonRedshift") && (bool)serverInformation.GetProperty("IsAmazonRedshift");
+        }
+
+        private static int Version(IServerInformation serverInformation)
+        {
+            return serverInformation == null ? 0 : serverInformation.ServerVersionNumber;
+        }
+
+        /// <summary>
+        /// A text literal: the value in single quotes, quotes inside doubled.
+        /// </summary>
+        private static string Literal(string value)
+        {
+            return "'" + value.Replace("'", "''") + "'";
+        }
+
+        /// <summary>
+        /// Restricts <paramref name="oidColumn"/>/<paramref name="nameColumn"/> by the criteria: a
+        /// name (string), or objects (their ids); nothing for null.
+        /// </summary>
+        private static string ObjectFilter(object criteria, string oidColumn, string nameColumn)
+        {
+            string name = criteria as string;
+            if (name != null)
+                return " AND " + nameColumn + " = " + Literal(name);
+            object[] objects = criteria as object[];
+            if (objects != null && objects.Length > 0)
+            {
+                var ids = objects.OfType<IDbObject>().Select(o => o.ObjectId.ToString(CultureInfo.InvariantCulture)).ToArray();
+                if (ids.Length > 0)
+                    return " AND " + oidColumn + " IN (" + string.Join(", ", ids) + ")";
+            }
+            return string.Empty;
+        }
+
+        private static string SchemaFilter(string schema, string schemaColumn)
+        {
+            return string.IsNullOrEmpty(schema) ? string.Empty : " AND " + schemaColumn + " = " + Literal(schema);
+        }
+
+        /// <summary>
+        /// Schemas but the server's own temporary and toast ones: oid, name, comment, by name.
+        /// </summary>
+        public static string GetSchemasAllQuery()
+        {
+            return "SELECT\r\n  n.oid::integer AS id,\r\n  n.nspname AS schema_name,\r\n  pd.description\r\nFROM pg_namespace n\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = n.oid AND pd.objsubid = 0\r\n"
+                + "WHERE n.nspname NOT LIKE 'pg\\_temp\\_%' AND n.nspname NOT LIKE 'pg\\_toast%'\r\nORDER BY n.nspname";
+        }
+
+        /// <summary>
+        /// Tables (not partitions, which are read under their table): id, name, schema,
+        /// persistence, comment, partitioned flag, access list, owner, whether the owner is the
+        /// current user; on Redshift also distribution style and backup flag.
+        /// </summary>
+        public static string GetTablesQuery(IServerInformation serverInformation, string schema, object criteria)
+        {
+            bool redshift = IsRedshift(serverInformation);
+            int version = Version(serverInformation);
+            bool partitions = !redshift && version >= 10000000;
+            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS table_name,\r\n  n.nspname AS schema_name,\r\n  "
+                + (!redshift && version >= 9010000 ? "c.relpersistence" : "'p'::char AS relpersistence") + ",\r\n"
+                + "  pd.description,\r\n  " + (partitions ? "c.relkind = 'p'" : "false") + " AS ispartitioned,\r\n"
+                + "  c.relacl::text AS relacl,\r\n  u.usename AS owner_name,\r\n  u.usename = CURRENT_USER AS is_current_user"
+                + (redshift ? ",\r\n  c.reldiststyle::integer AS reldiststyle,\r\n  true AS is_backup" : string.Empty) + "\r\n"
+                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_user u ON u.usesysid = c.relowner\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
+                + "WHERE " + (partitions ? "c.relkind IN ('r', 'p') AND NOT c.relispartition" : "c.relkind = 'r'")
+                + SchemaFilter(schema, "n.nspname") + ObjectFilter(criteria, "c.oid", "c.relname") + "\r\nORDER BY c.relname";
+        }
+
+        /// <summary>
+        /// Views: id, view_name, schema_name, comment, definition, relacl.
+        /// </summary>
+        public static string GetViewsQuery(IServerInformation serverInformation, string schema, object criteria)
+        {
+            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS view_name,\r\n  n.nspname AS schema_name,\r\n  pd.description AS comment,\r\n"
+                + "  pg_get_viewdef(c.oid) AS definition,\r\n  c.relacl::text AS relacl\r\n"
+                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
+                + "WHERE c.relkind = 'v'" + SchemaFilter(schema, "n.nspname") + ObjectFilter(criteria, "c.oid", "c.relname") + "\r\nORDER BY c.relname";
+        }
+
+        /// <summary>
+        /// Sequences: id, name, schema, data type, start, min, max, increment, cycle, cache_size,
+        /// description and the owning column (schema, table, column) when there is one.
+        /// </summary>
+        public static string GetSequencesQuery(IServerInformation serverInformation, string schema)
+        {
+            bool catalog = Version(serverInformation) >= 10000000;
+            string values = catalog
+                ? "  format_type(s.seqtypid, NULL) AS data_type,\r\n  s.seqstart AS start_value,\r\n  s.seqmin AS min_value,\r\n  s.seqmax AS max_value,\r\n"
+                  + "  s.seqincrement AS increment_by,\r\n  s.seqcycle AS is_cycled,\r\n  s.seqcache AS cache_size,\r\n"
+                : "  'bigint'::text AS data_type,\r\n  ps.start_value::bigint AS start_value,\r\n  ps.minimum_value::bigint AS min_value,\r\n  ps.maximum_value::bigint AS max_value,\r\n"
+                  + "  ps.increment::bigint AS increment_by,\r\n  ps.cycle_option = 'YES' AS is_cycled,\r\n";
+            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS sequence_name,\r\n  n.nspname AS schema_name,\r\n" + values
+                + "  pd.description,\r\n  tn.nspname AS owner_schema,\r\n  t.relname AS owner_table,\r\n  a.attname AS owner_column\r\n"
+                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n"
+                + (catalog ? "  JOIN pg_sequence s ON s.seqrelid = c.oid\r\n" : "  JOIN information_schema.sequences ps ON ps.sequence_schema = n.nspname AND ps.sequence_name = c.relname\r\n")
+                + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
+                + "  LEFT JOIN pg_depend d ON d.objid = c.oid AND d.classid = 'pg_class'::regclass AND d.refclassid = 'pg_class'::regclass AND d.deptype IN ('a', 'i')\r\n"
+                + "  LEFT JOIN pg_class t ON t.oid = d.refobjid\r\n  LEFT JOIN pg_namespace tn ON tn.oid = t.relnamespace\r\n"
+                + "  LEFT JOIN pg_attribute a ON a.attrelid = d.refobjid AND a.attnum = d.refobjsubid\r\n"
+                + "WHERE c.relkind = 'S'" + SchemaFilter(schema, "n.nspname") + "\r\nORDER BY c.relname";
+        }
+
+        /// <summary>
+        /// Columns of the given relations (objects of the criteria): attrelid, attname, formatted
+        /// type, dimensions, not-null, collation, number, whether in the primary key or a unique
+        /// key, comment, auto-increment (serial or identity), computed flag, default or generation
+        /// expression (adsrc), local flag; on Redshift also sort key order, distribution key and
+        /// encoding. Ordered by relation and number.
+        /// </summary>
+        public static string GetTableColumnsQuery(IServerInformation serverInformation, object[] criteria)
+        {
+            return GetColumnsQuery(serverInformation, ObjectFilter(criteria, "a.attrelid", "c.relname"));
+        }
+
+        /// <summary>
+        /// Columns of the relation with id <paramref name="classId"/> (the relation of a composite
+        /// type).
+        /// </summary>
+        public static string GetTableColumnsQuery(IServerInformation serverInformation, long classId)
+        {
+            return GetColumnsQuery(serverInformation, " AND a.attrelid = " + classId.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private static string GetColumnsQuery(IServerInformation serverInformation, string filter)
+        {
+            bool redshift = IsRedshift(serverInformation);
+            int version = Version(serverInformation);
+            string identity = !redshift && version >= 10000000 ? "a.attidentity <> ''" : "false";
+            string computed = !redshift && version >= 12000000 ? "a.attgenerated = 's'" : "false";
+            string collation = !redshift && version >= 9010000 ? "co.collname" : "NULL::name";
+            return "SELECT\r\n  a.attrelid::bigint AS attrelid,\r\n  a.attname,\r\n  format_type(a.atttypid, a.atttypmod) AS formattedtype,\r\n  a.attndims::integer AS attndims,\r\n"
+                + "  a.attnotnull,\r\n  " + collation + " AS collname,\r\n  a.attnum::integer AS attnum,\r\n"
+                + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'p' AND a.attnum = ANY (k.conkey)) AS ispk,\r\n"
+                + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'u' AND a.attnum = ANY (k.conkey)) AS isuk,\r\n"
+                + "  pd.description,\r\n  (" + identity + " OR COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') LIKE 'nextval(%') AS autoinc,\r\n"
+                + "  " + computed + " AS iscomputed,\r\n  pg_get_expr(ad.adbin, ad.adrelid) AS adsrc,\r\n  a.attislocal"
+                + (redshift ? ",\r\n  a.attsortkeyord::integer AS attsortkeyord,\r\n  a.attisdistkey,\r\n  format_encoding(a.attencodingtype) AS encodingtype" : string.Empty) + "\r\n"
+                + "FROM pg_attribute a\r\n  JOIN pg_class c ON c.oid = a.attrelid\r\n"
+                + (collation == "co.collname" ? "  LEFT JOIN pg_collation co ON co.oid = a.attcollation AND a.attcollation <> 0 AND co.collname <> 'default'\r\n" : string.Empty)
+                + "  LEFT JOIN pg_attrdef ad ON ad.adrelid = a.attrelid AND ad.adnum = a.attnum\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = a.attrelid AND pd.objsubid = a.attnum\r\n"
+                + "WHERE a.attnum > 0 AND NOT a.attisdropped" + filter + "\r\nORDER BY a.attrelid, a.attnum";
+        }
+
         /// <summary>
         /// Databases that accept connections: name, encoding, collation (empty on Redshift, which
         /// has no datcollate), by name.

@@ -54,9 +54,48 @@ namespace Devart.SytaTor.DbObjects
 
         public bool IsDisabled { get; set; }
 
+        /// <summary>
+        /// Order of a column in the index.
+        /// </summary>
+        public enum SortOrderType
+        {
+            None,
+            Asc,
+            Desc
+        }
+
+        private readonly Dictionary<string, SortOrderType> sortOrders = new Dictionary<string, SortOrderType>(StringComparer.Ordinal);
+
+        /// <summary>
+        /// The order written as ASC or DESC (any case); None for anything else.
+        /// </summary>
+        public static SortOrderType GetSortOrderType(string direction)
+        {
+            if (string.Equals(direction, "ASC", StringComparison.OrdinalIgnoreCase))
+                return SortOrderType.Asc;
+            if (string.Equals(direction, "DESC", StringComparison.OrdinalIgnoreCase))
+                return SortOrderType.Desc;
+            return SortOrderType.None;
+        }
+
         public void AddColumn(DbColumn column)
         {
             columns.Add(column);
+        }
+
+        public void AddColumn(DbColumn column, SortOrderType sortOrder)
+        {
+            columns.Add(column);
+            sortOrders[column.Name] = sortOrder;
+        }
+
+        /// <summary>
+        /// The order of the named column; None when not given.
+        /// </summary>
+        public SortOrderType GetColumnSortOrder(string columnName)
+        {
+            SortOrderType order;
+            return sortOrders.TryGetValue(columnName, out order) ? order : SortOrderType.None;
         }
 
         public override IDbObjectCollection GetCollection(string type)

@@ -38,7 +38,11 @@ namespace Devart.SytaTor.DbObjects
 
     public interface IDbTable : IDbObject, IDbColumnsContainer
     {
-        DbObjectCollection Constraints { get; }
+        IDbObjectCollection Constraints { get; }
+
+        IDbObjectCollection Indexes { get; }
+
+        IDbObjectCollection Triggers { get; }
     }
 
     /// <summary>
@@ -337,6 +341,21 @@ namespace Devart.SytaTor.DbObjects
             get { return constraints; }
         }
 
+        IDbObjectCollection IDbTable.Constraints
+        {
+            get { return constraints; }
+        }
+
+        IDbObjectCollection IDbTable.Indexes
+        {
+            get { return Indexes; }
+        }
+
+        IDbObjectCollection IDbTable.Triggers
+        {
+            get { return Triggers; }
+        }
+
         public virtual DbIndexCollection Indexes
         {
             get { return indexes; }
@@ -373,6 +392,22 @@ namespace Devart.SytaTor.DbObjects
                     return triggers;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Marks the columns of the table's primary and unique keys as primary and unique.
+        /// </summary>
+        public static void UpdateColumnsUnique(DbTable table)
+        {
+            foreach (DbUniqueKey key in table.Constraints.OfType<DbUniqueKey>())
+            {
+                foreach (DbColumn column in key.Columns.OfType<DbColumn>())
+                {
+                    column.IsUnique = true;
+                    if (key.IsPrimary)
+                        column.IsPrimary = true;
+                }
+            }
         }
 
         /// <summary>

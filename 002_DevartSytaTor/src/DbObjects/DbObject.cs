@@ -30,7 +30,14 @@ namespace Devart.SytaTor.DbObjects
         Created,
         Described,
         Changed,
-        Deleted
+        Deleted,
+        /// <summary>Made for scripting only, not read from a server.</summary>
+        Virtual,
+        Unchanged,
+        /// <summary>As read from the server before any edit.</summary>
+        Original,
+        Exists,
+        NotExists
     }
 
     /// <summary>
@@ -219,6 +226,24 @@ namespace Devart.SytaTor.DbObjects
         public long ObjectId { get; set; }
 
         public bool IsSystem { get; set; }
+
+        /// <summary>
+        /// The object is a definition not made on the server yet.
+        /// </summary>
+        public virtual bool IsNotCreated { get; set; }
+
+        /// <summary>
+        /// The object was made by merging the two sides of a difference.
+        /// </summary>
+        public bool Merged { get; set; }
+
+        /// <summary>
+        /// Name of the database the object is in.
+        /// </summary>
+        public virtual string Database
+        {
+            get { return OwnerObject != null ? OwnerObject.Database : Owner; }
+        }
 
         public virtual string Comment
         {
@@ -562,6 +587,57 @@ namespace Devart.SytaTor.DbObjects
 
         #endregion
 
+        #region Names
+
+        /// <summary>
+        /// The name quoted for a script as the converter rules.
+        /// </summary>
+        public static string ValidateName(string name, IOptionGroup options, ISchemaObjectNameConverter nameConverter, IServerInformation serverInformation)
+        {
+            if (nameConverter == null)
+                return name;
+            return nameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters, serverInformation);
+        }
+
+        /// <summary>
+        /// Whether two objects have the same name: as the converter compares names, or ignoring
+        /// case when the MappingIgnoreCase option says so.
+        /// </summary>
+        public static bool AreNamesEqual(DbObject first, DbObject second, IOptionGroup options)
+        {
+            if (first == null || second == null)
+                return first == second;
+            if (Utils.SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
+                return string.Equals(first.Name, second.Name, StringComparison.OrdinalIgnoreCase);
+            if (first.NameConverter != null)
+                return first.NameConverter.Compare(first.Name, second.Name) == 0;
+            return string.Equals(first.Name, second.Name, StringComparison.Ordinal);
+        }
+
+        /// <summary>
+        /// Fills the columns of <paramref name="target"/> with the columns of
+        /// <paramref name="columnsOwner"/> named as those of <paramref name="source"/>; a name the
+        /// owner lacks gets a copy of the source column.
+        /// </summary>
+        public static void CopyToColumns(IDbObjectCollection source, DbObject target, IDbColumnsContainer columnsOwner)
+        {
+            IDbColumnsContainer targetContainer = target as IDbColumnsContainer;
+            if (source == null || targetContainer == null || targetContainer.Columns == null)
+                return;
+            IDbColumnCollection targetColumns = targetContainer.Columns;
+            targetColumns.Clear();
+            foreach (IDbObject column in source)
+            {
+                IDbObject found = columnsOwner != null && columnsOwner.Columns != null ? columnsOwner.Columns[column.Name] : null;
+                if (found == null && column is DbObject)
+                    found = ((DbObject)column).CloneTo(target);
+                if (found != null)
+                    targetColumns.Add(found);
+            }
+        }
+
+        #endregion
+
         #region Dependencies and paths
 
         /// <summary>
@@ -650,6 +726,18 @@ namespace Devart.SytaTor.DbObjects
             }
             action = new ScriptAction(actionType, subType, false, data, category, view);
             return true;
+        }
+
+        /// <summary>
+        /// <paramref name="actions"/> without those already kept for one of this object's
+        /// detached dependencies (they are written with that dependency).
+        /// </summary>
+        public static IList<ScriptAction> ProcessDetachedActions(IList<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, DbObject dbObject)
+        {
+            if (actions == null || detachedActions == null)
+                return actions;
+            var kept = detachedActions.Where(d => d.Key.DbObject == dbObject).SelectMany(d => d.Value).ToList();
+            return actions.Where(a => !kept.Any(k => k.Type == a.Type && k.SubType == a.SubType && k.ScriptView == a.ScriptView)).ToList();
         }
 
         #endregion

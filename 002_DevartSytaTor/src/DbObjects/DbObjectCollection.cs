@@ -142,7 +142,7 @@ namespace Devart.SytaTor.DbObjects
             }
         }
 
-        void IContainerObject.ClearChildren()
+        public void ClearChildren()
         {
             Clear();
         }
@@ -150,6 +150,16 @@ namespace Devart.SytaTor.DbObjects
         void IContainerObject.InsertChild(int index, object child)
         {
             Insert(index, child);
+        }
+
+        /// <summary>
+        /// The names of the objects joined with <paramref name="separator"/>, each quoted for a
+        /// script when <paramref name="validate"/>.
+        /// </summary>
+        public static string Format(IEnumerable collection, string separator, bool validate, Devart.Shell.IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
+        {
+            var names = collection.OfType<IDbObject>().Select(o => validate ? DbObject.ValidateName(o.Name, options, nameConverter, serverInformation) : o.Name);
+            return string.Join(separator, names);
         }
 
         /// <summary>

@@ -32,18 +32,12 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public bool CheckOption { get; set; }
 
-        /// <summary>
-        /// The view exists only as a definition (a new object not made on the server yet).
-        /// </summary>
-        public virtual bool IsNotCreated { get; set; }
-
         public override void CopyTo(DbObject o, bool copyOwner)
         {
             base.CopyTo(o, copyOwner);
             DbView view = (DbView)o;
             view.Sql = Sql;
             view.CheckOption = CheckOption;
-            view.IsNotCreated = IsNotCreated;
         }
     }
 
@@ -235,6 +229,11 @@ namespace Devart.SytaTor.DbObjects
         public override string ObjectType
         {
             get { return "Database"; }
+        }
+
+        public override string Database
+        {
+            get { return Name; }
         }
     }
 }

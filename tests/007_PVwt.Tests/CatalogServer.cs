@@ -176,6 +176,11 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
             get { return Name; }
         }
 
+        public string SchemaName
+        {
+            get { return Owner; }
+        }
+
         public IServerInformation ServerInformation { get; set; }
     }
 

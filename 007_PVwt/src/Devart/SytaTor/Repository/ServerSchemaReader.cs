@@ -118,6 +118,11 @@ ORDER BY 1;", flags, '{', '}');
                 get { return Owner + "." + Name; }
             }
 
+            public string SchemaName
+            {
+                get { return Owner; }
+            }
+
             public IServerInformation ServerInformation { get; set; }
         }
     }

@@ -38,7 +38,11 @@ namespace Devart.SytaTor.DbObjects
 
     public interface IDbTable : IDbObject, IDbColumnsContainer
     {
-        string SchemaName { get; }
+        IDbObjectCollection Constraints { get; }
+
+        IDbObjectCollection Indexes { get; }
+
+        IDbObjectCollection Triggers { get; }
     }
 
     /// <summary>
@@ -46,6 +50,10 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public interface IDbConstraint : IDbObject
     {
+        /// <summary>
+        /// The model the constraint was made from, if any.
+        /// </summary>
+        IDbObjectModel ModelInfo { get; }
     }
 
     /// <summary>
@@ -90,6 +98,11 @@ namespace Devart.SytaTor.DbObjects
         public int? Scale { get; set; }
 
         public IDataTypeModel Model { get; protected set; }
+
+        /// <summary>
+        /// The column the type belongs to, if any.
+        /// </summary>
+        public DbColumn Column { get; set; }
 
         public virtual bool IsBlob { get { return false; } }
 
@@ -211,9 +224,35 @@ namespace Devart.SytaTor.DbObjects
 
         public bool Nullable { get; set; }
 
-        public virtual string DefaultValue { get; set; }
+        public virtual string DefaultValue
+        {
+            get { return defaultValue; }
+            set { defaultValue = value; }
+        }
 
         public virtual bool IsAutoIncrement { get; set; }
+
+        /// <summary>
+        /// Backing field of <see cref="DefaultValue"/> for kinds that override it.
+        /// </summary>
+        protected string defaultValue;
+
+        public string Collation { get; set; }
+
+        /// <summary>
+        /// The column is generated from <see cref="ComputeExpression"/>.
+        /// </summary>
+        public bool IsComputed { get; set; }
+
+        public string ComputeExpression { get; set; }
+
+        /// <summary>
+        /// Length of the column's type; null when the type has none.
+        /// </summary>
+        public int? Length
+        {
+            get { return dataType != null ? dataType.Length : null; }
+        }
 
         public bool IsPrimary { get; set; }
 
@@ -237,6 +276,9 @@ namespace Devart.SytaTor.DbObjects
             column.Nullable = Nullable;
             column.DefaultValue = DefaultValue;
             column.IsAutoIncrement = IsAutoIncrement;
+            column.Collation = Collation;
+            column.IsComputed = IsComputed;
+            column.ComputeExpression = ComputeExpression;
             column.IsPrimary = IsPrimary;
             column.IsUnique = IsUnique;
             column.OrdinalPosition = OrdinalPosition;
@@ -267,7 +309,7 @@ namespace Devart.SytaTor.DbObjects
     {
         private readonly DbColumnCollection columns;
         private readonly DbObjectCollection constraints;
-        private readonly DbObjectCollection indexes;
+        private readonly DbIndexCollection indexes;
         private readonly DbObjectCollection triggers;
 
         protected DbTable(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
@@ -275,7 +317,7 @@ namespace Devart.SytaTor.DbObjects
         {
             columns = new DbColumnCollection(this, CreateColumns);
             constraints = new DbObjectCollection(this, "Constraints", CreateConstraints) { ItemType = "Constraint" };
-            indexes = new DbObjectCollection(this, "Indexes", CreateIndexes) { ItemType = "Index" };
+            indexes = new DbIndexCollection(this, CreateIndexes);
             triggers = new DbObjectCollection(this, "Triggers", CreateTriggers) { ItemType = "Trigger" };
         }
 
@@ -299,7 +341,22 @@ namespace Devart.SytaTor.DbObjects
             get { return constraints; }
         }
 
-        public virtual DbObjectCollection Indexes
+        IDbObjectCollection IDbTable.Constraints
+        {
+            get { return constraints; }
+        }
+
+        IDbObjectCollection IDbTable.Indexes
+        {
+            get { return Indexes; }
+        }
+
+        IDbObjectCollection IDbTable.Triggers
+        {
+            get { return Triggers; }
+        }
+
+        public virtual DbIndexCollection Indexes
         {
             get { return indexes; }
         }
@@ -310,6 +367,11 @@ namespace Devart.SytaTor.DbObjects
         }
 
         public DbUniqueKey PrimaryKey { get; set; }
+
+        /// <summary>
+        /// The table is partitioned (its rows live in partitions).
+        /// </summary>
+        public bool Partitioned { get; set; }
 
         public IEnumerable<DbForeignKey> ForeignKeys
         {
@@ -330,6 +392,22 @@ namespace Devart.SytaTor.DbObjects
                     return triggers;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Marks the columns of the table's primary and unique keys as primary and unique.
+        /// </summary>
+        public static void UpdateColumnsUnique(DbTable table)
+        {
+            foreach (DbUniqueKey key in table.Constraints.OfType<DbUniqueKey>())
+            {
+                foreach (DbColumn column in key.Columns.OfType<DbColumn>())
+                {
+                    column.IsUnique = true;
+                    if (key.IsPrimary)
+                        column.IsPrimary = true;
+                }
+            }
         }
 
         /// <summary>
@@ -495,6 +573,29 @@ namespace Devart.SytaTor.DbObjects
         }
 
         #endregion
+
+        /// <summary>
+        /// Called for each action a table difference adds, so the table can add the actions that
+        /// belong with it; a table by itself adds none.
+        /// </summary>
+        public virtual void OnAddSyncAction(ScriptAction action, List<ScriptAction> actions, IDbDifference difference, IOptionGroup options, bool isDetail, Devart.SytaTor.Compare.ISchemaSyncContext context)
+        {
+        }
+
+        /// <summary>
+        /// The actions that replace <paramref name="target"/> by this table: the target's drop
+        /// actions, then <paramref name="createActions"/>.
+        /// </summary>
+        public virtual List<ScriptAction> GetDropCreateActions(IList<ScriptAction> removeDependenciesActions, IList<ScriptAction> createActions, IOptionGroup options,
+            IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, Devart.SytaTor.Compare.ISchemaSyncContext context, DbTable target, IList<IDbDifference> details)
+        {
+            var actions = new List<ScriptAction>();
+            if (target != null)
+                actions.AddRange(target.GetDropActions(options, removeDependenciesActions, detachedActions, context));
+            if (createActions != null)
+                actions.AddRange(createActions);
+            return actions;
+        }
 
         public override void CopyTo(DbObject o, bool copyOwner)
         {

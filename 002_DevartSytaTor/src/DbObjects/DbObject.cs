@@ -30,7 +30,14 @@ namespace Devart.SytaTor.DbObjects
         Created,
         Described,
         Changed,
-        Deleted
+        Deleted,
+        /// <summary>Made for scripting only, not read from a server.</summary>
+        Virtual,
+        Unchanged,
+        /// <summary>As read from the server before any edit.</summary>
+        Original,
+        Exists,
+        NotExists
     }
 
     /// <summary>
@@ -220,6 +227,24 @@ namespace Devart.SytaTor.DbObjects
 
         public bool IsSystem { get; set; }
 
+        /// <summary>
+        /// The object is a definition not made on the server yet.
+        /// </summary>
+        public virtual bool IsNotCreated { get; set; }
+
+        /// <summary>
+        /// The object was made by merging the two sides of a difference.
+        /// </summary>
+        public bool Merged { get; set; }
+
+        /// <summary>
+        /// Name of the database the object is in.
+        /// </summary>
+        public virtual string Database
+        {
+            get { return OwnerObject != null ? OwnerObject.Database : Owner; }
+        }
+
         public virtual string Comment
         {
             get { return comment; }
@@ -227,6 +252,12 @@ namespace Devart.SytaTor.DbObjects
         }
 
         public DbObjectState State { get; set; }
+
+        public DbObjectState ObjectState
+        {
+            get { return State; }
+            set { State = value; }
+        }
 
         /// <summary>
         /// The object this one belongs to (the schema of a table, the table of a column).
@@ -264,6 +295,72 @@ namespace Devart.SytaTor.DbObjects
             set { serverInformation = value; }
         }
 
+        /// <summary>
+        /// The name quoted as an identifier where needed.
+        /// </summary>
+        public string ValidName
+        {
+            get { return NameConverter != null ? NameConverter.Validate(Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) : Name; }
+        }
+
+        /// <summary>
+        /// "schema.name" with both parts quoted where needed; the name alone without a schema.
+        /// </summary>
+        public string GetNameWithSchema()
+        {
+            if (string.IsNullOrEmpty(SchemaName))
+                return ValidName;
+            if (NameConverter == null)
+                return SchemaName + "." + Name;
+            return NameConverter.Validate(SchemaName, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) + "." + ValidName;
+        }
+
+        /// <summary>
+        /// The full name for a script: schema and <paramref name="name"/>, quoted where needed.
+        /// </summary>
+        public virtual string GetFullName(string name, IOptionGroup options, IServerInformation serverInformation)
+        {
+            if (NameConverter == null)
+                return string.IsNullOrEmpty(SchemaName) ? name : SchemaName + "." + name;
+            if (string.IsNullOrEmpty(SchemaName))
+                return NameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters);
+            return NameConverter.Build(SchemaObjectNameFormat.Full, SchemaName, name);
+        }
+
+        /// <summary>
+        /// Same as <see cref="GetNameWithSchema()"/>; the options do not change the name.
+        /// </summary>
+        public string GetNameWithSchema(IOptionGroup options)
+        {
+            return GetNameWithSchema();
+        }
+
+        /// <summary>
+        /// The object's name as comments and action descriptions show it.
+        /// </summary>
+        public virtual string GetShortNameForComments()
+        {
+            return Name;
+        }
+
+        /// <summary>
+        /// "schema.name" as comments and action descriptions show it; <paramref name="name"/>
+        /// replaces the object's own name (a new name of a renamed object).
+        /// </summary>
+        public virtual string GetFullNameForComments(IOptionGroup options, string name = null)
+        {
+            string objectName = name ?? Name;
+            return string.IsNullOrEmpty(SchemaName) ? objectName : SchemaName + "." + objectName;
+        }
+
+        /// <summary>
+        /// Value of a boolean "Ignore..." option of the synchronisation; false without options.
+        /// </summary>
+        public bool GetIgnoreOptionValue(IOptionGroup options, string optionName)
+        {
+            return options != null && options.GetValue<bool>(optionName);
+        }
+
         public ISchemaObjectNameConverter NameConverter
         {
             get
@@ -279,6 +376,11 @@ namespace Devart.SytaTor.DbObjects
         /// The model the object was made from, if any.
         /// </summary>
         public IDbObjectModel Model { get; protected set; }
+
+        public IDbObjectModel ModelInfo
+        {
+            get { return Model; }
+        }
 
         #region Copy
 
@@ -485,6 +587,57 @@ namespace Devart.SytaTor.DbObjects
 
         #endregion
 
+        #region Names
+
+        /// <summary>
+        /// The name quoted for a script as the converter rules.
+        /// </summary>
+        public static string ValidateName(string name, IOptionGroup options, ISchemaObjectNameConverter nameConverter, IServerInformation serverInformation)
+        {
+            if (nameConverter == null)
+                return name;
+            return nameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters, serverInformation);
+        }
+
+        /// <summary>
+        /// Whether two objects have the same name: as the converter compares names, or ignoring
+        /// case when the MappingIgnoreCase option says so.
+        /// </summary>
+        public static bool AreNamesEqual(DbObject first, DbObject second, IOptionGroup options)
+        {
+            if (first == null || second == null)
+                return first == second;
+            if (Utils.SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
+                return string.Equals(first.Name, second.Name, StringComparison.OrdinalIgnoreCase);
+            if (first.NameConverter != null)
+                return first.NameConverter.Compare(first.Name, second.Name) == 0;
+            return string.Equals(first.Name, second.Name, StringComparison.Ordinal);
+        }
+
+        /// <summary>
+        /// Fills the columns of <paramref name="target"/> with the columns of
+        /// <paramref name="columnsOwner"/> named as those of <paramref name="source"/>; a name the
+        /// owner lacks gets a copy of the source column.
+        /// </summary>
+        public static void CopyToColumns(IDbObjectCollection source, DbObject target, IDbColumnsContainer columnsOwner)
+        {
+            IDbColumnsContainer targetContainer = target as IDbColumnsContainer;
+            if (source == null || targetContainer == null || targetContainer.Columns == null)
+                return;
+            IDbColumnCollection targetColumns = targetContainer.Columns;
+            targetColumns.Clear();
+            foreach (IDbObject column in source)
+            {
+                IDbObject found = columnsOwner != null && columnsOwner.Columns != null ? columnsOwner.Columns[column.Name] : null;
+                if (found == null && column is DbObject)
+                    found = ((DbObject)column).CloneTo(target);
+                if (found != null)
+                    targetColumns.Add(found);
+            }
+        }
+
+        #endregion
+
         #region Dependencies and paths
 
         /// <summary>
@@ -554,7 +707,7 @@ namespace Devart.SytaTor.DbObjects
             return actions;
         }
 
-        public bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        public static bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
         {
             return CreateAction(actions, actionType, 0, category, view, data, out action);
         }
@@ -563,7 +716,7 @@ namespace Devart.SytaTor.DbObjects
         /// Makes an action unless <paramref name="actions"/> already has one of the same type,
         /// sub-type and view; that one is returned then, with false.
         /// </summary>
-        public bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        public static bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
         {
             if (actions != null)
             {
@@ -573,6 +726,18 @@ namespace Devart.SytaTor.DbObjects
             }
             action = new ScriptAction(actionType, subType, false, data, category, view);
             return true;
+        }
+
+        /// <summary>
+        /// <paramref name="actions"/> without those already kept for one of this object's
+        /// detached dependencies (they are written with that dependency).
+        /// </summary>
+        public static IList<ScriptAction> ProcessDetachedActions(IList<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, DbObject dbObject)
+        {
+            if (actions == null || detachedActions == null)
+                return actions;
+            var kept = detachedActions.Where(d => d.Key.DbObject == dbObject).SelectMany(d => d.Value).ToList();
+            return actions.Where(a => !kept.Any(k => k.Type == a.Type && k.SubType == a.SubType && k.ScriptView == a.ScriptView)).ToList();
         }
 
         #endregion

@@ -18,6 +18,20 @@ namespace Devart.SytaTor.Compare
 namespace Devart.SytaTor.DbObjects
 {
     /// <summary>
+    /// How a compared object came out: on one side only, on both sides equal or different.
+    /// </summary>
+    public enum ComparisonState
+    {
+        Equal = 0,
+        Different,
+        New,
+        SourceOnly = New,
+        Deleted,
+        TargetOnly = Deleted,
+        IfNotExists
+    }
+
+    /// <summary>
     /// How one compared property came out. Several names stand for the same state.
     /// </summary>
     public enum DifferencePropertyStates
@@ -76,7 +90,7 @@ namespace Devart.SytaTor.DbObjects
             DependsOn = dependsOn;
         }
 
-        public DependencyInfo(IDbObject dbObject, IDbObject dependsOn, IDbObject subObject, string type)
+        public DependencyInfo(IDbObject dbObject, IDbObject dependsOn, IDbObject subObject, DependencyType type)
             : this(dbObject, dependsOn)
         {
             SubObject = subObject;
@@ -92,7 +106,13 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public IDbObject SubObject { get; set; }
 
-        public string Type { get; set; }
+        /// <summary>
+        /// The part of DependsOn the dependency goes to (the column of a table a default or key
+        /// uses).
+        /// </summary>
+        public IDbObject DependsOnSubObject { get; set; }
+
+        public DependencyType Type { get; set; }
 
         public override bool Equals(object obj)
         {
@@ -114,6 +134,29 @@ namespace Devart.SytaTor.DbObjects
         IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context);
 
         IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
+
+        /// <summary>
+        /// Whether the server can make the object; warnings for what it would lose.
+        /// </summary>
+        DbObjectCompatibility CheckCompatibility(IServerInformation serverInformation, IOptionGroup options, IList<WarningInfo> warnings);
+
+        /// <summary>
+        /// Whether performing <paramref name="action"/> breaks <paramref name="dependency"/>;
+        /// <paramref name="removeToPerform"/> tells whether the dependent object has to be removed
+        /// first.
+        /// </summary>
+        bool ActionAffectsDependency(ScriptAction action, DependencyInfo dependency, out bool removeToPerform);
+
+        /// <summary>
+        /// Whether the dependency matters for <paramref name="targetObject"/>.
+        /// </summary>
+        bool IsDependencyApplicable(DependencyInfo dependency, IDbObject targetObject);
+
+        /// <summary>
+        /// Adds the actions that remove the object's dependencies before a change and restore them
+        /// after it.
+        /// </summary>
+        void RemoveDependencies(IDictionary<DependencyInfo, IList<ScriptAction>> removeActionsMap, IDictionary<DependencyInfo, IList<ScriptAction>> restoreActionsMap, IList<DependencyInfo> detachedDependencies, IDbDifference difference, IOptionGroup options, ISchemaSyncContext context);
     }
 
     /// <summary>
@@ -125,6 +168,16 @@ namespace Devart.SytaTor.DbObjects
         IDbObject Source { get; }
 
         IDbObject Target { get; }
+
+        /// <summary>
+        /// New when only the source has the object, Deleted when only the target has it.
+        /// </summary>
+        ComparisonState State { get; }
+
+        /// <summary>
+        /// The user excluded the difference from synchronisation.
+        /// </summary>
+        bool IsIgnored { get; set; }
 
         RebuildType RebuildType { get; }
 
@@ -194,15 +247,11 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// Difference of two objects of one kind with the states of their compared properties. With
     /// no source the target is dropped, with no target the source is created; otherwise the
-    /// target is altered or recreated as <see cref="RebuildType"/> says.
+    /// target is recreated or, when <see cref="RebuildType"/> says alter, each kind adds its own
+    /// alter actions after the base has added those of the details.
     /// </summary>
     public class Difference<T> : IDbDifference, IScriptActionView
     {
-        /// <summary>
-        /// Action number of an in-place change made by the difference itself.
-        /// </summary>
-        public const int AlterActionType = 1;
-
         private readonly T source;
         private readonly T target;
         protected IOptionGroup options;
@@ -239,6 +288,20 @@ namespace Devart.SytaTor.DbObjects
         {
             get { return options; }
         }
+
+        public virtual ComparisonState State
+        {
+            get
+            {
+                if ((object)target == null)
+                    return ComparisonState.New;
+                if ((object)source == null)
+                    return ComparisonState.Deleted;
+                return propertyStates.Any(p => p == DifferencePropertyStates.Different) || Details.Count > 0 ? ComparisonState.Different : ComparisonState.Equal;
+            }
+        }
+
+        public bool IsIgnored { get; set; }
 
         public DifferencePropertyStates[] PropertyStates
         {
@@ -324,30 +387,18 @@ namespace Devart.SytaTor.DbObjects
                     case RebuildType.None:
                         break;
                     default:
-                        if (propertyStates.Any(s => s == DifferencePropertyStates.Different))
-                            actions.Add(new ScriptAction(AlterActionType, ScriptActionCategory.Alter, this));
-                        SyncDetails(actions, detachedActions, context, null);
+                        // The kinds add their own alter, rename and comment actions; the base adds
+                        // the actions of the details.
+                        foreach (IDbDifference detail in Details)
+                        {
+                            if (!detail.IsIgnored)
+                                actions.AddRange(detail.GetSyncActions(actions, null, detachedActions, context));
+                        }
                         break;
                 }
             }
             if (CommonDifference != null)
                 CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
-        }
-
-        /// <summary>
-        /// Adds the actions of the detail differences (columns of a table...).
-        /// </summary>
-        protected virtual void SyncDetails(List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context, Action<ScriptAction> actionDelegate)
-        {
-            foreach (IDbDifference detail in Details)
-            {
-                foreach (ScriptAction action in detail.GetSyncActions(actions, null, detachedActions, context))
-                {
-                    if (actionDelegate != null)
-                        actionDelegate(action);
-                    actions.Add(action);
-                }
-            }
         }
 
         /// <summary>

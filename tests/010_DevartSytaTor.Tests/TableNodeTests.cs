@@ -41,7 +41,7 @@ namespace Devart.SytaTor.Tests
 
     public class TableNodeTests
     {
-        static IOptionGroup Options()
+        internal static IOptionGroup Options()
         {
             if (ServiceManager.Options == null)
                 ServiceManager.RegisterService<IOptionService>(new OptionService());

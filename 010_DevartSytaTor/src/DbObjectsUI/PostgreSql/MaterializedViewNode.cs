@@ -1,4 +1,4 @@
-using Devart.SytaTor.DbObjects.PostgreSql;
+using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjectsUI;
 
 namespace Devart.SytaTor.DbObjectsUI.PostgreSql

@@ -1,5 +1,4 @@
 using Devart.SytaTor.DbObjects;
-using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.DbObjectsUI;
 using Devart.Shell;
 using Devart.Shell.Core.Interfaces;

@@ -1,6 +1,5 @@
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjects;
-using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
 
 namespace Devart.SytaTor.DbObjectsUI.PostgreSql

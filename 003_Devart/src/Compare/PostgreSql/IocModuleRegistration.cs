@@ -1,4 +1,5 @@
 using Devart.Shell;
+using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.Compare.PostgreSql.Report;
 
 namespace Devart.SytaTor.Compare.PostgreSql
@@ -15,6 +16,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlServerCompareCommandLineGenerator, CompareCommandLineGenerator>();
 			builder.Register<PgSqlComparisonReportFormatHelper, ComparisonReportFormatHelper>();
 			builder.Register<PgSqlComparisonReportOptionGroup, ComparisonReportOptionGroup>();
+			builder.Register<PgSqlDmlGenerator, IDmlGenerator>();
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace Devart.Data.PostgreSql
   /// are written in the text with a prefix from ParameterPrefixes (":" or "@").
   /// </summary>
   [DesignerCategory("Code")]
-  public class PgSqlCommand : DbCommand, ICloneable
+  public class PgSqlCommand : DbCommand, ICloneable, Devart.SytaTor.IDbCommandExtension
   {
     private string commandText = string.Empty;
     private int commandTimeout = -1;
@@ -258,6 +258,9 @@ namespace Devart.Data.PostgreSql
       if (active != null && !active.IsFinished)
         command.Transaction = active.NpgsqlTransaction;
       command.CommandTimeout = CommandTimeout;
+      // Results come as text and are read by the column's type (PgSqlTextValues), so that types
+      // without a binary form (aclitem…) and values .NET types cannot hold can be read.
+      command.AllResultTypesAreUnknown = true;
 
       bool bind = parameterPrefixes.Length > 0 || commandType == CommandType.StoredProcedure;
       if (bind)
@@ -383,7 +386,7 @@ namespace Devart.Data.PostgreSql
         if (ordinal < 0)
           ordinal = next;
         if (ordinal < reader.FieldCount)
-          parameter.Value = PgSqlUtils.FromNpgsqlValue(reader.GetValue(ordinal), false, reader.GetDataTypeName(ordinal));
+          parameter.Value = PgSqlTextValues.Parse(reader.IsDBNull(ordinal) ? null : reader.GetString(ordinal), PgSqlTextValues.TypeKey(reader.GetPostgresType(ordinal)), false);
         next = ordinal + 1;
       }
     }
@@ -414,6 +417,9 @@ namespace Devart.Data.PostgreSql
     /// </summary>
     internal static Exception Translate(Exception ex)
     {
+      // A cancelled statement arrives wrapped; the server's error inside it is what is reported.
+      if (ex is OperationCanceledException && ex.InnerException is PostgresException)
+        ex = ex.InnerException;
       PostgresException server = ex as PostgresException;
       if (server != null)
       {
@@ -458,7 +464,20 @@ namespace Devart.Data.PostgreSql
       clone.fetchAll = fetchAll;
       clone.parameterPrefixes = parameterPrefixes;
       foreach (PgSqlParameter parameter in parameters)
-        clone.Parameters.Add(parameter.Clone());
+      {
+        // A type inferred from the current value is not fixed on the copy.
+        PgSqlParameter copy = new PgSqlParameter();
+        copy.ParameterName = parameter.ParameterName;
+        if (parameter.PgSqlTypeSet)
+          copy.PgSqlType = parameter.PgSqlType;
+        copy.Size = parameter.Size;
+        copy.Direction = parameter.Direction;
+        copy.Value = parameter.Value;
+        copy.SourceColumn = parameter.SourceColumn;
+        copy.SourceVersion = parameter.SourceVersion;
+        copy.SourceColumnNullMapping = parameter.SourceColumnNullMapping;
+        clone.Parameters.Add(copy);
+      }
       return clone;
     }
   }

@@ -14,6 +14,11 @@ namespace Devart.Data.PostgreSql
   /// </summary>
   internal static class PgSqlUtils
   {
+    private static int Offset(PgSqlTimeStamp value)
+    {
+      return (int)typeof(PgSqlTimeStamp).GetMethod("GetUtcOffset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(value, null);
+    }
+
     public static DbType PgSqlTypeToDbType(PgSqlType type)
     {
       switch (type)
@@ -387,6 +392,11 @@ namespace Devart.Data.PostgreSql
         case PgSqlType.Xml: return NpgsqlDbType.Xml;
         case PgSqlType.Json: return NpgsqlDbType.Json;
         case PgSqlType.JsonB: return NpgsqlDbType.Jsonb;
+        case PgSqlType.Date: return NpgsqlDbType.Date;
+        case PgSqlType.TimeStamp: return NpgsqlDbType.Timestamp;
+        case PgSqlType.TimeStampTZ: return NpgsqlDbType.TimestampTz;
+        case PgSqlType.Time: return NpgsqlDbType.Time;
+        case PgSqlType.TimeTZ: return NpgsqlDbType.TimeTz;
         case PgSqlType.Bit: return NpgsqlDbType.Bit;
         case PgSqlType.VarBit: return NpgsqlDbType.Varbit;
         default: return NpgsqlDbType.Unknown;
@@ -402,6 +412,60 @@ namespace Devart.Data.PostgreSql
     {
       if (value == null)
         return DBNull.Value;
+      if (value is PgSqlTimeStamp)
+      {
+        PgSqlTimeStamp ts = (PgSqlTimeStamp)value;
+        if (ts.IsNull)
+          return DBNull.Value;
+        bool withZone = ts.WithTimeZone || dbType == NpgsqlDbType.TimestampTz;
+        if (dbType != NpgsqlDbType.Date)
+          dbType = withZone ? NpgsqlDbType.TimestampTz : NpgsqlDbType.Timestamp;
+        if (ts.IsPositiveInfinity)
+          return DateTime.MaxValue;
+        if (ts.IsNegativeInfinity)
+          return DateTime.MinValue;
+        if (ts.Year >= 1 && ts.Year <= 9999)
+        {
+          DateTime clock = new DateTime(ts.Year, ts.Month, ts.Day, ts.Hour, ts.Minute, ts.Second).AddTicks(ts.Microsecond * 10L);
+          if (dbType == NpgsqlDbType.Date)
+            return clock.Date;
+          if (!withZone)
+            return clock;
+          if (ts.WithTimeZone)
+            return DateTime.SpecifyKind(clock.AddSeconds(-Offset(ts)), DateTimeKind.Utc);
+          return DateTime.SpecifyKind(clock, DateTimeKind.Local).ToUniversalTime();
+        }
+        // Years DateTime cannot hold go as text for the server to read.
+        string text = ts.ToString();
+        dbType = NpgsqlDbType.Unknown;
+        return text;
+      }
+      if (value is PgSqlTime)
+      {
+        PgSqlTime time = (PgSqlTime)value;
+        if (time.IsNull)
+          return DBNull.Value;
+        if (time.WithTimeZone || dbType == NpgsqlDbType.TimeTz)
+        {
+          dbType = NpgsqlDbType.TimeTz;
+          return new DateTimeOffset(1, 1, 2, 0, 0, 0, time.TimeZone).Add(time.Value);
+        }
+        dbType = NpgsqlDbType.Time;
+        return time.Value;
+      }
+      if (value is PgSqlInterval)
+      {
+        PgSqlInterval interval = (PgSqlInterval)value;
+        if (interval.IsNull)
+          return DBNull.Value;
+        dbType = NpgsqlDbType.Interval;
+        return new NpgsqlInterval(interval.Months, interval.Days, interval.Microseconds);
+      }
+      if (value is TimeSpan && dbType == NpgsqlDbType.Unknown)
+      {
+        dbType = NpgsqlDbType.Interval;
+        return value;
+      }
       if (IsTextFormValue(value))
       {
         System.Data.SqlTypes.INullable nullable = value as System.Data.SqlTypes.INullable;
@@ -442,185 +506,63 @@ namespace Devart.Data.PostgreSql
     }
 
     /// <summary>
-    /// Converts a value read by Npgsql to the provider's own type (providerSpecific) or to a plain
-    /// .NET value. Object identifiers (oid, regclass…) come as int, as the callers expect.
+    /// The PgSqlType of a PostgreSQL type name as the server reports it; 0 when there is none.
     /// </summary>
-    public static object FromNpgsqlValue(object value, bool providerSpecific, string dataTypeName)
+    public static PgSqlType DataTypeNameToPgSqlType(string dataTypeName)
     {
-      if (value == null || value is DBNull)
-        return DBNull.Value;
-
-      if (value is uint)
-        return unchecked((int)(uint)value);
-      if (value is uint[])
+      if (string.IsNullOrEmpty(dataTypeName))
+        return 0;
+      if (dataTypeName.EndsWith("[]"))
+        return PgSqlType.Array;
+      int paren = dataTypeName.IndexOf('(');
+      string name = paren < 0 ? dataTypeName : dataTypeName.Substring(0, paren).Trim();
+      switch (name)
       {
-        uint[] source = (uint[])value;
-        int[] result = new int[source.Length];
-        for (int i = 0; i < source.Length; i++)
-          result[i] = unchecked((int)source[i]);
-        return providerSpecific ? (object)new PgSqlArray(result) : result;
+        case "boolean": return PgSqlType.Boolean;
+        case "smallint": return PgSqlType.SmallInt;
+        case "integer": return PgSqlType.Int;
+        case "bigint": return PgSqlType.BigInt;
+        case "real": return PgSqlType.Real;
+        case "double precision": return PgSqlType.Double;
+        case "numeric": return PgSqlType.Numeric;
+        case "money": return PgSqlType.Money;
+        case "character":
+        case "char":
+          return PgSqlType.Char;
+        case "character varying": return PgSqlType.VarChar;
+        case "text": return PgSqlType.Text;
+        case "bytea": return PgSqlType.ByteA;
+        case "date": return PgSqlType.Date;
+        case "time without time zone": return PgSqlType.Time;
+        case "time with time zone": return PgSqlType.TimeTZ;
+        case "timestamp without time zone": return PgSqlType.TimeStamp;
+        case "timestamp with time zone": return PgSqlType.TimeStampTZ;
+        case "interval": return PgSqlType.Interval;
+        case "bit": return PgSqlType.Bit;
+        case "bit varying": return PgSqlType.VarBit;
+        case "uuid": return PgSqlType.Uuid;
+        case "xml": return PgSqlType.Xml;
+        case "json": return PgSqlType.Json;
+        case "jsonb": return PgSqlType.JsonB;
+        case "point": return PgSqlType.Point;
+        case "line": return PgSqlType.Line;
+        case "lseg": return PgSqlType.LSeg;
+        case "box": return PgSqlType.Box;
+        case "path": return PgSqlType.Path;
+        case "polygon": return PgSqlType.Polygon;
+        case "circle": return PgSqlType.Circle;
+        case "inet": return PgSqlType.Inet;
+        case "cidr": return PgSqlType.Cidr;
+        case "macaddr": return PgSqlType.MacAddr;
+        case "macaddr8": return PgSqlType.MacAddr8;
+        case "int4range": return PgSqlType.IntRange;
+        case "int8range": return PgSqlType.BigIntRange;
+        case "numrange": return PgSqlType.NumericRange;
+        case "daterange": return PgSqlType.DateRange;
+        case "tsrange": return PgSqlType.TimeStampRange;
+        case "tstzrange": return PgSqlType.TimeStampTZRange;
+        default: return 0;
       }
-      if (value is NpgsqlInterval)
-      {
-        NpgsqlInterval interval = (NpgsqlInterval)value;
-        PgSqlInterval pgInterval = new PgSqlInterval(interval.Months, interval.Days, interval.Time / 10);
-        return providerSpecific ? (object)pgInterval : pgInterval.Value;
-      }
-
-      if (!providerSpecific)
-      {
-        if (value is NpgsqlInet)
-          return ((NpgsqlInet)value).Address;
-        return value;
-      }
-
-      if (value is DateTime)
-      {
-        DateTime dt = (DateTime)value;
-        if (dt == DateTime.MaxValue)
-          return PgSqlTimeStamp.PositiveInfinity;
-        if (dt == DateTime.MinValue && dataTypeName != "date")
-          return PgSqlTimeStamp.NegativeInfinity;
-        return new PgSqlTimeStamp(dt, dt.Kind == DateTimeKind.Utc || dataTypeName == "timestamp with time zone");
-      }
-      if (value is DateTimeOffset)
-      {
-        DateTimeOffset dto = (DateTimeOffset)value;
-        return new PgSqlTime(dto.Hour, dto.Minute, dto.Second, (int)(dto.Ticks % TimeSpan.TicksPerSecond / 10), dto.Offset);
-      }
-      if (value is TimeSpan)
-        return new PgSqlTime((TimeSpan)value);
-      if (value is byte[])
-        return new PgSqlBlob((byte[])value);
-      if (value is NpgsqlInet)
-        return new PgSqlInet(((NpgsqlInet)value).Address, ((NpgsqlInet)value).Netmask);
-      if (value is IPAddress)
-        return new PgSqlInet((IPAddress)value);
-      if (value is NpgsqlCidr)
-        return new PgSqlInet(((NpgsqlCidr)value).Address, ((NpgsqlCidr)value).Netmask);
-      if (value is PhysicalAddress)
-        return new PgSqlMacAddr(((PhysicalAddress)value).GetAddressBytes());
-      if (value is NpgsqlPoint)
-        return new PgSqlPoint(((NpgsqlPoint)value).X, ((NpgsqlPoint)value).Y);
-      if (value is NpgsqlLine)
-        return new PgSqlLine(((NpgsqlLine)value).A, ((NpgsqlLine)value).B, ((NpgsqlLine)value).C);
-      if (value is NpgsqlLSeg)
-        return new PgSqlLSeg(Point(((NpgsqlLSeg)value).Start), Point(((NpgsqlLSeg)value).End));
-      if (value is NpgsqlBox)
-        return new PgSqlBox(Point(((NpgsqlBox)value).UpperRight), Point(((NpgsqlBox)value).LowerLeft));
-      if (value is NpgsqlPath)
-      {
-        NpgsqlPath path = (NpgsqlPath)value;
-        PgSqlPoint[] points = new PgSqlPoint[path.Count];
-        for (int i = 0; i < path.Count; i++)
-          points[i] = Point(path[i]);
-        return new PgSqlPath(points, path.Open);
-      }
-      if (value is NpgsqlPolygon)
-      {
-        NpgsqlPolygon polygon = (NpgsqlPolygon)value;
-        PgSqlPoint[] points = new PgSqlPoint[polygon.Count];
-        for (int i = 0; i < polygon.Count; i++)
-          points[i] = Point(polygon[i]);
-        return new PgSqlPolygon(points);
-      }
-      if (value is NpgsqlCircle)
-        return new PgSqlCircle(new PgSqlPoint(((NpgsqlCircle)value).X, ((NpgsqlCircle)value).Y), ((NpgsqlCircle)value).Radius);
-      if (value is Array && !(value is byte[]) && !(value is char[]))
-      {
-        Array array = (Array)value;
-        object[] items = new object[array.Length];
-        int i = 0;
-        foreach (object item in array)
-          items[i++] = item == null ? DBNull.Value : FromNpgsqlValue(item, false, null);
-        return new PgSqlArray(items);
-      }
-      if (value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(NpgsqlRange<>))
-        return RangeFromText(value.ToString(), dataTypeName) ?? value;
-      return value;
-    }
-
-    private static object RangeFromText(string text, string dataTypeName)
-    {
-      switch (dataTypeName)
-      {
-        case "int4range":
-          return PgSqlIntRange.Parse(text);
-        case "int8range":
-          return PgSqlBigIntRange.Parse(text);
-        case "numrange":
-          return PgSqlNumericRange.Parse(text);
-        case "daterange":
-          return PgSqlDateRange.Parse(text);
-        default:
-          return null;
-      }
-    }
-
-    private static PgSqlPoint Point(NpgsqlPoint point)
-    {
-      return new PgSqlPoint(point.X, point.Y);
-    }
-
-    /// <summary>
-    /// The provider type a column of the given PostgreSQL type is read as.
-    /// </summary>
-    public static Type GetProviderSpecificType(string dataTypeName, Type fieldType)
-    {
-      if (dataTypeName != null && dataTypeName.EndsWith("[]"))
-        return typeof(PgSqlArray);
-      switch (dataTypeName)
-      {
-        case "oid":
-        case "regclass":
-        case "regproc":
-        case "regtype":
-        case "xid":
-        case "cid":
-          return typeof(int);
-        case "date":
-        case "timestamp without time zone":
-        case "timestamp with time zone":
-          return typeof(PgSqlTimeStamp);
-        case "time without time zone":
-        case "time with time zone":
-          return typeof(PgSqlTime);
-        case "interval":
-          return typeof(PgSqlInterval);
-        case "bytea":
-          return typeof(PgSqlBlob);
-        case "inet":
-        case "cidr":
-          return typeof(PgSqlInet);
-        case "macaddr":
-        case "macaddr8":
-          return typeof(PgSqlMacAddr);
-        case "point":
-          return typeof(PgSqlPoint);
-        case "line":
-          return typeof(PgSqlLine);
-        case "lseg":
-          return typeof(PgSqlLSeg);
-        case "box":
-          return typeof(PgSqlBox);
-        case "path":
-          return typeof(PgSqlPath);
-        case "polygon":
-          return typeof(PgSqlPolygon);
-        case "circle":
-          return typeof(PgSqlCircle);
-        case "int4range":
-          return typeof(PgSqlIntRange);
-        case "int8range":
-          return typeof(PgSqlBigIntRange);
-        case "numrange":
-          return typeof(PgSqlNumericRange);
-        case "daterange":
-          return typeof(PgSqlDateRange);
-        case "oidvector":
-          return typeof(PgSqlArray);
-      }
-      return fieldType;
     }
   }
 }

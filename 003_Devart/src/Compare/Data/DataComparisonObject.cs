@@ -59,7 +59,7 @@ namespace Devart.SytaTor.Compare
 		/// <summary>The columns that identify a row; the rows are matched on them.</summary>
 		public IList<ColumnComparisonObject> KeyColumns { get; } = new List<ColumnComparisonObject>();
 
-		/// <summary>The columns whose values are compared.</summary>
+		/// <summary>The columns read from both sides: the key columns first, then the columns whose values are compared.</summary>
 		public IList<ColumnComparisonObject> CompareColumns { get; } = new List<ColumnComparisonObject>();
 
 		/// <summary>Row filter of the source side (a WHERE expression), or null.</summary>

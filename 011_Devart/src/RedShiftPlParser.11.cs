@@ -1,17 +1,9 @@
 using System;
-using A = Devart.SytaTor.LanguageService.AutoCompletionAction;
-using OraObject = Devart.SytaTor.DeclarationRepository.IOraDatabaseObject;
-using PgColumn = Devart.SytaTor.Common.PostgreSql.Schema.PgSqlColumn;
-using PgObject = Devart.SytaTor.Common.PostgreSql.Schema.IPgSqlDatabaseObject;
-using PgSqlTypeKind = Devart.SytaTor.Common.PostgreSql.Schema.NullablePropertyValue.PgSqlTypeKind;
 using T = Antlr.Runtime.IToken;
 using TS = Antlr.Runtime.CommonTokenStream;
-using Utils = Devart.SytaTor.LanguageService.Utils;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql.Schema;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.Bases;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.Shell;
 using Antlr.Runtime;
@@ -19,6 +11,7 @@ using Antlr.Runtime;
   	/// <summary>
   	/// PostgreSql language parser
   	/// </summary>
+namespace Devart.SytaTor.LanguageService.PgSql;
     public partial class RedShiftPlParser : PgSqlParserBase {
 	    /// <summary>
 	    /// Parses 'LOGGED' followed by loggedAndUnloggedAction.

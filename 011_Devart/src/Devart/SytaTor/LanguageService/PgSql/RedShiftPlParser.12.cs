@@ -5,7 +5,6 @@ using CommonTree = Antlr.Runtime.Tree.CommonTree;
 using CommonErrorNode = Antlr.Runtime.Tree.CommonErrorNode;
 using DFA = Antlr.Runtime.DFA;
 
-using Token = Devart.SytaTor.LanguageService.Token;
 using Devart.SytaTor.LanguageService;
 using Devart.Shell;
 
@@ -115,10 +114,6 @@ public partial class RedShiftPlParser : PgSqlParserBase
     /// Shared placeholder with a single -1 row. Decisions that should offer no phrase completions
     /// pass this instead of null.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]
-    {
-        new int[]{-1}
-    };
 
     /// <summary>
     /// Phrase hints for sequenceMaxValue. There is one row per alternative, in the same order as

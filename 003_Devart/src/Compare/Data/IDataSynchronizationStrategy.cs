@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Devart.SytaTor.DbObjects;
+
 namespace Devart.SytaTor.Compare
 {
 	/// <summary>
@@ -9,5 +12,10 @@ namespace Devart.SytaTor.Compare
 		IDataConnectionSupport SourceConnectionSupport { get; set; }
 
 		IDataConnectionSupport TargetConnectionSupport { get; set; }
+
+		/// <summary>Switches off objects of the kind (triggers, rules, foreign keys) of the tables during the synchronization.</summary>
+		void DisableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap);
+
+		void EnableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap);
 	}
 }

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Devart.Shell;
+using Devart.SytaTor.DbObjects;
+
+namespace Devart.SytaTor.Compare
+{
+	/// <summary>
+	/// Makes the target rows of a data comparison equal to the source rows: deletes the rows only
+	/// the target has, updates the different rows and inserts the rows only the source has, table
+	/// by table; as a script or run on the target.
+	/// </summary>
+	public class DataSynchronization
+	{
+		private IOptionGroup options;
+
+		public DataSynchronization(IIocContainer iocContainer)
+		{
+			Container = iocContainer;
+		}
+
+		protected IIocContainer Container { get; }
+
+		public DataComparison Comparison { get; set; }
+
+		/// <summary>The synchronization options: the comparison's unless set.</summary>
+		public IOptionGroup Options
+		{
+			get { return options ?? Comparison?.SyncOptions; }
+			set { options = value; }
+		}
+
+		public IMetadataProvider SourceProvider => Comparison.SourceProvider;
+
+		public IMetadataProvider TargetProvider => Comparison.TargetProvider;
+
+		/// <summary>Switches objects of the target off and on; none is switched without one.</summary>
+		public IDataSynchronizationStrategy SynchronizationStrategy { get; set; }
+
+		/// <summary>The target tables changed, with their key columns.</summary>
+		public IDictionary<IDbTable, IList<IDbColumn>> TargetTablesKeyColumnsMap { get; } = new Dictionary<IDbTable, IList<IDbColumn>>();
+
+		protected virtual bool NeedDisableOrDropObject => GetOption("DisableDmlTriggers") || GetOption("DisableForeignKeys");
+
+		public virtual void InitializeSyncPlan(IList<Tuple<string, int, IList<string>>> droppedEntities)
+		{
+			TargetTablesKeyColumnsMap.Clear();
+			foreach (DataComparisonObject comparisonObject in Changed())
+				TargetTablesKeyColumnsMap[comparisonObject.Target] = comparisonObject.KeyColumns.Select(c => c.Target).ToList();
+		}
+
+		protected virtual void DisableObjects(IList<IDbTable> processedTables)
+		{
+			if (SynchronizationStrategy == null)
+				return;
+			if (GetOption("DisableDmlTriggers"))
+				SynchronizationStrategy.DisableObjects("Trigger", TargetTablesKeyColumnsMap);
+			if (GetOption("DisableForeignKeys"))
+				SynchronizationStrategy.DisableObjects("ForeignKey", TargetTablesKeyColumnsMap);
+		}
+
+		protected virtual void EnableObjects(IList<IDbTable> processedTables)
+		{
+			if (SynchronizationStrategy == null)
+				return;
+			if (GetOption("DisableForeignKeys"))
+				SynchronizationStrategy.EnableObjects("ForeignKey", TargetTablesKeyColumnsMap);
+			if (GetOption("DisableDmlTriggers"))
+				SynchronizationStrategy.EnableObjects("Trigger", TargetTablesKeyColumnsMap);
+		}
+
+		/// <summary>
+		/// The DELETE, UPDATE and INSERT statements, table by table.
+		/// </summary>
+		public IList<string> GetStatements()
+		{
+			IDmlGenerator generator = Comparison.Helper.DmlGenerator;
+			var statements = new List<string>();
+			foreach (DataComparisonObject comparisonObject in Changed())
+			{
+				IDbTable target = comparisonObject.Target;
+				string tableName = comparisonObject.GetObjectFullName(GetFullNamePurpose.Script, target, Options, target.ServerInformation);
+				int keyCount = comparisonObject.KeyColumns.Count;
+				List<string> columns = comparisonObject.CompareColumns.Select(c => QuoteName(c.Target.Name)).ToList();
+				List<string> keyColumns = columns.Take(keyCount).ToList();
+				List<string> valueColumns = columns.Skip(keyCount).ToList();
+				IList<DataRowDifference> rows = Comparison.GetDifferentRows(comparisonObject);
+				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.TargetOnly))
+					statements.Add(generator.GenerateDelete(tableName, keyColumns, row.TargetValues.Take(keyCount).ToList()));
+				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.Different))
+					statements.Add(generator.GenerateUpdate(tableName, valueColumns, row.SourceValues.Skip(keyCount).ToList(), keyColumns, row.TargetValues.Take(keyCount).ToList()));
+				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.SourceOnly))
+					statements.Add(generator.GenerateInsert(tableName, columns, row.SourceValues));
+			}
+			return statements;
+		}
+
+		/// <summary>
+		/// The synchronization script, in one transaction when ExecuteAsSingleTransaction is on.
+		/// </summary>
+		public string GetScript()
+		{
+			var lines = new List<string>();
+			bool transaction = !Options.IsOptionSupported("ExecuteAsSingleTransaction") || GetOption("ExecuteAsSingleTransaction");
+			if (transaction)
+				lines.Add("BEGIN;");
+			lines.AddRange(GetStatements());
+			if (transaction)
+				lines.Add("COMMIT;");
+			return string.Join(Environment.NewLine, lines) + Environment.NewLine;
+		}
+
+		/// <summary>
+		/// Runs the statements on the target connection, in one transaction.
+		/// </summary>
+		public void Execute()
+		{
+			var target = TargetProvider as DatabaseMetadataProvider ?? throw new InvalidOperationException("Data can only be synchronized to a database.");
+			IDataConnectionSupport connection = target.ConnectionSupport;
+			if (!connection.IsOpen)
+				connection.Open();
+			InitializeSyncPlan(new List<Tuple<string, int, IList<string>>>());
+			IList<IDbTable> tables = TargetTablesKeyColumnsMap.Keys.ToList();
+			Run(connection, "BEGIN");
+			try
+			{
+				if (NeedDisableOrDropObject)
+					DisableObjects(tables);
+				foreach (string statement in GetStatements())
+					Run(connection, statement);
+				if (NeedDisableOrDropObject)
+					EnableObjects(tables);
+				Run(connection, "COMMIT");
+			}
+			catch
+			{
+				Run(connection, "ROLLBACK");
+				throw;
+			}
+		}
+
+		private IEnumerable<DataComparisonObject> Changed()
+		{
+			return Comparison.ComparisonObjects.Where(o => o.Included && Comparison.GetDifferentRows(o).Count > 0);
+		}
+
+		private static void Run(IDataConnectionSupport connection, string sql)
+		{
+			using (IDbCommandExtension command = connection.CreateCommand(sql))
+				command.ExecuteNonQuery();
+		}
+
+		private bool GetOption(string name)
+		{
+			IOptionGroup group = Options;
+			return group != null && group.IsOptionSupported(name) && group.GetValue<bool>(name);
+		}
+
+		private string QuoteName(string name)
+		{
+			ISchemaObjectNameConverter converter = Container != null && Container.IsRegistered(typeof(ISchemaObjectNameConverter), null)
+				? Container.Resolve<ISchemaObjectNameConverter>()
+				: null;
+			return converter == null ? name : converter.Quote(name, QuoteKind.Identifier);
+		}
+	}
+}

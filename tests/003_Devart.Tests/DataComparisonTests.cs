@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Devart.Data.PostgreSql;
+using Devart.Shell;
+using Devart.SytaTor;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.Data.Synchronization;
+using Devart.SytaTor.Compare.PostgreSql;
+using Devart.SytaTor.Data;
+using Devart.SytaTor.DbObjects;
+using Devart.SytaTor.Provider;
+using Xunit;
+
+namespace Devart.Compare.Tests
+{
+	public class DataComparisonTests
+	{
+		/// <summary>A connection of the program's provider to one database of the test server.</summary>
+		sealed class Connection : IDataConnectionSupport
+		{
+			readonly PgSqlConnection connection;
+
+			public Connection(string database)
+			{
+				Database = database;
+				var server = new Npgsql.NpgsqlConnectionStringBuilder(Server.ConnectionString(database));
+				connection = new PgSqlConnection(new PgSqlConnectionStringBuilder
+				{
+					Host = server.Host,
+					Port = server.Port,
+					UserId = server.Username,
+					Password = server.Password,
+					Database = database
+				}.ConnectionString);
+			}
+
+			public string Name => Database;
+			public string ConnectionString => connection.ConnectionString;
+			public string Database { get; }
+			public IServerInformation ServerInformation => null;
+			public bool IsOpen => connection.State == System.Data.ConnectionState.Open;
+			public void Open() => connection.Open();
+			public void Close() => connection.Close();
+			public IDbCommandExtension CreateCommand(string commandText) => new PgSqlCommand(commandText, connection);
+			public Guid Provider => Constants.PgSqlProviderId;
+			public IDataConnectionModel DataConnectionModel => null;
+			public string ServerIdentity => ConnectionString;
+			public int ExecutionTimeout { get; set; }
+			public IDbConnectionExtension LockConnection(LockConnectionContext lockContext) => throw new NotSupportedException();
+			public void UnlockConnection(IDbConnectionExtension c) => throw new NotSupportedException();
+			public IDbScript CreateScript(string scriptText) => throw new NotSupportedException();
+			public void Ping() { }
+			public bool IsFatalError(Exception e) => false;
+			public string GetDefaultName() => Database;
+			public object GetProperty(string propertyName) => null;
+			public object GetProperty(string propertyName, params object[] args) => null;
+		}
+
+		sealed class Table : DbTable
+		{
+			public Table(string name) : base(null, name, null, "public", null, null) { }
+			public override IDbObject CloneTo(IDbObject destinationObject) => throw new NotSupportedException();
+		}
+
+		sealed class ColumnType : DbColumnType
+		{
+			public ColumnType(string name) : base(null) { Name = name; }
+			public override object Clone() => new ColumnType(Name);
+		}
+
+		sealed class Column : DbColumn
+		{
+			readonly string type;
+			public Column(string name, string type, DbObject table) : base(null, name, table) { this.type = type; }
+			protected override DbColumnType CreateColumnType() => new ColumnType(type);
+			public override IDbObject CloneTo(IDbObject destinationObject) => throw new NotSupportedException();
+		}
+
+		sealed class Key : DbUniqueKey
+		{
+			public Key(DbObject table) : base(null, "items_pkey", true, table) { }
+			public override IDbObject CloneTo(IDbObject destinationObject) => throw new NotSupportedException();
+		}
+
+		static Table Items()
+		{
+			var table = new Table("items");
+			var id = new Column("id", "integer", table);
+			table.Columns.Add(id);
+			table.Columns.Add(new Column("name", "text", table));
+			table.Columns.Add(new Column("price", "numeric", table));
+			var key = new Key(table);
+			key.AddColumn(id);
+			table.PrimaryKey = key;
+			return table;
+		}
+
+		[Fact]
+		public void ListsChangedAddedAndRemovedRowsAndSynchronizationMakesThemEqual()
+		{
+			string source = "cmp_src_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			string target = "cmp_tgt_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (var admin = Server.Open())
+			{
+				Server.Execute(admin, $"CREATE DATABASE {source}");
+				Server.Execute(admin, $"CREATE DATABASE {target}");
+				try
+				{
+					using (var s = Server.Open(source))
+						Server.Execute(s, "CREATE TABLE items (id int PRIMARY KEY, name text, price numeric(8,2)); INSERT INTO items VALUES (1, 'same', 1.5), (2, 'new name', 2), (3, 'added', NULL)");
+					using (var t = Server.Open(target))
+						Server.Execute(t, "CREATE TABLE items (id int PRIMARY KEY, name text, price numeric(8,2)); INSERT INTO items VALUES (1, 'same', 1.50), (2, 'old name', 2), (4, 'removed', 9)");
+
+					var sourceConnection = new Connection(source);
+					var targetConnection = new Connection(target);
+					var mapper = new DataComparisonObjectMapper(null)
+					{
+						Options = new PgSqlDataSynchronizationOptionGroup(),
+						SourceObjects = new List<IDbObject> { Items() },
+						TargetObjects = new List<IDbObject> { Items() }
+					};
+					mapper.DoMapping(default);
+					var comparison = new DataComparison(null)
+					{
+						SourceProvider = new DatabaseMetadataProvider(sourceConnection),
+						TargetProvider = new DatabaseMetadataProvider(targetConnection),
+						Options = (IOptionGroup)Activator.CreateInstance(typeof(PgSqlDataSynchronizationOptionGroup).Assembly.GetType("Devart.SytaTor.Compare.PostgreSql.PgSqlDataComparisonOptionGroup", true), true),
+						SyncOptions = new PgSqlDataSynchronizationOptionGroup()
+					};
+					foreach (DataComparisonObject pair in mapper.ComparisonObjects)
+						comparison.ComparisonObjects.Add(pair);
+
+					comparison.Compare();
+
+					DataComparisonObject items = Assert.Single(comparison.ComparisonObjects);
+					Assert.Equal(new[] { "id" }, items.KeyColumns.Select(c => c.Source.Name));
+					Assert.Equal((1, 1, 1, 1), (items.EqualRecords, items.DifferentRecords, items.SourceOnlyRecords, items.TargetOnlyRecords));
+					Assert.Equal(new[] { "Deleted 4", "Different 2", "New 3" },
+						comparison.GetDifferentRows(items).Select(r => r.State + " " + (r.SourceValues ?? r.TargetValues)[0]).OrderBy(x => x));
+
+					var synchronization = new DataSynchronization(null) { Comparison = comparison };
+					string script = synchronization.GetScript();
+					Assert.Contains("DELETE FROM public.items WHERE id = 4;", script);
+					Assert.Contains("UPDATE public.items SET name = 'new name', price = 2", script);
+					Assert.Contains("INSERT INTO public.items (id, name, price) VALUES (3, 'added', NULL);", script);
+
+					synchronization.Execute();
+					comparison.Compare();
+					Assert.Equal(ComparisonState.Equal, items.State);
+					Assert.Equal(3, items.EqualRecords);
+					Assert.Empty(comparison.GetDifferentRows(items));
+					sourceConnection.Close();
+					targetConnection.Close();
+				}
+				finally
+				{
+					Server.Execute(admin, $"DROP DATABASE IF EXISTS {source} WITH (FORCE)");
+					Server.Execute(admin, $"DROP DATABASE IF EXISTS {target} WITH (FORCE)");
+				}
+			}
+		}
+	}
+}

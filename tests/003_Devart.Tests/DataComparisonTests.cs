@@ -7,6 +7,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.Data.Synchronization;
 using Devart.SytaTor.Compare.PostgreSql;
+using Devart.SytaTor.Compare.Report.PostgreSql;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.Provider;
@@ -24,6 +25,8 @@ namespace Devart.Compare.Tests
 			public Connection(string database)
 			{
 				Database = database;
+				using (var npgsql = Server.Open(database))
+					ServerInformation = new ServerInfo(npgsql);
 				var server = new Npgsql.NpgsqlConnectionStringBuilder(Server.ConnectionString(database));
 				connection = new PgSqlConnection(new PgSqlConnectionStringBuilder
 				{
@@ -38,7 +41,7 @@ namespace Devart.Compare.Tests
 			public string Name => Database;
 			public string ConnectionString => connection.ConnectionString;
 			public string Database { get; }
-			public IServerInformation ServerInformation => null;
+			public IServerInformation ServerInformation { get; }
 			public bool IsOpen => connection.State == System.Data.ConnectionState.Open;
 			public void Open() => connection.Open();
 			public void Close() => connection.Close();
@@ -138,6 +141,37 @@ namespace Devart.Compare.Tests
 					Assert.Equal((1, 1, 1, 1), (items.EqualRecords, items.DifferentRecords, items.SourceOnlyRecords, items.TargetOnlyRecords));
 					Assert.Equal(new[] { "Deleted 4", "Different 2", "New 3" },
 						comparison.GetDifferentRows(items).Select(r => r.State + " " + (r.SourceValues ?? r.TargetValues)[0]).OrderBy(x => x));
+
+					string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cmp_reports_" + Guid.NewGuid().ToString("N"));
+					System.IO.Directory.CreateDirectory(folder);
+					try
+					{
+						var generator = new Devart.SytaTor.DbObjectControllers.PostgreSql.PgSqlDmlGenerator();
+						new PgSqlDataComparisonCsvReportRenderer(null, comparison, null, generator).Render(System.IO.Path.Combine(folder, "r.csv"));
+						new PgSqlDataComparisonHtmlReportRenderer(null, comparison, null, generator).Render(System.IO.Path.Combine(folder, "r.html"));
+						new PgSqlDataComparisonXlsReportRenderer(null, comparison, null, generator).Render(System.IO.Path.Combine(folder, "r.xls"));
+
+						string[] csv = System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "r.csv"));
+						Assert.Contains("Port," + new Npgsql.NpgsqlConnectionStringBuilder(Server.ConnectionString()).Port, csv);
+						Assert.Contains("public.items,public.items,public.items,Different,1,1,1,1", csv);
+						Assert.Contains("Different,2,new name,2.00", csv);
+						Assert.Contains("Only in target,4,removed,9.00", csv);
+
+						string html = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "r.html"));
+						Assert.Contains("<td>Only in source</td><td>3</td><td>added</td><td>NULL</td>", html);
+						Assert.Contains("<td>" + source + "</td>", html);
+
+						var xls = new System.Xml.XmlDocument();
+						xls.Load(System.IO.Path.Combine(folder, "r.xls"));
+						var ns = new System.Xml.XmlNamespaceManager(xls.NameTable);
+						ns.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
+						Assert.Equal(2, xls.SelectNodes("//ss:Worksheet", ns).Count);
+						Assert.Equal(5, xls.SelectNodes("//ss:Worksheet[2]/ss:Table/ss:Row", ns).Count);
+					}
+					finally
+					{
+						System.IO.Directory.Delete(folder, true);
+					}
 
 					var synchronization = new DataSynchronization(null) { Comparison = comparison };
 					string script = synchronization.GetScript();

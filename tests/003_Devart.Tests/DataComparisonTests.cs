@@ -86,6 +86,16 @@ namespace Devart.Compare.Tests
 			public override IDbObject CloneTo(IDbObject destinationObject) => throw new NotSupportedException();
 		}
 
+		/// <summary>Records what the synchronization switches off and on.</summary>
+		sealed class RecordingStrategy : IDataSynchronizationStrategy
+		{
+			public List<string> Calls { get; } = new List<string>();
+			public IDataConnectionSupport SourceConnectionSupport { get; set; }
+			public IDataConnectionSupport TargetConnectionSupport { get; set; }
+			public void DisableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> map) => Calls.Add("Disable " + objectType + " " + string.Join(",", map.Keys.Select(t => t.Name)));
+			public void EnableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> map) => Calls.Add("Enable " + objectType + " " + string.Join(",", map.Keys.Select(t => t.Name)));
+		}
+
 		static Table Items()
 		{
 			var table = new Table("items");
@@ -173,13 +183,24 @@ namespace Devart.Compare.Tests
 						System.IO.Directory.Delete(folder, true);
 					}
 
-					var synchronization = new DataSynchronization(null) { Comparison = comparison };
+					// The PostgreSQL synchronization: DisableRules alone switches the rules of the changed tables off and on.
+					var syncOptions = new PgSqlDataSynchronizationOptionGroup { DisableRules = true, DisableDmlTriggers = false, DisableForeignKeys = false };
+					comparison.SyncOptions = syncOptions;
+					var strategy = new RecordingStrategy();
+					var synchronization = (DataSynchronization)Activator.CreateInstance(
+						typeof(PgSqlDataSynchronizationOptionGroup).Assembly.GetType("Devart.SytaTor.PostgreSql.DataComparison.PgSqlDataSynchronization", true),
+						new object[] { null });
+					synchronization.Comparison = comparison;
+					synchronization.SynchronizationStrategy = strategy;
 					string script = synchronization.GetScript();
 					Assert.Contains("DELETE FROM public.items WHERE id = 4;", script);
 					Assert.Contains("UPDATE public.items SET name = 'new name', price = 2", script);
 					Assert.Contains("INSERT INTO public.items (id, name, price) VALUES (3, 'added', NULL);", script);
 
 					synchronization.Execute();
+					Assert.Equal(new[] { "Disable Rule items", "Enable Rule items" }, strategy.Calls);
+					Assert.Same(targetConnection, strategy.TargetConnectionSupport);
+					Assert.Same(sourceConnection, strategy.SourceConnectionSupport);
 					comparison.Compare();
 					Assert.Equal(ComparisonState.Equal, items.State);
 					Assert.Equal(3, items.EqualRecords);

@@ -1,6 +1,7 @@
 using Devart.Shell;
 using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.Compare.PostgreSql.Report;
+using Devart.SytaTor.PostgreSql.DataComparison;
 
 namespace Devart.SytaTor.Compare.PostgreSql
 {
@@ -17,6 +18,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlComparisonReportFormatHelper, ComparisonReportFormatHelper>();
 			builder.Register<PgSqlComparisonReportOptionGroup, ComparisonReportOptionGroup>();
 			builder.Register<PgSqlDmlGenerator, IDmlGenerator>();
+			builder.Register<PgSqlDataSynchronization, DataSynchronization>();
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Devart.SytaTor.Compare.Data.Synchronization;
 using Devart.Shell;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.DbObjects;
 
 namespace Devart.SytaTor.PostgreSql.DataComparison
 {

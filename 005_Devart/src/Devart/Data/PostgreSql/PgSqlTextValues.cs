@@ -129,6 +129,28 @@ namespace Devart.Data.PostgreSql
     {
       if (text == null)
         return DBNull.Value;
+      try
+      {
+        return ParseText(text, key, providerSpecific);
+      }
+      catch (FormatException)
+      {
+        // Text in a form this reader does not know (a session that changed DateStyle or
+        // IntervalStyle, numbers beyond decimal) is given as it came.
+        return text;
+      }
+      catch (OverflowException)
+      {
+        return text;
+      }
+      catch (ArgumentOutOfRangeException)
+      {
+        return text;
+      }
+    }
+
+    private static object ParseText(string text, string key, bool providerSpecific)
+    {
       if (key.StartsWith("_"))
         return ParseArray(text, key.Substring(1), providerSpecific);
 
@@ -257,8 +279,7 @@ namespace Devart.Data.PostgreSql
       DateTime clock = value.Value;
       if (key != "timestamptz")
         return clock;
-      int offset = (int)typeof(PgSqlTimeStamp).GetMethod("GetUtcOffset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(value, null);
-      return DateTime.SpecifyKind(clock.AddSeconds(-offset), DateTimeKind.Utc).ToLocalTime();
+      return DateTime.SpecifyKind(clock.AddSeconds(-value.UtcOffsetSeconds), DateTimeKind.Utc).ToLocalTime();
     }
 
     private static decimal ParseMoney(string text)

@@ -73,7 +73,7 @@ namespace Devart.SytaTor.Compare
 
 		protected virtual void DoCompare()
 		{
-			ISchemaComparer comparer = Container.Resolve<SchemaComparer>() as ISchemaComparer;
+			ISchemaComparer comparer = Container.Resolve<ISchemaComparer>();
 			InitializeSchemaComparer(comparer);
 			SchemaComparisonResult result = comparer.Compare(
 				Filter(SourceObjects ?? new Dictionary<string, IList<IDbObject>>()),

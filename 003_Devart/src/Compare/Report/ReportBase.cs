@@ -88,6 +88,24 @@ namespace Devart.SytaTor.Compare
 			}
 		}
 
+		/// <summary>The state as a name that stays the same (New and SourceOnly are one state).</summary>
+		protected static string StateName(ComparisonState state)
+		{
+			switch (state)
+			{
+				case ComparisonState.SourceOnly:
+					return "SourceOnly";
+				case ComparisonState.TargetOnly:
+					return "TargetOnly";
+				case ComparisonState.Different:
+					return "Different";
+				case ComparisonState.IfNotExists:
+					return "IfNotExists";
+				default:
+					return "Equal";
+			}
+		}
+
 		protected string Text(object value)
 		{
 			return value == null ? "NULL" : value is byte[] bytes ? "0x" + BitConverter.ToString(bytes).Replace("-", string.Empty) : Convert.ToString(value, cultureInfo);

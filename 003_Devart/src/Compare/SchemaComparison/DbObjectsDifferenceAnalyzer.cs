@@ -9,7 +9,7 @@ namespace Devart.SytaTor.Compare
 {
 	/// <summary>
 	/// Pairs the parts (columns, keys) of a compared object between the two sides and adds the
-	/// difference of each pair to <see cref="Differences"/>; parts only the source has end in
+	/// difference of each pair that is not equal to <see cref="Differences"/>; parts only the source has end in
 	/// <see cref="AddedObjects"/>, parts only the target has in <see cref="DroppedObjects"/>.
 	/// </summary>
 	public class DbObjectsDifferenceAnalyzer<T> where T : class, IDbObject
@@ -56,7 +56,7 @@ namespace Devart.SytaTor.Compare
 				}
 				targets.Remove(target);
 				IDbDifference difference = DifferenceCreator.GetDifference(source, target, context);
-				if (difference != null)
+				if (difference != null && difference.State != ComparisonState.Equal)
 					Differences.Add(difference);
 			}
 			DroppedObjects = targets;

@@ -19,6 +19,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlComparisonReportOptionGroup, ComparisonReportOptionGroup>();
 			builder.Register<PgSqlDmlGenerator, IDmlGenerator>();
 			builder.Register<PgSqlDataSynchronization, DataSynchronization>();
+			builder.Register<PgSqlDataComparisonObject, DataComparisonObject>();
 		}
 	}
 }

@@ -2,16 +2,13 @@ using System;
 using Antlr.Runtime;
 using CommonTree = Antlr.Runtime.Tree.CommonTree;
 using CommonTreeAdaptor = Antlr.Runtime.Tree.CommonTreeAdaptor;
-using ErrorManager = Devart.SytaTor.LanguageService.Compiler.ErrorManager;
-using ErrorDescription = Devart.SytaTor.LanguageService.Compiler.ErrorDescription;
-using CErrorLevel = Devart.SytaTor.LanguageService.Compiler.ErrorLevel;
 using System.Runtime.InteropServices;
 using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor;
 using Devart.Shell;
 
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+namespace Devart.SytaTor.LanguageService.PgSql;
 public partial class PlPgSqlParser: PgSqlParserBase {
 	public void fetchStatementBody_PgSqlBase() {
 		try  {

@@ -11,11 +11,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	using Devart.SytaTor.LanguageService;
 	using DeclarationType = Devart.SytaTor.DeclarationRepository.DeclarationType;
 
-	using Devart.SytaTor.LanguageService.PostgreSql;
 	using Token = System.Int32;
-	using IRepository = Devart.SytaTor.SqlComplete.IRepository;
 
-	using Bag = Devart.SytaTor.LanguageService.QueryBag; using IBag = Devart.SytaTor.LanguageService.IQueryBag;
 
 
 	public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase

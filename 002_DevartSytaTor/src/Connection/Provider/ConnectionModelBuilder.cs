@@ -137,5 +137,12 @@ namespace Devart.SytaTor.Provider
 			base.SetConnectionString(connectionString);
 			return this;
 		}
+
+		/// <summary>Keeps a value beside the connection string.</summary>
+		public DataConnectionModelBuilder SetParameter(string name, object value)
+		{
+			Parameters[name] = value;
+			return this;
+		}
 	}
 }

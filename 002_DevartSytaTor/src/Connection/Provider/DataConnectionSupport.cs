@@ -37,7 +37,8 @@ namespace Devart.SytaTor.Provider
 		/// <summary>The name of the connection as the user sees it.</summary>
 		public string Name { get; set; }
 
-		public Guid Provider => _dataConnectionModel.Provider;
+		/// <summary>The provider of the model; a model made without one takes the server information's.</summary>
+		public Guid Provider => _dataConnectionModel.Provider != Guid.Empty ? _dataConnectionModel.Provider : ServerInformation?.Provider ?? Guid.Empty;
 
 		/// <summary>The connection string, with the credentials given by the authentication provider.</summary>
 		public string ConnectionString

@@ -4,7 +4,7 @@ using Devart.SytaTor.CommonServices.Connections;
 
 namespace Devart.SytaTor.Utils
 {
-	public static class SytaTorUtils
+	public static partial class SytaTorUtils
 	{
 		/// <summary>
 		/// The name, or the name with " 2", " 3"… when another connection has it already (names compared

@@ -40,12 +40,14 @@ namespace Devart.SytaTor.PostgreSql.Tests
 			return builder.ConnectionString;
 		}
 
-		public static IDataConnectionModel Model(bool withPassword = true)
+		public static IDataConnectionModel Model(bool withPassword = true, bool savePassword = false)
 		{
 			Register();
-			return new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }
-				.SetConnectionString(ConnectionString(withPassword))
-				.Build();
+			var builder = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId };
+			builder.SetConnectionString(ConnectionString(withPassword));
+			if (savePassword)
+				builder.SetSecuredParameter("Password", Password);
+			return builder.Build();
 		}
 
 		public static PgSqlDataConnectionSupport Support(bool withPassword = true)
@@ -66,6 +68,8 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				_registered = true;
 				ServiceManager.RegisterService<IFeatureService>(new NoFeatures());
 				ServiceManager.RegisterService<ISyncInvokeService>(new InlineInvoke());
+				if (ServiceManager.TryGetService<IShell>() == null)
+					ServiceManager.RegisterService<IShell>(new TestShell());
 				var builder = (IIocContainerBuilder)ServiceManager.GetContainer(Constants.PgSqlProviderId);
 				builder.Register<PgSqlDataConnectionSupport, IDataConnectionSupport>();
 				builder.Register<ServerInformation, IServerInformation>();
@@ -82,6 +86,18 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				// without parameters need none of it.
 				builder.RegisterSingletone<NoParameters, IDbCommandParametersProvider>();
 			}
+		}
+
+		/// <summary>Keeps the settings under a key of its own for each run.</summary>
+		private class TestShell : IShell
+		{
+			private readonly string _root = @"Software\PgSqlToolsTests\" + Guid.NewGuid().ToString("N") + @"\";
+
+			public IdeType IdeType => IdeType.Single;
+
+			public string ApplicationName => "Test Environment";
+
+			public string GetRegistryRoot() => _root;
 		}
 
 		private class NoFeatures : IFeatureService

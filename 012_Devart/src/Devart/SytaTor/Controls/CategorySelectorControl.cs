@@ -16,22 +16,33 @@ namespace Devart.SytaTor.Controls
 		private static readonly Dictionary<Guid, CategoryHelper> InstancesByProvider = new Dictionary<Guid, CategoryHelper>();
 		private readonly Dictionary<string, Guid> _map = new Dictionary<string, Guid>(StringComparer.OrdinalIgnoreCase);
 
-		public static readonly Guid Development = new Guid("{5B0E8D5B-77B4-4B8E-9C55-6E2F3F2A1D01}");
-		public static readonly Guid Test = new Guid("{5B0E8D5B-77B4-4B8E-9C55-6E2F3F2A1D02}");
-		public static readonly Guid Production = new Guid("{5B0E8D5B-77B4-4B8E-9C55-6E2F3F2A1D03}");
-
 		/// <summary>The helper of each provider, made on first use.</summary>
 		public static IndexedInstances Instances { get; } = new IndexedInstances();
 
 		public event EventHandler Changed;
 
-		public IList<KeyValuePair<Guid, string>> Categories { get; } = new List<KeyValuePair<Guid, string>>
+		private readonly Guid _providerId;
+
+		private CategoryHelper(Guid providerId)
 		{
-			new KeyValuePair<Guid, string>(Guid.Empty, "(none)"),
-			new KeyValuePair<Guid, string>(Development, "Development"),
-			new KeyValuePair<Guid, string>(Test, "Test"),
-			new KeyValuePair<Guid, string>(Production, "Production")
-		};
+			_providerId = providerId;
+		}
+
+		/// <summary>"(none)", then the categories the provider registers as its default configuration.</summary>
+		public IList<KeyValuePair<Guid, string>> Categories
+		{
+			get
+			{
+				var list = new List<KeyValuePair<Guid, string>> { new KeyValuePair<Guid, string>(Guid.Empty, "(none)") };
+				var container = Devart.Shell.ServiceManager.GetContainer(_providerId);
+				if (container.IsRegistered(typeof(Devart.SytaTor.ConnectionCategory.ICategoriesDefaultConfiguration), null))
+				{
+					var configuration = (Devart.SytaTor.ConnectionCategory.ICategoriesDefaultConfiguration)container.Resolve(typeof(Devart.SytaTor.ConnectionCategory.ICategoriesDefaultConfiguration), null);
+					list.AddRange(configuration.GetCategories().Select(c => new KeyValuePair<Guid, string>(c.Id, c.Name)));
+				}
+				return list;
+			}
+		}
 
 		private static string Key(string serverIdentity, string database)
 		{
@@ -74,7 +85,7 @@ namespace Devart.SytaTor.Controls
 					lock (InstancesByProvider)
 					{
 						if (!InstancesByProvider.TryGetValue(providerId, out CategoryHelper helper))
-							InstancesByProvider.Add(providerId, helper = new CategoryHelper());
+							InstancesByProvider.Add(providerId, helper = new CategoryHelper(providerId));
 						return helper;
 					}
 				}

@@ -23,25 +23,25 @@ namespace Devart.SytaTor.PostgreSql
 		/// </summary>
 		public void Register(IIocContainerBuilder builder)
 		{
-			builder.RegisterSingletone<Native.PostgreSqlDatabaseProvider, IDatabaseProvider>();
+			builder.RegisterSingletone<PgSqlInternal.PgSqlDatabaseProvider, IDatabaseProvider>();
 			builder.Register<SqlCompleteWindowMultiHostHelper, ISqlCompleteWindowMultiHostHelper>();
 
 			builder.Register<Native.SqlCompleteWindowHostHelper, Devart.SytaTor.ISqlCompleteWindowHostHelper>();
 			builder.Register<Devart.SytaTor.PostgreSql.PgSqlExecutor, ISqlExecutor>();
 			builder.Register<Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport, IDataConnectionSupport>();
-			builder.Register<Native.PgSqlServerInformation, IServerInformation>();
+			builder.Register<ServerInformation, IServerInformation>();
 			builder.Register<Devart.SytaTor.PostgreSql.PgSqlTypesMap, IProviderTypesMap>();
 			builder.Register<Devart.SytaTor.UI.Presenters.ConnectionDestinationPresenter, Devart.SytaTor.UI.Interfaces.IConnectionDestinationPresenter>();
 			builder.Register<Devart.SytaTor.UI.Presenters.DatabaseComboBoxPresenter, Devart.SytaTor.UI.Interfaces.IDatabaseComboBoxPresenter>();
 			builder.Register<Native.PgSqlDatabaseDestinationPresenter, Devart.SytaTor.UI.Interfaces.IDatabaseDestinationPresenter>();
 			builder.Register<Devart.SytaTor.UI.Presenters.DestinationSchemaObjectPresenter, Devart.SytaTor.UI.Interfaces.IDestinationSchemaObjectPresenter>();
-			builder.Register<Native.DestinationObjectProvider, IDestinationObjectProvider>();
+			builder.Register<PgSqlInternal.PgSqlDestinationSchemaObjectProvider, IDestinationObjectProvider>();
 			builder.Register<Devart.SytaTor.Controls.ConnectionsGridControl, Devart.SytaTor.Controls.ConnectionsGridControl>();
 			builder.RegisterSingletone<Native.PgSqlCategoriesDefaultConfiguration, Devart.SytaTor.ConnectionCategory.ICategoriesDefaultConfiguration>();
 
 			builder.Register<PgSqlCommandParametersEditor, IParametersControl>();
 			// The same parameters provider instance is shared by every executor.
-			builder.RegisterSingletone<Native.PgSqlDynamicColumnParamsProvider, IDbCommandParametersProvider>();
+			builder.RegisterSingletone<PgSqlInternal.PgSqlCommandParametersProvider, IDbCommandParametersProvider>();
 			builder.RegisterSingletone<ConnectionCredentialsRepository, IConnectionCredentialsRepository>();
 			builder.RegisterSingletone<ConnectionStringFormatter, Devart.SytaTor.Interfaces.Connectivity.IConnectionStringFormatter>();
 			// The command-line shell uses its own authentication provider; the desktop shell uses
@@ -61,19 +61,19 @@ namespace Devart.SytaTor.PostgreSql
 			builder.Register<PgSqlServerConnectableCommandLineHelper, ConnectableCommandLineHelper>();
 			builder.Register<PgSqlConnectionStringBuilder, DbConnectionStringBuilder>();
 
-			builder.Register<Native.PgSqlDataConnectionEditor, IDataConnectionEditor>();
-			builder.Register<Native.PgSqlConnectDialog, IConnectForm>();
+			builder.Register<DataConnectionEditor, IDataConnectionEditor>();
+			builder.Register<PgSqlInternal.PgSqlConnectFormViewModel, IConnectForm>();
 			builder.Register<PgSqlDataAdapter, IDbDataAdapterExtension>();
 			builder.Register<PgSqlDataSet, DataSet>();
-			builder.Register<Native.PgSqlDbDataTable, IDbDataTable>();
-			builder.Register<Native.PgSqlConnectionModelComparer, IConnectionModelComparer>();
+			builder.Register<PgSqlInternal.PgSqlDbDataTable, IDbDataTable>();
+			builder.Register<PgSqlInternal.PgSqlConnectionModelComparer, IConnectionModelComparer>();
 			// Keyed registrations are resolved by name, so these keys must match the names used at
 			// the point where they are requested.
 			builder.RegisterSingletone<ConnectionLocker, IConnectionLocker>("MetadataConnectionLocker");
-			builder.Register<Native.PgSqlConnectionLockContext, LockConnectionContext>("DefaultDatabaseLockContext");
-			builder.Register<Native.PgSqlDataViewScriptGenerator, IDataViewScriptGenerator>();
+			builder.Register<PgSqlInternal.PgSqlLockConnectionContext, LockConnectionContext>("DefaultDatabaseLockContext");
+			builder.Register<PgSqlInternal.PgSqlDataViewScriptGenerator, IDataViewScriptGenerator>();
 			builder.Register<PgSqlDataConnectionSerializationModel, IDataConnectionSerializationModel>();
-			builder.Register<Native.PgSqlConnectionModelBuilder, IConnectionModelBuilder>();
+			builder.Register<PgSqlInternal.PgSqlConnectionModelBuilder, IConnectionModelBuilder>();
 		}
 	}
 }

@@ -71,7 +71,7 @@ namespace Devart.SytaTor.UI.Presenters
 
 		public IList<string> GetSchemas(IDataConnectionSupport connectionSupport)
 		{
-			var provider = _container.Resolve<Devart.SytaTor.UI.IDestinationObjectProvider>();
+			var provider = _container.Resolve<IDestinationObjectProvider>();
 			IList<string> schemas = provider.GetSchemas(connectionSupport);
 			if (string.IsNullOrEmpty(SelectedSchema))
 				SelectedSchema = schemas.Contains(provider.GetDefaultSchema()) ? provider.GetDefaultSchema() : schemas.FirstOrDefault();

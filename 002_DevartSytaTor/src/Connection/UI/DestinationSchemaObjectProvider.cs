@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Devart.Shell;
 using Devart.SytaTor.Utils;
 
-namespace Devart.SytaTor.UI
+namespace Devart.SytaTor.UI.Interfaces
 {
 	/// <summary>
 	/// Gives the schemas an object can be put into on a target connection, and the one it goes to
@@ -18,7 +18,7 @@ namespace Devart.SytaTor.UI
 
 namespace Devart.SytaTor.UI.Presenters.SchemaPresenter
 {
-	public class DestinationSchemaObjectProvider : Devart.SytaTor.UI.IDestinationObjectProvider
+	public class DestinationSchemaObjectProvider : Devart.SytaTor.UI.Interfaces.IDestinationObjectProvider
 	{
 		public DestinationSchemaObjectProvider(IIocContainer container)
 		{

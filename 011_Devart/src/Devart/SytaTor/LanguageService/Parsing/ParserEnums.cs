@@ -441,11 +441,11 @@ namespace Devart.SytaTor
     _ScriptBody,
     _SearchCondition,
     ddlStatementBody,
-    expression,
-    fromListItems,
-    insertStatementBody,
-    parseScript,
-    scriptItem,
+    expression = Expression,
+    fromListItems = FromListItems,
+    insertStatementBody = InsertStatementBody,
+    parseScript = ParseScript,
+    scriptItem = ScriptItem,
     selectItem,
   }
 

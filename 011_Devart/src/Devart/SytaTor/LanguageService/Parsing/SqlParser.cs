@@ -127,6 +127,15 @@ namespace Devart.SytaTor.LanguageService
       }
     }
 
+    /// <summary>
+    /// Row i of a phrase table, or an empty row when the table is shorter (some tables of the
+    /// grammar name rows they do not have) or not set up yet.
+    /// </summary>
+    protected static int[] PhraseRow(int[][] table, int i)
+    {
+      return table != null && i >= 0 && i < table.Length && table[i] != null ? table[i] : PHRASE_EMPTY;
+    }
+
     /// <summary>A phrase row: the values it is made of.</summary>
     protected static int[] ENCODE_PHRASE(params int[] values)
     {
@@ -270,6 +279,12 @@ namespace Devart.SytaTor.LanguageService
 
     public IList<SyntaxError> Errors => errors;
 
+    /// <summary>The token at an index of the parser's stream (node StartToken/StopToken).</summary>
+    public IToken TokenAt(int index)
+    {
+      return input.Get(index);
+    }
+
     public ParseNode Root => root;
 
     public IList<IDeclaration> Declarations => declarations;
@@ -310,10 +325,10 @@ namespace Devart.SytaTor.LanguageService
     protected void Match(IIntStream input, int ttype, BitSet follow, int[][] phraseFollow)
     {
       int la = input.LA(1);
-      if (la != ttype && ttype == Identifier && la != EOF && syntaxSchema.IsIdentifier(la, true))
+      if (la != ttype && (ttype == Identifier || ttype == Declaration) && IsNameToken(la))
       {
-        ChangeTokenType(this.input.LT(1) as SqlToken, Identifier);
-        la = Identifier;
+        ChangeTokenType(this.input.LT(1) as SqlToken, ttype);
+        la = ttype;
       }
       if (la == ttype)
       {
@@ -336,6 +351,12 @@ namespace Devart.SytaTor.LanguageService
       Match(input, ttype, follow, phraseFollow);
     }
 
+    /// <summary>A token that may stand as a name: an identifier (plain or already taken as a declared name) or a keyword that is not reserved.</summary>
+    protected bool IsNameToken(int type)
+    {
+      return type == Identifier || type == Declaration || type != EOF && syntaxSchema.IsIdentifier(type, true);
+    }
+
     /// <summary>Consumes the token that matched a token set.</summary>
     protected void NextToken(int[] checkArray)
     {
@@ -355,9 +376,9 @@ namespace Devart.SytaTor.LanguageService
     protected int MetaIdentifier(int k, int[] followTokens)
     {
       int la = input.LA(k);
-      if (la == Identifier)
+      if (la == Identifier || la == Declaration)
         return la;
-      if (la == EOF || !syntaxSchema.IsIdentifier(la, true))
+      if (!IsNameToken(la))
         return NoIdentifier;
       if (followTokens == null || followTokens.Length == 0 || Array.IndexOf(followTokens, input.LA(k + 1)) >= 0)
         return la;
@@ -365,18 +386,27 @@ namespace Devart.SytaTor.LanguageService
     }
 
     /// <summary>
-    /// The token type at k for a decision on it: a keyword the decision names stays itself, any
-    /// other keyword that may be an identifier reads as Identifier.
+    /// The token type at k for a decision on it. With the follow tokens of a name (a set holding
+    /// the end of input and no identifier): a name followed by one of them reads as Declaration (an
+    /// alias or other declared name). With the keywords the decision names: such a keyword stays
+    /// itself, any other keyword that may be a name reads as Identifier.
     /// </summary>
-    protected int CheckIdentifier(int k, int[] keywords, int[] followTokens)
+    protected int CheckIdentifier(int k, int[] tokens, int[] followTokens)
     {
       int la = input.LA(k);
-      if (la == EOF || la == Identifier)
+      if (la == EOF)
         return la;
-      if (keywords != null && Array.IndexOf(keywords, la) >= 0)
+      bool nameLike = IsNameToken(la);
+      if (tokens != null && Array.IndexOf(tokens, EOF) >= 0 && Array.IndexOf(tokens, Identifier) < 0)
+      {
+        if (nameLike && Array.IndexOf(tokens, input.LA(k + 1)) >= 0)
+          return Declaration;
         return la;
-      if (syntaxSchema.IsIdentifier(la, true))
-        return Identifier;
+      }
+      if (tokens != null && Array.IndexOf(tokens, la) >= 0)
+        return la;
+      if (nameLike)
+        return tokens != null && Array.IndexOf(tokens, Identifier) < 0 && Array.IndexOf(tokens, Declaration) >= 0 ? Declaration : Identifier;
       return la;
     }
 
@@ -439,6 +469,8 @@ namespace Devart.SytaTor.LanguageService
       int line = token != null ? token.Line : 1;
       int column = token != null ? token.CharPositionInLine : 0;
       errors.Add(new SyntaxError(line, column, GetErrorMessage(e, tokenNames), token));
+      if (Environment.GetEnvironmentVariable("PARSER_TRACE") != null)
+        Console.Error.WriteLine(e.GetType().Name + " " + new System.Diagnostics.StackTrace(true));
     }
 
     public override string GetErrorMessage(RecognitionException e, string[] tokenNames)

@@ -10,7 +10,7 @@ using Devart.Shell;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
-  public abstract class PgSqlParserBase : SqlParser
+  public abstract partial class PgSqlParserBase : SqlParser
   {
     public const string PgSqlLanguageName = "sql";
     public const string PlPgSqlLanguageName = "plpgsql";

@@ -1,6 +1,7 @@
 using System;
 
 using Devart.Shell;
+using Devart.SytaTor.LanguageService.Lexer;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {

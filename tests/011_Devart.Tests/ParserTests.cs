@@ -1,0 +1,75 @@
+using System.Linq;
+using Devart.SytaTor;
+using Devart.SytaTor.LanguageService;
+using Devart.SytaTor.LanguageService.Lexer;
+using Devart.SytaTor.LanguageService.PgSql;
+using Xunit;
+
+namespace Devart.Tests.Parsers
+{
+  public class ParserTests
+  {
+    private static T Parse<T>(string text) where T : SqlParser
+    {
+      SqlTokenStream stream = new MultiLineLexer(null).GetTokens(text, false).CreateTokenStream();
+      T parser = (T) System.Activator.CreateInstance(typeof(T), stream);
+      parser.Parse(StartParseRule.ParseScript);
+      return parser;
+    }
+
+    [Fact]
+    public void ScriptOfSeveralStatementsParsesIntoOneNodePerStatement()
+    {
+      string script =
+        "SELECT a.x, b.y FROM t1 a JOIN t2 b ON a.id = b.id WHERE a.x > 1;\n" +
+        "INSERT INTO t1 (x, y) VALUES (1, 'a');\n" +
+        "CREATE TABLE t3 (id integer PRIMARY KEY, descr text NOT NULL);\n" +
+        "CREATE FUNCTION f(p integer) RETURNS integer AS $$\nBEGIN\n  RETURN p + 1;\nEND;\n$$ LANGUAGE plpgsql;";
+      PgSqlParser parser = Parse<PgSqlParser>(script);
+
+      Assert.Empty(parser.Errors);
+      Assert.Equal(4, parser.Root.Children.Count);
+      string[] first = parser.Root.Children.Select(n => parser.TokenAt(n.StartToken).Text).ToArray();
+      Assert.Equal(new[] { "SELECT", "INSERT", "CREATE", "CREATE" }, first);
+      Assert.Equal("t3", parser.Root.Children[2].Name);
+    }
+
+    [Fact]
+    public void BrokenScriptReportsItsFirstErrorWithLineAndColumn()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("SELECT a FROM t;\nSELECT x FROM WHERE;\nSELECT 1;");
+
+      SyntaxError error = parser.Errors.First();
+      Assert.Equal(2, error.Line);
+      Assert.Equal(14, error.Column);
+      Assert.Contains("WHERE", error.Message);
+    }
+
+    [Fact]
+    public void ParsingGoesOnAfterAnErrorWithTheNextStatement()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("SELECT x FROM WHERE;\nSELECT 1;\nSELECT y FROM t;");
+
+      Assert.Single(parser.Errors);
+      Assert.Equal(1, parser.Errors[0].Line);
+    }
+
+    [Fact]
+    public void PlPgSqlBlockParses()
+    {
+      PlPgSqlParser parser = Parse<PlPgSqlParser>("DECLARE\n  x integer := 1;\nBEGIN\n  x := x + 1;\n  IF x > 1 THEN\n    RETURN x;\n  END IF;\nEND");
+
+      Assert.Empty(parser.Errors);
+      Assert.NotEmpty(parser.Root.Children);
+    }
+
+    [Fact]
+    public void PlPgSqlErrorIsReportedWhereItIs()
+    {
+      PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");
+
+      Assert.NotEmpty(parser.Errors);
+      Assert.Equal(2, parser.Errors[0].Line);
+    }
+  }
+}

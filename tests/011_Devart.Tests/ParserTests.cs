@@ -64,6 +64,16 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void PlPgSqlBodyBetweenMarkersIsParsedAsPlPgSql()
+    {
+      PgSqlParser good = Parse<PgSqlParser>("DO $plpgsql$\nBEGIN\n  PERFORM 1;\nEND\n$plpgsql$;");
+      PgSqlParser bad = Parse<PgSqlParser>("DO $plpgsql$\nBEGIN\n  IF THEN;\nEND\n$plpgsql$;");
+
+      Assert.Empty(good.Errors);
+      Assert.Equal(3, bad.Errors[0].Line);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

@@ -14,7 +14,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
         // This publishes the expected tokens for completion before the lookahead is examined. When
         // suppressEmanateTokens is set, both arrays are passed as null and nothing is offered.
-        EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1444, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_494 );
+        EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1444, true, suppressEmanateTokens ? null : PHRASE_ARRAY_494 );
         // A single token of lookahead picks the alternative. Tokens 17 and 19 start a string
         // constant (alternative 1). The long list below starts an exception name (alternative 2).
         // USING (2346) alone means an options-only RAISE (alternative 3).
@@ -311,7 +311,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     int alt161 = 2;
                     int la161_0 = input.LA(1);
 
-                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1445, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_495 );
+                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1445, true, suppressEmanateTokens ? null : PHRASE_ARRAY_495 );
                     // The optional ", expressionList" is taken only when the next token is a comma
                     // (78). Otherwise alternative 1 ends with only the string constant.
                     if ( la161_0 == 78 )
@@ -346,7 +346,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     int alt162 = 2;
                     int la162_0 = input.LA(1);
 
-                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1446, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_496 );
+                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1446, true, suppressEmanateTokens ? null : PHRASE_ARRAY_496 );
                     // The USING clause is recognised by its leading token 2346, the same token
                     // that selects alternative 3 at the top of this rule.
                     if ( la162_0 == 2346 )
@@ -392,7 +392,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     int alt163 = 2;
                     int la163_0 = input.LA(1);
 
-                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1447, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_497 );
+                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1447, true, suppressEmanateTokens ? null : PHRASE_ARRAY_497 );
                     // After an exception name, USING options are optional. They are tried only
                     // when the next token is USING.
                     if ( la163_0 == 2346 )
@@ -493,7 +493,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt166 = 2;
                 int la166_0 = input.LA(1);
 
-                EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1448, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_EMPTY );
+                EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1448, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
                 if ( la166_0 == 78 )
                 {
                     alt166 = 1;
@@ -666,7 +666,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     {
         int alt176 = 3;
 
-        EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1450, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_498 );
+        EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1450, true, suppressEmanateTokens ? null : PHRASE_ARRAY_498 );
         // The two arrays passed here decide how the first token is classified. Changing them
         // alters which RETURN form is chosen.
         switch ( base.CheckIdentifier(1, CHECK_ARRAY_1451, CHECK_ARRAY_1452) )
@@ -838,7 +838,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     int alt174 = 2;
                     int la174_0 = input.LA(1);
 
-                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1453, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_499 );
+                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1453, true, suppressEmanateTokens ? null : PHRASE_ARRAY_499 );
                     // The expression after INTO is optional. This test repeats the
                     // expression-start set from the switch above, with MetaIdentifier and literal
                     // token kinds added. Any change to the tokens that can start an expression
@@ -891,7 +891,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     int alt175 = 2;
                     int la175_0 = input.LA(1);
 
-                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1455, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_EMPTY );
+                    EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1455, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
                     // After QUERY, the tokens 74, 2116, 2212, 2352 and 2379 select
                     // selectStatement, and 922 selects executeStatement. Unlike the optional parts
                     // above, one of the two is mandatory, so any other token is a syntax error.
@@ -980,7 +980,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             int alt177 = 2;
             int la177_0 = input.LA(1);
 
-            EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1456, true, suppressEmanateTokens ? (string)null : PHRASE_ARRAY_EMPTY );
+            EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1456, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
             // Only the DECLARE token (771) enters declareSection. Otherwise parsing goes straight
             // to compoundBlock.
             if ( la177_0 == 771 )

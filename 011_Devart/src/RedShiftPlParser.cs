@@ -22,7 +22,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             // Before choosing an alternative, the set of role options that may start here is
             // offered to code completion. When suppressEmanateTokens is set, both sets are passed
             // as null so nothing is offered, but the call is still made.
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_25, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_18);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_25, true, suppressEmanateTokens? null : PHRASE_ARRAY_18);
             // A single token of lookahead decides among the eight role options. Each token value
             // maps to exactly one alternative, so the order of the cases does not matter.
             switch(((Parser)this).input.LA(1))
@@ -168,7 +168,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     int alt3 = 2;
                     int LA3_6 = ((Parser)this).input.LA(1);
 
-                    EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_27, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_EMPTY);
+                    EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_27, true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
                     if ((LA3_6==9||LA3_6==79))
                     {
                         alt3 = 1;
@@ -227,7 +227,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     int alt4 = 2;
                     int LA4_7 = ((Parser)this).input.LA(1);
 
-                    EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_28, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_EMPTY);
+                    EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_28, true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
                     // Both single-quoted and custom-quoted strings begin stringConstant. A NULL
                     // token is allowed instead, so PASSWORD NULL parses too.
                     if ((LA4_7 == SingleQuotedString || LA4_7 == CustomQuotedString))
@@ -339,7 +339,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 
             // OR REPLACE is optional. Its leading token is offered for completion whether or not
             // it is present.
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_29, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_19);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_29, true, suppressEmanateTokens? null : PHRASE_ARRAY_19);
             if ((LA87_6==1834))
             {
                 alt87 = 1;
@@ -380,7 +380,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             int alt88 = 2;
             int LA88_6 = ((Parser)this).input.LA(1);
 
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_30, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_EMPTY);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_30, true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
             // An opening parenthesis directly after the name starts the optional column alias
             // list. Any other token skips straight to AS.
             if ((LA88_6==74))
@@ -419,7 +419,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             int alt89 = 2;
             int LA89_2 = ((Parser)this).input.LA(1);
 
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_31, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_20);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_31, true, suppressEmanateTokens? null : PHRASE_ARRAY_20);
             // The trailing WITH NO SCHEMA BINDING clause is optional. Once WITH is seen, all four
             // keywords must follow in order, and each Match returns early on the first mismatch.
             if ((LA89_2==2379))
@@ -556,7 +556,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             int alt90 = 2;
             int LA90_9 = ((Parser)this).input.LA(1);
 
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_32, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_21);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_32, true, suppressEmanateTokens? null : PHRASE_ARRAY_21);
             if ((LA90_9==269))
             {
                 alt90 = 1;
@@ -586,7 +586,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 int alt91 = 2;
                 int LA91_0 = ((Parser)this).input.LA(1);
 
-                EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_33, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_22);
+                EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_33, true, suppressEmanateTokens? null : PHRASE_ARRAY_22);
                 // The tokens that start a table attribute include the range 824..825, which covers
                 // two adjacent token types with one check.
                 if (((LA91_0==622)||(LA91_0>=824 && LA91_0<=825)||LA91_0==1507||LA91_0==2154))
@@ -617,7 +617,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             int alt92 = 2;
             int LA92_12 = ((Parser)this).input.LA(1);
 
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_34, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_23);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_34, true, suppressEmanateTokens? null : PHRASE_ARRAY_23);
             // AUTO REFRESH may appear at most once, and only after every table attribute. Placed
             // before an attribute, it ends the loop and the later attribute becomes an error in
             // viewDefinition.
@@ -842,7 +842,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 
             // Every built-in type starter is offered to completion before the type is chosen. Keep
             // CHECK_ARRAY_35 in sync with the cases below when adding a type.
-            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_35, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_24);
+            EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_35, true, suppressEmanateTokens? null : PHRASE_ARRAY_24);
             // The first token alone picks the type family. Each token value belongs to exactly one
             // family, so a new type keyword must be added to exactly one case group.
             switch(((Parser)this).input.LA(1))
@@ -1016,7 +1016,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     int alt111 = 2;
                     int LA111_6 = ((Parser)this).input.LA(1);
 
-                    EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_36, true, suppressEmanateTokens? (TokenSet)null: PHRASE_ARRAY_EMPTY);
+                    EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_36, true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
                     if ((LA111_6==74))
                     {
                         alt111 = 1;

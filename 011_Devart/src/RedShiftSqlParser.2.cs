@@ -129,7 +129,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             int num1 = 2;
             int lookAhead = this.input.LA(1);
             this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_26, true,
-                this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_17);
+                this.suppressEmanateTokens ? null : PHRASE_ARRAY_17);
             // This set is the union of the roleOption alternatives plus 2379. Any token outside it
             // means the optional options part is skipped rather than treated as an error.
             switch (lookAhead)
@@ -193,7 +193,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             int num1 = 2;
             int lookAhead = this.input.LA(1);
             this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_27,
-                true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_18);
+                true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_18);
             switch (lookAhead)
             {
                 case 635:
@@ -279,7 +279,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // the error branch.
             int num1 = 8;
             this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_28,
-                true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_19);
+                true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_19);
             switch (this.input.LA(1))
             {
                 case 666:
@@ -369,7 +369,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     int num2 = 2;
                     int lookAhead2 = this.input.LA(1);
                     this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_30,
-                        true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
+                        true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                     switch (lookAhead2)
                     {
                         case 9:
@@ -409,7 +409,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     int num3 = 2;
                     int lookAhead4 = this.input.LA(1);
                     this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_31,
-                        true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
+                        true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                     // After 1858 the value is either a string constant in one of the two quote
                     // styles or the keyword 798.
                     if (lookAhead4 == SingleQuotedString || lookAhead4 == CustomQuotedString)
@@ -489,7 +489,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             int num1 = 2;
             int lookAhead = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_32, true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_20);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_32, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_20);
             // The or-replace prefix is optional and is chosen only when the first token is 1834.
             if (lookAhead == 1834)
                 num1 = 1;
@@ -523,7 +523,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 });
             int num2 = 2;
             int lookAhead1 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_33, true, this.suppressEmanateTokens ? (List<uint[]>) null : PHRASE_ARRAY_EMPTY);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_33, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // Column aliases are optional and start only at token 74.
             if (lookAhead1 == 74)
                 num2 = 1;
@@ -549,7 +549,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 return;
             int num3 = 2;
             int lookAhead2 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_34, true, this.suppressEmanateTokens ? (List<uint[]>)null : PHRASE_ARRAY_21);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_34, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_21);
             // The trailing clause is optional; once 2379 is seen, all four tokens 2379, 1773, 2103
             // and 295 must follow in that order.
             if (lookAhead2 == 2379)
@@ -652,7 +652,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 });
             int num1 = 2;
             int lookAhead1 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_35, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_22);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_35, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_22);
             // The optional backup clause starts only at token 269 and, when present, precedes
             // every table attribute.
             if (lookAhead1 == 269)
@@ -674,7 +674,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 int num3 = 2;
                 int lookAhead2 = this.input.LA(1);
-                this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_36, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_23);
+                this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_36, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_23);
                 // The range check lookAhead2 >= 824 && lookAhead2 <= 825 covers exactly the two
                 // tokens 824 and 825.
                 if (lookAhead2 == 622 || lookAhead2 >= 824 && lookAhead2 <= 825 || (lookAhead2 == 1507 || lookAhead2 == 2154))
@@ -692,7 +692,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             }
             int num2 = 2;
             int lookAhead3 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_37, true, this.suppressEmanateTokens ? (List<uint[]>)null : RedShiftSqlParser.PHRASE_ARRAY_24);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_37, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_24);
             // Auto refresh is optional and is accepted only after all table attributes and before
             // the view definition; token 253 starts it.
             if (lookAhead3 == 253)

@@ -306,7 +306,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		                {
 		                   // The context is opened before the database identifier is matched, so
 		                   // completion at that position can offer database names.
-		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropDatabase, (CommonTreeNode)TE(-1)}); 
+		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropDatabase, TE(-1)}); 
 		                }
 		            
 		            	// After DROP DATABASE exactly one plain Identifier is taken, not a list,
@@ -383,7 +383,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		                // so routine names are offered from its first token.
 		                if (backtracking == 0)
 		                {
-		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropFunctionProcedure, (CommonTreeNode)TE(-1)}); 
+		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropFunctionProcedure, TE(-1)}); 
 		                }
 		            
 		            	PushFollow(FOLLOW_dropRoutines_in_dropStatements12152);
@@ -456,7 +456,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		                {
 		                   // The rule context is set after both keywords are matched, so
 		                   // completion does not offer rule names in place of the second keyword.
-		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropRule, (CommonTreeNode)TE(-1)}); 
+		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropRule, TE(-1)}); 
 		                }
 		            
 		            	PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements12173);
@@ -602,7 +602,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		                {
 		                   // The index context follows the same rule as the others: it is opened
 		                   // after the keyword and before the object list.
-		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropIndex, (CommonTreeNode)TE(-1)}); 
+		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropIndex, TE(-1)}); 
 		                }
 		            
 		            	PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements12214);
@@ -724,7 +724,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		                {
 		                   // The sequence context is opened after 2365 is matched, so completion
 		                   // at the name position offers sequences.
-		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropSequence, (CommonTreeNode)TE(-1)}); 
+		                   Do((int)SqlCodeModifier.OptionalBlockOpening, new object[]{(CodeContexts)Devart.SytaTor.SqlComplete.CodeContexts.DropSequence, TE(-1)}); 
 		                }
 		            
 		            	PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements12253);

@@ -16,7 +16,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			int num2 = base.input.LA(1);
 			// Each optional-element decision reports the tokens that may come next before the
 			// choice is made. When suppressEmanateTokens is set, null arrays are passed instead.
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_713, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_287);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_713, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_287);
 			// Only the token that opens ifExists selects the optional branch; any other token
 			// falls through to dropRoutinesBase.
 			if (num2 == 1249)
@@ -25,7 +25,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -83,7 +83,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_714, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_714, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			// Routine parameters are optional when dropping; only token 74, which opens
 			// routineParameters, selects them.
 			if (num2 == 74)
@@ -92,7 +92,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -144,7 +144,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_715, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_288);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_715, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_288);
 			// The long test lists every token type that may open a parameter, including two
 			// identifier types resolved at run time through MetaIdentifier; a token left out here
 			// makes the list be skipped, so the closing match on 75 reports the error instead.
@@ -154,7 +154,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -232,14 +232,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				int num = 2;
 				int num2 = base.input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_718, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_718, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				if (num2 == 78)
 				{
 					num = 1;
 				}
 				else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 				{
-					ConfirmLookAheadTokens(-1, check: true);
+					ConfirmLookAheadTokens(-1, far: true);
 				}
 				switch (num)
 				{
@@ -341,14 +341,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_719, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_289);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_719, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_289);
 			if (num2 == 1249)
 			{
 				num = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -371,7 +371,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num3 = 2;
 			int num4 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_720, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_720, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			// The trailing drop option is optional and is taken only on 493 or 2073, the same pair
 			// accepted by dropOption.
 			if (num4 == 493 || num4 == 2073)
@@ -380,7 +380,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num3 == 1)
 			{
@@ -420,14 +420,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_721, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_290);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_721, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_290);
 			if (num2 == 1249)
 			{
 				num = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -450,14 +450,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num3 = 2;
 			int num4 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_722, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_722, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if (num4 == 493 || num4 == 2073)
 			{
 				num3 = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num3 == 1)
 			{
@@ -497,14 +497,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_723, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_291);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_723, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_291);
 			if (num2 == 1249)
 			{
 				num = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -539,14 +539,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num3 = 2;
 			int num4 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_724, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_724, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if (num4 == 493 || num4 == 2073)
 			{
 				num3 = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num3 == 1)
 			{
@@ -627,7 +627,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		// EditionLimits is reset and a node is opened before dispatch. CloseNode in finally closes
 		// that node on every path, and its result replaces result.
 		EditionLimits = false;
-		CreateNode(2, skipUnvisible: false, VisibilityState.Visible);
+		CreateNode(2, extendedItem: false, VisibilityState.Visible);
 		if (backtracking == 0)
 		{
 			// The function scope is opened from the first token only when not backtracking.
@@ -636,7 +636,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		try
 		{
 			int num = 3;
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_726, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_292);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_726, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_292);
 			switch (base.input.LA(1))
 			{
 			// The first token alone picks the statement: 779 for delete, 1313 for insert, 2336 for
@@ -656,7 +656,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				// still runs finally, but finally assigns result after the return value has
 				// already been taken, so the caller receives null.
 				NoViableAltException e = new NoViableAltException("", 496, 0, input);
-				ConfirmLookAheadTokens(-1, check: false);
+				ConfirmLookAheadTokens(-1, far: false);
 				ProcessSyntaxError(e);
 				return result;
 			}
@@ -708,7 +708,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					synpredHelper.Clear(backtracking);
 				}
-				result = CloseNode(exitNode: true);
+				result = CloseNode(bringIntoView: true);
 			}
 			catch (SourceChangedException)
 			{
@@ -742,14 +742,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			// picked up here.
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_727, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_727, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if (num2 == 2346)
 			{
 				num = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num == 1)
 			{
@@ -764,14 +764,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num3 = 2;
 			int num4 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_728, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_728, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if (num4 == 2372)
 			{
 				num3 = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num3 == 1)
 			{
@@ -786,14 +786,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num5 = 2;
 			int num6 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_729, check: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_729, doAdjust: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if (num6 == 2079)
 			{
 				num5 = 1;
 			}
 			else if (recoveryMode == SyntaxErrorRecoveryMode.Incomplete_DDL)
 			{
-				ConfirmLookAheadTokens(-1, check: true);
+				ConfirmLookAheadTokens(-1, far: true);
 			}
 			if (num5 == 1)
 			{

@@ -11,7 +11,6 @@ using Devart.SytaTor;
 
 
 /*
-namespace Devart.SytaTor.LanguageService.PgSql;
 	$ANTLR 3.3.1 004 RedShiftSql.g 2020-07-01 11:04:16
 */
 
@@ -27,6 +26,7 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 using Devart.SytaTor.LanguageService;using Devart.SytaTor.SqlComplete;using Devart.SytaTor.DeclarationRepository;using Devart.SytaTor.LanguageService.PgSql;using System.Diagnostics;using Devart.Shell;
 
+namespace Devart.SytaTor.LanguageService.PgSql;
 public 	partial 	class  	RedShiftSqlParser : PgSqlParserBase {
 
 		////////////////////////////////////////////////////////////////////

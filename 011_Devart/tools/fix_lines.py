@@ -34,8 +34,13 @@ for f, errs in todo.items():
         if code == 'CS1503' and "from 'int[]' to 'int[][]'" in msg:
             s = re.sub(r'(:\s*)(PHRASE_ARRAY_\d+)(\s*\))', r'\1new int[][] { \2 }\3', s)
         if code == 'CS0029' and "'int[][]' to 'int[]'" in msg:
-            s = re.sub(r'([{,]\s*)PHRASE_ARRAY_(?:EMPTY|\d+)(?=\s*[,}])', r'\1PHRASE_EMPTY', s)
+            s = re.sub(r'([{,]\s*)PHRASE_(?:ARRAY_(?:EMPTY|\d+)|FOLLOW_\w+)(?=\s*[,}])', r'\1PHRASE_EMPTY', s)
             s = re.sub(r'^(\s*)PHRASE_ARRAY_(?:EMPTY|\d+)(?=\s*[,}])', r'\1PHRASE_EMPTY', s)
+        if code == 'CS0136' and "'nvae'" in msg:
+            s = s.replace('nvae =', 'nvae%d =' % ln)
+            for k in range(ln, min(ln + 8, len(L))):
+                if 'ProcessSyntaxError(nvae)' in L[k]:
+                    L[k] = L[k].replace('ProcessSyntaxError(nvae)', 'ProcessSyntaxError(nvae%d)' % ln); break
         if s != o:
             L[ln-1] = s; changed = True; n += 1
     if changed:

@@ -13,7 +13,7 @@ for f, spots in hits.items():
     L = raw.decode('utf-8-sig').split('\n')
     for ln, col in sorted(spots, reverse=True):
         line = L[ln-1]
-        for m in list(re.finditer(r"using\s+(?:global::)?[\w.]+\s*(?:=\s*[\w.<>, :]+)?;[ \t]*', line))[::-1]:
+        for m in list(re.finditer(r'using\s+(?:global::)?[\w.]+\s*(?:=\s*[\w.<>, :]+)?;[ \t]*', line))[::-1]:
             if m.start() < col <= m.end() and 'Antlr.Runtime' not in m.group(0):
                 line = line[:m.start()] + line[m.end():]
                 n += 1

@@ -9,9 +9,11 @@ import os, re, json
 HERE = os.path.dirname(os.path.abspath(__file__))
 SRC = os.path.join(HERE, '..', 'src')
 OUT = os.path.join(SRC, 'Devart', 'SytaTor', 'LanguageService', 'PgSql', 'Generated')
-FAM = r'(?:FOLLOW|PHRASE_FOLLOW|CHECK_ARRAY|PHRASE_ARRAY)_\w+'
+FAM = r'(?:FOLLOW|PHRASE_FOLLOW|CHECK_ARRAY|PHRASE_ARRAY|PHRASEID)_\w+'
 groups = json.load(open(os.path.join(HERE, 'parsers.json')))
 TOK = r'(-?\d+|[A-Za-z_]\w*(?:\.[A-Za-z_]\w*)*)'
+
+GENERIC = set(re.findall(r'public const int (\w+) = -?\d+;', open(os.path.join(SRC, 'Devart/SytaTor/LanguageService/Parsing/SqlParser.cs')).read()))
 
 def strip_comments(t):
     return re.sub(r'//[^\n]*', '', t)
@@ -27,7 +29,7 @@ def tokens_in(seg):
         toks.append(m.group(1))
     out = []
     for x in toks:
-        if x in ('true', 'false', 'null') or re.match(r'^(alt|LA)\w*$', x) or 'MetaIdentifier' in x:
+        if not (re.match(r'^-?\d+$', x) or re.match(r'^[A-Z][A-Z0-9_]*$', x) or x.startswith('PgSqlTokens.') or x in GENERIC):
             continue
         if x not in out:
             out.append(x)
@@ -75,6 +77,8 @@ for cls, fl in groups.items():
             lines.append('    public %sreadonly BitSet %s = new BitSet();' % (st, n))
         elif n.startswith('CHECK_ARRAY_'):
             lines.append('    public %sreadonly int[] %s = new int[] { %s };' % (st, n, ', '.join(sets.get(n, []))))
+        elif n.startswith('PHRASEID_'):
+            lines.append('    public %sreadonly int[] %s = PHRASE_EMPTY;' % (st, n))
         elif n == 'PHRASE_ARRAY_EMPTY':
             lines.append('    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];')
         else:

@@ -58,10 +58,12 @@ for cls, fl in groups.items():
     for rel in fl:
         names |= missing.get(rel, set())
     path = os.path.join(OUT, cls + '.Tokens.cs')
-    old = {}
+    old = {}; pinned = {}
     if os.path.exists(path):
-        for m in re.finditer(r'public const int (\w+) = ([\w.]+);', open(path).read()):
+        for m in re.finditer(r'public const int (\w+) = ([\w.]+);(\s*//[^\n]*)?', open(path).read()):
             old[m.group(1)] = m.group(2)
+            if m.group(3) and 'no PostgreSQL token' not in m.group(3):
+                pinned[m.group(1)] = m.group(2) + ';' + m.group(3).rstrip()
     unresolved = []
     unknown = {}
     for m in re.finditer(r'public const int (\w+) = (-\d+); // no PostgreSQL token', open(path).read() if os.path.exists(path) else ''):
@@ -69,6 +71,8 @@ for cls, fl in groups.items():
             unknown[m.group(1)] = int(m.group(2))
     for n in sorted(names):
         t = target(n)
+        if n in pinned:
+            continue
         if t:
             old[n] = t
         elif re.match(r'^[A-Z][A-Z0-9_]*$', n) and not re.match(r'^(FOLLOW|PHRASE|CHECK_ARRAY|ENCODE)', n):
@@ -79,7 +83,7 @@ for cls, fl in groups.items():
              '// pointing at the PgSqlTokens numbers they stand for.', '',
              'namespace Devart.SytaTor.LanguageService.PgSql', '{', '  public partial class ' + cls, '  {']
     for n in sorted(old):
-        lines.append('    public const int %s = %s;' % (n, old[n]))
+        lines.append('    public const int %s = %s' % (n, pinned[n]) if n in pinned else '    public const int %s = %s;' % (n, old[n]))
     if unknown:
         lines.append('')
         lines.append('    // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives')

@@ -391,6 +391,7 @@ namespace Devart.SytaTor
     VisibleWithEmptyContent,
     VsHidden,
     _Default,
+    Inner,
   }
 
   public enum DataTypeModelProperty
@@ -777,6 +778,7 @@ namespace Devart.SytaTor.LanguageService
     OrderBySorting,
     PossibleAlias,
     PureKeyword,
+    ExamineOrderByItem,
   }
 
   public enum SingleLineConstructTypes

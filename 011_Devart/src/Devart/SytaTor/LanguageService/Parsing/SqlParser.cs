@@ -553,7 +553,7 @@ namespace Devart.SytaTor.LanguageService
         expectedTokens.Clear();
     }
 
-    protected object AddExpectedKeywords(int k, bool confirmed, int[] keywords)
+    protected object AddExpectedKeywords(int k, bool confirmed, params int[] keywords)
     {
       return AddExpectedKeywords(k, keywords);
     }
@@ -807,6 +807,25 @@ namespace Devart.SytaTor.LanguageService
     protected const uint DbSetScriptCodeContext = 0x20003;
     protected const uint DbRestoreScriptCodeContext = 0x20005;
     protected const uint FormatPossibleColumn = 0x70011;
+    protected const uint FormatWhitespaces = 0x70012;
+    protected const uint NamedObject = 0x40030;
+    protected const uint NewSectionIdentCase = 0xA0009;
+
+    /// <summary>A code context started with its context value first.</summary>
+    protected IDeclaration Do(SqlComplete.CodeContexts context, params object[] args)
+    {
+      object[] all = new object[(args?.Length ?? 0) + 1];
+      all[0] = context;
+      args?.CopyTo(all, 1);
+      return Do(0x20003U, all);
+    }
+
+    protected void AddTypeProperty(PgSqlDataTypeModelProperty property, object value)
+    {
+      DataTypeModelProperty same;
+      if (Enum.TryParse(property.ToString(), out same))
+        AddTypeProperty(same, value);
+    }
     protected const uint ScriptModelStateSetValue = 0xA0007;
     protected const uint ScriptModelStateRestoreValue = 0xA0008;
 

@@ -122,7 +122,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					// Completion candidates for this position are emitted before the decision, so
 					// that they are offered even when the loop ends here. When
 					// suppressEmanateTokens is set, null is passed in place of both arrays.
-					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_997, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_997, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 					if (num2 == 78)
 					{
@@ -227,7 +227,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				int num = 2;
 				int num2 = input.LA(1);
 
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_998, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_385);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_998, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_385);
 
 				// The sorting part is optional. It is entered only on one of the three tokens that
 				// orderBySorting can start with, so this list must be kept in step with the
@@ -267,7 +267,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				int num3 = 2;
 				int num4 = input.LA(1);
 
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_999, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_386);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_999, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_386);
 
 				// The nulls part is optional and is entered only on token 1808, which is the token
 				// nullsPosition matches first.
@@ -327,7 +327,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				int num = 2;
 				int num2 = input.LA(1);
 
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1000, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1000, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 				// Tokens 236 and 789 mean a plain direction, and token 2346 means a sort operator
 				// follows. Since the caller only enters on these three tokens, the error branch is
@@ -415,7 +415,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				int num = 2;
 				int num2 = input.LA(1);
 
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1001, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1001, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				// This test is the union of the two token sets that sortOperatorBase splits on.
 				// Token 1830 is the only other start, and it leads to customSortOperator. The two
 				// groups must stay disjoint, or the custom form becomes unreachable.
@@ -493,7 +493,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 			{
 				int num = 2;
 				int num2 = input.LA(1);
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1002, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1002, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				// These tokens route to comparisonOperator. The second test lists the tokens for
 				// scalarOperatorBase, and any token in neither group is a syntax error. Together
 				// the two lists must cover exactly the first case of sortOperator.
@@ -582,7 +582,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				int num = 2;
 				int num2 = input.LA(1);
 
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1003, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1003, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 				// The optional qualifier is taken only when MetaIdentifier reports the lookahead
 				// as an Identifier. Otherwise the parser goes straight to sortOperatorBase.
@@ -770,7 +770,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 			try
 			{
 				int num = 3;
-				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1007, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_387);
+				base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1007, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_387);
 				// The first token picks which clause leads: 1664 selects limitExpression, 969
 				// selects fetchExpression and 1820 selects offsetExpression. Anything else is
 				// reported as a syntax error and nothing is consumed. The initial value of 3 is
@@ -814,7 +814,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					int num3 = 2;
 					int num4 = input.LA(1);
 
-					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1008, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1008, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 					if (num4 == 1820)
 					{
@@ -855,7 +855,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					int num5 = 2;
 					int num6 = input.LA(1);
 
-					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1009, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1009, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 					if (num6 == 1820)
 					{
@@ -898,7 +898,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					int num7 = 3;
 					int num8 = input.LA(1);
 
-					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1010, isNeedWhiteSpace: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_388);
+					base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_1010, doAdjust: true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_388);
 					if (num8 == 1664)
 					{
 						num7 = 1;

@@ -642,10 +642,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
 					}
 					else
 					{
-						NoViableAltException nvae = 
+						NoViableAltException nvae645 = 
 							new NoViableAltException("", 332, 2, input);
 						ConfirmLookAheadTokens(1, false);
-						ProcessSyntaxError(nvae);
+						ProcessSyntaxError(nvae645);
 						
 						return ;
 					}

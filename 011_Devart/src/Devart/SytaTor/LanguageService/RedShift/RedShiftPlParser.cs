@@ -531,10 +531,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
         		    		    	    // the second lookahead token, and look-ahead is confirmed
         		    		    	    // at offset 1 to match. The method returns without
         		    		    	    // consuming the opening parenthesis.
-        		    		    	    NoViableAltException nvae =
+        		    		    	    NoViableAltException nvae534 =
         		    		    	        new NoViableAltException("", 665, 1, input);
         		    		    	    ConfirmLookAheadTokens(1, false);
-        		    		    	    ProcessSyntaxError(nvae);
+        		    		    	    ProcessSyntaxError(nvae534);
         		    		    	    return ;
         		    		    	}
         		    		    }

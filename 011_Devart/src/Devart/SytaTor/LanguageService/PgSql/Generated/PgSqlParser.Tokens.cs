@@ -30,6 +30,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int COMMA = PgSqlTokens.Comma;
     public const int CONCURRENTLY = PgSqlTokens.Concurrently;
     public const int CONSTRAINT = PgSqlTokens.Constraint;
+    public const int CREATE = PgSqlTokens.Create;
     public const int CURRENT = PgSqlTokens.Current;
     public const int CURRENT_CATALOG = PgSqlTokens.Current_catalog;
     public const int CURRENT_DATE = PgSqlTokens.Current_date;
@@ -210,5 +211,11 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int WHERE = PgSqlTokens.Where;
     public const int WITH = PgSqlTokens.With;
     public const int WITHOUT = PgSqlTokens.Without;
+
+    // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives
+
+    // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives
+    // them): each gets a number of its own that no token has, so their alternatives never match.
+    public const int TYPE_STATEMENT = -999; // no PostgreSQL token
   }
 }

@@ -26,7 +26,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_1013 = new int[] { 2219 };
     public static readonly int[] CHECK_ARRAY_1014 = new int[] { 2066 };
     public static readonly int[] CHECK_ARRAY_1015 = new int[] { CURRENT_DATE, CURRENT_TIME, CURRENT_TIMESTAMP, LOCALTIME, LOCALTIMESTAMP, CURRENT_SCHEMA, USER, SESSION_USER, CURRENT_CATALOG, CURRENT_USER, CURRENT_ROLE, LEFT, OVERLAY, POSITION, SUBSTRING, TRIM, RIGHT, EXTRACT, XMLCONCAT, XMLELEMENT, XMLEXISTS, XMLFOREST, XMLPARSE, XMLPI, XMLROOT, XMLSERIALIZE, CAST, COALESCE, ROW, NULLIF, GREATEST, LEAST, COLLATION_P };
-    public static readonly int[] CHECK_ARRAY_1016 = new int[] {  };
+    public static readonly int[] CHECK_ARRAY_1016 = new int[] { LATERAL_P };
     public static readonly int[] CHECK_ARRAY_1017 = new int[] { WITH };
     public static readonly int[] CHECK_ARRAY_1018 = new int[] { ORDINALITY };
     public static readonly int[] CHECK_ARRAY_1019 = new int[] { AS };
@@ -36,7 +36,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_1022 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_1023 = new int[] { AS };
     public static readonly int[] CHECK_ARRAY_1024 = new int[] { LPAREN };
-    public static readonly int[] CHECK_ARRAY_1025 = new int[] {  };
+    public static readonly int[] CHECK_ARRAY_1025 = new int[] { LATERAL_P };
     public static readonly int[] CHECK_ARRAY_1026 = new int[] { WITH };
     public static readonly int[] CHECK_ARRAY_1027 = new int[] { ORDINALITY };
     public static readonly int[] CHECK_ARRAY_1028 = new int[] { AS };
@@ -44,7 +44,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_103 = new int[] { 6, 7, 8, 9, 17, 19, 85, 281, 328, 535, 770, 836, 934, 975, 1317, 1501, 1765, 1767, 1803, 1809, 2025, 2149, 2231, 2233, 2282, 2358, 1073 };
     public static readonly int[] CHECK_ARRAY_1030 = new int[] { COMMA };
     public static readonly int[] CHECK_ARRAY_1031 = new int[] { AS };
-    public static readonly int[] CHECK_ARRAY_1032 = new int[] { LPAREN };
+    public static readonly int[] CHECK_ARRAY_1032 = new int[] { LPAREN, LATERAL_P };
     public static readonly int[] CHECK_ARRAY_1033 = new int[] { 74 };
     public static readonly int[] CHECK_ARRAY_1034 = new int[] { 74 };
     public static readonly int[] CHECK_ARRAY_1035 = new int[] { 78 };
@@ -464,15 +464,15 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_205 = new int[] { ROLE, USER };
     public static readonly int[] CHECK_ARRAY_206 = new int[] { IN };
     public static readonly int[] CHECK_ARRAY_207 = new int[] { GRANT, REVOKE };
-    public static readonly int[] CHECK_ARRAY_208 = new int[] { Comma };
+    public static readonly int[] CHECK_ARRAY_208 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_209 = new int[] { WITH };
     public static readonly int[] CHECK_ARRAY_21 = new int[] { 82 };
     public static readonly int[] CHECK_ARRAY_210 = new int[] { GRANT };
-    public static readonly int[] CHECK_ARRAY_211 = new int[] { Comma };
+    public static readonly int[] CHECK_ARRAY_211 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_212 = new int[] { CASCADE, RESTRICT };
     public static readonly int[] CHECK_ARRAY_213 = new int[] { ALL, DELETE, INSERT, REFERENCES, SELECT, TRIGGER, TRUNCATE, UPDATE, USAGE, EXECUTE };
     public static readonly int[] CHECK_ARRAY_214 = new int[] { PRIVILEGES };
-    public static readonly int[] CHECK_ARRAY_215 = new int[] { Comma };
+    public static readonly int[] CHECK_ARRAY_215 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_216 = new int[] { SEQUENCES, TABLES, TYPES };
     public static readonly int[] CHECK_ARRAY_217 = new int[] { SEQUENCES, TABLES, TYPES, FUNCTIONS };
     public static readonly int[] CHECK_ARRAY_218 = new int[] { 1313, 2031, 2116, 2336, 779, 2284, 2276, 2341, 1 };
@@ -729,7 +729,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_457 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_458 = new int[] { 2379 };
     public static readonly int[] CHECK_ARRAY_459 = new int[] { 281, 282, 975, 976, 1092, 1093, 1317, 1318, 1697, 1698, 2034, 2035, 2036, 2041, 2042, 2043, 2044, 2045, 2056, 2057, 2149, 2150, 2151, 2230, 2231, 2233, 2234, 2235, 2295, 2296, 2297, 2298, 2299, 121, 127, 161, 176, 179, 182, 185, 296, 320, 328, 342, 374, 464, 533, 535, 555, 562, 670, 711, 747, 770, 836, 913, 942, 1007, 1158, K_IN, 1265, 1272, K_INOUT, 1371, 1377, 1424, 1435, 1490, 1501, 1514, 1601, 1620, 1648, 1665, 1694, 1730, 1763, 1765, 1767, 1809, 1812, 1821, 1823, 1827, K_OUT, 1859, 1914, 1967, 1972, 2025, 2027, 2030, 2060, 2121, 2226, 2244, 2304, 2347, 2356, 2358, K_VARIADIC, 2366, 2387, 2391 };
-    public static readonly int[] CHECK_ARRAY_46 = new int[] { OpenParenthesis, 90, 148, 156, 241, Begin, 485, 495, 598, 617, 619, 645, 652, 665, 760, Declare, 779, 831, 840, Execute, 924, 926, 969, For, Foreach, 1099, 1147, 1249, 1313, Loop, 1737, 1796, Null, Open, Perform, 1988, 2016, 2033, 2058, 2077, 2082, 2085, Select, 2128, 2173, Table, 2284, 2336, 2348, Values, While, With };
+    public static readonly int[] CHECK_ARRAY_46 = new int[] { 90, 148, 156, 241, 485, 495, 598, 617, 619, 645, 652, 665, 760, 779, 831, 840, 924, 926, 969, 1099, 1147, 1249, 1313, 1737, 1796, 1988, 2016, 2033, 2058, 2077, 2082, 2085, 2128, 2173, 2284, 2336, 2348 };
     public static readonly int[] CHECK_ARRAY_460 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_461 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_462 = new int[] { S_COMMA };
@@ -751,7 +751,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_477 = new int[] { 121, 127, 161, 176, 179, 182, 185, 281, 282, 296, 320, 328, 342, 374, 464, 533, 535, 555, 562, 670, 711, 747, 770, 836, 913, 942, 975, 976, 1007, 1092, 1093, 1158, 1265, 1272, 1317, 1318, 1371, 1377, 1424, 1435, 1490, 1501, 1514, 1601, 1620, 1648, 1665, 1694, 1697, 1698, 1730, 1763, 1765, 1767, 1809, 1812, 1821, 1823, 1827, 1859, 1914, 1967, 1972, 2025, 2027, 2030, 2034, 2035, 2036, 2041, 2042, 2043, 2044, 2045, 2056, 2057, 2060, 2121, 2149, 2150, 2151, 2226, 2230, 2231, 2233, 2234, 2235, 2244, 2295, 2296, 2297, 2298, 2299, 2304, 2347, 2356, 2358, 2366, 2387, 2391 };
     public static readonly int[] CHECK_ARRAY_478 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_479 = new int[] { 115, 193 };
-    public static readonly int[] CHECK_ARRAY_48 = new int[] { For, Foreach, Loop, Begin, Declare, While };
+    public static readonly int[] CHECK_ARRAY_48 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_480 = new int[] { 115, 193, 68 };
     public static readonly int[] CHECK_ARRAY_481 = new int[] { 1254, 1310, 1839, 2360 };
     public static readonly int[] CHECK_ARRAY_482 = new int[] { 97, 773 };
@@ -762,7 +762,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_487 = new int[] { 235, 486, 657, 929, 1252, 1647, 1658, 1791, 1851, 2080, 2094, 2114, 2128, 2169, 2184, 2269, 2367, 2376 };
     public static readonly int[] CHECK_ARRAY_488 = new int[] { 486, 657, 929, 1252, 1658, 1791, 1851, 2080, 2094, 2114, 2128, 2169, 2184, 2367, 1647, 2269, 2376, 235 };
     public static readonly int[] CHECK_ARRAY_489 = new int[] { 2158, 483, 1508, 1963, 1966, 1962, 1965, 15, 17, 19 };
-    public static readonly int[] CHECK_ARRAY_49 = new int[] { OpenParenthesis, For, 1773, 2109 };
+    public static readonly int[] CHECK_ARRAY_49 = new int[] { 1773, 2109 };
     public static readonly int[] CHECK_ARRAY_490 = new int[] { 2158, 483, 1508, 1963, 1966, 1962, 1965, 15, 17, 19 };
     public static readonly int[] CHECK_ARRAY_491 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_492 = new int[] { 78 };
@@ -774,7 +774,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_498 = new int[] { 777, 1584 };
     public static readonly int[] CHECK_ARRAY_499 = new int[] { 78 };
     public static readonly int[] CHECK_ARRAY_5 = new int[] { 275 };
-    public static readonly int[] CHECK_ARRAY_50 = new int[] { For, 1773, 2109, OpenParenthesis };
+    public static readonly int[] CHECK_ARRAY_50 = new int[] { 1773, 2109 };
     public static readonly int[] CHECK_ARRAY_500 = new int[] { 1588, 1599 };
     public static readonly int[] CHECK_ARRAY_501 = new int[] { 2325 };
     public static readonly int[] CHECK_ARRAY_502 = new int[] { 629 };
@@ -796,7 +796,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_517 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_518 = new int[] { 82, 74 };
     public static readonly int[] CHECK_ARRAY_519 = new int[] { 82 };
-    public static readonly int[] CHECK_ARRAY_52 = new int[] { OpenParenthesis, Select, With, Values, Table, Execute };
+    public static readonly int[] CHECK_ARRAY_52 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_520 = new int[] { 1249 };
     public static readonly int[] CHECK_ARRAY_521 = new int[] { 74 };
     public static readonly int[] CHECK_ARRAY_522 = new int[] { 2379 };
@@ -807,7 +807,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_527 = new int[] { 235, 929, 1647, 2114, 2128, 2269 };
     public static readonly int[] CHECK_ARRAY_528 = new int[] { 1647, 2269, 929, 2114, 2128, 235 };
     public static readonly int[] CHECK_ARRAY_529 = new int[] { 78 };
-    public static readonly int[] CHECK_ARRAY_53 = new int[] { OpenParenthesis, Select, With, Values, Table, Perform };
+    public static readonly int[] CHECK_ARRAY_53 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_530 = new int[] { 2084, 2344 };
     public static readonly int[] CHECK_ARRAY_531 = new int[] { 138, 463, 635, 666, 667, 870, 1254, 1302, 1688, 1779, 1780, 1781, 1783, 1784, 1789, 1790, 1858, 2069, 2084, 2203, 2208, 2323, 2344, 2349, 2379 };
     public static readonly int[] CHECK_ARRAY_532 = new int[] { 2379 };
@@ -818,7 +818,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_537 = new int[] { 2203, 1790, 666, 1780, 667, 1781, 1302, 1783, 1688, 1784, 2069, 1789, 463, 1779, 635, 870, 1858, 2323, 2349 };
     public static readonly int[] CHECK_ARRAY_538 = new int[] { 870, 2323 };
     public static readonly int[] CHECK_ARRAY_539 = new int[] {  };
-    public static readonly int[] CHECK_ARRAY_54 = new int[] { Perform };
+    public static readonly int[] CHECK_ARRAY_54 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_540 = new int[] { SingleQuotedString, CustomQuotedString, 1803 };
     public static readonly int[] CHECK_ARRAY_541 = new int[] { 1834 };
     public static readonly int[] CHECK_ARRAY_542 = new int[] { 2372 };
@@ -829,7 +829,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_547 = new int[] { StatementDelimiter };
     public static readonly int[] CHECK_ARRAY_548 = new int[] { 779, 1313, 2336, 74, 1864, 2116, 2212, 2352, 2379, 1796 };
     public static readonly int[] CHECK_ARRAY_549 = new int[] { 2222, 2224, 2329 };
-    public static readonly int[] CHECK_ARRAY_55 = new int[] { 917, 969, For, 1513, 1664, 1820, 1835, 2324 };
+    public static readonly int[] CHECK_ARRAY_55 = new int[] { 917, 969, 1513, 1664, 1820, 1835, 2324 };
     public static readonly int[] CHECK_ARRAY_550 = new int[] { 1249 };
     public static readonly int[] CHECK_ARRAY_551 = new int[] { 235, 484, 700, 1261, 1704, 1724, 1773, 1847, 2173 };
     public static readonly int[] CHECK_ARRAY_552 = new int[] { 235, 1261, 1724, 1773 };
@@ -840,7 +840,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_557 = new int[] { 1704, 1773 };
     public static readonly int[] CHECK_ARRAY_558 = new int[] { 2379 };
     public static readonly int[] CHECK_ARRAY_559 = new int[] { 1773 };
-    public static readonly int[] CHECK_ARRAY_56 = new int[] { 917, 969, For, 1513, 1664, 1820, 1835, 2324 };
+    public static readonly int[] CHECK_ARRAY_56 = new int[] { 917, 969, 1513, 1664, 1820, 1835, 2324 };
     public static readonly int[] CHECK_ARRAY_560 = new int[] { 1785 };
     public static readonly int[] CHECK_ARRAY_561 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_562 = new int[] { 2282, 934, 1773, 2409, 1825, 1819 };

@@ -48,6 +48,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int BY = PgSqlTokens.By;
     public const int BYPASSRLS = PgSqlTokens.Bypassrls;
     public const int BYTEA = PgSqlTokens.Bytea;
+    public const int BinaryStringLiteral = SqlParser.BinaryNumber;
     public const int CACHE = PgSqlTokens.Cache;
     public const int CASE = PgSqlTokens.Case;
     public const int CAST = PgSqlTokens.Cast;
@@ -115,6 +116,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int DOUBLE_P = PgSqlTokens.Double;
     public const int DOUBLE_PERIOD = PgSqlTokens.DoubleDot;
     public const int DROP = PgSqlTokens.Drop;
+    public const int DecimalLiteral = SqlParser.DecimalNumber;
     public const int EACH = PgSqlTokens.Each;
     public const int ELSE = PgSqlTokens.Else;
     public const int ENABLE_P = PgSqlTokens.Enable;
@@ -150,7 +152,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int FROM = PgSqlTokens.From;
     public const int FULL = PgSqlTokens.Full;
     public const int FUNCTION = PgSqlTokens.Function;
-    public const int Float = PgSqlTokens.Float;
+    public const int Float = SqlParser.DecimalNumber; // a literal kind here, not the FLOAT keyword
     public const int GEOGRAPHY = PgSqlTokens.Geography;
     public const int GEOMETRY = PgSqlTokens.Geometry;
     public const int GLOBAL = PgSqlTokens.Global;
@@ -194,7 +196,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int IS = PgSqlTokens.Is;
     public const int ISNULL = PgSqlTokens.Isnull;
     public const int ISOLATION = PgSqlTokens.Isolation;
-    public const int Integer = PgSqlTokens.Integer;
+    public const int Integer = SqlParser.IntegerDecimalNumber; // a literal kind here
+    public const int IntegerLiteral = SqlParser.IntegerDecimalNumber;
     public const int JOIN = PgSqlTokens.Join;
     public const int KEY = PgSqlTokens.Key;
     public const int KW_ANALYZE = PgSqlTokens.Analyze;
@@ -296,7 +299,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int NUMERIC = PgSqlTokens.Numeric;
     public const int NUMRANGE = PgSqlTokens.Numrange;
     public const int NVARCHAR = PgSqlTokens.Nvarchar;
-    public const int Numeric = PgSqlTokens.Numeric;
     public const int OBJECT_P = PgSqlTokens.Object;
     public const int OF = PgSqlTokens.Of;
     public const int OFF = PgSqlTokens.Off;
@@ -364,6 +366,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int RPARENT = PgSqlTokens.RightParenthesis;
     public const int RSQUARE = PgSqlTokens.RightSquareBracket;
     public const int RULE = PgSqlTokens.Rule;
+    public const int RealLiteral = SqlParser.DecimalNumber;
     public const int SCHEMA = PgSqlTokens.Schema;
     public const int SECOND = PgSqlTokens.Second;
     public const int SECOND_P = PgSqlTokens.Second;
@@ -396,6 +399,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int SYSID = PgSqlTokens.Sysid;
     public const int SYSLOG = PgSqlTokens.Syslog;
     public const int SYSTEM = PgSqlTokens.System;
+    public const int StringLiteral = SqlParser.SingleQuotedString;
     public const int T1007 = 1007;
     public const int T1017 = 1017;
     public const int T1018 = 1018;
@@ -787,6 +791,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int WORK = PgSqlTokens.Work;
     public const int WRAPPER = PgSqlTokens.Wrapper;
     public const int WRITE = PgSqlTokens.Write;
+    public const int Wide_String_Literal = SqlParser.NationalString;
     public const int XMLATTRIBUTES = PgSqlTokens.Xmlattributes;
     public const int XMLCONCAT = PgSqlTokens.Xmlconcat;
     public const int XMLEXISTS = PgSqlTokens.Xmlexists;
@@ -799,6 +804,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int YEAR = PgSqlTokens.Year;
     public const int YEAR_P = PgSqlTokens.Year;
     public const int ZONE = PgSqlTokens.Zone;
+
+    // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives
 
     // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives
     // them): each gets a number of its own that no token has, so their alternatives never match.
@@ -904,5 +911,12 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int VALID_BEGIN = -1099; // no PostgreSQL token
     public const int VARYING1 = -1100; // no PostgreSQL token
     public const int XML_DECLARATION = -1101; // no PostgreSQL token
+    public const int add_drop = -1900; // no PostgreSQL token
+    public const int comparision = -1901; // no PostgreSQL token
+    public const int do_block_lang_stmt = -1902; // no PostgreSQL token
+    public const int or_replace = -1903; // no PostgreSQL token
+    public const int reverse_backslash = -1904; // no PostgreSQL token
+    public const int statement_end = -1905; // no PostgreSQL token
+    public const int stmt_end_eof = -1906; // no PostgreSQL token
   }
 }

@@ -1138,7 +1138,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[] CHECK_ARRAY_903 = new int[] { 145, 823 };
     public static readonly int[] CHECK_ARRAY_91 = new int[] { 78 };
     public static readonly int[] CHECK_ARRAY_914 = new int[] { 1826, 15 };
-    public static readonly int[] CHECK_ARRAY_915 = new int[] { 1826, 15, 74, 82, EOF, Stat };
+    public static readonly int[] CHECK_ARRAY_915 = new int[] { 1826, 15, 74, 82, EOF };
     public static readonly int[] CHECK_ARRAY_916 = new int[] {  };
     public static readonly int[] CHECK_ARRAY_917 = new int[] { 74, 82 };
     public static readonly int[] CHECK_ARRAY_918 = new int[] {  };
@@ -1302,13 +1302,21 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_115_in_arrayConstructor20233 = new BitSet();
     public static readonly BitSet FOLLOW_115_in_arrayDefinition21331 = new BitSet();
     public static readonly BitSet FOLLOW_115_in_arrayElement20295 = new BitSet();
+    public static readonly BitSet FOLLOW_115_in_arrayElementAccess19019 = new BitSet();
+    public static readonly BitSet FOLLOW_115_in_arrayElementAccess19044 = new BitSet();
     public static readonly BitSet FOLLOW_115_in_arraySize21368 = new BitSet();
+    public static readonly BitSet FOLLOW_115_in_synpred174919019 = new BitSet();
+    public static readonly BitSet FOLLOW_115_in_synpred175119044 = new BitSet();
     public static readonly BitSet FOLLOW_115_in_synpred182219689 = new BitSet();
     public static readonly BitSet FOLLOW_115_in_synpred182419714 = new BitSet();
     public static readonly BitSet FOLLOW_116_in_arrayConstructor20237 = new BitSet();
     public static readonly BitSet FOLLOW_116_in_arrayDefinition21343 = new BitSet();
     public static readonly BitSet FOLLOW_116_in_arrayElement20299 = new BitSet();
+    public static readonly BitSet FOLLOW_116_in_arrayElementAccess19039 = new BitSet();
+    public static readonly BitSet FOLLOW_116_in_arrayElementAccess19057 = new BitSet();
     public static readonly BitSet FOLLOW_116_in_arraySize21381 = new BitSet();
+    public static readonly BitSet FOLLOW_116_in_synpred174919039 = new BitSet();
+    public static readonly BitSet FOLLOW_116_in_synpred175119057 = new BitSet();
     public static readonly BitSet FOLLOW_116_in_synpred182219709 = new BitSet();
     public static readonly BitSet FOLLOW_116_in_synpred182419727 = new BitSet();
     public static readonly BitSet FOLLOW_120_in_fetchDirection13789 = new BitSet();
@@ -2303,6 +2311,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_74_in_commentTarget1748 = new BitSet();
     public static readonly BitSet FOLLOW_74_in_commentTarget1761 = new BitSet();
     public static readonly BitSet FOLLOW_74_in_commentTarget1905 = new BitSet();
+    public static readonly BitSet FOLLOW_74_in_commonArguments18974 = new BitSet();
     public static readonly BitSet FOLLOW_74_in_comparisonOperation19060 = new BitSet();
     public static readonly BitSet FOLLOW_74_in_compositeTypeDefinition11483 = new BitSet();
     public static readonly BitSet FOLLOW_74_in_computedOption9326 = new BitSet();
@@ -2423,6 +2432,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_75_in_commentTarget1752 = new BitSet();
     public static readonly BitSet FOLLOW_75_in_commentTarget1769 = new BitSet();
     public static readonly BitSet FOLLOW_75_in_commentTarget1909 = new BitSet();
+    public static readonly BitSet FOLLOW_75_in_commonArguments18999 = new BitSet();
     public static readonly BitSet FOLLOW_75_in_comparisonOperation19068 = new BitSet();
     public static readonly BitSet FOLLOW_75_in_compositeTypeDefinition11488 = new BitSet();
     public static readonly BitSet FOLLOW_75_in_computedOption9330 = new BitSet();
@@ -2677,7 +2687,11 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_840_in_alterTypeAttributeAction5397 = new BitSet();
     public static readonly BitSet FOLLOW_840_in_alterViewColumnActions5528 = new BitSet();
     public static readonly BitSet FOLLOW_840_in_onCommitAction10677 = new BitSet();
+    public static readonly BitSet FOLLOW_85_in_arrayElementAccess19028 = new BitSet();
+    public static readonly BitSet FOLLOW_85_in_arrayElementAccess19048 = new BitSet();
     public static readonly BitSet FOLLOW_85_in_dynamicParameter19994 = new BitSet();
+    public static readonly BitSet FOLLOW_85_in_synpred174919028 = new BitSet();
+    public static readonly BitSet FOLLOW_85_in_synpred175119048 = new BitSet();
     public static readonly BitSet FOLLOW_85_in_synpred182219698 = new BitSet();
     public static readonly BitSet FOLLOW_85_in_synpred182419718 = new BitSet();
     public static readonly BitSet FOLLOW_861_in_forEachClause11250 = new BitSet();
@@ -3446,6 +3460,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_explainStatement_in_scriptStatements1417 = new BitSet();
     public static readonly BitSet FOLLOW_expressionAtom_in_operand19313 = new BitSet();
     public static readonly BitSet FOLLOW_expressionList_in_aggregateArgs24402 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionList_in_commonArguments18989 = new BitSet();
     public static readonly BitSet FOLLOW_expressionList_in_countArgs24451 = new BitSet();
     public static readonly BitSet FOLLOW_expressionList_in_executeStatement13470 = new BitSet();
     public static readonly BitSet FOLLOW_expressionList_in_groupingElement16631 = new BitSet();
@@ -3457,6 +3472,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_expressionList_in_synpred191620606 = new BitSet();
     public static readonly BitSet FOLLOW_expressionList_in_windowPartition16840 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_allAnySomeOperand20627 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionScalar_in_arrayElementAccess19023 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionScalar_in_arrayElementAccess19032 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionScalar_in_arrayElementAccess19052 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_comparisonExpressions18998 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_comparisonOperation19062 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_comparisonOperation19066 = new BitSet();
@@ -3485,6 +3503,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_expressionScalar_in_positionArgs23395 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_secondComparisonOperand19163 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_setAggregateArgs24574 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionScalar_in_synpred174919023 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionScalar_in_synpred174919032 = new BitSet();
+    public static readonly BitSet FOLLOW_expressionScalar_in_synpred175119052 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_synpred180619505 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_synpred182219693 = new BitSet();
     public static readonly BitSet FOLLOW_expressionScalar_in_synpred182219702 = new BitSet();
@@ -3846,6 +3867,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_orReplace_in_createViewStatement934 = new BitSet();
     public static readonly BitSet FOLLOW_orReplace_in_createViewStatement_PgSqlBase11865 = new BitSet();
     public static readonly BitSet FOLLOW_orderByClause_in_aggregateArgs24406 = new BitSet();
+    public static readonly BitSet FOLLOW_orderByClause_in_commonArguments18992 = new BitSet();
     public static readonly BitSet FOLLOW_orderByClause_in_countArgs24453 = new BitSet();
     public static readonly BitSet FOLLOW_orderByClause_in_windowDefinition16785 = new BitSet();
     public static readonly BitSet FOLLOW_orderByClause_in_windowDefinition16796 = new BitSet();
@@ -3860,6 +3882,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_otherFunctions_in_builtinFunctionCall22873 = new BitSet();
     public static readonly BitSet FOLLOW_otherFunctions_in_fromItemBuiltInFunction15840 = new BitSet();
     public static readonly BitSet FOLLOW_overClause_in_aggregateArgs24413 = new BitSet();
+    public static readonly BitSet FOLLOW_overClause_in_commonArguments19001 = new BitSet();
     public static readonly BitSet FOLLOW_overClause_in_countArgs24461 = new BitSet();
     public static readonly BitSet FOLLOW_overClause_in_windowFunction24628 = new BitSet();
     public static readonly BitSet FOLLOW_overClause_in_windowFunction24640 = new BitSet();
@@ -4208,6 +4231,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_set_in_commentTarget1916 = new BitSet();
     public static readonly BitSet FOLLOW_set_in_commentTarget2060 = new BitSet();
     public static readonly BitSet FOLLOW_set_in_commitStatement2184 = new BitSet();
+    public static readonly BitSet FOLLOW_set_in_commonArguments18980 = new BitSet();
     public static readonly BitSet FOLLOW_set_in_constantTypes19852 = new BitSet();
     public static readonly BitSet FOLLOW_set_in_constraintInitially9831 = new BitSet();
     public static readonly BitSet FOLLOW_set_in_countArgs24435 = new BitSet();
@@ -4578,6 +4602,13 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly BitSet FOLLOW_xmlserializeArgs_in_xmlFunction23822 = new BitSet();
     public static readonly BitSet FOLLOW_yesOrNo_in_autoRefresh1054 = new BitSet();
     public static readonly BitSet FOLLOW_yesOrNo_in_backup1039 = new BitSet();
+    public static readonly int[] PHRASEID_57 = PHRASE_EMPTY;
+    public static readonly int[] PHRASEID_63 = PHRASE_EMPTY;
+    public static readonly int[] PHRASEID_64 = PHRASE_EMPTY;
+    public static readonly int[] PHRASEID_65 = PHRASE_EMPTY;
+    public static readonly int[] PHRASEID_67 = PHRASE_EMPTY;
+    public static readonly int[] PHRASEID_68 = PHRASE_EMPTY;
+    public static readonly int[] PHRASEID_69 = PHRASE_EMPTY;
     public static readonly int[][] PHRASE_ARRAY_10 = EmptyPhrases;
     public static readonly int[][] PHRASE_ARRAY_100 = EmptyPhrases;
     public static readonly int[][] PHRASE_ARRAY_101 = EmptyPhrases;
@@ -5076,13 +5107,21 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_115_in_arrayConstructor20233 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_115_in_arrayDefinition21331 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_115_in_arrayElement20295 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_115_in_arrayElementAccess19019 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_115_in_arrayElementAccess19044 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_115_in_arraySize21368 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_115_in_synpred174919019 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_115_in_synpred175119044 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_115_in_synpred182219689 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_115_in_synpred182419714 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_116_in_arrayConstructor20237 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_116_in_arrayDefinition21343 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_116_in_arrayElement20299 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_116_in_arrayElementAccess19039 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_116_in_arrayElementAccess19057 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_116_in_arraySize21381 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_116_in_synpred174919039 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_116_in_synpred175119057 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_116_in_synpred182219709 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_116_in_synpred182419727 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_120_in_fetchDirection13789 = EmptyPhrases;
@@ -6077,6 +6116,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_74_in_commentTarget1748 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_74_in_commentTarget1761 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_74_in_commentTarget1905 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_74_in_commonArguments18974 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_74_in_comparisonOperation19060 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_74_in_compositeTypeDefinition11483 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_74_in_computedOption9326 = EmptyPhrases;
@@ -6198,6 +6238,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_75_in_commentTarget1752 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_75_in_commentTarget1769 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_75_in_commentTarget1909 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_75_in_commonArguments18999 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_75_in_comparisonOperation19068 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_75_in_compositeTypeDefinition11488 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_75_in_computedOption9330 = EmptyPhrases;
@@ -6452,7 +6493,11 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_840_in_alterTypeAttributeAction5397 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_840_in_alterViewColumnActions5528 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_840_in_onCommitAction10677 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_85_in_arrayElementAccess19028 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_85_in_arrayElementAccess19048 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_85_in_dynamicParameter19994 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_85_in_synpred174919028 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_85_in_synpred175119048 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_85_in_synpred182219698 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_85_in_synpred182419718 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_861_in_forEachClause11250 = EmptyPhrases;
@@ -7221,6 +7266,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_explainStatement_in_scriptStatements1417 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionAtom_in_operand19313 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionList_in_aggregateArgs24402 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionList_in_commonArguments18989 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionList_in_countArgs24451 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionList_in_executeStatement13470 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionList_in_groupingElement16631 = EmptyPhrases;
@@ -7232,6 +7278,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_expressionList_in_synpred191620606 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionList_in_windowPartition16840 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_allAnySomeOperand20627 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_arrayElementAccess19023 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_arrayElementAccess19032 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_arrayElementAccess19052 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_comparisonExpressions18998 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_comparisonOperation19062 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_comparisonOperation19066 = EmptyPhrases;
@@ -7260,6 +7309,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_positionArgs23395 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_secondComparisonOperand19163 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_setAggregateArgs24574 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_synpred174919023 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_synpred174919032 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_synpred175119052 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_synpred180619505 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_synpred182219693 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_synpred182219702 = EmptyPhrases;
@@ -7621,6 +7673,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_orReplace_in_createViewStatement934 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_orReplace_in_createViewStatement_PgSqlBase11865 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_orderByClause_in_aggregateArgs24406 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_orderByClause_in_commonArguments18992 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_orderByClause_in_countArgs24453 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_orderByClause_in_windowDefinition16785 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_orderByClause_in_windowDefinition16796 = EmptyPhrases;
@@ -7635,6 +7688,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_otherFunctions_in_builtinFunctionCall22873 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_otherFunctions_in_fromItemBuiltInFunction15840 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_overClause_in_aggregateArgs24413 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_overClause_in_commonArguments19001 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_overClause_in_countArgs24461 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_overClause_in_windowFunction24628 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_overClause_in_windowFunction24640 = EmptyPhrases;
@@ -7983,6 +8037,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public static readonly int[][] PHRASE_FOLLOW_set_in_commentTarget1916 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_set_in_commentTarget2060 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_set_in_commitStatement2184 = EmptyPhrases;
+    public static readonly int[][] PHRASE_FOLLOW_set_in_commonArguments18980 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_set_in_constantTypes19852 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_set_in_constraintInitially9831 = EmptyPhrases;
     public static readonly int[][] PHRASE_FOLLOW_set_in_countArgs24435 = EmptyPhrases;

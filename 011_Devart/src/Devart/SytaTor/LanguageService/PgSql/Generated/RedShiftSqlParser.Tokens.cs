@@ -80,6 +80,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int ZSTD = PgSqlTokens.Zstd;
 
     // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives
+
+    // Names of tokens PostgreSQL does not have (no PgSqlTokens number, the lexer never gives
     // them): each gets a number of its own that no token has, so their alternatives never match.
     public const int EXECUTE_LA = -1000; // no PostgreSQL token
     public const int INDENT_NL = -1001; // no PostgreSQL token

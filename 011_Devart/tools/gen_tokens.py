@@ -60,7 +60,7 @@ for cls, fl in groups.items():
     path = os.path.join(OUT, cls + '.Tokens.cs')
     old = {}; pinned = {}
     if os.path.exists(path):
-        for m in re.finditer(r'public const int (\w+) = ([\w.]+);(\s*//[^\n]*)?', open(path).read()):
+        for m in re.finditer(r'public const int (\w+) = (-?[\w.]+);(\s*//[^\n]*)?', open(path).read()):
             old[m.group(1)] = m.group(2)
             if m.group(3) and 'no PostgreSQL token' not in m.group(3):
                 pinned[m.group(1)] = m.group(2) + ';' + m.group(3).rstrip()

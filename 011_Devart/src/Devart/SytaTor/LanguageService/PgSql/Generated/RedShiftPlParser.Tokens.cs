@@ -197,6 +197,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int ISNULL = PgSqlTokens.Isnull;
     public const int ISOLATION = PgSqlTokens.Isolation;
     public const int Integer = SqlParser.IntegerDecimalNumber; // a literal kind here
+    public const int Numeric = -1950; // a literal kind PostgreSQL lexes as a number
     public const int IntegerLiteral = SqlParser.IntegerDecimalNumber;
     public const int JOIN = PgSqlTokens.Join;
     public const int KEY = PgSqlTokens.Key;

@@ -74,6 +74,17 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void RedshiftOnlyStatementParsesWithTheRedshiftParserOnly()
+    {
+      string statement = "CREATE TABLE t (id integer, v text) DISTSTYLE KEY DISTKEY (id) SORTKEY (id);";
+      RedShiftSqlParser redshift = Parse<RedShiftSqlParser>(statement);
+      PgSqlParser postgres = Parse<PgSqlParser>(statement);
+
+      Assert.Empty(redshift.Errors);
+      Assert.NotEmpty(postgres.Errors);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

@@ -267,9 +267,49 @@ namespace Devart.SytaTor.LanguageService
       sqlValidTokens = (BitSet) sqlRecoverySet.Clone();
     }
 
-    /// <summary>The rule a parse starts with; every language knows parseScript at least.</summary>
+    private static readonly StartParseRule[][] StartRuleNames =
+    {
+      new[] { StartParseRule.ParseScript, StartParseRule.Script, StartParseRule.ScriptItem },
+      new[] { StartParseRule.Expression, StartParseRule.ExpressionRule },
+      new[] { StartParseRule.InsertStatementBody, StartParseRule.InsertBody, StartParseRule._ScriptBody },
+      new[] { StartParseRule.FromListItems, StartParseRule.FromInternalTables, StartParseRule._FromList },
+      new[] { StartParseRule.DataType, StartParseRule.ColumnType }
+    };
+
+    private bool resolvingStartRule;
+
+    /// <summary>
+    /// The rule a parse starts with. The grammars name the same start rules differently
+    /// (ParseScript, Script, ScriptItem…): a name a grammar does not list is tried under its other
+    /// names.
+    /// </summary>
     protected virtual Action GetParseRule(StartParseRule startRule)
     {
+      if (!resolvingStartRule)
+      {
+        foreach (StartParseRule[] names in StartRuleNames)
+        {
+          if (Array.IndexOf(names, startRule) < 0)
+            continue;
+          foreach (StartParseRule other in names)
+          {
+            if (other == startRule)
+              continue;
+            resolvingStartRule = true;
+            try
+            {
+              return GetParseRule(other);
+            }
+            catch (NotSupportedException)
+            {
+            }
+            finally
+            {
+              resolvingStartRule = false;
+            }
+          }
+        }
+      }
       throw new NotSupportedException($"The {LanguageName} parser has no start rule {startRule}.");
     }
 

@@ -509,8 +509,6 @@ namespace Devart.SytaTor.LanguageService
       int line = token != null ? token.Line : 1;
       int column = token != null ? token.CharPositionInLine : 0;
       errors.Add(new SyntaxError(line, column, GetErrorMessage(e, tokenNames), token));
-      if (Environment.GetEnvironmentVariable("PARSER_TRACE") != null)
-        Console.Error.WriteLine(e.GetType().Name + " " + new System.Diagnostics.StackTrace(true));
     }
 
     public override string GetErrorMessage(RecognitionException e, string[] tokenNames)

@@ -9,8 +9,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
   /// </summary>
   public class PgSqlSyntaxSchema : SyntaxSchema
   {
-    public static readonly PgSqlSyntaxSchema Instance = new PgSqlSyntaxSchema();
-
     private static readonly string[] ReservedWords =
     {
       "all", "analyse", "analyze", "and", "any", "array", "as", "asc", "asymmetric", "both", "case", "cast",
@@ -36,6 +34,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
       "smallserial", "text", "time", "timestamp", "timestamptz", "timetz", "tsquery", "tsvector", "uuid",
       "varbit", "varchar", "xml"
     };
+
+    // after the word lists: static fields are set up in the order they are written
+    public static readonly PgSqlSyntaxSchema Instance = new PgSqlSyntaxSchema();
 
     private readonly HashSet<int> reserved = new HashSet<int>();
     private readonly HashSet<int> dataTypes = new HashSet<int>();

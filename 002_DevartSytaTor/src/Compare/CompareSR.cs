@@ -27,6 +27,13 @@ namespace Devart.SytaTor
 		public static string DataCompareUseTargetDefaultWarning => "NULL values will be replaced with the default value of the target column.";
 		public static string IgnoreIssue => "Ignore";
 
+		public static string DataCompareWarning_NullToNotNull => "NULL into a NOT NULL column";
+		public static string DataCompareWarning_NullToNotNullDescription => "The source column {0} ({1}) allows NULL, the target column {2} ({3}) does not: rows with NULL fail.";
+		public static string DataCompareWarning_Incompatible => "Incompatible types";
+		public static string DataCompareWarning_Truncation => "Possible data truncation";
+		public static string DataCompareWarning_PrecisionLoss => "Possible loss of precision";
+		public static string DataCompareWarning_ConversionDescription => "The values of the source column {0} ({1}) may not fit the target column {2} ({3}).";
+
 		public static string DisableRule => "Rules are disabled";
 		public static string DisableRuleDesc => "Rules of the target tables are disabled during the synchronization and enabled after it.";
 

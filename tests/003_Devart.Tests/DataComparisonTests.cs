@@ -133,7 +133,7 @@ namespace Devart.Compare.Tests
 					Assert.Same(targetConnection, strategy.TargetConnectionSupport);
 					Assert.Same(sourceConnection, strategy.SourceConnectionSupport);
 					comparison.Compare();
-					Assert.Equal(ComparisonState.Equal, items.State);
+					Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, items.State);
 					Assert.Equal(3, items.EqualRecords);
 					Assert.Empty(comparison.GetDifferentRows(items));
 					sourceConnection.Close();

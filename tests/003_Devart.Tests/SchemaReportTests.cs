@@ -21,7 +21,7 @@ namespace Devart.Compare.Tests
 			public SchemaComparisonResult Compare(IDictionary<string, IList<IDbObject>> sourceObjects, IDictionary<string, IList<IDbObject>> targetObjects, IOptionGroup options, bool twoWay) => result;
 		}
 
-		static SchemaComparisonObject Entry(string type, IDbObject source, IDbObject target, ComparisonState state)
+		static SchemaComparisonObject Entry(string type, IDbObject source, IDbObject target, Devart.SytaTor.Compare.ComparisonState state)
 		{
 			return new SchemaComparisonObject(null) { ObjectType = type, Source = source, Target = target, State = state };
 		}
@@ -37,10 +37,10 @@ namespace Devart.Compare.Tests
 		public void EachSchemaReportIsWrittenAndHoldsTheDifferences()
 		{
 			var result = new SchemaComparisonResult();
-			result.ComparisonObjects.Add(Entry("Table", new Table("added"), null, ComparisonState.SourceOnly));
-			result.ComparisonObjects.Add(Entry("Table", null, new Table("dropped"), ComparisonState.TargetOnly));
-			result.ComparisonObjects.Add(Entry("Table", new Table("changed"), new Table("changed"), ComparisonState.Different));
-			result.ComparisonObjects.Add(Entry("Table", new Table("same"), new Table("same"), ComparisonState.Equal));
+			result.ComparisonObjects.Add(Entry("Table", new Table("added"), null, Devart.SytaTor.Compare.ComparisonState.SourceOnly));
+			result.ComparisonObjects.Add(Entry("Table", null, new Table("dropped"), Devart.SytaTor.Compare.ComparisonState.TargetOnly));
+			result.ComparisonObjects.Add(Entry("Table", new Table("changed"), new Table("changed"), Devart.SytaTor.Compare.ComparisonState.Different));
+			result.ComparisonObjects.Add(Entry("Table", new Table("same"), new Table("same"), Devart.SytaTor.Compare.ComparisonState.Equal));
 			var container = new IocContainer();
 			container.RegisterInstance(typeof(ISchemaComparer), new FoundEntries(result));
 			var source = new TestConnection("postgres");

@@ -18,20 +18,6 @@ namespace Devart.SytaTor.Compare
 namespace Devart.SytaTor.DbObjects
 {
     /// <summary>
-    /// How a compared object came out: on one side only, on both sides equal or different.
-    /// </summary>
-    public enum ComparisonState
-    {
-        Equal = 0,
-        Different,
-        New,
-        SourceOnly = New,
-        Deleted,
-        TargetOnly = Deleted,
-        IfNotExists
-    }
-
-    /// <summary>
     /// How one compared property came out. Several names stand for the same state.
     /// </summary>
     public enum DifferencePropertyStates

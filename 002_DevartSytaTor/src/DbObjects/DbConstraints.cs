@@ -184,20 +184,16 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
-    /// A foreign key: its columns and the referenced table's columns, in pairs by position.
+    /// A foreign key: an index-like list of its own columns, the referenced table and the
+    /// referenced columns by name, paired by position.
     /// </summary>
-    public abstract class DbForeignKey : ContainerObject, IDbConstraint, IDbColumnsContainer
+    public abstract class DbForeignKey : DbIndex, IDbConstraint
     {
-        private readonly DbColumnCollection columns;
-        private readonly DbColumnCollection referencedColumns;
+        private List<string> referencedColumns = new List<string>();
 
         protected DbForeignKey(IIocContainer container, string name, DbObject table)
-            : base(container, name, table != null ? table.Name : string.Empty, table != null ? table.SchemaName : string.Empty,
-                  table != null ? table.ConnectionSupport : null, table != null ? table.ServerInformation : null)
+            : base(container, name, table)
         {
-            OwnerObject = table;
-            columns = new DbColumnCollection(this, CreateColumns) { StoreReferences = true };
-            referencedColumns = new DbColumnCollection(this) { StoreReferences = true };
         }
 
         public override string ObjectType
@@ -205,19 +201,13 @@ namespace Devart.SytaTor.DbObjects
             get { return "ForeignKey"; }
         }
 
-        public DbColumnCollection Columns
-        {
-            get { return columns; }
-        }
-
-        IDbColumnCollection IDbColumnsContainer.Columns
-        {
-            get { return columns; }
-        }
-
-        public DbColumnCollection ReferencedColumns
+        /// <summary>
+        /// Names of the referenced columns (or their numbers while the key is being read).
+        /// </summary>
+        public List<string> ReferencedColumns
         {
             get { return referencedColumns; }
+            set { referencedColumns = value ?? new List<string>(); }
         }
 
         public string ReferencedTableName { get; set; }
@@ -230,38 +220,6 @@ namespace Devart.SytaTor.DbObjects
 
         public virtual bool Enabled { get; set; }
 
-        protected virtual string GetColumnsSql(SchemaType schemaType, object[] criteria)
-        {
-            return null;
-        }
-
-        protected virtual void InternalCreateColumns(SchemaObjectCreateParams createParams)
-        {
-        }
-
-        protected override string GetObjectsQuery(IDbDescribeContext context, bool needFullDescribe)
-        {
-            if (context.GroupName == "Column")
-                return GetColumnsSql(SchemaType.Default, new object[] { this });
-            return base.GetObjectsQuery(context, needFullDescribe);
-        }
-
-        protected override void CreateSchemaObjects(SchemaObjectCreateParams createParams)
-        {
-            if (createParams.GroupName == "Column")
-            {
-                InternalCreateColumns(createParams);
-                return;
-            }
-            base.CreateSchemaObjects(createParams);
-        }
-
-        private void CreateColumns(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
-        {
-            ReadObjectsInfo(GetColumnsSql(schemaType, new object[] { this }), command,
-                reader => InternalCreateColumns(new SchemaObjectCreateParams(reader, "Column", list, force, cancellation)), cancellation);
-        }
-
         public override void CopyTo(DbObject o, bool copyOwner)
         {
             base.CopyTo(o, copyOwner);
@@ -271,11 +229,7 @@ namespace Devart.SytaTor.DbObjects
             key.UpdateRule = UpdateRule;
             key.DeleteRule = DeleteRule;
             key.Enabled = Enabled;
-            key.OwnerObject = OwnerObject;
-            key.columns.Clear(true);
-            key.columns.AddRange(columns);
-            key.referencedColumns.Clear(true);
-            key.referencedColumns.AddRange(referencedColumns);
+            key.referencedColumns = new List<string>(referencedColumns);
         }
     }
 
@@ -335,6 +289,11 @@ namespace Devart.SytaTor.DbObjects
         {
             get { return "Trigger"; }
         }
+
+        /// <summary>
+        /// Kind of trigger as the catalog names it (table trigger or "event").
+        /// </summary>
+        public string Type { get; set; }
 
         /// <summary>
         /// The table or view the trigger fires on.

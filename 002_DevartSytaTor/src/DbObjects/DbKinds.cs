@@ -190,6 +190,14 @@ namespace Devart.SytaTor.DbObjects
         {
             return Name;
         }
+
+        /// <summary>
+        /// The type's SQL text (its <see cref="ToString"/>); null for no type.
+        /// </summary>
+        public static explicit operator string(DbColumnType type)
+        {
+            return type == null ? null : type.ToString();
+        }
     }
 
     /// <summary>
@@ -251,7 +259,8 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public int? Length
         {
-            get { return dataType != null ? dataType.Length : null; }
+            get { return DataType != null ? DataType.Length : null; }
+            set { DataType.Length = value; }
         }
 
         public bool IsPrimary { get; set; }

@@ -103,9 +103,9 @@ namespace Devart.SytaTor.DbObjects
         string SchemaCriteria { get; }
 
         /// <summary>
-        /// Object name filter; null for all objects.
+        /// Objects (or names) to restrict to; null for all objects.
         /// </summary>
-        string Criteria { get; }
+        object[] Criteria { get; }
 
         IList List { get; }
 
@@ -114,7 +114,7 @@ namespace Devart.SytaTor.DbObjects
 
     public class DbDescribeContext : IDbDescribeContext
     {
-        public DbDescribeContext(string groupName, string schemaCriteria, string criteria, IList list, CancellationToken cancellationToken)
+        public DbDescribeContext(string groupName, string schemaCriteria, object[] criteria, IList list, CancellationToken cancellationToken)
         {
             GroupName = groupName;
             SchemaCriteria = schemaCriteria;
@@ -127,7 +127,7 @@ namespace Devart.SytaTor.DbObjects
 
         public string SchemaCriteria { get; private set; }
 
-        public string Criteria { get; private set; }
+        public object[] Criteria { get; private set; }
 
         public IList List { get; private set; }
 
@@ -151,7 +151,7 @@ namespace Devart.SytaTor.DbObjects
     /// Base of the live objects of a database: name, owner, schema, the connection they are read
     /// through, and the machinery that describes their children from catalog queries.
     /// </summary>
-    public abstract class DbObject : IDbObject, ICloneable
+    public abstract class DbObject : IDbObject, ICloneable, IContainerObject, IScriptActionView
     {
         private readonly IIocContainer container;
         private IDataConnectionSupport connectionSupport;
@@ -238,12 +238,17 @@ namespace Devart.SytaTor.DbObjects
         public bool Merged { get; set; }
 
         /// <summary>
-        /// Name of the database the object is in.
+        /// The database the object is in: the nearest database among its owners.
         /// </summary>
-        public virtual string Database
+        public virtual DbDatabase Database
         {
-            get { return OwnerObject != null ? OwnerObject.Database : Owner; }
+            get { return OwnerObject != null ? OwnerObject.Database : null; }
         }
+
+        /// <summary>
+        /// What the object was described for (explorer, comparison, DDL of one object).
+        /// </summary>
+        public SchemaType SchemaType { get; set; }
 
         public virtual string Comment
         {
@@ -358,7 +363,16 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public bool GetIgnoreOptionValue(IOptionGroup options, string optionName)
         {
-            return options != null && options.GetValue<bool>(optionName);
+            return GetIgnoreOptionValue(options, optionName, false);
+        }
+
+        /// <summary>
+        /// Value of a boolean option; <paramref name="defaultValue"/> without options or when the
+        /// group lacks it.
+        /// </summary>
+        public bool GetIgnoreOptionValue(IOptionGroup options, string optionName, bool defaultValue)
+        {
+            return Utils.SytaTorUtils.GetOptionValue(options, optionName, defaultValue);
         }
 
         public ISchemaObjectNameConverter NameConverter
@@ -470,7 +484,7 @@ namespace Devart.SytaTor.DbObjects
             {
                 if (!force && IsGroupDescribed(group))
                     continue;
-                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), CancellationToken.None);
+                var context = new DbDescribeContext(group, SchemaName, new object[] { this }, new ArrayList(), CancellationToken.None);
                 ReadObjectsInfo(GetObjectsQuery(context, true), null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, force, CancellationToken.None)), CancellationToken.None);
                 SetGroupDescribed(group, true);
                 read = true;

@@ -35,7 +35,7 @@ namespace Devart.SytaTor.DbObjects
     /// <see cref="CreateChildren"/> reads them through the create delegate the first time, or
     /// again when forced, and caches them.
     /// </summary>
-    public class DbObjectCollection : ArrayList, IDbObjectCollection, IContainerObject
+    public class DbObjectCollection : CollectionBase, IDbObjectCollection, IContainerObject
     {
         private readonly IContainerObject owner;
         private readonly string name;
@@ -75,6 +75,48 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public bool Filled { get; set; }
 
+        public object this[int index]
+        {
+            get { return InnerList[index]; }
+            set { List[index] = value; }
+        }
+
+        public int Add(object item)
+        {
+            return List.Add(item);
+        }
+
+        public void AddRange(ICollection items)
+        {
+            foreach (object item in items)
+                List.Add(item);
+        }
+
+        public void Insert(int index, object item)
+        {
+            List.Insert(index, item);
+        }
+
+        public void Remove(object item)
+        {
+            List.Remove(item);
+        }
+
+        public bool Contains(object item)
+        {
+            return InnerList.Contains(item);
+        }
+
+        public int IndexOf(object item)
+        {
+            return InnerList.IndexOf(item);
+        }
+
+        protected override void OnClearComplete()
+        {
+            Filled = false;
+        }
+
         public IDbObject this[string objectName]
         {
             get
@@ -100,25 +142,14 @@ namespace Devart.SytaTor.DbObjects
             get { return this.OfType<IDbObject>().Select(o => o.Name).ToArray(); }
         }
 
-        public override void Clear()
-        {
-            base.Clear();
-            Filled = false;
-        }
-
         /// <summary>
         /// Empties the collection; <paramref name="keepFilled"/> leaves it marked as read (its
         /// content is replaced right after).
         /// </summary>
         public void Clear(bool keepFilled)
         {
-            base.Clear();
+            Clear();
             Filled = keepFilled;
-        }
-
-        public override void AddRange(ICollection c)
-        {
-            base.AddRange(c);
         }
 
         /// <summary>
@@ -131,8 +162,8 @@ namespace Devart.SytaTor.DbObjects
             {
                 var read = new ArrayList();
                 createObjects(read, command, force, schemaType, cancellation);
-                base.Clear();
-                base.AddRange(read);
+                Clear();
+                AddRange(read);
                 Filled = true;
             }
             if (list != null && !ReferenceEquals(list, this))
@@ -237,9 +268,15 @@ namespace Devart.SytaTor.DbObjects
         {
             get { return (DbColumn)base[name]; }
         }
+
+        IDbColumn IDbColumnCollection.this[string name]
+        {
+            get { return this[name]; }
+        }
     }
 
     public interface IDbColumnCollection : IDbObjectCollection
     {
+        new IDbColumn this[string name] { get; }
     }
 }

@@ -231,9 +231,9 @@ namespace Devart.SytaTor.DbObjects
             get { return "Database"; }
         }
 
-        public override string Database
+        public override DbDatabase Database
         {
-            get { return Name; }
+            get { return this; }
         }
     }
 }

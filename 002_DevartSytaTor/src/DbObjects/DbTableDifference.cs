@@ -68,7 +68,7 @@ namespace Devart.SytaTor.DbObjects
         /// <summary>
         /// The detail difference whose target is <paramref name="target"/>, or null.
         /// </summary>
-        protected IDbDifference GetDetailByTarget(IDbObject target)
+        public IDbDifference GetDetailByTarget(IDbObject target)
         {
             return Details.FirstOrDefault(d => d.Target == target);
         }

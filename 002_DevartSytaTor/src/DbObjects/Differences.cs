@@ -18,20 +18,6 @@ namespace Devart.SytaTor.Compare
 namespace Devart.SytaTor.DbObjects
 {
     /// <summary>
-    /// How a compared object came out: on one side only, on both sides equal or different.
-    /// </summary>
-    public enum ComparisonState
-    {
-        Equal = 0,
-        Different,
-        New,
-        SourceOnly = New,
-        Deleted,
-        TargetOnly = Deleted,
-        IfNotExists
-    }
-
-    /// <summary>
     /// How one compared property came out. Several names stand for the same state.
     /// </summary>
     public enum DifferencePropertyStates
@@ -331,11 +317,11 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Whether the property at <paramref name="index"/> differs.
+        /// Whether one of the properties at <paramref name="indexes"/> differs.
         /// </summary>
-        public bool ArePropertiesDifferent(int index)
+        public bool ArePropertiesDifferent(params int[] indexes)
         {
-            return index >= 0 && index < propertyStates.Length && propertyStates[index] == DifferencePropertyStates.Different;
+            return ArePropertiesDifferent(false, indexes);
         }
 
         /// <summary>

@@ -42,6 +42,9 @@ namespace Devart.SytaTor.PostgreSql
                 var ids = objects.OfType<IDbObject>().Select(o => o.ObjectId.ToString(CultureInfo.InvariantCulture)).ToArray();
                 if (ids.Length > 0)
                     return " AND " + oidColumn + " IN (" + string.Join(", ", ids) + ")";
+                var names = objects.OfType<string>().Select(Literal).ToArray();
+                if (names.Length > 0)
+                    return " AND " + nameColumn + " IN (" + string.Join(", ", names) + ")";
             }
             return string.Empty;
         }

@@ -441,14 +441,13 @@ namespace Devart.SytaTor.Snapshot
             SnapshotUtils.WriteString(writer, "DeleteRule", key.DeleteRule);
             writer.WriteElementString("Enabled", key.Enabled.ToString());
             SerializeColumnNames(writer, key.Columns, "Columns");
-            SerializeColumnNames(writer, key.ReferencedColumns, "ReferencedColumns");
+            SnapshotUtils.SerializeList(key.ReferencedColumns, writer, "ReferencedColumns", (w, item) => w.WriteElementString("Column", item));
         }
     }
 
     /// <summary>
-    /// The key's own columns are bound to its table's columns by name. The referenced columns
-    /// belong to another table, which may not be read yet: they are not read back; the key keeps
-    /// the referenced table's name and schema.
+    /// The key's own columns are bound to its table's columns by name; the referenced columns are
+    /// names.
     /// </summary>
     public class DbForeignKeySnapshotDeserializeReader : DbObjectSnapshotDeserializeReader
     {
@@ -467,6 +466,11 @@ namespace Devart.SytaTor.Snapshot
                 {
                     DeserializeColumnReferences(reader, key.Columns, key.OwnerObject);
                     key.Columns.Filled = true;
+                }
+                else if (name == "ReferencedColumns")
+                {
+                    key.ReferencedColumns = new System.Collections.Generic.List<string>();
+                    SnapshotUtils.DeserializeList(reader, key.ReferencedColumns, r => SnapshotUtils.ReadField(r));
                 }
                 else
                     reader.Skip();

@@ -44,9 +44,14 @@ namespace Devart.SytaTor
     /// </summary>
     public static class OptionGroupValueExtensions
     {
+        public static T GetOptionValue<T>(this IOptionGroup options, string name)
+        {
+            return SytaTorUtils.GetOptionValue(options, name, default(T));
+        }
+
         public static T GetOptionValue<T>(this IOptionGroup options, string name, T defaultValue)
         {
-            return Utils.SytaTorUtils.GetOptionValue(options, name, defaultValue);
+            return SytaTorUtils.GetOptionValue(options, name, defaultValue);
         }
     }
 

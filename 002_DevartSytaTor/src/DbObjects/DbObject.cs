@@ -372,7 +372,7 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public bool GetIgnoreOptionValue(IOptionGroup options, string optionName, bool defaultValue)
         {
-            return Utils.SytaTorUtils.GetOptionValue(options, optionName, defaultValue);
+            return SytaTorUtils.GetOptionValue(options, optionName, defaultValue);
         }
 
         public ISchemaObjectNameConverter NameConverter
@@ -621,7 +621,7 @@ namespace Devart.SytaTor.DbObjects
         {
             if (first == null || second == null)
                 return first == second;
-            if (Utils.SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
+            if (SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
                 return string.Equals(first.Name, second.Name, StringComparison.OrdinalIgnoreCase);
             if (first.NameConverter != null)
                 return first.NameConverter.Compare(first.Name, second.Name) == 0;

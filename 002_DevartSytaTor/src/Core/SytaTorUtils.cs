@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Devart.Shell;
 
-namespace Devart.SytaTor.Utils
+namespace Devart.SytaTor
 {
     /// <summary>
     /// Small helpers of the object layer. Declared partial: other layers add theirs (the

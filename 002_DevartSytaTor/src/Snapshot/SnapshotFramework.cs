@@ -198,6 +198,18 @@ namespace Devart.SytaTor.Snapshot
             return SnapshotUtils.GetFactory(container).GetDeserializer(objectTypeName);
         }
 
+        /// <summary>
+        /// The deserializer of a kind for an element named <paramref name="closeTag"/>.
+        /// </summary>
+        protected ISnapshotDeserializer GetObjectDeserializer(string objectTypeName, string closeTag)
+        {
+            ISnapshotDeserializer deserializer = GetObjectDeserializer(objectTypeName);
+            SnapshotDeserializer objectDeserializer = deserializer as SnapshotDeserializer;
+            if (objectDeserializer != null)
+                objectDeserializer.CloseTag = closeTag;
+            return deserializer;
+        }
+
         protected ISnapshotSubObjectDeserializer GetSubObjectDeserializer(string objectTypeName)
         {
             return SnapshotUtils.GetFactory(container).GetSubObjectDeserializer(objectTypeName);

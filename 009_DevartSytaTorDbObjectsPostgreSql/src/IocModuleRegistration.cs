@@ -15,10 +15,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             // Registered with Register rather than RegisterSingletone, unlike most services here,
             // as is PgDbObjectManager.
             builder.Register<DbObjectHelper, IDbObjectDescriber>();
-            builder.RegisterSingletone<DbObjectSerializersFactory, ISerializersFactory>();
+            builder.RegisterSingletone<Snapshot.SerializersFactory, ISerializersFactory>();
             // DatabaseNamesProvider is shared as one instance behind
             // Cache.DatabaseNamesRepository.
-            builder.RegisterSingletone<DatabaseNamesProvider, Cache.DatabaseNamesRepository>();
+            builder.RegisterSingletone<Cache.PgSqlDatabaseNamesRepository, DbObjects.Cache.DatabaseNamesRepository>();
             builder.RegisterSingletone<Cache.DbObjectCache, IDbObjectCache>();
             builder.Register<PgDbObjectManager, IDbObjectManager>();
             // Named registration under "NavigationRoot.ServerDbObject", so resolving

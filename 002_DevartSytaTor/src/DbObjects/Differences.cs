@@ -325,6 +325,14 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
+        /// Whether the property at <paramref name="index"/> differs.
+        /// </summary>
+        public bool IsChanged(int index)
+        {
+            return ArePropertiesDifferent(false, index);
+        }
+
+        /// <summary>
         /// With <paramref name="input"/> false: whether one of the properties at
         /// <paramref name="indexes"/> differs. With true: whether a property other than those
         /// differs.

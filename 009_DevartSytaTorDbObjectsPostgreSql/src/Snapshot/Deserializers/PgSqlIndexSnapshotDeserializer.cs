@@ -23,7 +23,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Deserializers
 		/// By default a PgSqlIndexSnapshotReader fills in the created index.
 		/// </summary>
 		public PgSqlIndexSnapshotDeserializer(IIocContainer container)
-			: base(container, new PgSqlIndexSnapshotReader(container))
+			: base(container, new PgSqlIndexSnapshotDeserializeReader(container))
 		{
 		}
 

@@ -16,7 +16,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Deserializers
         /// <summary>
         /// Uses the default check constraint reader when none is supplied.
         /// </summary>
-        public PgSqlCheckConstraintSnapshotDeserializer(IIocContainer container) : base(container, new PgSqlCheckConstraintSnapshotReader(container))
+        public PgSqlCheckConstraintSnapshotDeserializer(IIocContainer container) : base(container, new PgSqlCheckConstraintSnapshotDeserializeReader(container))
         {
         }
 
@@ -31,7 +31,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Deserializers
 
     internal sealed class PgSqlForeignKeySnapshotDeserializer : SnapshotSubObjectDeserializer
     {
-        public PgSqlForeignKeySnapshotDeserializer(IIocContainer container) : base(container, new PgSqlForeignKeySnapshotReader(container))
+        public PgSqlForeignKeySnapshotDeserializer(IIocContainer container) : base(container, new PgSqlForeignKeySnapshotDeserializeReader(container))
         {
         }
 
@@ -71,7 +71,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Deserializers
 {
     internal sealed class PgSqlUniqueKeySnapshotDeserializer : SnapshotSubObjectDeserializer
     {
-        public PgSqlUniqueKeySnapshotDeserializer(IIocContainer container) : base(container, new PgSqlUniqueKeySnapshotReader(container))
+        public PgSqlUniqueKeySnapshotDeserializer(IIocContainer container) : base(container, new PgSqlUniqueKeySnapshotDeserializeReader(container))
         {
         }
 

@@ -427,6 +427,16 @@ namespace Devart.SytaTor.DbObjects
             return null;
         }
 
+        /// <summary>
+        /// Removes the index of this name.
+        /// </summary>
+        public void DeleteIndex(string name)
+        {
+            IDbObject index = Indexes[name];
+            if (index != null)
+                Indexes.Remove(index);
+        }
+
         public virtual void DeletePrimaryKey()
         {
             if (PrimaryKey != null)
@@ -440,14 +450,6 @@ namespace Devart.SytaTor.DbObjects
         public virtual IDbConstraint CreateConstraint(string type)
         {
             return null;
-        }
-
-        /// <summary>
-        /// The kind of description to make for <paramref name="schemaType"/>.
-        /// </summary>
-        protected SchemaType GetSchemaType(SchemaType schemaType, bool forCompare)
-        {
-            return forCompare ? SchemaType.Compare : schemaType;
         }
 
         #region Catalog queries

@@ -228,6 +228,16 @@ namespace Devart.SytaTor.DbObjects
         public bool IsSystem { get; set; }
 
         /// <summary>
+        /// The object's own row was read (its sub-objects may still be unread).
+        /// </summary>
+        public bool IsGeneralDescribed { get; set; }
+
+        /// <summary>
+        /// Cache of <see cref="DependencyObject"/> for kinds that have one.
+        /// </summary>
+        protected DbDependency dependencyObject;
+
+        /// <summary>
         /// The object is a definition not made on the server yet.
         /// </summary>
         public virtual bool IsNotCreated { get; set; }
@@ -472,6 +482,14 @@ namespace Devart.SytaTor.DbObjects
                 describedGroups.Add(groupName);
             else
                 describedGroups.Remove(groupName);
+        }
+
+        /// <summary>
+        /// The kind of description to make for <paramref name="schemaType"/>.
+        /// </summary>
+        protected SchemaType GetSchemaType(SchemaType schemaType, bool forCompare)
+        {
+            return forCompare ? SchemaType.Compare : schemaType;
         }
 
         /// <summary>

@@ -78,6 +78,32 @@ namespace Devart.SytaTor.DbObjects
         public string Body { get; set; }
 
         /// <summary>
+        /// Name of the folder the routine is shown in.
+        /// </summary>
+        protected virtual string GetCollectionName()
+        {
+            return IsFunction ? GlossaryRes.Functions : GlossaryRes.Procedures;
+        }
+
+        /// <summary>
+        /// Whether two parameter lists are equal item by item.
+        /// </summary>
+        protected static bool ParametersAreEqual(IList first, IList second)
+        {
+            if (first == null || second == null)
+                return first == second;
+            if (first.Count != second.Count)
+                return false;
+            for (int i = 0; i < first.Count; i++)
+            {
+                DbParameter parameter = first[i] as DbParameter;
+                if (parameter == null ? !Equals(first[i], second[i]) : !parameter.IsEqual(second[i] as DbParameter))
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Reads the parameters into <paramref name="list"/>.
         /// </summary>
         protected virtual void CreateParameters(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)

@@ -325,6 +325,22 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
+        /// Whether the property at <paramref name="index"/> is the only one that differs.
+        /// </summary>
+        public bool IsChangedOnly(int index)
+        {
+            return ArePropertiesDifferent(false, index) && !ArePropertiesDifferent(true, index);
+        }
+
+        /// <summary>
+        /// A warning about <paramref name="dbObject"/> for the synchronisation.
+        /// </summary>
+        public static WarningInfo GetWarning(string title, string description, IDbObject dbObject, ErrorCategory category)
+        {
+            return new WarningInfo(category, title, description, SytaTorUtils.GetImageByType(dbObject != null ? dbObject.ObjectType : null), dbObject != null ? dbObject.Name : null);
+        }
+
+        /// <summary>
         /// Whether the property at <paramref name="index"/> differs.
         /// </summary>
         public bool IsChanged(int index)

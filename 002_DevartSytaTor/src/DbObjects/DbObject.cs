@@ -539,8 +539,8 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Makes objects of a group from every row of <paramref name="reader"/> (positioned before
-        /// the first row).
+        /// Makes objects of a group from the rows of <paramref name="reader"/> (positioned on the
+        /// first row).
         /// </summary>
         protected void CreateSchemaObjects(IDataReader reader, string groupName, IList list, bool force, CancellationToken cancellation, bool cacheObjects = true, object owner = null)
         {
@@ -549,13 +549,14 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Makes one <typeparamref name="T"/> per row with the constructor that takes
-        /// <paramref name="args"/>, fills it from the row and adds it to the list.
+        /// Makes one <typeparamref name="T"/> per row, from the row the reader is on to the last,
+        /// with the constructor that takes <paramref name="args"/>; fills it from the row and adds
+        /// it to the list.
         /// </summary>
         protected void InternalCreateObjects<T>(SchemaObjectCreateParams createParams, params object[] args) where T : DbObject
         {
             IDataReader reader = createParams.DataReader;
-            while (reader.Read())
+            do
             {
                 createParams.CancellationToken.ThrowIfCancellationRequested();
                 T item = (T)Activator.CreateInstance(typeof(T), args);
@@ -564,11 +565,13 @@ namespace Devart.SytaTor.DbObjects
                     item.OwnerObject = this;
                 createParams.List.Add(item);
             }
+            while (reader.Read());
         }
 
         /// <summary>
         /// Runs <paramref name="query"/> with <paramref name="command"/> (or a new command of the
-        /// connection) and hands the open reader to <paramref name="read"/>.
+        /// connection) and, when it returns rows, hands the reader on its first row to
+        /// <paramref name="read"/> (which reads on with do/while).
         /// </summary>
         protected void ReadObjectsInfo(string query, IDbCommandExtension command, Action<IDataReader> read, CancellationToken cancellation)
         {
@@ -587,7 +590,10 @@ namespace Devart.SytaTor.DbObjects
             try
             {
                 using (IDataReader reader = command.ExecuteReader())
-                    read(reader);
+                {
+                    if (reader.Read())
+                        read(reader);
+                }
             }
             finally
             {

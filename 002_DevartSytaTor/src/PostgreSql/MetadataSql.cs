@@ -141,6 +141,30 @@ namespace Devart.SytaTor.PostgreSql
             return GetColumnsQuery(serverInformation, " AND a.attrelid = " + classId.ToString(CultureInfo.InvariantCulture));
         }
 
+        /// <summary>
+        /// Constraints of the given tables (or of a domain, <paramref name="objectType"/>
+        /// "Domain"): oid, conname, conrelid, contype, definition text, comment, deferrable and
+        /// deferred flags, own column numbers (conkey), the referenced table and schema, match
+        /// type, referenced column numbers (confkey) and names (colfNames, one per line in
+        /// confkey order), the owner's relkind. Ordered by owner and name.
+        /// </summary>
+        public static string GetConstraintsQuery(IServerInformation serverInformation, string objectType, object[] criteria)
+        {
+            bool domain = objectType == "Domain";
+            string owner = domain ? "k.contypid" : "k.conrelid";
+            return "SELECT\r\n  k.oid::integer AS oid,\r\n  k.conname,\r\n  " + owner + "::bigint AS conrelid,\r\n  k.contype,\r\n"
+                + "  pg_get_constraintdef(k.oid) AS text,\r\n  pd.description,\r\n  k.condeferrable,\r\n  k.condeferred,\r\n  k.conkey,\r\n"
+                + "  rt.relname AS reference_table_name,\r\n  rn.nspname AS reference_schema_name,\r\n  k.confmatchtype::text AS confmatchtype,\r\n  k.confkey,\r\n"
+                + "  (SELECT string_agg(ra.attname, E'\\n' ORDER BY f.ord) FROM unnest(k.confkey) WITH ORDINALITY AS f(attnum, ord)\r\n"
+                + "     JOIN pg_attribute ra ON ra.attrelid = k.confrelid AND ra.attnum = f.attnum) AS \"colfNames\",\r\n"
+                + "  c.relkind\r\n"
+                + "FROM pg_constraint k\r\n  LEFT JOIN pg_class c ON c.oid = k.conrelid\r\n"
+                + "  LEFT JOIN pg_class rt ON rt.oid = k.confrelid\r\n  LEFT JOIN pg_namespace rn ON rn.oid = rt.relnamespace\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = k.oid AND pd.objsubid = 0\r\n"
+                + "WHERE k.contype IN ('c', 'f', 'p', 'u')" + ObjectFilter(criteria, owner, domain ? "k.contypid::regtype::text" : "c.relname")
+                + "\r\nORDER BY " + owner + ", k.conname";
+        }
+
         private static string GetColumnsQuery(IServerInformation serverInformation, string filter)
         {
             bool redshift = IsRedshift(serverInformation);

@@ -133,6 +133,15 @@ namespace Devart.SytaTor.PostgreSql
         }
 
         /// <summary>
+        /// Columns of the given views (materialized views with <paramref name="materialized"/>),
+        /// in the table columns' row format.
+        /// </summary>
+        public static string GetViewColumnsQuery(IServerInformation serverInformation, bool materialized, object[] criteria)
+        {
+            return GetColumnsQuery(serverInformation, " AND c.relkind = " + (materialized ? "'m'" : "'v'") + ObjectFilter(criteria, "a.attrelid", "c.relname"));
+        }
+
+        /// <summary>
         /// Columns of the relation with id <paramref name="classId"/> (the relation of a composite
         /// type).
         /// </summary>

@@ -174,6 +174,56 @@ namespace Devart.SytaTor.PostgreSql
                 + "\r\nORDER BY " + owner + ", k.conname";
         }
 
+        /// <summary>
+        /// Routines of a group ("Function", "Procedure" or "TriggerFunction"), of one schema when
+        /// given: id, proc_name, schema_name, is_table (returns a set), comment, pronargs, num
+        /// (routines of the same name in the schema), lanname, prosecdef, prosrc, proconfig,
+        /// provolatile, proisstrict, ret_type, proacl, is_string_body (a body given as text,
+        /// not as SQL-standard BEGIN ATOMIC), is_current_user, user_name. Aggregates and window
+        /// functions are left out.
+        /// </summary>
+        public static string GetRoutinesQuery(IServerInformation serverInformation, string groupName, string schema)
+        {
+            return BuildRoutinesQuery(serverInformation, groupName, SchemaFilter(schema, "n.nspname"));
+        }
+
+        /// <summary>
+        /// The routine <paramref name="routine"/> in the row format of
+        /// <see cref="GetRoutinesQuery(IServerInformation, string, string)"/>.
+        /// </summary>
+        public static string GetRoutineByNameQuery(IServerInformation serverInformation, IDbObject routine, string groupName)
+        {
+            return BuildRoutinesQuery(serverInformation, groupName, ObjectFilter(new object[] { routine }, "p.oid", "p.proname"));
+        }
+
+        private static string BuildRoutinesQuery(IServerInformation serverInformation, string groupName, string filter)
+        {
+            int version = Version(serverInformation);
+            string kind = version >= 11000000 ? "p.prokind" : "CASE WHEN p.proisagg THEN 'a' WHEN p.proiswindow THEN 'w' ELSE 'f' END";
+            string groupFilter;
+            switch (groupName)
+            {
+                case "Procedure":
+                    groupFilter = kind + " = 'p'";
+                    break;
+                case "TriggerFunction":
+                    groupFilter = kind + " = 'f' AND p.prorettype = 'trigger'::regtype";
+                    break;
+                default:
+                    groupFilter = kind + " = 'f' AND p.prorettype <> 'trigger'::regtype";
+                    break;
+            }
+            return "SELECT\r\n  p.oid::integer AS id,\r\n  p.proname AS proc_name,\r\n  n.nspname AS schema_name,\r\n  p.proretset AS is_table,\r\n"
+                + "  pd.description AS comment,\r\n  p.pronargs,\r\n  (count(*) OVER (PARTITION BY p.pronamespace, p.proname))::smallint AS num,\r\n"
+                + "  l.lanname,\r\n  p.prosecdef,\r\n  p.prosrc,\r\n  p.proconfig::text AS proconfig,\r\n  p.provolatile::text AS provolatile,\r\n  p.proisstrict,\r\n"
+                + "  pg_get_function_result(p.oid) AS ret_type,\r\n  p.proacl::text AS proacl,\r\n"
+                + "  " + (version >= 14000000 ? "p.prosqlbody IS NULL" : "true") + " AS is_string_body,\r\n"
+                + "  u.usename = CURRENT_USER AS is_current_user,\r\n  u.usename AS user_name\r\n"
+                + "FROM pg_proc p\r\n  JOIN pg_namespace n ON n.oid = p.pronamespace\r\n  JOIN pg_language l ON l.oid = p.prolang\r\n"
+                + "  LEFT JOIN pg_user u ON u.usesysid = p.proowner\r\n  LEFT JOIN pg_description pd ON pd.objoid = p.oid AND pd.objsubid = 0\r\n"
+                + "WHERE " + groupFilter + filter + "\r\nORDER BY n.nspname, p.proname";
+        }
+
         private static string GetColumnsQuery(IServerInformation serverInformation, string filter)
         {
             bool redshift = IsRedshift(serverInformation);

@@ -224,6 +224,41 @@ namespace Devart.SytaTor.PostgreSql
                 + "WHERE " + groupFilter + filter + "\r\nORDER BY n.nspname, p.proname";
         }
 
+        /// <summary>
+        /// Materialized views: id, view_name, schema_name, comment, spcname (tablespace),
+        /// ispopulated, definition, relacl; on Redshift also is_backup and reldiststyle.
+        /// </summary>
+        public static string GetMaterializedViewsQuery(IServerInformation serverInformation, string schema, object criteria)
+        {
+            bool redshift = IsRedshift(serverInformation);
+            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS view_name,\r\n  n.nspname AS schema_name,\r\n  pd.description AS comment,\r\n"
+                + "  t.spcname,\r\n  " + (redshift ? "true" : "c.relispopulated") + " AS ispopulated,\r\n  pg_get_viewdef(c.oid) AS definition,\r\n  c.relacl::text AS relacl"
+                + (redshift ? ",\r\n  true AS is_backup,\r\n  c.reldiststyle::integer AS reldiststyle" : string.Empty) + "\r\n"
+                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_tablespace t ON t.oid = c.reltablespace\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
+                + "WHERE c.relkind = 'm'" + SchemaFilter(schema, "n.nspname") + ObjectFilter(criteria, "c.oid", "c.relname") + "\r\nORDER BY c.relname";
+        }
+
+        /// <summary>
+        /// Arguments of the routine <paramref name="routineId"/>, one row each in order: proc_id,
+        /// arg_name (empty when unnamed), arg_AllType (type among all arguments, null when the
+        /// routine has only input arguments), arg_type, arg_mode (i, o, b, v or t as
+        /// proargmodes has them), default_values (the defaults of the trailing input
+        /// arguments). With <paramref name="tableColumns"/> only the RETURNS TABLE columns (mode
+        /// t), otherwise all but those. <paramref name="parametersNumber"/> is the routine's count
+        /// of input arguments; the rows come from the catalog either way.
+        /// </summary>
+        public static string GetParametersQuery(IServerInformation serverInformation, long routineId, int parametersNumber, bool tableColumns)
+        {
+            return "SELECT\r\n  p.oid::integer AS proc_id,\r\n  a.ord::integer AS arg_position,\r\n  COALESCE(p.proargnames[a.ord], '') AS arg_name,\r\n"
+                + "  CASE WHEN p.proallargtypes IS NULL THEN NULL ELSE format_type(a.typ, NULL) END AS \"arg_AllType\",\r\n"
+                + "  format_type(a.typ, NULL) AS arg_type,\r\n  COALESCE(p.proargmodes[a.ord], 'i')::text AS arg_mode,\r\n"
+                + "  pg_get_expr(p.proargdefaults, 0) AS default_values\r\n"
+                + "FROM pg_proc p,\r\n  unnest(COALESCE(p.proallargtypes, p.proargtypes::oid[])) WITH ORDINALITY AS a(typ, ord)\r\n"
+                + "WHERE p.oid = " + routineId.ToString(CultureInfo.InvariantCulture)
+                + " AND COALESCE(p.proargmodes[a.ord], 'i') " + (tableColumns ? "=" : "<>") + " 't'\r\nORDER BY a.ord";
+        }
+
         private static string GetColumnsQuery(IServerInformation serverInformation, string filter)
         {
             bool redshift = IsRedshift(serverInformation);

@@ -103,9 +103,9 @@ namespace Devart.SytaTor.DbObjects
         string SchemaCriteria { get; }
 
         /// <summary>
-        /// Object name filter; null for all objects.
+        /// Objects (or names) to restrict to; null for all objects.
         /// </summary>
-        string Criteria { get; }
+        object[] Criteria { get; }
 
         IList List { get; }
 
@@ -114,7 +114,7 @@ namespace Devart.SytaTor.DbObjects
 
     public class DbDescribeContext : IDbDescribeContext
     {
-        public DbDescribeContext(string groupName, string schemaCriteria, string criteria, IList list, CancellationToken cancellationToken)
+        public DbDescribeContext(string groupName, string schemaCriteria, object[] criteria, IList list, CancellationToken cancellationToken)
         {
             GroupName = groupName;
             SchemaCriteria = schemaCriteria;
@@ -127,7 +127,7 @@ namespace Devart.SytaTor.DbObjects
 
         public string SchemaCriteria { get; private set; }
 
-        public string Criteria { get; private set; }
+        public object[] Criteria { get; private set; }
 
         public IList List { get; private set; }
 
@@ -151,7 +151,7 @@ namespace Devart.SytaTor.DbObjects
     /// Base of the live objects of a database: name, owner, schema, the connection they are read
     /// through, and the machinery that describes their children from catalog queries.
     /// </summary>
-    public abstract class DbObject : IDbObject, ICloneable
+    public abstract class DbObject : IDbObject, ICloneable, IContainerObject, IScriptActionView
     {
         private readonly IIocContainer container;
         private IDataConnectionSupport connectionSupport;
@@ -228,6 +228,16 @@ namespace Devart.SytaTor.DbObjects
         public bool IsSystem { get; set; }
 
         /// <summary>
+        /// The object's own row was read (its sub-objects may still be unread).
+        /// </summary>
+        public bool IsGeneralDescribed { get; set; }
+
+        /// <summary>
+        /// Cache of <see cref="DependencyObject"/> for kinds that have one.
+        /// </summary>
+        protected DbDependency dependencyObject;
+
+        /// <summary>
         /// The object is a definition not made on the server yet.
         /// </summary>
         public virtual bool IsNotCreated { get; set; }
@@ -238,12 +248,17 @@ namespace Devart.SytaTor.DbObjects
         public bool Merged { get; set; }
 
         /// <summary>
-        /// Name of the database the object is in.
+        /// The database the object is in: the nearest database among its owners.
         /// </summary>
-        public virtual string Database
+        public virtual DbDatabase Database
         {
-            get { return OwnerObject != null ? OwnerObject.Database : Owner; }
+            get { return OwnerObject != null ? OwnerObject.Database : null; }
         }
+
+        /// <summary>
+        /// What the object was described for (explorer, comparison, DDL of one object).
+        /// </summary>
+        public SchemaType SchemaType { get; set; }
 
         public virtual string Comment
         {
@@ -358,7 +373,16 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public bool GetIgnoreOptionValue(IOptionGroup options, string optionName)
         {
-            return options != null && options.GetValue<bool>(optionName);
+            return GetIgnoreOptionValue(options, optionName, false);
+        }
+
+        /// <summary>
+        /// Value of a boolean option; <paramref name="defaultValue"/> without options or when the
+        /// group lacks it.
+        /// </summary>
+        public bool GetIgnoreOptionValue(IOptionGroup options, string optionName, bool defaultValue)
+        {
+            return SytaTorUtils.GetOptionValue(options, optionName, defaultValue);
         }
 
         public ISchemaObjectNameConverter NameConverter
@@ -461,6 +485,14 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
+        /// The kind of description to make for <paramref name="schemaType"/>.
+        /// </summary>
+        protected SchemaType GetSchemaType(SchemaType schemaType, bool forCompare)
+        {
+            return forCompare ? SchemaType.Compare : schemaType;
+        }
+
+        /// <summary>
         /// Describes the object's groups; returns false when nothing had to be read.
         /// </summary>
         protected virtual bool DoDescribe(bool force, IOptionGroup options = null)
@@ -470,7 +502,7 @@ namespace Devart.SytaTor.DbObjects
             {
                 if (!force && IsGroupDescribed(group))
                     continue;
-                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), CancellationToken.None);
+                var context = new DbDescribeContext(group, SchemaName, new object[] { this }, new ArrayList(), CancellationToken.None);
                 ReadObjectsInfo(GetObjectsQuery(context, true), null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, force, CancellationToken.None)), CancellationToken.None);
                 SetGroupDescribed(group, true);
                 read = true;
@@ -507,8 +539,8 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Makes objects of a group from every row of <paramref name="reader"/> (positioned before
-        /// the first row).
+        /// Makes objects of a group from the rows of <paramref name="reader"/> (positioned on the
+        /// first row).
         /// </summary>
         protected void CreateSchemaObjects(IDataReader reader, string groupName, IList list, bool force, CancellationToken cancellation, bool cacheObjects = true, object owner = null)
         {
@@ -517,13 +549,14 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Makes one <typeparamref name="T"/> per row with the constructor that takes
-        /// <paramref name="args"/>, fills it from the row and adds it to the list.
+        /// Makes one <typeparamref name="T"/> per row, from the row the reader is on to the last,
+        /// with the constructor that takes <paramref name="args"/>; fills it from the row and adds
+        /// it to the list.
         /// </summary>
         protected void InternalCreateObjects<T>(SchemaObjectCreateParams createParams, params object[] args) where T : DbObject
         {
             IDataReader reader = createParams.DataReader;
-            while (reader.Read())
+            do
             {
                 createParams.CancellationToken.ThrowIfCancellationRequested();
                 T item = (T)Activator.CreateInstance(typeof(T), args);
@@ -532,11 +565,13 @@ namespace Devart.SytaTor.DbObjects
                     item.OwnerObject = this;
                 createParams.List.Add(item);
             }
+            while (reader.Read());
         }
 
         /// <summary>
         /// Runs <paramref name="query"/> with <paramref name="command"/> (or a new command of the
-        /// connection) and hands the open reader to <paramref name="read"/>.
+        /// connection) and, when it returns rows, hands the reader on its first row to
+        /// <paramref name="read"/> (which reads on with do/while).
         /// </summary>
         protected void ReadObjectsInfo(string query, IDbCommandExtension command, Action<IDataReader> read, CancellationToken cancellation)
         {
@@ -555,7 +590,10 @@ namespace Devart.SytaTor.DbObjects
             try
             {
                 using (IDataReader reader = command.ExecuteReader())
-                    read(reader);
+                {
+                    if (reader.Read())
+                        read(reader);
+                }
             }
             finally
             {
@@ -607,7 +645,7 @@ namespace Devart.SytaTor.DbObjects
         {
             if (first == null || second == null)
                 return first == second;
-            if (Utils.SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
+            if (SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
                 return string.Equals(first.Name, second.Name, StringComparison.OrdinalIgnoreCase);
             if (first.NameConverter != null)
                 return first.NameConverter.Compare(first.Name, second.Name) == 0;

@@ -317,11 +317,35 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
+        /// Whether one of the properties at <paramref name="indexes"/> differs.
+        /// </summary>
+        public bool ArePropertiesDifferent(params int[] indexes)
+        {
+            return ArePropertiesDifferent(false, indexes);
+        }
+
+        /// <summary>
+        /// Whether the property at <paramref name="index"/> is the only one that differs.
+        /// </summary>
+        public bool IsChangedOnly(int index)
+        {
+            return ArePropertiesDifferent(false, index) && !ArePropertiesDifferent(true, index);
+        }
+
+        /// <summary>
+        /// A warning about <paramref name="dbObject"/> for the synchronisation.
+        /// </summary>
+        public static WarningInfo GetWarning(string title, string description, IDbObject dbObject, ErrorCategory category)
+        {
+            return new WarningInfo(category, title, description, SytaTorUtils.GetImageByType(dbObject != null ? dbObject.ObjectType : null), dbObject != null ? dbObject.Name : null);
+        }
+
+        /// <summary>
         /// Whether the property at <paramref name="index"/> differs.
         /// </summary>
-        public bool ArePropertiesDifferent(int index)
+        public bool IsChanged(int index)
         {
-            return index >= 0 && index < propertyStates.Length && propertyStates[index] == DifferencePropertyStates.Different;
+            return ArePropertiesDifferent(false, index);
         }
 
         /// <summary>

@@ -31,6 +31,8 @@ namespace Devart.Shell
       ServiceManager.RegisterService<IFeatureService>(this);
       ServiceManager.RegisterService<IMessageService>(this);
       ServiceManager.RegisterService<ISyncInvokeService>(this);
+      if (ServiceManager.TryGetService<IProjectService>() == null)
+        ServiceManager.RegisterService<IProjectService>(new ProjectService());
       if (ServiceManager.Options == null)
         ServiceManager.RegisterService<IOptionService>(new OptionService());
     }

@@ -14,7 +14,7 @@ namespace Devart.Shell
   }
 
   /// <summary>Marks an option that is kept between sessions.</summary>
-  [AttributeUsage(AttributeTargets.Property)]
+  [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
   public class PersistentAttribute : Attribute
   {
   }
@@ -30,7 +30,8 @@ namespace Devart.Shell
   }
 
   /// <summary>
-  /// An option group whose options are its public properties; each starts at its <see cref="DefaultValueAttribute"/>.
+  /// An option group whose options are its public properties and fields; each property starts at its
+  /// <see cref="DefaultValueAttribute"/> (fields have their initializers).
   /// </summary>
   public class OptionGroup : IOptionGroup
   {
@@ -56,7 +57,8 @@ namespace Devart.Shell
 
     public object GetValue(string name)
     {
-      return Property(name).GetValue(this);
+      MemberInfo member = Member(name);
+      return member is FieldInfo field ? field.GetValue(this) : ((PropertyInfo)member).GetValue(this);
     }
 
     public T GetValue<T>(string name)
@@ -66,19 +68,23 @@ namespace Devart.Shell
 
     public T GetDefaultValue<T>(string name)
     {
-      var defaultValue = Property(name).GetCustomAttribute<DefaultValueAttribute>();
+      var defaultValue = Member(name).GetCustomAttribute<DefaultValueAttribute>();
       return defaultValue == null ? default(T) : (T)Convert(defaultValue.Value, typeof(T));
     }
 
     public void SetValue(string name, object value)
     {
-      PropertyInfo property = Property(name);
-      property.SetValue(this, Convert(value, property.PropertyType));
+      MemberInfo member = Member(name);
+      if (member is FieldInfo field)
+        field.SetValue(this, Convert(value, field.FieldType));
+      else
+        ((PropertyInfo)member).SetValue(this, Convert(value, ((PropertyInfo)member).PropertyType));
     }
 
-    PropertyInfo Property(string name)
+    MemberInfo Member(string name)
     {
-      return GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public)
+      return (MemberInfo)GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public)
+        ?? GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public)
         ?? throw new ArgumentException($"The option group {Name} has no option {name}.", nameof(name));
     }
 

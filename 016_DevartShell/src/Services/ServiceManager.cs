@@ -63,6 +63,8 @@ namespace Devart.Shell
 
     public static ISyncInvokeService SyncInvoke => GetService<ISyncInvokeService>();
 
+    public static IProjectService Projects => GetService<IProjectService>();
+
     public static IAnalyticsService Analytics => TryGetService<IAnalyticsService>();
 
     /// <summary>Reports an exception that was caught on the sender's behalf.</summary>

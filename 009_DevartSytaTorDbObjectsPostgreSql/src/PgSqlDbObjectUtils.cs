@@ -21,7 +21,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     /// <summary>
     /// Helpers shared by the PostgreSQL object models and the DDL generators.
     /// </summary>
-    public static class PgSqlDbObjectUtils
+    public static partial class PgSqlDbObjectUtils
     {
         /// <summary>
         /// Prefix for temporary object names used in generated scripts.

@@ -24,7 +24,7 @@ namespace Devart.SytaTor.DbObjectsUI.PostgreSql
 			{
 				case "Database":
 					// Types that return early here keep their default ShowNameOnly.
-					return new DatabaseNode((IContainerObject)nodeObject);
+					return new PgSqlDatabaseNode((IContainerObject)nodeObject);
 				case "Schema":
 					return new SchemaNode(nodeObject);
 				case "Table":

@@ -62,6 +62,9 @@ namespace Devart.Shell.Common
 
     public ulong[] ToArray() => (ulong[])words.Clone();
 
+    /// <summary>A 64-bit word as the set of its bits.</summary>
+    public static implicit operator BitSet(ulong bits) => new BitSet(new[] { bits });
+
     /// <summary>A flags enumeration value as the set of its bits (bit n is the flag 1 &lt;&lt; n).</summary>
     public static implicit operator BitSet(Enum flags)
     {

@@ -1,4 +1,4 @@
-namespace Devart.ComponentModel.Extensions
+namespace Devart.ComponentModel
 {
 	/// <summary>
 	/// Combines the hash codes of several values.

@@ -34,10 +34,11 @@ CREATE TABLE {0}.item (
   CONSTRAINT item_slot_excl EXCLUDE USING btree (slot WITH =)
 );
 COMMENT ON COLUMN {0}.item.name IS 'item name';
-CREATE INDEX item_name_idx ON {0}.item (lower(name), id DESC);
-CREATE VIEW {0}.item_view AS SELECT id, name FROM {0}.item;
+CREATE INDEX item_name_idx ON {0}.item (lower(name), id DESC) WITH (fillfactor = 70);
+CREATE VIEW {0}.item_view WITH (security_barrier = true) AS SELECT id, name FROM {0}.item;
 CREATE MATERIALIZED VIEW {0}.item_mv AS SELECT id, qty FROM {0}.item;
 CREATE FUNCTION {0}.add_qty(a integer, b integer DEFAULT 5) RETURNS integer LANGUAGE sql AS 'SELECT a + b';
+CREATE FUNCTION {0}.total(VARIADIC nums integer[], OUT total bigint) LANGUAGE sql AS 'SELECT sum(n) FROM unnest(nums) n';
 CREATE SEQUENCE {0}.item_seq INCREMENT 2 START 10 MAXVALUE 1000;
 CREATE FUNCTION {0}.item_trg() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END';
 CREATE TABLE {0}.measure (at date, city text) PARTITION BY RANGE (at, lower(city));

@@ -57,6 +57,7 @@ namespace Devart.PVwt.Tests
             PgSqlIndexColumnReference id = columns.Single(c => !c.IsExpression);
             Assert.Equal("id", id.Name);
             Assert.Equal(PgSqlIndexModel.SortOrderDesc, id.SortOrder);
+            Assert.Equal("70", index.Properties.GetProperty<SortedList<string, string>>(PgSqlIndexModel.OptionsProperty)["fillfactor"]);
 
             PgSqlIndexModel primary = Model<PgSqlIndexModel>(context, "item_pk");
             Assert.True(primary.IsUnique);
@@ -75,6 +76,7 @@ namespace Devart.PVwt.Tests
             Assert.Equal(db.Schema, view.Parent.Name);
             Assert.Contains("FROM " + db.Schema + ".item", view.Properties.GetProperty<string>(5));
             Assert.False(view.Properties.GetProperty<bool>(20));
+            Assert.Equal("true", view.Properties.GetProperty<SortedList<string, string>>(21)["security_barrier"]);
 
             PgSqlMaterializedViewModel materializedView = Model<PgSqlMaterializedViewModel>(context, "item_mv");
             Assert.Contains("qty", materializedView.Properties.GetProperty<string>(5));
@@ -103,6 +105,28 @@ namespace Devart.PVwt.Tests
             Assert.All(parameters, p => Assert.Equal("integer", p.DataType.Name));
             Assert.Null(parameters[0].DefaultValue);
             Assert.Equal("5", parameters[1].DefaultValue);
+        }
+
+        [Fact]
+        public void FunctionReaderReadsParameterModes()
+        {
+            ServerReaderContext context = Run(
+                new PgSqlFunctionReader(new List<long> { db.FunctionOid("total") }),
+                new DataTypeNameReader(),
+                new ParameterDefaultReader(),
+                new FunctionReturnTypeReader());
+
+            PgSqlFunctionModel function = Model<PgSqlFunctionModel>(context, "total");
+            Assert.Equal("bigint", function.DataType.Name);
+            List<PgSqlParameterModel> parameters = context.Models.OfType<PgSqlParameterModel>().Where(p => p.Parent.Object == function).ToList();
+            Assert.Equal(new[] { "nums", "total" }, parameters.Select(p => p.Name).ToArray());
+            Assert.True(parameters[0].IsVariadic);
+            Assert.Equal(System.Data.ParameterDirection.Input, parameters[0].Direction);
+            Assert.Equal("integer[]", parameters[0].DataType.Name);
+            Assert.Equal(System.Data.ParameterDirection.Output, parameters[1].Direction);
+            Assert.Equal("bigint", parameters[1].DataType.Name);
+            // No argument has a default, so the default reader asked for nothing.
+            Assert.False(function.Properties.GetProperty<bool>(PgSqlProcedureModel.DefaultParameterValuesProperty));
         }
 
         [Fact]

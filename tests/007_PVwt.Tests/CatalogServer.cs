@@ -188,7 +188,7 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
     /// <summary>
     /// The server facts the readers ask for, for a PostgreSQL server of the given version.
     /// </summary>
-    public class TestServerInformation : IServerInformation
+    public class TestServerInformation : IServerInformation, IPropertyProvider
     {
         private readonly int versionNumber;
 

@@ -391,6 +391,7 @@ namespace Devart.SytaTor
     VisibleWithEmptyContent,
     VsHidden,
     _Default,
+    Inner,
   }
 
   public enum DataTypeModelProperty
@@ -441,11 +442,11 @@ namespace Devart.SytaTor
     _ScriptBody,
     _SearchCondition,
     ddlStatementBody,
-    expression,
-    fromListItems,
-    insertStatementBody,
-    parseScript,
-    scriptItem,
+    expression = Expression,
+    fromListItems = FromListItems,
+    insertStatementBody = InsertStatementBody,
+    parseScript = ParseScript,
+    scriptItem = ScriptItem,
     selectItem,
   }
 
@@ -777,6 +778,7 @@ namespace Devart.SytaTor.LanguageService
     OrderBySorting,
     PossibleAlias,
     PureKeyword,
+    ExamineOrderByItem,
   }
 
   public enum SingleLineConstructTypes

@@ -127,6 +127,15 @@ namespace Devart.SytaTor.LanguageService
       }
     }
 
+    /// <summary>
+    /// Row i of a phrase table, or an empty row when the table is shorter (some tables of the
+    /// grammar name rows they do not have) or not set up yet.
+    /// </summary>
+    protected static int[] PhraseRow(int[][] table, int i)
+    {
+      return table != null && i >= 0 && i < table.Length && table[i] != null ? table[i] : PHRASE_EMPTY;
+    }
+
     /// <summary>A phrase row: the values it is made of.</summary>
     protected static int[] ENCODE_PHRASE(params int[] values)
     {
@@ -258,9 +267,49 @@ namespace Devart.SytaTor.LanguageService
       sqlValidTokens = (BitSet) sqlRecoverySet.Clone();
     }
 
-    /// <summary>The rule a parse starts with; every language knows parseScript at least.</summary>
+    private static readonly StartParseRule[][] StartRuleNames =
+    {
+      new[] { StartParseRule.ParseScript, StartParseRule.Script, StartParseRule.ScriptItem },
+      new[] { StartParseRule.Expression, StartParseRule.ExpressionRule },
+      new[] { StartParseRule.InsertStatementBody, StartParseRule.InsertBody, StartParseRule._ScriptBody },
+      new[] { StartParseRule.FromListItems, StartParseRule.FromInternalTables, StartParseRule._FromList },
+      new[] { StartParseRule.DataType, StartParseRule.ColumnType }
+    };
+
+    private bool resolvingStartRule;
+
+    /// <summary>
+    /// The rule a parse starts with. The grammars name the same start rules differently
+    /// (ParseScript, Script, ScriptItem…): a name a grammar does not list is tried under its other
+    /// names.
+    /// </summary>
     protected virtual Action GetParseRule(StartParseRule startRule)
     {
+      if (!resolvingStartRule)
+      {
+        foreach (StartParseRule[] names in StartRuleNames)
+        {
+          if (Array.IndexOf(names, startRule) < 0)
+            continue;
+          foreach (StartParseRule other in names)
+          {
+            if (other == startRule)
+              continue;
+            resolvingStartRule = true;
+            try
+            {
+              return GetParseRule(other);
+            }
+            catch (NotSupportedException)
+            {
+            }
+            finally
+            {
+              resolvingStartRule = false;
+            }
+          }
+        }
+      }
       throw new NotSupportedException($"The {LanguageName} parser has no start rule {startRule}.");
     }
 
@@ -269,6 +318,12 @@ namespace Devart.SytaTor.LanguageService
     #region Parse entry and results
 
     public IList<SyntaxError> Errors => errors;
+
+    /// <summary>The token at an index of the parser's stream (node StartToken/StopToken).</summary>
+    public IToken TokenAt(int index)
+    {
+      return input.Get(index);
+    }
 
     public ParseNode Root => root;
 
@@ -310,10 +365,10 @@ namespace Devart.SytaTor.LanguageService
     protected void Match(IIntStream input, int ttype, BitSet follow, int[][] phraseFollow)
     {
       int la = input.LA(1);
-      if (la != ttype && ttype == Identifier && la != EOF && syntaxSchema.IsIdentifier(la, true))
+      if (la != ttype && (ttype == Identifier || ttype == Declaration) && IsNameToken(la))
       {
-        ChangeTokenType(this.input.LT(1) as SqlToken, Identifier);
-        la = Identifier;
+        ChangeTokenType(this.input.LT(1) as SqlToken, ttype);
+        la = ttype;
       }
       if (la == ttype)
       {
@@ -336,6 +391,12 @@ namespace Devart.SytaTor.LanguageService
       Match(input, ttype, follow, phraseFollow);
     }
 
+    /// <summary>A token that may stand as a name: an identifier (plain or already taken as a declared name) or a keyword that is not reserved.</summary>
+    protected bool IsNameToken(int type)
+    {
+      return type == Identifier || type == Declaration || type != EOF && syntaxSchema.IsIdentifier(type, true);
+    }
+
     /// <summary>Consumes the token that matched a token set.</summary>
     protected void NextToken(int[] checkArray)
     {
@@ -355,9 +416,9 @@ namespace Devart.SytaTor.LanguageService
     protected int MetaIdentifier(int k, int[] followTokens)
     {
       int la = input.LA(k);
-      if (la == Identifier)
+      if (la == Identifier || la == Declaration)
         return la;
-      if (la == EOF || !syntaxSchema.IsIdentifier(la, true))
+      if (!IsNameToken(la))
         return NoIdentifier;
       if (followTokens == null || followTokens.Length == 0 || Array.IndexOf(followTokens, input.LA(k + 1)) >= 0)
         return la;
@@ -365,18 +426,27 @@ namespace Devart.SytaTor.LanguageService
     }
 
     /// <summary>
-    /// The token type at k for a decision on it: a keyword the decision names stays itself, any
-    /// other keyword that may be an identifier reads as Identifier.
+    /// The token type at k for a decision on it. With the follow tokens of a name (a set holding
+    /// the end of input and no identifier): a name followed by one of them reads as Declaration (an
+    /// alias or other declared name). With the keywords the decision names: such a keyword stays
+    /// itself, any other keyword that may be a name reads as Identifier.
     /// </summary>
-    protected int CheckIdentifier(int k, int[] keywords, int[] followTokens)
+    protected int CheckIdentifier(int k, int[] tokens, int[] followTokens)
     {
       int la = input.LA(k);
-      if (la == EOF || la == Identifier)
+      if (la == EOF)
         return la;
-      if (keywords != null && Array.IndexOf(keywords, la) >= 0)
+      bool nameLike = IsNameToken(la);
+      if (tokens != null && Array.IndexOf(tokens, EOF) >= 0 && Array.IndexOf(tokens, Identifier) < 0)
+      {
+        if (nameLike && Array.IndexOf(tokens, input.LA(k + 1)) >= 0)
+          return Declaration;
         return la;
-      if (syntaxSchema.IsIdentifier(la, true))
-        return Identifier;
+      }
+      if (tokens != null && Array.IndexOf(tokens, la) >= 0)
+        return la;
+      if (nameLike)
+        return tokens != null && Array.IndexOf(tokens, Identifier) < 0 && Array.IndexOf(tokens, Declaration) >= 0 ? Declaration : Identifier;
       return la;
     }
 
@@ -521,7 +591,7 @@ namespace Devart.SytaTor.LanguageService
         expectedTokens.Clear();
     }
 
-    protected object AddExpectedKeywords(int k, bool confirmed, int[] keywords)
+    protected object AddExpectedKeywords(int k, bool confirmed, params int[] keywords)
     {
       return AddExpectedKeywords(k, keywords);
     }
@@ -775,6 +845,25 @@ namespace Devart.SytaTor.LanguageService
     protected const uint DbSetScriptCodeContext = 0x20003;
     protected const uint DbRestoreScriptCodeContext = 0x20005;
     protected const uint FormatPossibleColumn = 0x70011;
+    protected const uint FormatWhitespaces = 0x70012;
+    protected const uint NamedObject = 0x40030;
+    protected const uint NewSectionIdentCase = 0xA0009;
+
+    /// <summary>A code context started with its context value first.</summary>
+    protected IDeclaration Do(SqlComplete.CodeContexts context, params object[] args)
+    {
+      object[] all = new object[(args?.Length ?? 0) + 1];
+      all[0] = context;
+      args?.CopyTo(all, 1);
+      return Do(0x20003U, all);
+    }
+
+    protected void AddTypeProperty(PgSqlDataTypeModelProperty property, object value)
+    {
+      DataTypeModelProperty same;
+      if (Enum.TryParse(property.ToString(), out same))
+        AddTypeProperty(same, value);
+    }
     protected const uint ScriptModelStateSetValue = 0xA0007;
     protected const uint ScriptModelStateRestoreValue = 0xA0008;
 

@@ -190,6 +190,14 @@ namespace Devart.SytaTor.DbObjects
         {
             return Name;
         }
+
+        /// <summary>
+        /// The type's SQL text (its <see cref="ToString"/>); null for no type.
+        /// </summary>
+        public static explicit operator string(DbColumnType type)
+        {
+            return type == null ? null : type.ToString();
+        }
     }
 
     /// <summary>
@@ -251,7 +259,8 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public int? Length
         {
-            get { return dataType != null ? dataType.Length : null; }
+            get { return DataType != null ? DataType.Length : null; }
+            set { DataType.Length = value; }
         }
 
         public bool IsPrimary { get; set; }
@@ -418,6 +427,16 @@ namespace Devart.SytaTor.DbObjects
             return null;
         }
 
+        /// <summary>
+        /// Removes the index of this name.
+        /// </summary>
+        public void DeleteIndex(string name)
+        {
+            IDbObject index = Indexes[name];
+            if (index != null)
+                Indexes.Remove(index);
+        }
+
         public virtual void DeletePrimaryKey()
         {
             if (PrimaryKey != null)
@@ -431,14 +450,6 @@ namespace Devart.SytaTor.DbObjects
         public virtual IDbConstraint CreateConstraint(string type)
         {
             return null;
-        }
-
-        /// <summary>
-        /// The kind of description to make for <paramref name="schemaType"/>.
-        /// </summary>
-        protected SchemaType GetSchemaType(SchemaType schemaType, bool forCompare)
-        {
-            return forCompare ? SchemaType.Compare : schemaType;
         }
 
         #region Catalog queries

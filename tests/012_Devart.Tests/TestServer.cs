@@ -66,15 +66,11 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				if (_registered)
 					return;
 				_registered = true;
-				ServiceManager.RegisterService<IFeatureService>(new NoFeatures());
-				ServiceManager.RegisterService<ISyncInvokeService>(new InlineInvoke());
-				if (ServiceManager.TryGetService<IShell>() == null)
-					ServiceManager.RegisterService<IShell>(new TestShell());
+				TestShell.Register();
 				var builder = (IIocContainerBuilder)ServiceManager.GetContainer(Constants.PgSqlProviderId);
 				builder.Register<PgSqlDataConnectionSupport, IDataConnectionSupport>();
 				builder.Register<ServerInformation, IServerInformation>();
 				builder.Register<PgSqlExecutor, ISqlExecutor>();
-				builder.Register<PgSqlConnectionStringBuilder, System.Data.Common.DbConnectionStringBuilder>();
 				builder.Register<PgSqlConnectFormViewModel, IConnectForm>();
 				builder.Register<PgSqlDbDataTable, IDbDataTable>();
 				builder.Register<PgSqlConnectionModelComparer, IConnectionModelComparer>();
@@ -86,28 +82,6 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				// without parameters need none of it.
 				builder.RegisterSingletone<NoParameters, IDbCommandParametersProvider>();
 			}
-		}
-
-		/// <summary>Keeps the settings under a key of its own for each run.</summary>
-		private class TestShell : IShell
-		{
-			private readonly string _root = @"Software\PgSqlToolsTests\" + Guid.NewGuid().ToString("N") + @"\";
-
-			public IdeType IdeType => IdeType.Single;
-
-			public string ApplicationName => "Test Environment";
-
-			public string GetRegistryRoot() => _root;
-		}
-
-		private class NoFeatures : IFeatureService
-		{
-			public bool IsAvailable(string feature) => false;
-		}
-
-		private class InlineInvoke : ISyncInvokeService
-		{
-			public void InvokeIfRequired(Action action, bool async) => action();
 		}
 
 		private class NoParameters : IDbCommandParametersProvider

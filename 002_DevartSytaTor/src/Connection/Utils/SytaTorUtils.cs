@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Devart.SytaTor.CommonServices.Connections;
 
-namespace Devart.SytaTor.Utils
+namespace Devart.SytaTor
 {
 	public static partial class SytaTorUtils
 	{

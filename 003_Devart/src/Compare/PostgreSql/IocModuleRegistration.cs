@@ -1,5 +1,7 @@
 using Devart.Shell;
+using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.Compare.PostgreSql.Report;
+using Devart.SytaTor.PostgreSql.DataComparison;
 
 namespace Devart.SytaTor.Compare.PostgreSql
 {
@@ -15,6 +17,9 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlServerCompareCommandLineGenerator, CompareCommandLineGenerator>();
 			builder.Register<PgSqlComparisonReportFormatHelper, ComparisonReportFormatHelper>();
 			builder.Register<PgSqlComparisonReportOptionGroup, ComparisonReportOptionGroup>();
+			builder.Register<PgSqlDmlGenerator, IDmlGenerator>();
+			builder.Register<PgSqlDataSynchronization, DataSynchronization>();
+			builder.Register<PgSqlDataComparisonObject, DataComparisonObject>();
 		}
 	}
 }

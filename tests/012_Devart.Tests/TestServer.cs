@@ -71,12 +71,9 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				builder.Register<PgSqlDataConnectionSupport, IDataConnectionSupport>();
 				builder.Register<ServerInformation, IServerInformation>();
 				builder.Register<PgSqlExecutor, ISqlExecutor>();
-				builder.Register<PgSqlConnectFormViewModel, IConnectForm>();
-				builder.Register<PgSqlDbDataTable, IDbDataTable>();
 				builder.Register<PgSqlConnectionModelComparer, IConnectionModelComparer>();
 				builder.RegisterSingletone<Devart.SytaTor.Data.ConnectionLocker, IConnectionLocker>("MetadataConnectionLocker");
 				builder.Register<PgSqlLockConnectionContext, LockConnectionContext>("DefaultDatabaseLockContext");
-				builder.Register<PgSqlDataConnectionSerializationModel, IDataConnectionSerializationModel>();
 				builder.Register<PgSqlConnectionModelBuilder, IConnectionModelBuilder>();
 				// The module's PgSqlCommandParametersProvider needs the SQL parser of 011; scripts
 				// without parameters need none of it.

@@ -167,24 +167,7 @@ namespace Devart.SytaTor.Provider.Authentication
 		/// <summary>The databases the server lists for the connection.</summary>
 		private static IList<string> ReadDatabases(IDataConnectionSupport support)
 		{
-			var list = new List<string>();
-			IDbConnectionExtension connection = support.LockConnection(new LockConnectionContext(support.Database));
-			try
-			{
-				if (connection is DbConnection dbConnection)
-				{
-					DataTable table = dbConnection.GetSchema("Databases");
-					int column = table.Columns.Contains("database_name") ? table.Columns.IndexOf("database_name") : 0;
-					foreach (DataRow row in table.Rows)
-						list.Add(Convert.ToString(row[column]));
-				}
-			}
-			finally
-			{
-				support.UnlockConnection(connection);
-			}
-			list.Sort(StringComparer.Ordinal);
-			return list;
+			return Devart.SytaTor.Utils.QueryHelper.GetDatabaseNames(support);
 		}
 
 		public bool ShowDialog(IDataConnectionSupport dataConnectionSupport)

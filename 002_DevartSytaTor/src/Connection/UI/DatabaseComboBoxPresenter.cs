@@ -55,24 +55,7 @@ namespace Devart.SytaTor.UI.Presenters
 			{
 				support.Open();
 				token.ThrowIfCancellationRequested();
-				var list = new List<string>();
-				IDbConnectionExtension connection = support.LockConnection(new LockConnectionContext(support.Database));
-				try
-				{
-					if (connection is DbConnection dbConnection)
-					{
-						DataTable table = dbConnection.GetSchema("Databases");
-						int column = table.Columns.Contains("database_name") ? table.Columns.IndexOf("database_name") : 0;
-						foreach (DataRow row in table.Rows)
-							list.Add(Convert.ToString(row[column]));
-					}
-				}
-				finally
-				{
-					support.UnlockConnection(connection);
-				}
-				list.Sort(StringComparer.Ordinal);
-				return list;
+				return (IEnumerable<string>)Devart.SytaTor.Utils.QueryHelper.GetDatabaseNames(support);
 			}, token);
 		}
 	}

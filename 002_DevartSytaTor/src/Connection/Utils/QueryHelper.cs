@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using Devart.SytaTor.Data;
 
 namespace Devart.SytaTor.Utils
@@ -59,6 +61,47 @@ namespace Devart.SytaTor.Utils
 		{
 			command.CommandText = query;
 			return command.ExecuteReader();
+		}
+
+		/// <summary>
+		/// The databases of the connection's server, sorted: the driver's "Databases" schema, or, when the
+		/// driver has none, the catalog query.
+		/// </summary>
+		public static IList<string> GetDatabaseNames(IDataConnectionSupport connectionSupport)
+		{
+			var list = new List<string>();
+			IDbConnectionExtension connection = connectionSupport.LockConnection(new LockConnectionContext(connectionSupport.Database));
+			try
+			{
+				DataTable table = null;
+				try
+				{
+					table = (connection as DbConnection)?.GetSchema("Databases");
+				}
+				catch (NotSupportedException)
+				{
+				}
+				if (table != null)
+				{
+					int column = table.Columns.Contains("database_name") ? table.Columns.IndexOf("database_name") : 0;
+					foreach (DataRow row in table.Rows)
+						list.Add(Convert.ToString(row[column]));
+				}
+				else
+				{
+					ExecuteReader(connectionSupport, Devart.SytaTor.PostgreSql.MetadataSql.GetDatabasesQuery(connectionSupport.ServerInformation), connection, reader =>
+					{
+						while (reader.Read())
+							list.Add(reader.GetString(0));
+					});
+				}
+			}
+			finally
+			{
+				connectionSupport.UnlockConnection(connection);
+			}
+			list.Sort(StringComparer.Ordinal);
+			return list;
 		}
 
 		private static T Run<T>(IDataConnectionSupport connectionSupport, string query, IDbConnectionExtension connection, Func<IDbCommand, T> action)

@@ -66,6 +66,20 @@ namespace Devart.SytaTor.PostgreSql.Tests
 			}
 		}
 
+		[Fact]
+		public void MissingPasswordIsAskedOfTheAuthenticationProvider()
+		{
+			using (var support = TestServer.Support(withPassword: false))
+			{
+				support.AuthenticationProvider = new Devart.SytaTor.Provider.Authentication.TestConnectionAuthenticationProvider(
+					new[] { new System.Collections.Generic.KeyValuePair<string, string>("Password", TestServer.Password) }, support, null);
+				support.Open();
+
+				Assert.True(support.IsOpen);
+				Assert.Equal(1, QueryHelper.ExecuteScalar(support, "select 1"));
+			}
+		}
+
 		[Theory]
 		[InlineData("Host=srv;Port=5433;Database=db;User Id=u", "db.srv:5433")]
 		[InlineData("Port=5432;User Id=u", "(local)")]

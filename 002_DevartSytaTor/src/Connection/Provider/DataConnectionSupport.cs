@@ -93,7 +93,8 @@ namespace Devart.SytaTor.Provider
 
 		/// <summary>
 		/// Opens a first connection: reads the server information and refuses a server this version does
-		/// not support. A missing password is asked of the authentication provider.
+		/// not support. When the connection fails and its connection string holds no password, the
+		/// authentication provider is asked for one and the connection is tried again.
 		/// </summary>
 		public virtual void Open()
 		{
@@ -107,7 +108,7 @@ namespace Devart.SytaTor.Provider
 				{
 					connection = LockConnection(new LockConnectionContext(Database));
 				}
-				catch (Exception e) when (!(e is NotSupportedException) && AskCredentials())
+				catch (Exception e) when (!(e is NotSupportedException) && !HasSecrets() && AskCredentials())
 				{
 					connection = LockConnection(new LockConnectionContext(Database));
 				}
@@ -131,6 +132,13 @@ namespace Devart.SytaTor.Provider
 			{
 				WriteConnectionOpenToAnalytics(error);
 			}
+		}
+
+		/// <summary>Whether the connection string holds a password or passphrase.</summary>
+		private bool HasSecrets()
+		{
+			var builder = new DbConnectionStringBuilder { ConnectionString = _connectionString };
+			return builder.Keys.Cast<string>().Any(k => ConnectionModelBuilder.IsSecret(k) && !string.IsNullOrEmpty(Convert.ToString(builder[k])));
 		}
 
 		/// <summary>

@@ -341,16 +341,62 @@ namespace Devart.SytaTor.LanguageService
       set { parseOptions = value ?? new ParseOptions(); }
     }
 
-    /// <summary>Parses the whole input from the given rule; the errors and the tree are kept.</summary>
+    /// <summary>How many keywords a parse may take for names after the first try.</summary>
+    private const int MaxNameRetries = 32;
+
+    /// <summary>
+    /// Parses the whole input from the given rule; the errors and the tree are kept. PostgreSQL
+    /// lets most key words stand as names (a column "name", a schema "public", a function "now").
+    /// When the first error falls on such a key word, it is taken for a name and the text is
+    /// parsed again.
+    /// </summary>
     public void Parse(StartParseRule startRule)
     {
-      Initialize();
       Action rule = GetParseRule(startRule);
-      rule();
-      while (current != root)
-        CloseNode(false);
-      root.StartToken = 0;
-      root.StopToken = input.Count - 1;
+      for (int attempt = 0; ; attempt++)
+      {
+        ResetParse();
+        Initialize();
+        rule();
+        while (current != root && nodeOpened.Count > 0)
+          CloseNode(false);
+        current = root;
+        root.StartToken = 0;
+        root.StopToken = input.Count - 1;
+        if (errors.Count == 0 || attempt >= MaxNameRetries)
+          break;
+        IToken token = errors[0].Token;
+        if (token == null || token.Type == EOF || token.Type == Identifier || !syntaxSchema.IsIdentifier(token.Type, true))
+          break;
+        token.Type = Identifier;
+      }
+    }
+
+    private void ResetParse()
+    {
+      input.Seek(0);
+      input.ClearStopToken();
+      errors.Clear();
+      declarations.Clear();
+      codeContexts.Clear();
+      formatActions.Clear();
+      expectedTokens.Clear();
+      recoveryRanges.Clear();
+      trackStarts.Clear();
+      trackStart = -1;
+      trackEnd = -1;
+      variables.Clear();
+      nodeOpened.Clear();
+      root = new ParseNode(0, null);
+      current = root;
+      state.failed = false;
+      state.errorRecovery = false;
+      state.backtracking = 0;
+      state._fsp = -1;
+      state.lastErrorIndex = -1;
+      state.syntaxErrors = 0;
+      if (ruleMemoTable != null)
+        ruleMemo = new IDictionary[ruleMemoTable.Length];
     }
 
     #endregion
@@ -364,6 +410,12 @@ namespace Devart.SytaTor.LanguageService
     /// </summary>
     protected void Match(IIntStream input, int ttype, BitSet follow, int[][] phraseFollow)
     {
+      Match(input, ttype, follow);
+    }
+
+    public override object Match(IIntStream input, int ttype, BitSet follow)
+    {
+      object matched = this.input.LT(1);
       int la = input.LA(1);
       if (la != ttype && (ttype == Identifier || ttype == Declaration) && IsNameToken(la))
       {
@@ -375,14 +427,14 @@ namespace Devart.SytaTor.LanguageService
         input.Consume();
         state.errorRecovery = false;
         state.failed = false;
-        return;
+        return matched;
       }
       if (state.backtracking > 0)
       {
         state.failed = true;
-        return;
+        return matched;
       }
-      base.Match(input, ttype, follow);
+      return base.Match(input, ttype, follow);
     }
 
     /// <summary>Match, for a token the formatter treats on its own (a list separator).</summary>
@@ -409,20 +461,19 @@ namespace Devart.SytaTor.LanguageService
     }
 
     /// <summary>
-    /// The token type at k when that token can be read as an identifier here (an identifier, or a
-    /// keyword that is not reserved when the token after it may follow an identifier), else a value
-    /// no token has.
+    /// The token type at k when that token can be read as an identifier here: an identifier, or
+    /// a key word that is not reserved when the tokens that may follow it are given and the next
+    /// token is one of them. Otherwise a value no token has. (A key word the decisions do not
+    /// take for a name is taken for one by Parse when the parse fails on it.)
     /// </summary>
     protected int MetaIdentifier(int k, int[] followTokens)
     {
       int la = input.LA(k);
       if (la == Identifier || la == Declaration)
         return la;
-      if (!IsNameToken(la))
+      if (!IsNameToken(la) || followTokens == null || followTokens.Length == 0)
         return NoIdentifier;
-      if (followTokens == null || followTokens.Length == 0 || Array.IndexOf(followTokens, input.LA(k + 1)) >= 0)
-        return la;
-      return NoIdentifier;
+      return Array.IndexOf(followTokens, input.LA(k + 1)) >= 0 ? la : NoIdentifier;
     }
 
     /// <summary>
@@ -443,10 +494,8 @@ namespace Devart.SytaTor.LanguageService
           return Declaration;
         return la;
       }
-      if (tokens != null && Array.IndexOf(tokens, la) >= 0)
-        return la;
-      if (nameLike)
-        return tokens != null && Array.IndexOf(tokens, Identifier) < 0 && Array.IndexOf(tokens, Declaration) >= 0 ? Declaration : Identifier;
+      if (la == Identifier && tokens != null && Array.IndexOf(tokens, Identifier) < 0 && Array.IndexOf(tokens, Declaration) >= 0)
+        return Declaration;
       return la;
     }
 
@@ -456,10 +505,15 @@ namespace Devart.SytaTor.LanguageService
         token.Type = type;
     }
 
+    /// <summary>
+    /// Classifies the token for display (a function name, an identifier…); the type the parser
+    /// decides on stays as it is.
+    /// </summary>
     protected void ChangeTokenType(IToken token, int type, int k)
     {
-      if (token != null && backtracking == 0)
-        token.Type = type;
+      SqlToken sqlToken = token as SqlToken;
+      if (sqlToken != null && backtracking == 0)
+        sqlToken.Classification = type;
     }
 
     /// <summary>Skips tokens until one of the given types (or the end).</summary>

@@ -20,6 +20,9 @@ namespace Devart.SytaTor.LanguageService
       Channel = TokenChannels.Default;
     }
 
+    /// <summary>What the parser found the token to be, for display (a function name…); 0: its type says it.</summary>
+    public int Classification { get; set; }
+
     /// <summary>True for white space and comments: the lexer keeps them, the parser skips them.</summary>
     public bool IsHidden => Channel == TokenChannels.Hidden;
 

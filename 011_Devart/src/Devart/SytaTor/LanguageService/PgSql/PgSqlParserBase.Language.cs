@@ -1,11 +1,17 @@
 namespace Devart.SytaTor.LanguageService.PgSql
 {
   /// <summary>
-  /// Code between $plpgsql$ (or $sql$) markers is parsed by the parser of its language over the
+  /// The PostgreSQL syntax schema for every parser of the family. Code between $plpgsql$ (or $sql$) markers is parsed by the parser of its language over the
   /// same tokens: PL/pgSQL by PlPgSqlParser, SQL by PgSqlParser.
   /// </summary>
   public abstract partial class PgSqlParserBase
   {
+    /// <summary>The PostgreSQL key words: which are reserved, which name data types.</summary>
+    protected override SyntaxSchema CreateSyntaxSchema()
+    {
+      return PgSqlSyntaxSchema.Instance;
+    }
+
     protected override SqlParser CreateInjectionParser(string language, SqlTokenStream stream)
     {
       switch (language)

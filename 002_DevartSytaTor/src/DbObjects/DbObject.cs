@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Threading;
 using Devart.Shell;
+using Devart.SytaTor.Compare;
 
 namespace Devart.SytaTor.DbObjects
 {
@@ -26,9 +27,17 @@ namespace Devart.SytaTor.DbObjects
     public enum DbObjectState
     {
         New,
+        Created,
         Described,
         Changed,
-        Deleted
+        Deleted,
+        /// <summary>Made for scripting only, not read from a server.</summary>
+        Virtual,
+        Unchanged,
+        /// <summary>As read from the server before any edit.</summary>
+        Original,
+        Exists,
+        NotExists
     }
 
     /// <summary>
@@ -126,11 +135,16 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
-    /// An object that holds folders of other objects (a database, a schema, a table).
+    /// Something that shows children in the explorer (a database, a schema, a table, the
+    /// server's list of databases).
     /// </summary>
-    public interface IContainerObject : IDbObject
+    public interface IContainerObject
     {
-        IDbObjectCollection GetCollection(string type);
+        void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation);
+
+        void ClearChildren();
+
+        void InsertChild(int index, object child);
     }
 
     /// <summary>
@@ -148,7 +162,7 @@ namespace Devart.SytaTor.DbObjects
         private string owner;
         private string schemaName;
         private string comment;
-        private IDbObject ownerObject;
+        private DbObject ownerObject;
 
         protected DbObject(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
         {
@@ -213,6 +227,24 @@ namespace Devart.SytaTor.DbObjects
 
         public bool IsSystem { get; set; }
 
+        /// <summary>
+        /// The object is a definition not made on the server yet.
+        /// </summary>
+        public virtual bool IsNotCreated { get; set; }
+
+        /// <summary>
+        /// The object was made by merging the two sides of a difference.
+        /// </summary>
+        public bool Merged { get; set; }
+
+        /// <summary>
+        /// Name of the database the object is in.
+        /// </summary>
+        public virtual string Database
+        {
+            get { return OwnerObject != null ? OwnerObject.Database : Owner; }
+        }
+
         public virtual string Comment
         {
             get { return comment; }
@@ -221,10 +253,24 @@ namespace Devart.SytaTor.DbObjects
 
         public DbObjectState State { get; set; }
 
-        public virtual IDbObject OwnerObject
+        public DbObjectState ObjectState
+        {
+            get { return State; }
+            set { State = value; }
+        }
+
+        /// <summary>
+        /// The object this one belongs to (the schema of a table, the table of a column).
+        /// </summary>
+        public virtual DbObject OwnerObject
         {
             get { return ownerObject; }
             set { ownerObject = value; }
+        }
+
+        IDbObject IDbObject.OwnerObject
+        {
+            get { return OwnerObject; }
         }
 
         public virtual string FullName
@@ -249,6 +295,72 @@ namespace Devart.SytaTor.DbObjects
             set { serverInformation = value; }
         }
 
+        /// <summary>
+        /// The name quoted as an identifier where needed.
+        /// </summary>
+        public string ValidName
+        {
+            get { return NameConverter != null ? NameConverter.Validate(Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) : Name; }
+        }
+
+        /// <summary>
+        /// "schema.name" with both parts quoted where needed; the name alone without a schema.
+        /// </summary>
+        public string GetNameWithSchema()
+        {
+            if (string.IsNullOrEmpty(SchemaName))
+                return ValidName;
+            if (NameConverter == null)
+                return SchemaName + "." + Name;
+            return NameConverter.Validate(SchemaName, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) + "." + ValidName;
+        }
+
+        /// <summary>
+        /// The full name for a script: schema and <paramref name="name"/>, quoted where needed.
+        /// </summary>
+        public virtual string GetFullName(string name, IOptionGroup options, IServerInformation serverInformation)
+        {
+            if (NameConverter == null)
+                return string.IsNullOrEmpty(SchemaName) ? name : SchemaName + "." + name;
+            if (string.IsNullOrEmpty(SchemaName))
+                return NameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters);
+            return NameConverter.Build(SchemaObjectNameFormat.Full, SchemaName, name);
+        }
+
+        /// <summary>
+        /// Same as <see cref="GetNameWithSchema()"/>; the options do not change the name.
+        /// </summary>
+        public string GetNameWithSchema(IOptionGroup options)
+        {
+            return GetNameWithSchema();
+        }
+
+        /// <summary>
+        /// The object's name as comments and action descriptions show it.
+        /// </summary>
+        public virtual string GetShortNameForComments()
+        {
+            return Name;
+        }
+
+        /// <summary>
+        /// "schema.name" as comments and action descriptions show it; <paramref name="name"/>
+        /// replaces the object's own name (a new name of a renamed object).
+        /// </summary>
+        public virtual string GetFullNameForComments(IOptionGroup options, string name = null)
+        {
+            string objectName = name ?? Name;
+            return string.IsNullOrEmpty(SchemaName) ? objectName : SchemaName + "." + objectName;
+        }
+
+        /// <summary>
+        /// Value of a boolean "Ignore..." option of the synchronisation; false without options.
+        /// </summary>
+        public bool GetIgnoreOptionValue(IOptionGroup options, string optionName)
+        {
+            return options != null && options.GetValue<bool>(optionName);
+        }
+
         public ISchemaObjectNameConverter NameConverter
         {
             get
@@ -264,6 +376,11 @@ namespace Devart.SytaTor.DbObjects
         /// The model the object was made from, if any.
         /// </summary>
         public IDbObjectModel Model { get; protected set; }
+
+        public IDbObjectModel ModelInfo
+        {
+            get { return Model; }
+        }
 
         #region Copy
 
@@ -341,6 +458,32 @@ namespace Devart.SytaTor.DbObjects
                 describedGroups.Add(groupName);
             else
                 describedGroups.Remove(groupName);
+        }
+
+        /// <summary>
+        /// Describes the object's groups; returns false when nothing had to be read.
+        /// </summary>
+        protected virtual bool DoDescribe(bool force, IOptionGroup options = null)
+        {
+            bool read = false;
+            foreach (string group in GetSchemaInfoGroups(options))
+            {
+                if (!force && IsGroupDescribed(group))
+                    continue;
+                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), CancellationToken.None);
+                ReadObjectsInfo(GetObjectsQuery(context, true), null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, force, CancellationToken.None)), CancellationToken.None);
+                SetGroupDescribed(group, true);
+                read = true;
+            }
+            return read;
+        }
+
+        /// <summary>
+        /// State of the object as the explorer shows it.
+        /// </summary>
+        public virtual DbObjectState GetObjectState()
+        {
+            return State;
         }
 
         public virtual void ResetDescribe()
@@ -434,25 +577,208 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Describes the groups of this object: for each group runs its query and makes the
-        /// objects from the rows.
+        /// Describes the groups of this object not described yet: for each group runs its query
+        /// and makes the objects from the rows.
         /// </summary>
-        public virtual void Describe(IOptionGroup options, CancellationToken cancellation)
+        public void Describe(IOptionGroup options)
         {
-            foreach (string group in GetSchemaInfoGroups(options))
+            DoDescribe(false, options);
+        }
+
+        #endregion
+
+        #region Names
+
+        /// <summary>
+        /// The name quoted for a script as the converter rules.
+        /// </summary>
+        public static string ValidateName(string name, IOptionGroup options, ISchemaObjectNameConverter nameConverter, IServerInformation serverInformation)
+        {
+            if (nameConverter == null)
+                return name;
+            return nameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters, serverInformation);
+        }
+
+        /// <summary>
+        /// Whether two objects have the same name: as the converter compares names, or ignoring
+        /// case when the MappingIgnoreCase option says so.
+        /// </summary>
+        public static bool AreNamesEqual(DbObject first, DbObject second, IOptionGroup options)
+        {
+            if (first == null || second == null)
+                return first == second;
+            if (Utils.SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false))
+                return string.Equals(first.Name, second.Name, StringComparison.OrdinalIgnoreCase);
+            if (first.NameConverter != null)
+                return first.NameConverter.Compare(first.Name, second.Name) == 0;
+            return string.Equals(first.Name, second.Name, StringComparison.Ordinal);
+        }
+
+        /// <summary>
+        /// Fills the columns of <paramref name="target"/> with the columns of
+        /// <paramref name="columnsOwner"/> named as those of <paramref name="source"/>; a name the
+        /// owner lacks gets a copy of the source column.
+        /// </summary>
+        public static void CopyToColumns(IDbObjectCollection source, DbObject target, IDbColumnsContainer columnsOwner)
+        {
+            IDbColumnsContainer targetContainer = target as IDbColumnsContainer;
+            if (source == null || targetContainer == null || targetContainer.Columns == null)
+                return;
+            IDbColumnCollection targetColumns = targetContainer.Columns;
+            targetColumns.Clear();
+            foreach (IDbObject column in source)
             {
-                if (IsGroupDescribed(group))
-                    continue;
-                var context = new DbDescribeContext(group, SchemaName, Name, new ArrayList(), cancellation);
-                string query = GetObjectsQuery(context, true);
-                ReadObjectsInfo(query, null, reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, group, context.List, true, cancellation)), cancellation);
-                SetGroupDescribed(group, true);
+                IDbObject found = columnsOwner != null && columnsOwner.Columns != null ? columnsOwner.Columns[column.Name] : null;
+                if (found == null && column is DbObject)
+                    found = ((DbObject)column).CloneTo(target);
+                if (found != null)
+                    targetColumns.Add(found);
             }
         }
 
         #endregion
 
+        #region Dependencies and paths
+
+        /// <summary>
+        /// The node of the explorer's dependency tree for this object; null for kinds without one.
+        /// </summary>
+        public virtual DbDependency DependencyObject
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Whether the dependency must be kept when this object is recreated (the dependent
+        /// object has to be recreated too).
+        /// </summary>
+        public virtual bool IsStrongReference(DependencyInfo dependency)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Path of the object in the explorer: its owners, folder and name joined with '\u0001'.
+        /// </summary>
+        public virtual string GetPath(SchemaType schemaType)
+        {
+            string ownerPath = GetOwnerPath();
+            return string.IsNullOrEmpty(ownerPath) ? Name : ownerPath + '\u0001' + Name;
+        }
+
+        protected virtual string GetOwnerPath()
+        {
+            DbObject owner = OwnerObject as DbObject;
+            return owner != null ? owner.GetPath(SchemaType.Default) : Owner;
+        }
+
+        /// <summary>
+        /// Puts a child made elsewhere (a new object) among the children.
+        /// </summary>
+        public virtual void InsertChild(int index, object child)
+        {
+        }
+
+        #endregion
+
+        #region Synchronization
+
+        /// <summary>
+        /// The actions that create the object: a Create action of the object itself.
+        /// </summary>
+        public virtual IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            IScriptActionView view = this as IScriptActionView;
+            if (view != null)
+                actions.Add(new ScriptAction(ScriptAction.Types.Create, ScriptActionCategory.Create, view));
+            return actions;
+        }
+
+        /// <summary>
+        /// The actions that drop the object: a Drop action of the object itself.
+        /// </summary>
+        public virtual IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            IScriptActionView view = this as IScriptActionView;
+            if (view != null)
+                actions.Add(new ScriptAction(ScriptAction.Types.Drop, ScriptActionCategory.Drop, view));
+            return actions;
+        }
+
+        public static bool CreateAction(IList<ScriptAction> actions, int actionType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        {
+            return CreateAction(actions, actionType, 0, category, view, data, out action);
+        }
+
+        /// <summary>
+        /// Makes an action unless <paramref name="actions"/> already has one of the same type,
+        /// sub-type and view; that one is returned then, with false.
+        /// </summary>
+        public static bool CreateAction(IList<ScriptAction> actions, int actionType, int subType, ScriptActionCategory category, IScriptActionView view, object data, out ScriptAction action)
+        {
+            if (actions != null)
+            {
+                action = actions.FirstOrDefault(a => a.Type == actionType && a.SubType == subType && a.ScriptView == view);
+                if (action != null)
+                    return false;
+            }
+            action = new ScriptAction(actionType, subType, false, data, category, view);
+            return true;
+        }
+
+        /// <summary>
+        /// <paramref name="actions"/> without those already kept for one of this object's
+        /// detached dependencies (they are written with that dependency).
+        /// </summary>
+        public static IList<ScriptAction> ProcessDetachedActions(IList<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, DbObject dbObject)
+        {
+            if (actions == null || detachedActions == null)
+                return actions;
+            var kept = detachedActions.Where(d => d.Key.DbObject == dbObject).SelectMany(d => d.Value).ToList();
+            return actions.Where(a => !kept.Any(k => k.Type == a.Type && k.SubType == a.SubType && k.ScriptView == a.ScriptView)).ToList();
+        }
+
+        #endregion
+
         #region Scripts
+
+        /// <summary>
+        /// Script of an action of the object: the DDL for Create, the DROP for Drop.
+        /// </summary>
+        public virtual string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
+        {
+            switch (action.Type)
+            {
+                case ScriptAction.Types.Create:
+                    return GetDdlText(options, serverInformation);
+                case ScriptAction.Types.Drop:
+                    return GetDropText(options, serverInformation);
+            }
+            return string.Empty;
+        }
+
+        public virtual string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
+        {
+            return GetActionSynopsis(action) + " " + FullName;
+        }
+
+        public virtual string GetActionSynopsis(ScriptAction action)
+        {
+            switch (action.Type)
+            {
+                case ScriptAction.Types.Create:
+                    return "Create " + ObjectType;
+                case ScriptAction.Types.Drop:
+                    return "Drop " + ObjectType;
+                case ScriptAction.Types.Rename:
+                    return "Rename " + ObjectType;
+                case ScriptAction.Types.AddComment:
+                    return "Comment " + ObjectType;
+            }
+            return "Alter " + ObjectType;
+        }
 
         public virtual string GetDdlText(IOptionGroup options, IServerInformation serverInformation)
         {
@@ -475,7 +801,7 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// An object with folders of objects (database, schema).
     /// </summary>
-    public abstract class ContainerObject : DbObject, IContainerObject
+    public abstract class ContainerObject : DbObject, IContainerObject, IDbObjectCollectionProvider
     {
         protected ContainerObject(IIocContainer container, string name, string owner, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
             : base(container, name, owner, connectionSupport, serverInformation)

@@ -14,7 +14,7 @@ namespace Devart.SytaTor.LanguageService.Lexer
   }
 
   /// <summary>The tokens of a whole text, read one after another.</summary>
-  public interface ISqlTokenSource
+  public interface ISqlTokenSource : IEnumerable<IToken>
   {
     /// <summary>Moves to the next token; false at the end.</summary>
     bool NextToken();
@@ -77,6 +77,21 @@ namespace Devart.SytaTor.LanguageService.Lexer
     public string[] TokenNames => PgSqlTokens.TokenNames;
 
     public IToken CurrentToken => current;
+
+    /// <summary>Every token (hidden ones too unless the source skips them).</summary>
+    public IEnumerator<IToken> GetEnumerator()
+    {
+      foreach (SqlToken token in Tokens)
+      {
+        if (!skipHidden || token.Channel != TokenChannels.Hidden)
+          yield return token;
+      }
+    }
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+    {
+      return GetEnumerator();
+    }
 
     bool ISqlTokenSource.NextToken()
     {

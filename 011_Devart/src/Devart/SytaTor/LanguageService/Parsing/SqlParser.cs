@@ -347,8 +347,8 @@ namespace Devart.SytaTor.LanguageService
     /// <summary>
     /// Parses the whole input from the given rule; the errors and the tree are kept. PostgreSQL
     /// lets most key words stand as names (a column "name", a schema "public", a function "now").
-    /// When the first error falls on such a key word, it is taken for a name and the text is
-    /// parsed again.
+    /// When errors fall on such key words, they are taken for names and the text is parsed again
+    /// (a statement's error is the first of that statement, so each round settles one per statement).
     /// </summary>
     public void Parse(StartParseRule startRule)
     {
@@ -365,10 +365,17 @@ namespace Devart.SytaTor.LanguageService
         root.StopToken = input.Count - 1;
         if (errors.Count == 0 || attempt >= MaxNameRetries)
           break;
-        IToken token = errors[0].Token;
-        if (token == null || token.Type == EOF || token.Type == Identifier || !syntaxSchema.IsIdentifier(token.Type, true))
+        bool retyped = false;
+        foreach (SyntaxError error in errors)
+        {
+          IToken token = error.Token;
+          if (token == null || token.Type == EOF || token.Type == Identifier || !syntaxSchema.IsIdentifier(token.Type, true))
+            continue;
+          token.Type = Identifier;
+          retyped = true;
+        }
+        if (!retyped)
           break;
-        token.Type = Identifier;
       }
     }
 

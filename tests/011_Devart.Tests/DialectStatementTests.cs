@@ -1,0 +1,32 @@
+using System.Linq;
+using Devart.SytaTor;
+using Devart.SytaTor.LanguageService;
+using Devart.SytaTor.LanguageService.Lexer;
+using Devart.SytaTor.LanguageService.PgSql;
+using Xunit;
+namespace Devart.Tests.Parsers
+{
+  public class DialectStatementTests
+  {
+    static void Check<T>(string sql) where T : SqlParser
+    {
+      var p = (T)System.Activator.CreateInstance(typeof(T), new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      p.Parse(StartParseRule.ParseScript);
+      Assert.True(p.Errors.Count == 0, sql + " => " + string.Join(" | ", p.Errors));
+    }
+    [Theory]
+    [InlineData("BEGIN\n FOR r IN SELECT * FROM t LOOP\n  RAISE NOTICE 'x %', r.id;\n END LOOP;\nEND")]
+    [InlineData("DECLARE\n n integer;\nBEGIN\n SELECT count(*) INTO n FROM t;\n IF n = 0 THEN RETURN; END IF;\nEXCEPTION WHEN others THEN\n RAISE;\nEND")]
+    [InlineData("BEGIN\n WHILE true LOOP\n  EXIT;\n END LOOP;\n PERFORM f(1);\n EXECUTE 'SELECT 1';\n RETURN QUERY SELECT 1;\nEND")]
+    public void PlPgSqlBodiesParseWithoutErrors(string sql) { Check<PlPgSqlParser>(sql); }
+
+    [Theory]
+    [InlineData("SELECT a, b FROM t WHERE a > 1 ORDER BY a LIMIT 5")]
+    [InlineData("CREATE TABLE t (id integer ENCODE az64, v varchar(10) ENCODE zstd) DISTSTYLE EVEN")]
+    [InlineData("COPY t FROM 's3://b/k' IAM_ROLE 'arn' CSV")]
+    [InlineData("VACUUM t")]
+    [InlineData("CREATE VIEW v AS SELECT 1 WITH NO SCHEMA BINDING")]
+    public void RedshiftStatementsParseWithoutErrors(string sql) { Check<RedShiftSqlParser>(sql); }
+
+  }
+}

@@ -28,5 +28,9 @@ namespace Devart.Tests.Parsers
     [InlineData("CREATE VIEW v AS SELECT 1 WITH NO SCHEMA BINDING")]
     public void RedshiftStatementsParseWithoutErrors(string sql) { Check<RedShiftSqlParser>(sql); }
 
+    [Theory]
+    [InlineData("BEGIN\n UPDATE t SET a = 1;\n RETURN;\nEND;")]
+    [InlineData("DECLARE\n n integer;\nBEGIN\n n := 2;\n IF n > 0 THEN RAISE INFO 'rows %', n; END IF;\nEND;")]
+    public void RedshiftPlBodiesParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
   }
 }

@@ -42,6 +42,9 @@ namespace Devart.SytaTor.PostgreSql
                 var ids = objects.OfType<IDbObject>().Select(o => o.ObjectId.ToString(CultureInfo.InvariantCulture)).ToArray();
                 if (ids.Length > 0)
                     return " AND " + oidColumn + " IN (" + string.Join(", ", ids) + ")";
+                var names = objects.OfType<string>().Select(Literal).ToArray();
+                if (names.Length > 0)
+                    return " AND " + nameColumn + " IN (" + string.Join(", ", names) + ")";
             }
             return string.Empty;
         }
@@ -130,12 +133,130 @@ namespace Devart.SytaTor.PostgreSql
         }
 
         /// <summary>
+        /// Columns of the given views (materialized views with <paramref name="materialized"/>),
+        /// in the table columns' row format.
+        /// </summary>
+        public static string GetViewColumnsQuery(IServerInformation serverInformation, bool materialized, object[] criteria)
+        {
+            return GetColumnsQuery(serverInformation, " AND c.relkind = " + (materialized ? "'m'" : "'v'") + ObjectFilter(criteria, "a.attrelid", "c.relname"));
+        }
+
+        /// <summary>
         /// Columns of the relation with id <paramref name="classId"/> (the relation of a composite
         /// type).
         /// </summary>
         public static string GetTableColumnsQuery(IServerInformation serverInformation, long classId)
         {
             return GetColumnsQuery(serverInformation, " AND a.attrelid = " + classId.ToString(CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// Constraints of the given tables (or of a domain, <paramref name="objectType"/>
+        /// "Domain"): oid, conname, conrelid, contype, definition text, comment, deferrable and
+        /// deferred flags, own column numbers (conkey), the referenced table and schema, match
+        /// type, referenced column numbers (confkey) and names (colfNames, one per line in
+        /// confkey order), the owner's relkind. Ordered by owner and name.
+        /// </summary>
+        public static string GetConstraintsQuery(IServerInformation serverInformation, string objectType, object[] criteria)
+        {
+            bool domain = objectType == "Domain";
+            string owner = domain ? "k.contypid" : "k.conrelid";
+            return "SELECT\r\n  k.oid::integer AS oid,\r\n  k.conname,\r\n  " + owner + "::bigint AS conrelid,\r\n  k.contype,\r\n"
+                + "  pg_get_constraintdef(k.oid) AS text,\r\n  pd.description,\r\n  k.condeferrable,\r\n  k.condeferred,\r\n  k.conkey,\r\n"
+                + "  rt.relname AS reference_table_name,\r\n  rn.nspname AS reference_schema_name,\r\n  k.confmatchtype::text AS confmatchtype,\r\n  k.confkey,\r\n"
+                + "  (SELECT string_agg(ra.attname, E'\\n' ORDER BY f.ord) FROM unnest(k.confkey) WITH ORDINALITY AS f(attnum, ord)\r\n"
+                + "     JOIN pg_attribute ra ON ra.attrelid = k.confrelid AND ra.attnum = f.attnum) AS \"colfNames\",\r\n"
+                + "  c.relkind\r\n"
+                + "FROM pg_constraint k\r\n  LEFT JOIN pg_class c ON c.oid = k.conrelid\r\n"
+                + "  LEFT JOIN pg_class rt ON rt.oid = k.confrelid\r\n  LEFT JOIN pg_namespace rn ON rn.oid = rt.relnamespace\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = k.oid AND pd.objsubid = 0\r\n"
+                + "WHERE k.contype IN ('c', 'f', 'p', 'u')" + ObjectFilter(criteria, owner, domain ? "k.contypid::regtype::text" : "c.relname")
+                + "\r\nORDER BY " + owner + ", k.conname";
+        }
+
+        /// <summary>
+        /// Routines of a group ("Function", "Procedure" or "TriggerFunction"), of one schema when
+        /// given: id, proc_name, schema_name, is_table (returns a set), comment, pronargs, num
+        /// (routines of the same name in the schema), lanname, prosecdef, prosrc, proconfig,
+        /// provolatile, proisstrict, ret_type, proacl, is_string_body (a body given as text,
+        /// not as SQL-standard BEGIN ATOMIC), is_current_user, user_name. Aggregates and window
+        /// functions are left out.
+        /// </summary>
+        public static string GetRoutinesQuery(IServerInformation serverInformation, string groupName, string schema)
+        {
+            return BuildRoutinesQuery(serverInformation, groupName, SchemaFilter(schema, "n.nspname"));
+        }
+
+        /// <summary>
+        /// The routine <paramref name="routine"/> in the row format of
+        /// <see cref="GetRoutinesQuery(IServerInformation, string, string)"/>.
+        /// </summary>
+        public static string GetRoutineByNameQuery(IServerInformation serverInformation, IDbObject routine, string groupName)
+        {
+            return BuildRoutinesQuery(serverInformation, groupName, ObjectFilter(new object[] { routine }, "p.oid", "p.proname"));
+        }
+
+        private static string BuildRoutinesQuery(IServerInformation serverInformation, string groupName, string filter)
+        {
+            int version = Version(serverInformation);
+            string kind = version >= 11000000 ? "p.prokind" : "CASE WHEN p.proisagg THEN 'a' WHEN p.proiswindow THEN 'w' ELSE 'f' END";
+            string groupFilter;
+            switch (groupName)
+            {
+                case "Procedure":
+                    groupFilter = kind + " = 'p'";
+                    break;
+                case "TriggerFunction":
+                    groupFilter = kind + " = 'f' AND p.prorettype = 'trigger'::regtype";
+                    break;
+                default:
+                    groupFilter = kind + " = 'f' AND p.prorettype <> 'trigger'::regtype";
+                    break;
+            }
+            return "SELECT\r\n  p.oid::integer AS id,\r\n  p.proname AS proc_name,\r\n  n.nspname AS schema_name,\r\n  p.proretset AS is_table,\r\n"
+                + "  pd.description AS comment,\r\n  p.pronargs,\r\n  (count(*) OVER (PARTITION BY p.pronamespace, p.proname))::smallint AS num,\r\n"
+                + "  l.lanname,\r\n  p.prosecdef,\r\n  p.prosrc,\r\n  p.proconfig::text AS proconfig,\r\n  p.provolatile::text AS provolatile,\r\n  p.proisstrict,\r\n"
+                + "  pg_get_function_result(p.oid) AS ret_type,\r\n  p.proacl::text AS proacl,\r\n"
+                + "  " + (version >= 14000000 ? "p.prosqlbody IS NULL" : "true") + " AS is_string_body,\r\n"
+                + "  u.usename = CURRENT_USER AS is_current_user,\r\n  u.usename AS user_name\r\n"
+                + "FROM pg_proc p\r\n  JOIN pg_namespace n ON n.oid = p.pronamespace\r\n  JOIN pg_language l ON l.oid = p.prolang\r\n"
+                + "  LEFT JOIN pg_user u ON u.usesysid = p.proowner\r\n  LEFT JOIN pg_description pd ON pd.objoid = p.oid AND pd.objsubid = 0\r\n"
+                + "WHERE " + groupFilter + filter + "\r\nORDER BY n.nspname, p.proname";
+        }
+
+        /// <summary>
+        /// Materialized views: id, view_name, schema_name, comment, spcname (tablespace),
+        /// ispopulated, definition, relacl; on Redshift also is_backup and reldiststyle.
+        /// </summary>
+        public static string GetMaterializedViewsQuery(IServerInformation serverInformation, string schema, object criteria)
+        {
+            bool redshift = IsRedshift(serverInformation);
+            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS view_name,\r\n  n.nspname AS schema_name,\r\n  pd.description AS comment,\r\n"
+                + "  t.spcname,\r\n  " + (redshift ? "true" : "c.relispopulated") + " AS ispopulated,\r\n  pg_get_viewdef(c.oid) AS definition,\r\n  c.relacl::text AS relacl"
+                + (redshift ? ",\r\n  true AS is_backup,\r\n  c.reldiststyle::integer AS reldiststyle" : string.Empty) + "\r\n"
+                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_tablespace t ON t.oid = c.reltablespace\r\n"
+                + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
+                + "WHERE c.relkind = 'm'" + SchemaFilter(schema, "n.nspname") + ObjectFilter(criteria, "c.oid", "c.relname") + "\r\nORDER BY c.relname";
+        }
+
+        /// <summary>
+        /// Arguments of the routine <paramref name="routineId"/>, one row each in order: proc_id,
+        /// arg_name (empty when unnamed), arg_AllType (type among all arguments, null when the
+        /// routine has only input arguments), arg_type, arg_mode (i, o, b, v or t as
+        /// proargmodes has them), default_values (the defaults of the trailing input
+        /// arguments). With <paramref name="tableColumns"/> only the RETURNS TABLE columns (mode
+        /// t), otherwise all but those. <paramref name="parametersNumber"/> is the routine's count
+        /// of input arguments; the rows come from the catalog either way.
+        /// </summary>
+        public static string GetParametersQuery(IServerInformation serverInformation, long routineId, int parametersNumber, bool tableColumns)
+        {
+            return "SELECT\r\n  p.oid::integer AS proc_id,\r\n  a.ord::integer AS arg_position,\r\n  COALESCE(p.proargnames[a.ord], '') AS arg_name,\r\n"
+                + "  CASE WHEN p.proallargtypes IS NULL THEN NULL ELSE format_type(a.typ, NULL) END AS \"arg_AllType\",\r\n"
+                + "  format_type(a.typ, NULL) AS arg_type,\r\n  COALESCE(p.proargmodes[a.ord], 'i')::text AS arg_mode,\r\n"
+                + "  pg_get_expr(p.proargdefaults, 0) AS default_values\r\n"
+                + "FROM pg_proc p,\r\n  unnest(COALESCE(p.proallargtypes, p.proargtypes::oid[])) WITH ORDINALITY AS a(typ, ord)\r\n"
+                + "WHERE p.oid = " + routineId.ToString(CultureInfo.InvariantCulture)
+                + " AND COALESCE(p.proargmodes[a.ord], 'i') " + (tableColumns ? "=" : "<>") + " 't'\r\nORDER BY a.ord";
         }
 
         private static string GetColumnsQuery(IServerInformation serverInformation, string filter)

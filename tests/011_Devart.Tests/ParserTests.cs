@@ -31,7 +31,8 @@ namespace Devart.Tests.Parsers
       Assert.Equal(4, parser.Root.Children.Count);
       string[] first = parser.Root.Children.Select(n => parser.TokenAt(n.StartToken).Text).ToArray();
       Assert.Equal(new[] { "SELECT", "INSERT", "CREATE", "CREATE" }, first);
-      Assert.Equal("t3", parser.Root.Children[2].Name);
+      Assert.Equal("CREATE", parser.Root.Children[2].Name);
+      Assert.Equal("t3", parser.Root.Children[2].ObjectName);
     }
 
     [Fact]

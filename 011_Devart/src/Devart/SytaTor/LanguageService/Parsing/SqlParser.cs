@@ -877,11 +877,29 @@ namespace Devart.SytaTor.LanguageService
       return opened ? node : null;
     }
 
+    /// <summary>Opens the node of a DDL statement, named by its action (CREATE, ALTER…).</summary>
     protected bool CreateDdlNode(DdlAction action)
     {
       bool created = CreateNode(ParseNodeKinds.Ddl, false, VisibilityState.Default);
       if (created)
+      {
         current.DdlAction = action;
+        switch (action)
+        {
+          case DdlAction.Create:
+          case DdlAction.CreateAlter:
+          case DdlAction.CreateAlterDrop:
+            current.Name = "CREATE";
+            break;
+          case DdlAction.Alter:
+          case DdlAction.AlterView:
+            current.Name = "ALTER";
+            break;
+          default:
+            current.Name = action.ToString().ToUpperInvariant();
+            break;
+        }
+      }
       return created;
     }
 
@@ -896,6 +914,12 @@ namespace Devart.SytaTor.LanguageService
     #endregion
 
     #region Actions (declarations, code contexts, node data)
+
+    /// <summary>Node data: the object a statement defines (name, declaration type, DDL action).</summary>
+    protected const uint NodeObjectAction = 0x70009;
+
+    /// <summary>Node data: the label of a node (an embedded code block's language).</summary>
+    protected const uint NodeLabelAction = 0x7000B;
 
     protected const uint AddDeclaration = 0x40030;
     protected const uint FromItem = 0x40030;
@@ -973,10 +997,18 @@ namespace Devart.SytaTor.LanguageService
             return declaration;
           }
         case 7:
-          if (current != root)
-            current.Actions.Add(new NodeAction(action, args));
-          if (current != root && args.Length > 0 && args[0] is string text && current.Name == null)
-            current.Name = text;
+          if (current == root)
+            return null;
+          current.Actions.Add(new NodeAction(action, args));
+          if (action == NodeObjectAction)
+          {
+            // the object the statement defines: its name and kind
+            current.ObjectName = args.OfType<string>().FirstOrDefault() ?? current.ObjectName;
+            if (args.OfType<DeclarationType>().Any())
+              current.ObjectType = args.OfType<DeclarationType>().First();
+          }
+          else if (action == NodeLabelAction && args.Length > 0 && args[0] is string label)
+            current.Name = label;
           return null;
         default:
           if (current != root)

@@ -70,7 +70,13 @@ namespace Devart.SytaTor.LanguageService
 
     public List<IDeclaration> Declarations { get; } = new List<IDeclaration>();
 
+    /// <summary>The statement's action for DDL nodes (CREATE, ALTER…), or a label.</summary>
     public string Name { get; set; }
+
+    /// <summary>The name of the object the statement defines, when it defines one.</summary>
+    public string ObjectName { get; set; }
+
+    public DeclarationType ObjectType { get; set; }
 
     public VisibilityState Visibility { get; set; }
 
@@ -96,7 +102,7 @@ namespace Devart.SytaTor.LanguageService
       }
     }
 
-    public override string ToString() => $"{Kind} {Name} [{StartToken}..{StopToken}]";
+    public override string ToString() => $"{Kind} {Name} {ObjectName} [{StartToken}..{StopToken}]";
   }
 
   /// <summary>An action a rule ran on the node it is in (Do with a node or scope code).</summary>

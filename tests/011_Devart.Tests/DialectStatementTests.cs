@@ -18,6 +18,7 @@ namespace Devart.Tests.Parsers
     [InlineData("BEGIN\n FOR r IN SELECT * FROM t LOOP\n  RAISE NOTICE 'x %', r.id;\n END LOOP;\nEND")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n SELECT count(*) INTO n FROM t;\n IF n = 0 THEN RETURN; END IF;\nEXCEPTION WHEN others THEN\n RAISE;\nEND")]
     [InlineData("BEGIN\n WHILE true LOOP\n  EXIT;\n END LOOP;\n PERFORM f(1);\n EXECUTE 'SELECT 1';\n RETURN QUERY SELECT 1;\nEND")]
+    [InlineData("<<lbl>>\nDECLARE\n v text := 'a';\nBEGIN\n v := upper(v);\n UPDATE t SET a = v WHERE id = 1;\nEND lbl")]
     public void PlPgSqlBodiesParseWithoutErrors(string sql) { Check<PlPgSqlParser>(sql); }
 
     [Theory]

@@ -353,8 +353,15 @@ namespace Devart.SytaTor.LanguageService
     public void Parse(StartParseRule startRule)
     {
       Action rule = GetParseRule(startRule);
+      // a parse retypes tokens (labels, declared names…): each try starts from the lexer's types
+      int[] lexedTypes = new int[input.Count];
+      for (int i = 0; i < lexedTypes.Length; i++)
+        lexedTypes[i] = input.Get(i).Type;
+      HashSet<int> names = new HashSet<int>();
       for (int attempt = 0; ; attempt++)
       {
+        for (int i = 0; i < lexedTypes.Length; i++)
+          input.Get(i).Type = names.Contains(i) ? Identifier : lexedTypes[i];
         ResetParse();
         Initialize();
         rule();
@@ -369,10 +376,12 @@ namespace Devart.SytaTor.LanguageService
         foreach (SyntaxError error in errors)
         {
           IToken token = error.Token;
-          if (token == null || token.Type == EOF || token.Type == Identifier || !syntaxSchema.IsIdentifier(token.Type, true))
+          if (token == null || token.TokenIndex < 0 || token.TokenIndex >= lexedTypes.Length || input.Get(token.TokenIndex) != token)
             continue;
-          token.Type = Identifier;
-          retyped = true;
+          int lexed = lexedTypes[token.TokenIndex];
+          if (lexed == Identifier || !syntaxSchema.IsIdentifier(lexed, true))
+            continue;
+          retyped |= names.Add(token.TokenIndex);
         }
         if (!retyped)
           break;

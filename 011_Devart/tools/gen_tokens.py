@@ -15,8 +15,8 @@ SYMBOLS = {
  'RPAREN': 'RightParenthesis', 'RIGHT_PAREN': 'RightParenthesis', 'PARENT_CLOSE': 'RightParenthesis',
  'RightPar': 'RightParenthesis', 'CLOSE_PAREN': 'RightParenthesis', 'R_PAREN': 'RightParenthesis',
  'DOT': 'Dot', 'PERIOD_CHAR': 'PercentSign', 'ASTERISK': 'Asterisk', 'EQ': 'Equal', 'PERCENT_CHAR': 'Array',
- 'BRACKET_IN_CHAR': 'LeftSquareBracket', 'L_BRAK': 'LeftSquareBracket', 'OPEN_BRACKET': 'LeftSquareBracket',
- 'R_BRAK': 'RightSquareBracket', 'CLOSE_BRACKET': 'RightSquareBracket', 'SEMI': None, 'COLON': 'Colon',
+ 'BRACKET_IN_CHAR': 'LeftSquareBracket', 'L_BRAK': 'LeftParenthesis', 'OPEN_BRACKET': 'LeftSquareBracket',
+ 'R_BRAK': 'RightParenthesis', 'CLOSE_BRACKET': 'RightSquareBracket', 'SEMI': None, 'COLON': 'Colon',
  'KW_CUME': 'Cume_dist', 'Comma': 'Comma', 'S_CLOSE_BRACKET': 'RightSquareBracket', 'S_OPEN_BRACKET': 'LeftSquareBracket', 'S_EQUALS': 'Equal', 'S_COMMA': 'Comma',
 }
 GENERIC = {'DOLLAR': 'Delimiter', 'SEMI': 'StatementDelimiter', 'IDENTIFIER': 'Identifier', 'METAIDENTIFIER': 'Identifier',

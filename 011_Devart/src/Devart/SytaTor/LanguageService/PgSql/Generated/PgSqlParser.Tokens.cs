@@ -131,7 +131,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int LOCALTIME = PgSqlTokens.Localtime;
     public const int LOCALTIMESTAMP = PgSqlTokens.Localtimestamp;
     public const int LPAREN = PgSqlTokens.LeftParenthesis;
-    public const int L_BRAK = PgSqlTokens.LeftSquareBracket;
+    public const int L_BRAK = PgSqlTokens.LeftParenthesis;
     public const int LeftPar = PgSqlTokens.LeftParenthesis;
     public const int MATERIALIZED = PgSqlTokens.Materialized;
     public const int MAXVALUE = PgSqlTokens.Maxvalue;
@@ -174,7 +174,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int ROWS = PgSqlTokens.Rows;
     public const int RPAREN = PgSqlTokens.RightParenthesis;
     public const int RULE = PgSqlTokens.Rule;
-    public const int R_BRAK = PgSqlTokens.RightSquareBracket;
+    public const int R_BRAK = PgSqlTokens.RightParenthesis;
     public const int RightPar = PgSqlTokens.RightParenthesis;
     public const int SCHEMA = PgSqlTokens.Schema;
     public const int SECURITY_BARRIER = PgSqlTokens.Security_barrier;

@@ -19,6 +19,13 @@ namespace Devart.Tests.Parsers
     [InlineData("DECLARE\n n integer;\nBEGIN\n SELECT count(*) INTO n FROM t;\n IF n = 0 THEN RETURN; END IF;\nEXCEPTION WHEN others THEN\n RAISE;\nEND")]
     [InlineData("BEGIN\n WHILE true LOOP\n  EXIT;\n END LOOP;\n PERFORM f(1);\n EXECUTE 'SELECT 1';\n RETURN QUERY SELECT 1;\nEND")]
     [InlineData("<<lbl>>\nDECLARE\n v text := 'a';\nBEGIN\n v := upper(v);\n UPDATE t SET a = v WHERE id = 1;\nEND lbl")]
+    [InlineData("BEGIN\n FOREACH x IN ARRAY arr LOOP\n  CONTINUE WHEN x = 0;\n END LOOP;\nEND")]
+    [InlineData("BEGIN\n CASE x WHEN 1 THEN y := 2; ELSE y := 3; END CASE;\nEND")]
+    [InlineData("DECLARE\n c CURSOR FOR SELECT 1;\n r record;\nBEGIN\n OPEN c;\n FETCH c INTO r;\n CLOSE c;\nEND")]
+    [InlineData("BEGIN\n INSERT INTO t VALUES (1) RETURNING id INTO v;\n GET DIAGNOSTICS n = ROW_COUNT;\n RETURN NEXT v;\nEND")]
+    [InlineData("BEGIN\n FOR i IN 1..10 LOOP\n  RAISE EXCEPTION 'bad %', i USING ERRCODE = '22000';\n END LOOP;\nEND")]
+    [InlineData("DECLARE\n t_row t%ROWTYPE;\n v t.a%TYPE;\nBEGIN\n NULL;\nEND")]
+    
     public void PlPgSqlBodiesParseWithoutErrors(string sql) { Check<PlPgSqlParser>(sql); }
 
     [Theory]
@@ -27,6 +34,10 @@ namespace Devart.Tests.Parsers
     [InlineData("COPY t FROM 's3://b/k' IAM_ROLE 'arn' CSV")]
     [InlineData("VACUUM t")]
     [InlineData("CREATE VIEW v AS SELECT 1 WITH NO SCHEMA BINDING")]
+    [InlineData("SELECT listagg(a, ',') WITHIN GROUP (ORDER BY a) FROM t")]
+    [InlineData("CREATE TABLE t2 (LIKE t)")]
+    [InlineData("CREATE TABLE t3 AS SELECT * FROM t")]
+    [InlineData("ANALYZE t")]
     public void RedshiftStatementsParseWithoutErrors(string sql) { Check<RedShiftSqlParser>(sql); }
 
     [Theory]

@@ -86,6 +86,20 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void ParseForTheCaretOffersTheKeywordsThatMayComeThere()
+    {
+      string sql = "SELECT a FROM t ";
+      PgSqlParser parser = new PgSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      parser.Options = new ParseOptions { Request = ParseRequest.CaretNavigation, Caret = new System.Drawing.Point(sql.Length, 1) };
+      parser.Parse(StartParseRule.ParseScript);
+
+      Assert.Contains(PgSqlTokens.Where, parser.ExpectedTokens);
+      Assert.Contains(PgSqlTokens.Join, parser.ExpectedTokens);
+      Assert.Contains(PgSqlTokens.Order, parser.ExpectedTokens);
+      Assert.DoesNotContain(PgSqlTokens.Into, parser.ExpectedTokens);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

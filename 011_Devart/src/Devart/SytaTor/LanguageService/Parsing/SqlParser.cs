@@ -403,6 +403,8 @@ namespace Devart.SytaTor.LanguageService
       trackEnd = -1;
       variables.Clear();
       nodeOpened.Clear();
+      // the tables of allowed tokens are handed on only when a parse is for the caret
+      suppressEmanateTokens = parseOptions.Request != ParseRequest.CaretNavigation;
       root = new ParseNode(0, null);
       current = root;
       state.failed = false;

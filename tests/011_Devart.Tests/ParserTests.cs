@@ -100,6 +100,13 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void ParserIdsOfTheServerNameTheParsers()
+    {
+      Assert.Equal(new System.Guid(Devart.SytaTor.Constants.PgSqlParserId), typeof(PgSqlParser).GUID);
+      Assert.Equal(new System.Guid(Devart.SytaTor.Constants.RedShiftParserId), typeof(RedShiftSqlParser).GUID);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

@@ -3,8 +3,10 @@ using System;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
   /// <summary>
-  /// Rules the RedShiftSqlParser slices call and none defines, written from their callers.
+  /// Rules the RedShiftSqlParser slices call and none defines, written from their callers. The
+  /// parser carries the id a Redshift server's "ParserID" names.
   /// </summary>
+  [System.Runtime.InteropServices.Guid(Devart.SytaTor.Constants.RedShiftParserId)]
   public partial class RedShiftSqlParser
   {
     /// <summary>A parenthesised FROM item that is not a join of table references: a subquery.</summary>

@@ -33,6 +33,15 @@ namespace Devart.SytaTor.LanguageService
   /// <summary>What a parse is for, and where the caret is when it is for completion.</summary>
   public class ParseOptions
   {
+    public ParseOptions()
+    {
+    }
+
+    public ParseOptions(ParseRequest request)
+    {
+      Request = request;
+    }
+
     public ParseRequest Request { get; set; } = ParseRequest.FullParse;
 
     /// <summary>X = zero-based column, Y = one-based line.</summary>

@@ -1,4 +1,3 @@
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.Snapshot;
 using Devart.Shell;

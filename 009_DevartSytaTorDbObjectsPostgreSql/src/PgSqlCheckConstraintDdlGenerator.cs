@@ -4,16 +4,12 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using Devart.Shell;
-using Devart.Compatibility;
 using Devart.Common;
 using Devart.ComponentModel;
 using Devart.SytaTor;
-using Devart.SytaTor.DdlGenerate;
 using Devart.SytaTor.Utils;
 using Devart.SytaTor.Data;
-using Devart.SytaTor.Utils.Compatibility;
 using Devart.SytaTor.PostgreSql;
-using Devart.SytaTor.PostgreSql.Data;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {

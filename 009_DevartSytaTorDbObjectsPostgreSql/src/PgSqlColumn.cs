@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using Devart.SytaTor.Compare;
 using Devart.Shell;
-using Devart.Shell.LanguageService;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjectControllers;
 using Devart.SytaTor.DbObjects.DependencyProcessing;
@@ -13,8 +12,6 @@ using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.Lexer;
 using Devart.SytaTor.PostgreSql;
-using Devart.SytaTor.PostgreSql.Schema;
-using Devart.SytaTor.Resources.PostgreSql;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {

@@ -6,11 +6,9 @@ using System.Text;
 using Devart.Shell;
 using Devart.Common;
 using Devart.SytaTor;
-using Devart.SytaTor.DdlGenerate;
 using Devart.SytaTor.Utils;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.PostgreSql;
-using Devart.SytaTor.PostgreSql.Data;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Devart.SytaTor;
-using Devart.SytaTor.DbObjects.Differences;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 

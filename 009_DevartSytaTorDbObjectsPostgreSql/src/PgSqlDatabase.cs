@@ -12,10 +12,6 @@ using Devart.SytaTor;
 using Devart.SytaTor.DbObjects.PostgreSql.Security;
 using Devart.SytaTor.Interfaces;
 using Devart.SytaTor.PostgreSql;
-using Devart.SytaTor.PostgreSql.Schema;
-using Devart.SytaTor.PostgreSql.Security;
-using Devart.SytaTor.Resources.PostgreSql;
-using Devart.SytaTor.Resources;
 
 
 namespace Devart.SytaTor.DbObjects.PostgreSql

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Text;
+using Devart.Shell;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {

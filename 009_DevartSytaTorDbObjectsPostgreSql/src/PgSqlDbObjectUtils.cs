@@ -15,7 +15,6 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using Devart.SytaTor.DbObjectControllers;
     using Devart.SytaTor.DbObjectModels.PostgreSql;
     using Devart.SytaTor.Interfaces;
-    using Devart.SytaTor.Resources.PostgreSql;
     using Devart.Shell;
 
     /// <summary>

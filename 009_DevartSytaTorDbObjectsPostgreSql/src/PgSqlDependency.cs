@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using Devart.SytaTor.Data;
-using Devart.SytaTor.Repository.Obsolete;
 using Devart.SytaTor.DbObjects.PostgreSql.Dependencies;
 using Devart.Shell;
 using Devart.SytaTor.PostgreSql;

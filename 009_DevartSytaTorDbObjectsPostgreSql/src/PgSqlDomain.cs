@@ -11,21 +11,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using Devart.ComponentModel;
     using Devart.Shell;
     using Devart.Shell.Core;
-    using Devart.Shell.Integration.StaticResources;
 
-    using SytaTor.Gui.DbObjectControllers.SchemaBrowser.ContextMenu;
-    using SytaTor.Gui.DbObjectControllers.SchemaBrowser.Treeview;
-    using Devart.SytaTor.Common.PostgreSql;
-    using Devart.SytaTor.Common.PostgreSql.ObjectEditors.DataTypes;
     using Devart.SytaTor.Data;
-    using Devart.SytaTor.Data.Interfaces;
-    using Devart.SytaTor.DbObjects.PostgreSql.ObjectEditors;
-    using Devart.SytaTor.Gui;
-    using Devart.SytaTor.Gui.Interfaces;
-    using Devart.SytaTor.Gui.Options;
     using Devart.SytaTor.PostgreSql;
-    using Devart.SytaTor.PostgreSql.MetaData.MetadataCache;
-    using Devart.SytaTor.PostgreSql.Properties;
 
     /// <summary>
     /// A domain is exposed through IDbTable so its check constraints load like a table's children;

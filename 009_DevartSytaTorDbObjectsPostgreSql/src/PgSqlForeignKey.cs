@@ -8,8 +8,6 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using System.Linq;
 
     using Devart.Common;
-    using Devart.Common.Compare;
-    using Devart.Common.Descriptors;
     using Devart.SytaTor.Compare;
     using Devart.SytaTor.LanguageService;
     using Devart.SytaTor.LanguageService.Lexer;

@@ -1,5 +1,4 @@
 using Devart.SytaTor;
-using Devart.SytaTor.DdlGenerate;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 using System;

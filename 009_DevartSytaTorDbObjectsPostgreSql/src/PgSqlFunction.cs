@@ -20,9 +20,6 @@ using Devart.SytaTor.Security;
 using Devart.SytaTor.Security.PostgreSql;
 using Devart.SytaTor.Utils;
 using Devart.Shell;
-using Devart.Shell.IoC;
-using Devart.Shell.LanguageService;
-using Devart.Shell.Utils;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {

@@ -6,13 +6,10 @@ using System.Data;
 using System.Linq;
 
 using Devart.Common;
-using Devart.Common.Compare;
-using Devart.Common.Descriptors;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
-using Devart.Shell.Comparison;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {

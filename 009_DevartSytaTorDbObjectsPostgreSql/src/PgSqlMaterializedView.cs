@@ -7,8 +7,6 @@ using System.Threading;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Data;
-using Devart.SytaTor.IntelliSense;
-using Devart.SytaTor.Metadata.IntelliSense;
 using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.Security;
 using Devart.SytaTor.Security.PostgreSql;

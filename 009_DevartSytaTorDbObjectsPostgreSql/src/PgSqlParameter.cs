@@ -7,7 +7,6 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using Devart.Common;
     using Devart.ComponentModel;
     using Devart.SytaTor.PostgreSql;
-    using Devart.SytaTor.PostgreSql.Properties;
     using Devart.Shell;
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Text;
 using Devart.SytaTor;
 using Devart.SytaTor.PostgreSql;
 using Devart.ComponentModel;
-using Devart.SytaTor.DbObjects.Differences;
 using Devart.SytaTor.Compare;
 using Devart.Shell;
 using System.Globalization;

@@ -7,32 +7,17 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     using SchemaType = Devart.SytaTor.DbObjects.SchemaType;
     using System.Linq;
 
-    using Devart.Shell.Lexing;
-    using Devart.Shell.Script;
 
     using Devart.Common;
     using Devart.ComponentModel;
 
-    using Devart.SytaTor.Common.PostgreSql.Options;
 
     using Devart.Shell;
     using Devart.Shell.Core;
-    using Devart.Shell.Integration.StaticResources;
 
-    using SytaTor.Gui.DbObjectControllers.SchemaBrowser.ContextMenu;
-    using SytaTor.Gui.DbObjectControllers.SchemaBrowser.Treeview;
 
-    using Devart.SytaTor.Common.PostgreSql;
-    using Devart.SytaTor.Common.PostgreSql.CodeCompletion;
     using Devart.SytaTor.Compare;
-    using Devart.SytaTor.DbObjects.PostgreSql.ObjectEditors;
-    using Devart.SytaTor.Gui;
-    using Devart.SytaTor.Gui.Interfaces;
-    using Devart.SytaTor.Gui.Options;
     using Devart.SytaTor.PostgreSql;
-    using Devart.SytaTor.PostgreSql.DDLGenerator;
-    using Devart.SytaTor.PostgreSql.MetaData.MetadataCache;
-    using Devart.SytaTor.PostgreSql.Properties;
 
     /// <summary>
     /// Sequence object for schema sync; it drops or creates nothing for sequences that a table

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 
-using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.PostgreSql;
 using Devart.ComponentModel;
 using Devart.SytaTor.Utils;
@@ -9,7 +8,6 @@ using Devart.Shell;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {
-	using Procedure;
 
 	/// <summary>
 	/// PostgreSQL sequence DDL generator.

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Text;
 
 using Devart.ComponentModel;
-using Devart.SytaTor.LanguageService.PostgreSql;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 

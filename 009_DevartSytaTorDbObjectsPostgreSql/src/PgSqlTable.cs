@@ -7,8 +7,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Threading;
 
-using Devart.Common.PostgreSql;
-using Devart.Common.PostgreSql.Metadata;
 using Devart.Data;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
@@ -16,10 +14,8 @@ using Devart.SytaTor.Compare;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.PostgreSql;
-using Devart.SytaTor.PostgreSql.Forms.PropertyGridUITypeEditors;
 using Devart.SytaTor.Security.PostgreSql;
 using Devart.SytaTor.Utils;
-using Devart.SytaTor.Xml;
 using Devart.Shell;
 using Devart.Shell.Common;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Devart.SytaTor.DdlGenerate;
-using Devart.SytaTor.Text;
 using Devart.Shell;
 using Devart.Shell.Common.Utils;
 using Devart.SytaTor.Compare;

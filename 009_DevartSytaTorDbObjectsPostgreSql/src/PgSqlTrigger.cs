@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Threading;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.Data;
 using Devart.Shell;
 using Devart.Shell.Common;

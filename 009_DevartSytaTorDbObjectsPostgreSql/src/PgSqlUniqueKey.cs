@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using Devart.Shell;
 using Devart.SytaTor;
-using Devart.SytaTor.DbObjects.Differences;
 using Devart.SytaTor.PostgreSql;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql

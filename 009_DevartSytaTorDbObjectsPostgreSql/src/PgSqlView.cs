@@ -16,8 +16,6 @@ using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.Security.PostgreSql;
 using Devart.SytaTor.Utils;
 using Devart.Shell;
-using Devart.Shell.LanguageService;
-using QWhale.Syntax;
 
 
 namespace Devart.SytaTor.DbObjects.PostgreSql

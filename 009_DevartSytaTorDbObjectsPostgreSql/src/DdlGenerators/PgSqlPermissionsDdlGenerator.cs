@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 
 using Devart.ComponentModel;
-using Devart.SytaTor.PostgreSql.Security;
 using Devart.SytaTor.Security;
 using Devart.Shell;
 

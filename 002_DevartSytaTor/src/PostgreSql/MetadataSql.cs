@@ -199,20 +199,7 @@ namespace Devart.SytaTor.PostgreSql
         private static string BuildRoutinesQuery(IServerInformation serverInformation, string groupName, string filter)
         {
             int version = Version(serverInformation);
-            string kind = version >= 11000000 ? "p.prokind" : "CASE WHEN p.proisagg THEN 'a' WHEN p.proiswindow THEN 'w' ELSE 'f' END";
-            string groupFilter;
-            switch (groupName)
-            {
-                case "Procedure":
-                    groupFilter = kind + " = 'p'";
-                    break;
-                case "TriggerFunction":
-                    groupFilter = kind + " = 'f' AND p.prorettype = 'trigger'::regtype";
-                    break;
-                default:
-                    groupFilter = kind + " = 'f' AND p.prorettype <> 'trigger'::regtype";
-                    break;
-            }
+            string groupFilter = RoutineGroupFilter(serverInformation, groupName);
             return "SELECT\r\n  p.oid::integer AS id,\r\n  p.proname AS proc_name,\r\n  n.nspname AS schema_name,\r\n  p.proretset AS is_table,\r\n"
                 + "  pd.description AS comment,\r\n  p.pronargs,\r\n  (count(*) OVER (PARTITION BY p.pronamespace, p.proname))::smallint AS num,\r\n"
                 + "  l.lanname,\r\n  p.prosecdef,\r\n  p.prosrc,\r\n  p.proconfig::text AS proconfig,\r\n  p.provolatile::text AS provolatile,\r\n  p.proisstrict,\r\n"
@@ -221,7 +208,135 @@ namespace Devart.SytaTor.PostgreSql
                 + "  u.usename = CURRENT_USER AS is_current_user,\r\n  u.usename AS user_name\r\n"
                 + "FROM pg_proc p\r\n  JOIN pg_namespace n ON n.oid = p.pronamespace\r\n  JOIN pg_language l ON l.oid = p.prolang\r\n"
                 + "  LEFT JOIN pg_user u ON u.usesysid = p.proowner\r\n  LEFT JOIN pg_description pd ON pd.objoid = p.oid AND pd.objsubid = 0\r\n"
-                + "WHERE " + groupFilter + filter + "\r\nORDER BY n.nspname, p.proname";
+                + "WHERE " + groupFilter + filter + "\r\nORDER BY n.nspname, p.proname, p.oid";
+        }
+
+        /// <summary>
+        /// The condition on pg_proc p that keeps the routines of a group ("Procedure",
+        /// "TriggerFunction", anything else meaning plain functions); aggregates and window
+        /// functions never match.
+        /// </summary>
+        private static string RoutineGroupFilter(IServerInformation serverInformation, string groupName)
+        {
+            string kind = Version(serverInformation) >= 11000000 ? "p.prokind" : "CASE WHEN p.proisagg THEN 'a' WHEN p.proiswindow THEN 'w' ELSE 'f' END";
+            switch (groupName)
+            {
+                case "Procedure":
+                    return kind + " = 'p'";
+                case "TriggerFunction":
+                    return kind + " = 'f' AND p.prorettype IN ('trigger'::regtype, 'event_trigger'::regtype)";
+                default:
+                    return kind + " = 'f' AND p.prorettype NOT IN ('trigger'::regtype, 'event_trigger'::regtype)";
+            }
+        }
+
+        private static string ParametersAllQuery(IServerInformation serverInformation, string groupName, bool tableColumns)
+        {
+            return "SELECT\r\n  p.oid::integer AS proc_id,\r\n  a.ord::integer AS arg_position,\r\n  COALESCE(p.proargnames[a.ord], '') AS arg_name,\r\n"
+                + "  CASE WHEN p.proallargtypes IS NULL THEN NULL ELSE format_type(a.typ, NULL) END AS \"arg_AllType\",\r\n"
+                + "  format_type(a.typ, NULL) AS arg_type,\r\n  COALESCE(p.proargmodes[a.ord], 'i')::text AS arg_mode,\r\n"
+                + "  pg_get_expr(p.proargdefaults, 0) AS default_values\r\n"
+                + "FROM pg_proc p\r\n  JOIN pg_namespace n ON n.oid = p.pronamespace,\r\n"
+                + "  unnest(COALESCE(p.proallargtypes, p.proargtypes::oid[])) WITH ORDINALITY AS a(typ, ord)\r\n"
+                + "WHERE " + RoutineGroupFilter(serverInformation, groupName)
+                + " AND COALESCE(p.proargmodes[a.ord], 'i') " + (tableColumns ? "=" : "<>") + " 't'\r\n"
+                + "ORDER BY n.nspname, p.proname, p.oid, a.ord";
+        }
+
+        /// <summary>
+        /// The arguments of every routine of a group, in the row format of
+        /// <see cref="GetParametersQuery"/> (RETURNS TABLE columns left out), ordered as
+        /// <see cref="GetRoutinesQuery"/> orders the routines and then by position.
+        /// </summary>
+        public static string GetParametersAllQuery(IServerInformation serverInformation, string groupName)
+        {
+            return ParametersAllQuery(serverInformation, groupName, false);
+        }
+
+        /// <summary>
+        /// The RETURNS TABLE columns of every routine of a group, rows as
+        /// <see cref="GetParametersAllQuery"/>.
+        /// </summary>
+        public static string GetColumnParametersAllQuery(IServerInformation serverInformation, string groupName)
+        {
+            return ParametersAllQuery(serverInformation, groupName, true);
+        }
+
+        /// <summary>
+        /// The column pairs of every foreign key, one row per pair in key order: the key's oid, the
+        /// own column name, column_name (the referenced column), constraint_name, conrelid (the
+        /// owning table) and attnum (the referenced column's number); ordered by owning table and
+        /// key. On Redshift, which has no unnest WITH ORDINALITY, the referenced column name comes
+        /// second.
+        /// </summary>
+        public static string GetForeignKeysColumnsQuery(IServerInformation serverInformation)
+        {
+            if (IsRedshift(serverInformation))
+                return "SELECT\r\n  k.oid::integer AS oid,\r\n  ra.attname AS column_name,\r\n  oa.attname AS own_column_name,\r\n  k.conname AS constraint_name,\r\n"
+                    + "  k.conrelid::bigint AS conrelid,\r\n  ra.attnum::integer AS attnum\r\n"
+                    + "FROM pg_constraint k\r\n  JOIN generate_series(1, 32) g(i) ON g.i <= array_upper(k.conkey, 1)\r\n"
+                    + "  JOIN pg_attribute oa ON oa.attrelid = k.conrelid AND oa.attnum = k.conkey[g.i]\r\n"
+                    + "  JOIN pg_attribute ra ON ra.attrelid = k.confrelid AND ra.attnum = k.confkey[g.i]\r\n"
+                    + "WHERE k.contype = 'f'\r\nORDER BY k.conrelid, k.conname, g.i";
+            return "SELECT\r\n  k.oid::integer AS oid,\r\n  oa.attname AS own_column_name,\r\n  ra.attname AS column_name,\r\n  k.conname AS constraint_name,\r\n"
+                + "  k.conrelid::bigint AS conrelid,\r\n  ra.attnum::integer AS attnum\r\n"
+                + "FROM pg_constraint k\r\n  CROSS JOIN LATERAL unnest(k.conkey, k.confkey) WITH ORDINALITY AS u(own_attnum, ref_attnum, ord)\r\n"
+                + "  JOIN pg_attribute oa ON oa.attrelid = k.conrelid AND oa.attnum = u.own_attnum\r\n"
+                + "  JOIN pg_attribute ra ON ra.attrelid = k.confrelid AND ra.attnum = u.ref_attnum\r\n"
+                + "WHERE k.contype = 'f'\r\nORDER BY k.conrelid, k.conname, u.ord";
+        }
+
+        /// <summary>
+        /// Roles that can log in: id, user_name, encrypted_password (masked by the server),
+        /// password_expire_time, is_superuser, can_create_db, can_update_catalogs (superusers
+        /// from 9.5, where the separate right went away), can_initiate_replication (9.1 on),
+        /// is_bypass_policy (9.5 on); by name.
+        /// </summary>
+        public static string GetUsersAllQuery(IServerInformation serverInformation)
+        {
+            int version = Version(serverInformation);
+            return "SELECT\r\n  r.oid::bigint AS id,\r\n  r.rolname AS user_name,\r\n  COALESCE(r.rolpassword, '') AS encrypted_password,\r\n"
+                + "  r.rolvaliduntil AS password_expire_time,\r\n  r.rolsuper AS is_superuser,\r\n  r.rolcreatedb AS can_create_db,\r\n"
+                + "  " + (version >= 9050000 ? "r.rolsuper" : "r.rolcatupdate") + " AS can_update_catalogs"
+                + (version >= 9010000 ? ",\r\n  r.rolreplication AS can_initiate_replication" : string.Empty)
+                + (version >= 9050000 ? ",\r\n  r.rolbypassrls AS is_bypass_policy" : string.Empty) + "\r\n"
+                + "FROM pg_roles r\r\nWHERE r.rolcanlogin\r\nORDER BY r.rolname";
+        }
+
+        /// <summary>
+        /// Roles that cannot log in: id, name, roles_list (oids of the roles each is a member of);
+        /// by name.
+        /// </summary>
+        public static string GetRolesAllQuery(IServerInformation serverInformation)
+        {
+            return "SELECT\r\n  r.oid::bigint AS id,\r\n  r.rolname AS name,\r\n"
+                + "  ARRAY(SELECT m.roleid::integer FROM pg_auth_members m WHERE m.member = r.oid ORDER BY m.roleid) AS roles_list\r\n"
+                + "FROM pg_roles r\r\nWHERE NOT r.rolcanlogin\r\nORDER BY r.rolname";
+        }
+
+        /// <summary>
+        /// Privileges granted on tables and views: grantee, privilege_type, object_owner (the
+        /// schema), object_name, is_grantable (YES/NO); rows of one grantee together.
+        /// </summary>
+        public static string GetTablePrivilegesQuery(IServerInformation serverInformation)
+        {
+            return "SELECT\r\n  tp.grantee::text AS grantee,\r\n  tp.privilege_type::text AS privilege_type,\r\n  tp.table_schema::text AS object_owner,\r\n"
+                + "  tp.table_name::text AS object_name,\r\n  tp.is_grantable::text AS is_grantable\r\n"
+                + "FROM information_schema.table_privileges tp\r\n"
+                + "WHERE tp.table_schema NOT IN ('pg_catalog', 'information_schema')\r\n"
+                + "ORDER BY tp.grantee, tp.table_schema, tp.table_name, tp.privilege_type";
+        }
+
+        /// <summary>
+        /// Privileges granted on routines, rows as <see cref="GetTablePrivilegesQuery"/>.
+        /// </summary>
+        public static string GetRoutinesPrivilegesQuery(IServerInformation serverInformation)
+        {
+            return "SELECT\r\n  rp.grantee::text AS grantee,\r\n  rp.privilege_type::text AS privilege_type,\r\n  rp.routine_schema::text AS object_owner,\r\n"
+                + "  rp.routine_name::text AS object_name,\r\n  rp.is_grantable::text AS is_grantable\r\n"
+                + "FROM information_schema.routine_privileges rp\r\n"
+                + "WHERE rp.routine_schema NOT IN ('pg_catalog', 'information_schema')\r\n"
+                + "ORDER BY rp.grantee, rp.routine_schema, rp.routine_name, rp.privilege_type";
         }
 
         /// <summary>

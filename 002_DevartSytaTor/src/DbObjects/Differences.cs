@@ -18,19 +18,29 @@ namespace Devart.SytaTor.Compare
 namespace Devart.SytaTor.DbObjects
 {
     /// <summary>
-    /// How one compared property came out. Several names stand for the same state.
+    /// How one compared property came out. Several names stand for the same state. The states
+    /// are flags: the comparison marks a changed property further as Visible (shown to the
+    /// user), Excluded, or CompatibilityLevelChanged (changed only in what the options make it
+    /// ignore); a change so marked Excluded, Ignored or CompatibilityLevelChanged does not
+    /// count.
     /// </summary>
+    [Flags]
     public enum DifferencePropertyStates
     {
         Equal = 0,
+        Unchanged = Equal,
         Different = 1,
         NotEquals = Different,
         ValueDifference = Different,
         Changed = Different,
+        PropertyChanged = Different,
         Unsupported = 2,
         NotSupported = Unsupported,
-        Ignored = 3,
-        Ignore = Ignored
+        Ignored = 4,
+        Ignore = Ignored,
+        Visible = 8,
+        Excluded = 16,
+        CompatibilityLevelChanged = 32
     }
 
     /// <summary>
@@ -283,7 +293,7 @@ namespace Devart.SytaTor.DbObjects
                     return ComparisonState.New;
                 if ((object)source == null)
                     return ComparisonState.Deleted;
-                return propertyStates.Any(p => p == DifferencePropertyStates.Different) || Details.Count > 0 ? ComparisonState.Different : ComparisonState.Equal;
+                return propertyStates.Any(IsDifferent) || Details.Count > 0 ? ComparisonState.Different : ComparisonState.Equal;
             }
         }
 
@@ -314,6 +324,16 @@ namespace Devart.SytaTor.DbObjects
         public virtual IDbCommonDifference CommonDifference
         {
             get { return null; }
+        }
+
+        /// <summary>
+        /// Whether a property in <paramref name="state"/> counts as different: changed, and not
+        /// marked ignored, excluded or changed only in what the options ignore.
+        /// </summary>
+        private static bool IsDifferent(DifferencePropertyStates state)
+        {
+            return (state & DifferencePropertyStates.Different) != 0
+                && (state & (DifferencePropertyStates.Ignored | DifferencePropertyStates.Excluded | DifferencePropertyStates.CompatibilityLevelChanged)) == 0;
         }
 
         /// <summary>
@@ -357,7 +377,7 @@ namespace Devart.SytaTor.DbObjects
         {
             for (int i = 0; i < propertyStates.Length; i++)
             {
-                if (propertyStates[i] != DifferencePropertyStates.Different)
+                if (!IsDifferent(propertyStates[i]))
                     continue;
                 if (indexes.Contains(i) != input)
                     return true;

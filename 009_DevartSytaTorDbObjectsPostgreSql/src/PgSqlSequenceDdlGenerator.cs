@@ -12,7 +12,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 	/// <summary>
 	/// PostgreSQL sequence DDL generator.
 	/// </summary>
-	public class PgSqlSequenceDdlGenerator
+	public class PgSqlSequenceDdlGenerator : IDdlGenerator
 	{
 		/// <summary>
 		/// Big Integer data type.

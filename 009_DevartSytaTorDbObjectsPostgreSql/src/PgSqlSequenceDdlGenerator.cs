@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 
-using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.PostgreSql;
 using Devart.ComponentModel;
 using Devart.SytaTor.Utils;
@@ -9,12 +8,11 @@ using Devart.Shell;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {
-	using Procedure;
 
 	/// <summary>
 	/// PostgreSQL sequence DDL generator.
 	/// </summary>
-	public class PgSqlSequenceDdlGenerator
+	public class PgSqlSequenceDdlGenerator : IDdlGenerator
 	{
 		/// <summary>
 		/// Big Integer data type.

@@ -1,5 +1,4 @@
-// Devart.Shell types the parsers use and that 016_DevartShell does not have yet (see report):
-// they belong to 016 and move there when it gets them.
+// Positions in a text and the parse interruption raised when the text changes.
 using System;
 using System.Drawing;
 

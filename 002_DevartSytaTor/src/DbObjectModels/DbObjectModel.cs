@@ -257,7 +257,7 @@ namespace Devart.SytaTor.DbObjectModels
     /// </summary>
     public class SourceObjectModel : DbObjectModel, ISourceObject
     {
-        public const byte DefinitionTextProperty = 4;
+        public const byte DefinitionTextProperty = 5;
 
         public SourceObjectModel(IObjectModelName modelName, DbObjectType type, ILocation location)
             : base(modelName, type, location)

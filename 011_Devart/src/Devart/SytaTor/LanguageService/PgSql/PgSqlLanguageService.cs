@@ -25,6 +25,11 @@ namespace Devart.SytaTor.LanguageService.PgSql
         {
         }
 
+        protected override Type DefaultParserType
+        {
+            get { return typeof(PgSqlParser); }
+        }
+
         public override Guid RoutineDebuggerId
         {
             // Routine debugging is not offered for this provider.

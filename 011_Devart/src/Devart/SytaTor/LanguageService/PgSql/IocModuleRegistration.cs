@@ -1,0 +1,22 @@
+using Devart.Shell;
+using Devart.SytaTor.LanguageService.Lexer;
+
+namespace Devart.SytaTor.LanguageService.PgSql
+{
+  /// <summary>
+  /// Registers the PostgreSQL lexer, name converter, source helper and syntax schema the language
+  /// service and the other parts resolve.
+  /// </summary>
+  [IocRegistration]
+  internal class IocModuleRegistration : IIocModuleRegistration
+  {
+    public void Register(IIocContainerBuilder builder)
+    {
+      builder.Register<MultiLineLexer, ITokenSourceProvider>();
+      builder.Register<PgSqlSingleLineLexer, SqlSingleLineLexer>();
+      builder.RegisterSingletone<PgSqlNameConverter, ISchemaObjectNameConverter>();
+      builder.Register<PgSqlSourceHelper, ISourceHelper>();
+      builder.RegisterSingletone<PgSqlSyntaxSchema, SyntaxSchema>();
+    }
+  }
+}

@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Antlr.Runtime;
+using Devart.Shell;
+using Devart.SytaTor.LanguageService.Lexer;
+using Devart.SytaTor.Utils.Profiles;
+
+namespace Devart.SytaTor.LanguageService.StatementExpressions
+{
+  /// <summary>
+  /// Formats SQL: parses the text in formatting mode with the language's parser and writes its
+  /// tokens out again with the line breaks, indents and spaces the grammar's formatting hooks ask
+  /// for under the profile's options. Comments are kept; a text with a syntax error comes back
+  /// as it was.
+  /// </summary>
+  public class SqlGenerator
+  {
+    public SqlGenerator(IIocContainer container)
+    {
+      Container = container;
+    }
+
+    protected IIocContainer Container { get; }
+
+    public string Format(string text, FormatProfile profile)
+    {
+      ISqlTokenSource source = new MultiLineLexer(Container).GetTokens(text, false);
+      SqlTokenStream stream = source.CreateTokenStream();
+      SqlParser parser = CreateParser(stream);
+      parser.Options = new ParseOptions { Format = true };
+      parser.Parse(StartParseRule.ParseScript);
+      if (parser.Errors.Count > 0)
+        return text;
+      return new Writer(profile, parser.FormatActions).Write(stream.AllTokens);
+    }
+
+    protected virtual SqlParser CreateParser(ITokenStream stream)
+    {
+      return ServiceManager.GetService<ILanguageService>().Resolve<SqlParser>(null, stream);
+    }
+
+    /// <summary>Writes the tokens out, replaying the recorded actions before each visible token.</summary>
+    private class Writer
+    {
+      private readonly FormatProfile profile;
+      private readonly ILookup<int, FormatAction> actions;
+      private readonly StringBuilder result = new StringBuilder();
+      private readonly Stack<bool> indents = new Stack<bool>();
+      private int indent;
+      private bool newLine;
+      private bool emptyLine;
+      private bool? space;
+      private IToken previous;
+
+      public Writer(FormatProfile profile, IEnumerable<FormatAction> actions)
+      {
+        this.profile = profile;
+        this.actions = actions.ToLookup(a => a.TokenIndex);
+      }
+
+      public string Write(IList<IToken> tokens)
+      {
+        int visible = 0;
+        foreach (IToken token in tokens)
+        {
+          if (token.Channel == TokenChannels.Hidden)
+          {
+            WriteHidden(token);
+            continue;
+          }
+          foreach (FormatAction action in actions[visible])
+            Apply(action);
+          WriteToken(token, token.Text);
+          visible++;
+          if (token.Type == SqlParser.StatementDelimiter || token.Text == ";")
+            newLine = true;
+        }
+        return result.ToString().TrimEnd() ;
+      }
+
+      private void Apply(FormatAction action)
+      {
+        bool on = profile.GetOption(action.Option);
+        switch (action.Kind)
+        {
+          case FormatActionKind.NewLine:
+            if (on)
+              newLine = true;
+            break;
+          case FormatActionKind.NoNewLine:
+            newLine = false;
+            break;
+          case FormatActionKind.EmptyLine:
+            if (on)
+              newLine = emptyLine = true;
+            break;
+          case FormatActionKind.Space:
+            space = on;
+            break;
+          case FormatActionKind.NoSpace:
+            space = false;
+            break;
+          case FormatActionKind.BeginIndent:
+            indents.Push(on);
+            if (on)
+              indent++;
+            break;
+          case FormatActionKind.EndIndent:
+            if (indents.Count > 0 && indents.Pop())
+              indent--;
+            break;
+          case FormatActionKind.Hook:
+            ApplyHook(action.Option);
+            break;
+        }
+      }
+
+      /// <summary>
+      /// The clause hooks of a query: each clause starts on a line of its own at the query's
+      /// indent, its list one step in; a subquery in braces starts a new level.
+      /// </summary>
+      private void ApplyHook(string hook)
+      {
+        switch (hook)
+        {
+          case "StartFormatFromClause":
+          case "StartWhereFormatting":
+          case "StartFormatGroupBy":
+          case "StartFormatOrderBy":
+          case "StartHavingFormatting":
+          case "StartFormatJoin":
+          case "StartFormatUnion":
+          case "StartFormatSetClause":
+            newLine = true;
+            break;
+          case "StartFormatSelectList":
+          case "StartFormatFromList":
+          case "StartFormatGroupByColumnList":
+          case "StartFormatOrderByList":
+          case "StartFormatSetList":
+            BeginLevel();
+            newLine = true;
+            break;
+          case "EndFormatSelectList":
+          case "EndFormatFromList":
+          case "EndFormatGroupByColumnList":
+          case "EndFormatOrderByList":
+          case "EndFormatSetList":
+            EndLevel();
+            break;
+          case "StartWhereCondition":
+          case "StartFormatJoinCondition":
+            BeginLevel();
+            break;
+          case "EndWhereFormatting":
+          case "EndFormatJoinCondition":
+            EndLevel();
+            break;
+          case "StartFormatEnclosedSubquery":
+            BeginLevel();
+            newLine = true;
+            break;
+          case "EndFormatEnclosedSubquery":
+            EndLevel();
+            newLine = true;
+            break;
+        }
+      }
+
+      private void BeginLevel()
+      {
+        indents.Push(true);
+        indent++;
+      }
+
+      private void EndLevel()
+      {
+        if (indents.Count > 0 && indents.Pop())
+          indent--;
+      }
+
+      private void WriteHidden(IToken token)
+      {
+        if (token.Type == SqlParser.Comment || token.Type == SqlParser.BlockComment)
+        {
+          bool lineComment = token.Type == SqlParser.Comment;
+          if (previous != null && !newLine && result.Length > 0 && result[result.Length - 1] != '\n')
+            result.Append(' ');
+          else
+            WriteBreak();
+          result.Append(lineComment ? token.Text.TrimEnd('\r', '\n') : token.Text);
+          previous = token;
+          space = null;
+          if (lineComment)
+            newLine = true;
+        }
+      }
+
+      private void WriteToken(IToken token, string text)
+      {
+        if (result.Length > 0)
+        {
+          if (newLine)
+            WriteBreak();
+          else if (space ?? NeedsSpace(previous, token))
+            result.Append(' ');
+        }
+        result.Append(text);
+        previous = token;
+        space = null;
+        newLine = emptyLine = false;
+      }
+
+      private void WriteBreak()
+      {
+        if (result.Length == 0)
+          return;
+        while (result.Length > 0 && result[result.Length - 1] == ' ')
+          result.Length--;
+        result.Append('\n');
+        if (emptyLine)
+          result.Append('\n');
+        result.Append(' ', Math.Max(0, indent) * profile.IndentSize);
+        newLine = emptyLine = false;
+      }
+
+      /// <summary>A space between two tokens unless punctuation joins them.</summary>
+      private static bool NeedsSpace(IToken left, IToken right)
+      {
+        if (left == null)
+          return false;
+        string l = left.Text;
+        string r = right.Text;
+        if (r == "," || r == ")" || r == ";" || r == "." || r == "::" || r == "]" || r == "[")
+          return false;
+        if (l == "(" || l == "." || l == "::" || l == "[")
+          return false;
+        if (r == "(" && (left.Type == SqlParser.Identifier || left.Type == SqlParser.DoubleQuotedString))
+          return false;
+        return true;
+      }
+    }
+  }
+}

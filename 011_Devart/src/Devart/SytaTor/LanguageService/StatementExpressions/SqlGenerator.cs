@@ -52,6 +52,7 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
       private bool newLine;
       private bool emptyLine;
       private bool? space;
+      private readonly Stack<string> levels = new Stack<string>();
       private IToken previous;
 
       public Writer(FormatProfile profile, IEnumerable<FormatAction> actions)
@@ -119,17 +120,24 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
 
       /// <summary>
       /// The clause hooks of a query: each clause starts on a line of its own at the query's
-      /// indent, its list one step in; a subquery in braces starts a new level.
+      /// indent, its list (or the condition after WHERE and HAVING) one step in; a subquery in
+      /// braces and a join condition start a new level. An end hook closes the level its start
+      /// hook opened (and any left open inside it).
       /// </summary>
       private void ApplyHook(string hook)
       {
         switch (hook)
         {
-          case "StartFormatFromClause":
           case "StartWhereFormatting":
+          case "StartHavingFormatting":
+            // Called before the keyword and again before the condition after it.
+            if (previous != null && (string.Equals(previous.Text, "WHERE", StringComparison.OrdinalIgnoreCase) || string.Equals(previous.Text, "HAVING", StringComparison.OrdinalIgnoreCase)))
+              BeginLevel(hook);
+            newLine = true;
+            break;
+          case "StartFormatFromClause":
           case "StartFormatGroupBy":
           case "StartFormatOrderBy":
-          case "StartHavingFormatting":
           case "StartFormatJoin":
           case "StartFormatUnion":
           case "StartFormatSetClause":
@@ -140,45 +148,43 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
           case "StartFormatGroupByColumnList":
           case "StartFormatOrderByList":
           case "StartFormatSetList":
-            BeginLevel();
+            BeginLevel(hook);
             newLine = true;
             break;
-          case "EndFormatSelectList":
-          case "EndFormatFromList":
-          case "EndFormatGroupByColumnList":
-          case "EndFormatOrderByList":
-          case "EndFormatSetList":
-            EndLevel();
-            break;
-          case "StartWhereCondition":
           case "StartFormatJoinCondition":
-            BeginLevel();
+          case "StartFormatEnclosedSubquery":
+            BeginLevel(hook);
             break;
           case "EndWhereFormatting":
-          case "EndFormatJoinCondition":
-            EndLevel();
+            EndLevel("StartWhereFormatting");
             break;
-          case "StartFormatEnclosedSubquery":
-            BeginLevel();
-            newLine = true;
+          case "EndHavingFormatting":
+            EndLevel("StartHavingFormatting");
             break;
-          case "EndFormatEnclosedSubquery":
-            EndLevel();
-            newLine = true;
+          default:
+            if (hook != null && hook.StartsWith("End", StringComparison.Ordinal))
+              EndLevel("Start" + hook.Substring(3));
             break;
         }
       }
 
-      private void BeginLevel()
+      private void BeginLevel(string kind)
       {
-        indents.Push(true);
+        levels.Push(kind);
         indent++;
       }
 
-      private void EndLevel()
+      private void EndLevel(string kind)
       {
-        if (indents.Count > 0 && indents.Pop())
+        if (!levels.Contains(kind))
+          return;
+        string top;
+        do
+        {
+          top = levels.Pop();
           indent--;
+        }
+        while (top != kind);
       }
 
       private void WriteHidden(IToken token)

@@ -18,6 +18,18 @@ namespace Devart.Tests.Parsers
     private static readonly object sync = new object();
     private static ILanguageService service;
 
+    public static readonly CommandList Commands = new CommandList();
+
+    public class CommandList : Devart.Shell.Integration.Interfaces.ICommandsIntegration
+    {
+      public readonly List<string> Names = new List<string>();
+      private readonly List<string> groups = new List<string>();
+      public void Add(string name, string group, string category, string text, string toolTip, int imageId, CommandBehaviour behavior) => Names.Add(group + "." + name);
+      public bool Contains(string commandName, string commandGroup) => Names.Contains(commandGroup + "." + commandName);
+      public void AddGroup(string name) => groups.Add(name);
+      public bool ContainsGroup(string name) => groups.Contains(name);
+    }
+
     public static ILanguageService Service
     {
       get
@@ -30,9 +42,11 @@ namespace Devart.Tests.Parsers
             var builder = (IIocContainerBuilder)ServiceManager.Container;
             foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null))
               ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
+            if (ServiceManager.Options == null)
+              ServiceManager.RegisterService<IOptionService>(new OptionService());
             var module = (LanguageServiceModule)ServiceManager.Container.Resolve(typeof(PgSqlLanguageServiceModule), null);
             module.RegisterServices(null);
-            module.RegisterCommands(null);
+            module.RegisterCommands(Commands);
             module.Attach(null);
             service = ServiceManager.GetService<ILanguageService>();
           }
@@ -158,6 +172,26 @@ namespace Devart.Tests.Parsers
       group.SetValue("IndentSize", 4);
 
       Assert.Equal("SELECT\n    a\nFROM\n    t", Format("select a from t", group.CurrentProfile).Replace("select", "SELECT").Replace("from", "FROM"));
+    }
+
+    [Fact]
+    public void FormatCommandUsesTheCurrentProfileOfTheOptions()
+    {
+      ILanguageService service = LanguageServiceStart.Service;
+      IOptionGroup group = ServiceManager.Options.GetOptionGroup("FormatProfiles");
+      var generator = (SqlGenerator)service.CreateObject("SqlGenerator");
+
+      Assert.Contains("SqlDocument.Format", LanguageServiceStart.Commands.Names);
+      Assert.IsType<PgSqlFormatProfileOptionGroup>(group);
+      group.SetValue("IndentSize", 3);
+      try
+      {
+        Assert.Equal("SELECT\n   a\nFROM\n   t", generator.Format("SELECT a FROM t"));
+      }
+      finally
+      {
+        group.SetValue("IndentSize", 2);
+      }
     }
 
     [Fact]

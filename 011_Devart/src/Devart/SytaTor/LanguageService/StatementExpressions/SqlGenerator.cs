@@ -24,6 +24,13 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
 
     protected IIocContainer Container { get; }
 
+    /// <summary>Formats with the current profile of the "FormatProfiles" options (the Format command).</summary>
+    public string Format(string text)
+    {
+      FormatProfileOptionGroup group = ServiceManager.Options?.GetOptionGroup("FormatProfiles") as FormatProfileOptionGroup;
+      return Format(text, group != null ? group.CurrentProfile : new FormatProfile(ProfileKind.Default));
+    }
+
     public string Format(string text, FormatProfile profile)
     {
       ISqlTokenSource source = new MultiLineLexer(Container).GetTokens(text, false);

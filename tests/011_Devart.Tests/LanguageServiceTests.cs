@@ -211,3 +211,27 @@ namespace Devart.Tests.Parsers
     }
   }
 }
+
+namespace Devart.Tests.Parsers
+{
+  public class OperatorsTests
+  {
+    [Fact]
+    public void PostgreSqlOperatorsBindByPriorityAndOfferItsClauseOperators()
+    {
+      var operators = new PgSqlOperators();
+
+      Assert.Equal("NotEquality", operators.GetOperator("!="));
+      Assert.True(operators.GetPriority(operators.GetOperator("*")) > operators.GetPriority(operators.GetOperator("+")));
+      Assert.True(operators.GetPriority("And") > operators.GetPriority("Or"));
+      Assert.True(operators.IsMemberAccess("::"));
+      Assert.False(operators.IsMemberAccess("+"));
+      Assert.True(operators.IsComparison("NotGreater"));
+      Assert.True(operators.IsComparison("Equality"));
+      Assert.False(operators.IsComparison("Plus"));
+      int notBetween = operators.ClauseOperators.IndexOf("NotBetween");
+      Assert.Equal(new[] { "NotBetween", "Exists", "NotExists" }, operators.ClauseOperators.Skip(notBetween).Take(3));
+      Assert.Equal(operators.ClauseOperators.IndexOf("Greater") + 1, operators.ClauseOperators.IndexOf("NotGreater"));
+    }
+  }
+}

@@ -14,7 +14,7 @@ namespace Devart.Shell
   /// modules going and opens the main window. Each step prints a line, so a run without a screen shows what started.
   /// </summary>
   public class ShellApplication : IShell, IShellIntegration, IServicesIntegration, ICommandsIntegration,
-    IFeatureService, IMessageService, ISyncInvokeService, IDisposable
+    IFeatureService, IMessageService, ISyncInvokeService, IImageService, IDisposable
   {
     static readonly Regex PartName = new Regex(@"^\d{3}_.+\.dll$", RegexOptions.IgnoreCase);
 
@@ -31,6 +31,7 @@ namespace Devart.Shell
       ServiceManager.RegisterService<IFeatureService>(this);
       ServiceManager.RegisterService<IMessageService>(this);
       ServiceManager.RegisterService<ISyncInvokeService>(this);
+      ServiceManager.RegisterService<IImageService>(this);
       if (ServiceManager.TryGetService<IProjectService>() == null)
         ServiceManager.RegisterService<IProjectService>(new ProjectService());
       if (ServiceManager.Options == null)
@@ -190,6 +191,9 @@ namespace Devart.Shell
     public bool ContainsGroup(string name) => commandGroups.Contains(name);
 
     #endregion
+
+    /// <summary>The stand-in shell ships no image collection.</summary>
+    public System.Drawing.Image GetImage(int imageId) => null;
 
     public bool IsAvailable(string feature) => features.Contains(feature);
 

@@ -63,6 +63,8 @@ namespace Devart.Shell
 
     public static ISyncInvokeService SyncInvoke => GetService<ISyncInvokeService>();
 
+    public static IImageService Images => GetService<IImageService>();
+
     public static IProjectService Projects => GetService<IProjectService>();
 
     public static IAnalyticsService Analytics => TryGetService<IAnalyticsService>();

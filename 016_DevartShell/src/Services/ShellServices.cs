@@ -38,6 +38,13 @@ namespace Devart.Shell
     void InvokeIfRequired(Action action, bool async);
   }
 
+  /// <summary>The program's images, by number.</summary>
+  public interface IImageService
+  {
+    /// <summary>The image with the number, or null when the program has none.</summary>
+    System.Drawing.Image GetImage(int imageId);
+  }
+
   /// <summary>Usage statistics.</summary>
   public interface IAnalyticsService
   {

@@ -29,6 +29,12 @@ namespace Devart.Shell.Common.Utils
       return Encoding.UTF8.GetString(data);
     }
 
+    /// <summary>Whether the value is null, <see cref="DBNull"/> or a null value of a nullable provider type.</summary>
+    public static bool IsNull(object value)
+    {
+      return value == null || value is DBNull || value is System.Data.SqlTypes.INullable nullable && nullable.IsNull;
+    }
+
     /// <summary>Escapes a text for a single-quoted SQL string literal.</summary>
     public static string EscapeString(string value)
     {

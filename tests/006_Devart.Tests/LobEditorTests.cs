@@ -1,4 +1,6 @@
+using System.Drawing;
 using System.Text;
+using Devart.Shell;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.PostgreSql;
@@ -9,6 +11,21 @@ namespace Devart.Tests006
 {
     public class LobEditorTests
     {
+        // As the start does: the editors' registrations take their images from the shell.
+        private class NoImages : IImageService
+        {
+            public Image GetImage(int imageId)
+            {
+                return null;
+            }
+        }
+
+        static LobEditorTests()
+        {
+            if (ServiceManager.TryGetService<IImageService>() == null)
+                ServiceManager.RegisterService<IImageService>(new NoImages());
+        }
+
         [Fact]
         public void JsonbColumnsHoldJsonbLobs()
         {

@@ -68,6 +68,28 @@ namespace Devart.SytaTor.PostgreSql.Editors
                 case "varbit":
                 case "bit varying":
                     return new RepositoryItemPgSqlTextEdit(RepositoryEditorType.Custom, typeof(BitArray));
+                case "bytea":
+                    return new RepositoryItemPgSqlBlobEdit();
+                case "text":
+                case "json":
+                case "xml":
+                    return new RepositoryItemPgSqlClobEdit();
+                case "jsonb":
+                    return new RepositoryItemPgSqlClobEdit { IsJsonb = true };
+                case "point":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlPoint) };
+                case "line":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlLine) };
+                case "lseg":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlLSeg) };
+                case "box":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlBox) };
+                case "path":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlPath) };
+                case "polygon":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlPolygon) };
+                case "circle":
+                    return new RepositoryItemPgSqlGeometryEdit { GeometryType = typeof(PgSqlCircle) };
                 default:
                     return null;
             }

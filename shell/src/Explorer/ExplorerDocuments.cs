@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjectsUI;
+using Devart.SytaTor.Utils;
 
 namespace Devart.Shell.Explorer
 {
@@ -57,9 +58,8 @@ namespace Devart.Shell.Explorer
       if (!connectionSupport.IsOpen)
         connectionSupport.Open();
       var table = new DataTable();
-      using (IDbCommandExtension command = connectionSupport.CreateCommand(query))
-      using (IDataReader reader = command.ExecuteReader())
-        table.Load(reader);
+      // The query helper locks a connection of the support for the query and releases it after.
+      QueryHelper.ExecuteReader(connectionSupport, query, reader => table.Load(reader));
       return table;
     }
   }

@@ -1,3 +1,4 @@
+using Devart.SytaTor.Compare;
 using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.Snapshot;
 using Devart.Shell;

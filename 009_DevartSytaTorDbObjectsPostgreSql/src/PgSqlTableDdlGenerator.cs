@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using Devart.SytaTor.Compare;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 

@@ -14,7 +14,7 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public abstract class DbIndex : ContainerObject, IDbColumnsContainer
     {
-        private readonly DbColumnCollection columns;
+        protected readonly DbColumnCollection columns;
 
         protected DbIndex(IIocContainer container, string name, DbObject table)
             : base(container, name, table != null ? table.Name : string.Empty, table != null ? table.SchemaName : string.Empty,
@@ -174,7 +174,13 @@ namespace Devart.SytaTor.DbObjects
             get { return IsPrimary ? "PrimaryKey" : "UniqueKey"; }
         }
 
-        public bool IsPrimary { get; set; }
+        protected bool isPrimary;
+
+        public bool IsPrimary
+        {
+            get { return isPrimary; }
+            set { isPrimary = value; }
+        }
 
         public override void CopyTo(DbObject o, bool copyOwner)
         {
@@ -214,6 +220,11 @@ namespace Devart.SytaTor.DbObjects
 
         public virtual string ReferencedTableSchema { get; set; }
 
+        /// <summary>
+        /// The database of the referenced table (the key's own when empty).
+        /// </summary>
+        public string ReferencedTableDatabase { get; set; }
+
         public string UpdateRule { get; set; }
 
         public string DeleteRule { get; set; }
@@ -226,6 +237,7 @@ namespace Devart.SytaTor.DbObjects
             DbForeignKey key = (DbForeignKey)o;
             key.ReferencedTableName = ReferencedTableName;
             key.ReferencedTableSchema = ReferencedTableSchema;
+            key.ReferencedTableDatabase = ReferencedTableDatabase;
             key.UpdateRule = UpdateRule;
             key.DeleteRule = DeleteRule;
             key.Enabled = Enabled;

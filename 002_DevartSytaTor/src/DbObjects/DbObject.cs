@@ -160,7 +160,7 @@ namespace Devart.SytaTor.DbObjects
         private readonly HashSet<string> describedGroups = new HashSet<string>(StringComparer.Ordinal);
         private string name;
         private string owner;
-        private string schemaName;
+        protected string schemaName;
         private string comment;
         private DbObject ownerObject;
 

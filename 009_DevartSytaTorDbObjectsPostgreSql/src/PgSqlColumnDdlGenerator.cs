@@ -255,7 +255,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             // be present and boolean.
             if ((bool)serverInformation.GetProperty("IsAmazonRedshift"))
             {
-                bool useProperty = !StringExtensions.IsNullOrEmpty(column.EncodingType) && 
+                bool useProperty = !string.IsNullOrEmpty(column.EncodingType) && 
                     !PgSqlDbObjectUtils.IsEncodingTypeValueEqualDefault (column) &&
                     !PgSqlDbObjectUtils.IsEncodingTypeRawOrNone(column);
                 // Raw is emitted either when the column's encoding is raw or none, or when a

@@ -112,7 +112,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			{
 				if (!pgSqlUniqueKey.IsPrimary)
 				{
-					return new PgSqlUniqueKeyDdlGenerator().GetCreateScript(pgSqlUniqueKey, options, server, nameConverter);
+					return new PgSqlUniqueKeyDdlGenerator().GetActionScript(new ScriptAction(ScriptAction.Types.Create, pgSqlUniqueKey), options, server, nameConverter);
 				}
 				return GetCreatePrimaryKeyScript(value, options, server, nameConverter, columnsForChildObject);
 			}

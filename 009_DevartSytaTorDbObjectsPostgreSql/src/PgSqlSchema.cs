@@ -197,7 +197,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		
 		public override string GetDropText(IOptionGroup options, IServerInformation serverInformation)
 		{
-			return new PgSqlSchemaDdlGenerator().GetDropText(this, options, serverInformation, base.NameConverter);
+			return new PgSqlSchemaDdlGenerator().DropActionScript(this, options, serverInformation, base.NameConverter);
 		}
 		
 		/// <summary>

@@ -138,7 +138,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         // Every column starts on a new indented line, and a comma goes before every column but the
         // first.
         AddDelimiter(sb, columnIndex > 0);
-        sb.Append(PgSqlColumnDdlGenerator.CreateColumnDDLString(action, (PgSqlColumn)column, options, serverInformation, nameConverter));
+        sb.Append(PgSqlColumnDdlGenerator.GetCreateText(action, (PgSqlColumn)column, options, serverInformation, nameConverter));
         columnIndex++;
       }
       

@@ -319,6 +319,23 @@ namespace Devart.SytaTor.DbObjects
 
         public bool IsDisabled { get; set; }
 
+        /// <summary>
+        /// What fires the trigger: the statement kinds and timing of a table trigger ("BEFORE
+        /// INSERT OR UPDATE"...), or the event of an event trigger ("ddl_command_start"...).
+        /// </summary>
+        public string Event { get; set; }
+
+        /// <summary>
+        /// The trigger's source text.
+        /// </summary>
+        public string Body { get; set; }
+
+        /// <summary>
+        /// Kind of the relation the trigger fires on, as the catalog writes it ("t" table, "v"
+        /// view).
+        /// </summary>
+        public string TableObjectType { get; set; }
+
         public override void CopyTo(DbObject o, bool copyOwner)
         {
             base.CopyTo(o, copyOwner);
@@ -326,6 +343,9 @@ namespace Devart.SytaTor.DbObjects
             trigger.TableName = TableName;
             trigger.TableOwner = TableOwner;
             trigger.IsDisabled = IsDisabled;
+            trigger.Event = Event;
+            trigger.Body = Body;
+            trigger.TableObjectType = TableObjectType;
         }
     }
 }

@@ -151,7 +151,7 @@ namespace Devart.SytaTor.DbObjects
     /// Base of the live objects of a database: name, owner, schema, the connection they are read
     /// through, and the machinery that describes their children from catalog queries.
     /// </summary>
-    public abstract class DbObject : IDbObject, ICloneable, IContainerObject, IScriptActionView
+    public abstract class DbObject : IDbObject, ICloneable, IContainerObject, IScriptActionView, IConnectionProvider
     {
         private readonly IIocContainer container;
         private IDataConnectionSupport connectionSupport;

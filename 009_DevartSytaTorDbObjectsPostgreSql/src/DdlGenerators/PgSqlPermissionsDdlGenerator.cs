@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 
 using Devart.ComponentModel;
+using Devart.SytaTor.PostgreSql.Security;
 using Devart.SytaTor.Security;
 using Devart.Shell;
 

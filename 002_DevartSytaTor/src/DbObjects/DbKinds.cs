@@ -378,6 +378,40 @@ namespace Devart.SytaTor.DbObjects
         public DbUniqueKey PrimaryKey { get; set; }
 
         /// <summary>
+        /// Pairs the constraints and indexes of this table with the objects of the same kind and
+        /// name that <paramref name="objectActions"/> script on another copy of the table (the
+        /// source of a recreate): key this table's object, value the other one.
+        /// </summary>
+        protected Dictionary<DbObject, DbObject> AdjustTableSubObjects(IList<ScriptAction> objectActions, Devart.SytaTor.Compare.ISchemaSyncContext context)
+        {
+            var mapping = new Dictionary<DbObject, DbObject>();
+            if (objectActions == null)
+                return mapping;
+            foreach (ScriptAction action in objectActions)
+            {
+                var other = action.ScriptView as DbObject;
+                if (other == null || other.OwnerObject == null || ReferenceEquals(other.OwnerObject, this))
+                    continue;
+                foreach (DbObject own in constraints.Cast<DbObject>().Concat(Indexes.Cast<DbObject>()))
+                {
+                    if (!mapping.ContainsKey(own) && own.ObjectType == other.ObjectType && string.Equals(own.Name, other.Name, StringComparison.Ordinal))
+                        mapping.Add(own, other);
+                }
+            }
+            return mapping;
+        }
+
+        /// <summary>
+        /// The object to script for <paramref name="dbObject"/>: its pair in
+        /// <paramref name="mapping"/> when it has one, otherwise itself.
+        /// </summary>
+        protected static DbObject GetValidObject(DbObject dbObject, Dictionary<DbObject, DbObject> mapping)
+        {
+            DbObject valid;
+            return mapping != null && mapping.TryGetValue(dbObject, out valid) ? valid : dbObject;
+        }
+
+        /// <summary>
         /// The table is partitioned (its rows live in partitions).
         /// </summary>
         public bool Partitioned { get; set; }

@@ -74,6 +74,14 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
+        /// The detail difference whose source is <paramref name="source"/>, or null.
+        /// </summary>
+        public IDbDifference GetDetailBySource(IDbObject source)
+        {
+            return Details.FirstOrDefault(d => d.Source == source);
+        }
+
+        /// <summary>
         /// Adds the drop actions of <paramref name="objects"/>; each action goes through
         /// <paramref name="handler"/> too.
         /// </summary>

@@ -108,7 +108,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 return null;
             }
 
-            foreach (PgSqlConstraint constraint in table.Constraints)
+            foreach (DbObject constraint in table.Constraints)
             {
                 PgSqlCheckConstraint check = constraint as PgSqlCheckConstraint;
                 if (check != null)

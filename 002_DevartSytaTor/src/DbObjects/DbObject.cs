@@ -233,6 +233,23 @@ namespace Devart.SytaTor.DbObjects
         public bool IsGeneralDescribed { get; set; }
 
         /// <summary>
+        /// The object's own properties were set here (from a model or a script) rather than read
+        /// from the server; such an object counts as described.
+        /// </summary>
+        public bool IsGeneralDescribedLocal
+        {
+            get { return isGeneralDescribedLocal; }
+            set
+            {
+                isGeneralDescribedLocal = value;
+                if (value)
+                    IsGeneralDescribed = true;
+            }
+        }
+
+        private bool isGeneralDescribedLocal;
+
+        /// <summary>
         /// Cache of <see cref="DependencyObject"/> for kinds that have one.
         /// </summary>
         protected DbDependency dependencyObject;

@@ -287,6 +287,16 @@ namespace Devart.SytaTor.Security
 
         public string Password { get; set; }
 
+        private readonly PrivilegeCollection objectPrivileges = new PrivilegeCollection();
+
+        /// <summary>
+        /// Privileges the principal holds on objects.
+        /// </summary>
+        public PrivilegeCollection ObjectPrivileges
+        {
+            get { return objectPrivileges; }
+        }
+
         /// <summary>
         /// A principal of the same class with the same name, connection and password.
         /// </summary>

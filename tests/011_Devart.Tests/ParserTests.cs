@@ -31,7 +31,8 @@ namespace Devart.Tests.Parsers
       Assert.Equal(4, parser.Root.Children.Count);
       string[] first = parser.Root.Children.Select(n => parser.TokenAt(n.StartToken).Text).ToArray();
       Assert.Equal(new[] { "SELECT", "INSERT", "CREATE", "CREATE" }, first);
-      Assert.Equal("t3", parser.Root.Children[2].Name);
+      Assert.Equal("CREATE", parser.Root.Children[2].Name);
+      Assert.Equal("t3", parser.Root.Children[2].ObjectName);
     }
 
     [Fact]
@@ -82,6 +83,27 @@ namespace Devart.Tests.Parsers
 
       Assert.Empty(redshift.Errors);
       Assert.NotEmpty(postgres.Errors);
+    }
+
+    [Fact]
+    public void ParseForTheCaretOffersTheKeywordsThatMayComeThere()
+    {
+      string sql = "SELECT a FROM t ";
+      PgSqlParser parser = new PgSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      parser.Options = new ParseOptions { Request = ParseRequest.CaretNavigation, Caret = new System.Drawing.Point(sql.Length, 1) };
+      parser.Parse(StartParseRule.ParseScript);
+
+      Assert.Contains(PgSqlTokens.Where, parser.ExpectedTokens);
+      Assert.Contains(PgSqlTokens.Join, parser.ExpectedTokens);
+      Assert.Contains(PgSqlTokens.Order, parser.ExpectedTokens);
+      Assert.DoesNotContain(PgSqlTokens.Into, parser.ExpectedTokens);
+    }
+
+    [Fact]
+    public void ParserIdsOfTheServerNameTheParsers()
+    {
+      Assert.Equal(new System.Guid(Devart.SytaTor.Constants.PgSqlParserId), typeof(PgSqlParser).GUID);
+      Assert.Equal(new System.Guid(Devart.SytaTor.Constants.RedShiftParserId), typeof(RedShiftSqlParser).GUID);
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using Devart.SytaTor.Compare;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 
@@ -137,7 +138,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         // Every column starts on a new indented line, and a comma goes before every column but the
         // first.
         AddDelimiter(sb, columnIndex > 0);
-        sb.Append(PgSqlColumnDdlGenerator.CreateColumnDDLString(action, (PgSqlColumn)column, options, serverInformation, nameConverter));
+        sb.Append(PgSqlColumnDdlGenerator.GetCreateText(action, (PgSqlColumn)column, options, serverInformation, nameConverter));
         columnIndex++;
       }
       

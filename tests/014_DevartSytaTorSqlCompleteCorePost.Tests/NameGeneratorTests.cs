@@ -23,6 +23,8 @@ namespace Devart.SytaTor.SqlComplete.Core.PostgreSql.Tests
 
             public bool IsDefaultOwner(DeclarationType ownerType, string owner) => ownerType == DeclarationType.Schema && schemas.Contains(owner);
 
+            public string GetCurrentOwner(DeclarationType ownerType) => ownerType == DeclarationType.Schema ? schemas[0] : null;
+
             public IList<string> GetDefaultOwners(DeclarationType ownerType) => ownerType == DeclarationType.Schema ? schemas : new List<string>();
         }
 

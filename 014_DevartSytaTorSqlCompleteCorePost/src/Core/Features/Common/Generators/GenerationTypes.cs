@@ -49,6 +49,9 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Generators
     {
         bool IsDefaultOwner(DeclarationType ownerType, string owner);
 
+        /// <summary>The owner names are looked for in first (the current schema, the connected database).</summary>
+        string GetCurrentOwner(DeclarationType ownerType);
+
         IList<string> GetDefaultOwners(DeclarationType ownerType);
     }
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Devart.Shell.Common;
 
 namespace Devart.SytaTor.DeclarationRepository
@@ -14,6 +16,44 @@ namespace Devart.SytaTor.DeclarationRepository
     /// </summary>
     public class ServerTypesTree : IServerTypesTree
     {
+        private TypesTreeNode root;
+        private IList<TypesTreeNode> dataTypes;
+
+        /// <summary>The server node, which holds the databases and what is not owned by a database.</summary>
+        public TypesTreeNode Root
+        {
+            get { return root ?? (root = InitializeRoot()); }
+        }
+
+        /// <summary>The nodes of the data type kinds.</summary>
+        public IList<TypesTreeNode> DataTypes
+        {
+            get { return dataTypes ?? (dataTypes = GetDataTypes().Where(node => node != null).ToList()); }
+        }
+
+        protected virtual TypesTreeNode InitializeRoot()
+        {
+            return new TypesTreeNode(DbObjectType.Server);
+        }
+
+        protected virtual IList<TypesTreeNode> GetDataTypes()
+        {
+            return new List<TypesTreeNode>();
+        }
+
+        /// <summary>The node reached from the root through the path of types; null when there is none.</summary>
+        protected TypesTreeNode FindNode(params DbObjectType[] path)
+        {
+            TypesTreeNode node = Root;
+            foreach (DbObjectType type in path)
+            {
+                node = node.FirstOrDefault(child => child.Type == type);
+                if (node == null)
+                    return null;
+            }
+            return node;
+        }
+
         public virtual BitSet TableSourceTypes
         {
             get

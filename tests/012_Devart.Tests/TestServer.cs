@@ -66,48 +66,19 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				if (_registered)
 					return;
 				_registered = true;
-				ServiceManager.RegisterService<IFeatureService>(new NoFeatures());
-				ServiceManager.RegisterService<ISyncInvokeService>(new InlineInvoke());
-				if (ServiceManager.TryGetService<IShell>() == null)
-					ServiceManager.RegisterService<IShell>(new TestShell());
+				TestShell.Register();
 				var builder = (IIocContainerBuilder)ServiceManager.GetContainer(Constants.PgSqlProviderId);
 				builder.Register<PgSqlDataConnectionSupport, IDataConnectionSupport>();
 				builder.Register<ServerInformation, IServerInformation>();
 				builder.Register<PgSqlExecutor, ISqlExecutor>();
-				builder.Register<PgSqlConnectionStringBuilder, System.Data.Common.DbConnectionStringBuilder>();
-				builder.Register<PgSqlConnectFormViewModel, IConnectForm>();
-				builder.Register<PgSqlDbDataTable, IDbDataTable>();
 				builder.Register<PgSqlConnectionModelComparer, IConnectionModelComparer>();
 				builder.RegisterSingletone<Devart.SytaTor.Data.ConnectionLocker, IConnectionLocker>("MetadataConnectionLocker");
 				builder.Register<PgSqlLockConnectionContext, LockConnectionContext>("DefaultDatabaseLockContext");
-				builder.Register<PgSqlDataConnectionSerializationModel, IDataConnectionSerializationModel>();
 				builder.Register<PgSqlConnectionModelBuilder, IConnectionModelBuilder>();
 				// The module's PgSqlCommandParametersProvider needs the SQL parser of 011; scripts
 				// without parameters need none of it.
 				builder.RegisterSingletone<NoParameters, IDbCommandParametersProvider>();
 			}
-		}
-
-		/// <summary>Keeps the settings under a key of its own for each run.</summary>
-		private class TestShell : IShell
-		{
-			private readonly string _root = @"Software\PgSqlToolsTests\" + Guid.NewGuid().ToString("N") + @"\";
-
-			public IdeType IdeType => IdeType.Single;
-
-			public string ApplicationName => "Test Environment";
-
-			public string GetRegistryRoot() => _root;
-		}
-
-		private class NoFeatures : IFeatureService
-		{
-			public bool IsAvailable(string feature) => false;
-		}
-
-		private class InlineInvoke : ISyncInvokeService
-		{
-			public void InvokeIfRequired(Action action, bool async) => action();
 		}
 
 		private class NoParameters : IDbCommandParametersProvider

@@ -68,6 +68,8 @@ namespace Devart.SytaTor.SqlComplete.Core.ContextDetection
             switch (context)
             {
                 case CodeContexts.FromClause:
+                // The table reference of FROM (its ONLY form is OnlyTableSource).
+                case CodeContexts.CodeCompletionPublicSchemaOrArgument:
                 case CodeContexts.OnlyTableSource:
                 case CodeContexts.LinkedTable:
                 case CodeContexts.Context_TableNames:

@@ -27,7 +27,7 @@ namespace Devart.SytaTor.SqlComplete.Core.PostgreSql
         public void Register(IIocContainerBuilder builder)
         {
             // singletons
-            builder.RegisterSingletone<PostgreSqlCodeContextsFactory, ICodeContextsFactory>();
+            builder.RegisterSingletone<ContextDetection.CodeContextsFactory, ICodeContextsFactory>();
             // The types tree is registered as a singleton, so one tree instance is shared by every
             // resolver and search builder.
             builder.RegisterSingletone<ServerTypesTree, IServerTypesTree>();
@@ -42,7 +42,7 @@ namespace Devart.SytaTor.SqlComplete.Core.PostgreSql
 
             builder.Register<SmartTagTextGenerator, SmartTagTextGenerator>();
             builder.Register<RefactoringEngine, IRefactoringEngine>();
-            builder.Register<PgSqlNameGenerator, NameGenerator>();
+            builder.Register<Features.Common.Generators.PgNameGenerator, NameGenerator>();
 
             // Each view model provider is registered under its own name, so several
             // ISqlCompleteViewModelProvider implementations can coexist. A duplicate name would

@@ -151,7 +151,7 @@ namespace Devart.SytaTor.DbObjects
     /// Base of the live objects of a database: name, owner, schema, the connection they are read
     /// through, and the machinery that describes their children from catalog queries.
     /// </summary>
-    public abstract class DbObject : IDbObject, ICloneable, IContainerObject, IScriptActionView
+    public abstract class DbObject : IDbObject, ICloneable, IContainerObject, IScriptActionView, IConnectionProvider
     {
         private readonly IIocContainer container;
         private IDataConnectionSupport connectionSupport;
@@ -160,7 +160,7 @@ namespace Devart.SytaTor.DbObjects
         private readonly HashSet<string> describedGroups = new HashSet<string>(StringComparer.Ordinal);
         private string name;
         private string owner;
-        private string schemaName;
+        protected string schemaName;
         private string comment;
         private DbObject ownerObject;
 
@@ -231,6 +231,23 @@ namespace Devart.SytaTor.DbObjects
         /// The object's own row was read (its sub-objects may still be unread).
         /// </summary>
         public bool IsGeneralDescribed { get; set; }
+
+        /// <summary>
+        /// The object's own properties were set here (from a model or a script) rather than read
+        /// from the server; such an object counts as described.
+        /// </summary>
+        public bool IsGeneralDescribedLocal
+        {
+            get { return isGeneralDescribedLocal; }
+            set
+            {
+                isGeneralDescribedLocal = value;
+                if (value)
+                    IsGeneralDescribed = true;
+            }
+        }
+
+        private bool isGeneralDescribedLocal;
 
         /// <summary>
         /// Cache of <see cref="DependencyObject"/> for kinds that have one.

@@ -195,6 +195,20 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void FormattedScriptKeepsEveryToken()
+    {
+      string script =
+        "insert into t1 (x, y) values (1, 'a'); update t1 set x = 2 where y = 'a';\n" +
+        "CREATE TABLE t3 (id integer PRIMARY KEY, descr text NOT NULL);\n" +
+        "CREATE FUNCTION f(p integer) RETURNS integer AS $$\nBEGIN\n  RETURN p + 1;\nEND;\n$$ LANGUAGE plpgsql;\n" +
+        "select count(*) from t1 group by x having count(*) > 1 order by 1;";
+      string formatted = Format(script);
+
+      Assert.NotEqual(script, formatted);
+      Assert.True(LanguageServiceStart.Service.SourceHelper.Compare(script, formatted), formatted);
+    }
+
+    [Fact]
     public void ScriptWithASyntaxErrorIsLeftAsItWas()
     {
       string script = "SELECT a   FROM t;\nSELECT x FROM WHERE;";

@@ -250,8 +250,6 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
           return false;
         if (l == "(" || l == "." || l == "::" || l == "[")
           return false;
-        if (r == "(" && (left.Type == SqlParser.Identifier || left.Type == SqlParser.DoubleQuotedString))
-          return false;
         return true;
       }
     }

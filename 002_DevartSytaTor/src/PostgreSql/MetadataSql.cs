@@ -340,6 +340,31 @@ namespace Devart.SytaTor.PostgreSql
         }
 
         /// <summary>
+        /// Extended statistics (CREATE STATISTICS) of the table <paramref name="tableId"/>:
+        /// statistics_id, statistics_name, schema_name, kinds (the letters of stxkind); by name.
+        /// The text has no braces, so callers may pass it through string.Format.
+        /// </summary>
+        public static string GetStatisticsSqlText(IServerInformation serverInformation, long tableId)
+        {
+            return "SELECT\r\n  s.oid::integer AS statistics_id,\r\n  s.stxname AS statistics_name,\r\n  n.nspname AS schema_name,\r\n"
+                + "  array_to_string(s.stxkind, '') AS kinds\r\n"
+                + "FROM pg_statistic_ext s\r\n  JOIN pg_namespace n ON n.oid = s.stxnamespace\r\n"
+                + "WHERE s.stxrelid = " + tableId.ToString(CultureInfo.InvariantCulture) + "\r\nORDER BY s.stxname";
+        }
+
+        /// <summary>
+        /// The columns of the extended statistics of the table <paramref name="tableId"/>:
+        /// statistics_id, column_name, in the order of the statistics (by name) and of their keys.
+        /// </summary>
+        public static string GetStatisticsColumnsSqlText(IServerInformation serverInformation, long tableId)
+        {
+            return "SELECT\r\n  s.oid::integer AS statistics_id,\r\n  a.attname AS column_name\r\n"
+                + "FROM pg_statistic_ext s\r\n  CROSS JOIN LATERAL unnest(s.stxkeys::smallint[]) WITH ORDINALITY AS k(attnum, ord)\r\n"
+                + "  JOIN pg_attribute a ON a.attrelid = s.stxrelid AND a.attnum = k.attnum\r\n"
+                + "WHERE s.stxrelid = " + tableId.ToString(CultureInfo.InvariantCulture) + "\r\nORDER BY s.stxname, k.ord";
+        }
+
+        /// <summary>
         /// Materialized views: id, view_name, schema_name, comment, spcname (tablespace),
         /// ispopulated, definition, relacl; on Redshift also is_backup and reldiststyle.
         /// </summary>

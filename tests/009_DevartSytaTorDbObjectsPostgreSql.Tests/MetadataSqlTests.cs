@@ -169,5 +169,38 @@ GRANT SELECT, UPDATE ON {schema}.t TO {role} WITH GRANT OPTION; GRANT EXECUTE ON
                 }
             }
         }
+
+        [Fact]
+        public void ExtendedStatisticsOfATableWithTheirColumns()
+        {
+            string schema = NewName("obj_st_");
+            using (var connection = Server.Open())
+            {
+                Server.Execute(connection, $@"CREATE SCHEMA {schema};
+CREATE TABLE {schema}.t (a int, b int, c int);
+CREATE STATISTICS {schema}.t_bc (ndistinct) ON b, c FROM {schema}.t;
+CREATE STATISTICS {schema}.t_ab (dependencies) ON a, b FROM {schema}.t;");
+                try
+                {
+                    var info = Server.Information(connection);
+                    long tableId;
+                    using (var command = new NpgsqlCommand($"SELECT '{schema}.t'::regclass::oid::bigint", connection))
+                        tableId = (long)command.ExecuteScalar();
+
+                    // The statistics object formats the text with its database as {0}.
+                    var statistics = Rows(connection, string.Format(MetadataSql.GetStatisticsSqlText(info, tableId), "db"), r => true,
+                        r => $"{r["statistics_name"]}:{r["kinds"]}");
+                    Assert.Equal(new[] { "t_ab:f", "t_bc:d" }, statistics);
+
+                    var columns = Rows(connection, string.Format(MetadataSql.GetStatisticsColumnsSqlText(info, tableId), "db"), r => true,
+                        r => (string)r["column_name"]);
+                    Assert.Equal(new[] { "a", "b", "b", "c" }, columns);
+                }
+                finally
+                {
+                    Server.Execute(connection, $"DROP SCHEMA {schema} CASCADE");
+                }
+            }
+        }
     }
 }

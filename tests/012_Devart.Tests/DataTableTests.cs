@@ -11,7 +11,7 @@ namespace Devart.SytaTor.PostgreSql.Tests
 	{
 		// The table's handlers lock a connection in RowUpdating; the provider's DbDataTable builds its
 		// update commands with DbCommandBuilder before that, which needs SelectCommand.Connection.
-		[Fact(Skip = "Waits for 005: DbDataTable must build its update commands without the select connection")]
+		[Fact]
 		public void TableFetchesAndSavesAChangedRowThroughTheConnectionSupport()
 		{
 			using (var support = TestServer.Support())

@@ -6,7 +6,6 @@ using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.Provider.Authentication;
-using Devart.Shell.UI;
 
 namespace PgSqlInternal
 {

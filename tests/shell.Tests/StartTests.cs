@@ -33,5 +33,21 @@ namespace Devart.Shell.Tests
             Assert.Equal("Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlDataTypeHelper", helper.GetType().FullName);
             Assert.Same(helper, ServiceManager.GetContainer(Guid.NewGuid()).Resolve<IDataTypeHelper>());
         }
+
+        [Fact]
+        public void ModulesRegisterTheirServicesAndCommandsWithTheShell()
+        {
+            var (application, log) = started.Value;
+            Assert.Contains("module: Devart.SytaTor.LanguageService.PgSql.PgSqlLanguageServiceModule", log);
+            Assert.Contains("module: Devart.SytaTor.PostgreSql.PgSqlProviderModule", log);
+
+            // The language service module registers the PostgreSQL language service, and the provider module its
+            // commands; both reach the shell.
+            Assert.Equal("PgSqlLanguageService", ServiceManager.GetService<ILanguageService>().GetType().Name);
+            Assert.Contains(application.Commands, c => c.Name == "Format");
+            Assert.Contains(application.Commands, c => c.Name == "Connect");
+            Assert.True(application.IsAvailable("Provider"));
+            Assert.False(application.IsAvailable("QueryBuilder"));
+        }
     }
 }

@@ -61,6 +61,7 @@ namespace Devart.Shell
     {
       Start(Path.GetDirectoryName(typeof(ShellApplication).Assembly.Location));
       MainForm = new MainForm(this);
+      Explorer.ExplorerJoin.Attach(MainForm);
       log.WriteLine("window: " + MainForm.Text);
       log.Flush();
       Application.Run(MainForm);

@@ -63,6 +63,12 @@ namespace Devart.Shell
 
     public static ISyncInvokeService SyncInvoke => GetService<ISyncInvokeService>();
 
+    /// <summary>The popup menus of the nodes and objects.</summary>
+    public static Core.Interfaces.ICommandBarService CommandBars => Core.CommandBarService.Current;
+
+    /// <summary>The shell's commands.</summary>
+    public static Core.Interfaces.Services.Command.ICommandService Commands => Core.CommandService.Current;
+
     public static IImageService Images => GetService<IImageService>();
 
     public static IProjectService Projects => GetService<IProjectService>();

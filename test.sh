@@ -21,4 +21,5 @@ as_pg "'$PGBIN/initdb' -D '$tmp/data' -U postgres --pwfile='$tmp/pw' --auth=scra
 as_pg "'$PGBIN/pg_ctl' -D '$tmp/data' -w -l '$tmp/log' -o \"-p $port -k '$tmp' -c listen_addresses=127.0.0.1\" start" >/dev/null
 
 export PGHOST=127.0.0.1 PGPORT=$port PGUSER=postgres PGPASSWORD=postgres PGDATABASE=postgres
-xvfb-run -a dotnet test PgSqlTools.slnx --no-build -nologo
+# One test assembly at a time: they share the server, and Mono does not take parallel Windows Forms hosts.
+xvfb-run -a dotnet test PgSqlTools.slnx --no-build -nologo -m:1

@@ -36,6 +36,11 @@ namespace Devart.Shell
 
     public bool IsEmpty => Start == End;
 
+    /// <summary>The start and end columns (rectangle terms): the offsets of a one-line text.</summary>
+    public int Left => Start.X;
+
+    public int Right => End.X;
+
     public bool Equals(TextSpan other) => !ReferenceEquals(other, null) && Start == other.Start && End == other.End;
 
     public override bool Equals(object obj) => obj is TextSpan span && Equals(span);

@@ -14,6 +14,11 @@ namespace Devart.SytaTor.Utils
 				Trace.WriteLine(exception.ToString(), "Exception");
 		}
 
+		public static void WriteInfoLine(string message)
+		{
+			Trace.WriteLine(message, "Info");
+		}
+
 		public static void WriteLine(string message)
 		{
 			Trace.WriteLine(message);

@@ -14,7 +14,7 @@ namespace Devart.Shell
   /// modules going and opens the main window. Each step prints a line, so a run without a screen shows what started.
   /// </summary>
   public class ShellApplication : IShell, IShellIntegration, IServicesIntegration, ICommandsIntegration,
-    IFeatureService, IMessageService, ISyncInvokeService, IImageService, IDisposable
+    IFeatureService, IMessageService, ISyncInvokeService, IImageService, IHelpService, IDisposable
   {
     static readonly Regex PartName = new Regex(@"^\d{3}_.+\.dll$", RegexOptions.IgnoreCase);
 
@@ -32,6 +32,7 @@ namespace Devart.Shell
       ServiceManager.RegisterService<IMessageService>(this);
       ServiceManager.RegisterService<ISyncInvokeService>(this);
       ServiceManager.RegisterService<IImageService>(this);
+      ServiceManager.RegisterService<IHelpService>(this);
       if (ServiceManager.TryGetService<IProjectService>() == null)
         ServiceManager.RegisterService<IProjectService>(new ProjectService());
       if (ServiceManager.Options == null)
@@ -195,6 +196,8 @@ namespace Devart.Shell
 
     /// <summary>The stand-in shell ships no image collection.</summary>
     public System.Drawing.Image GetImage(int imageId) => null;
+
+    public bool ShowHelpFromF1Keyword(string keyword) => Common.Utils.MiscUtils.ShowHelpFromF1Keyword(keyword);
 
     public bool IsAvailable(string feature) => features.Contains(feature);
 

@@ -71,6 +71,8 @@ namespace Devart.Shell
 
     public static IImageService Images => GetService<IImageService>();
 
+    public static IHelpService Help => GetService<IHelpService>();
+
     public static IProjectService Projects => GetService<IProjectService>();
 
     public static IAnalyticsService Analytics => TryGetService<IAnalyticsService>();

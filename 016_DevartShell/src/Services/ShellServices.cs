@@ -26,6 +26,12 @@ namespace Devart.Shell
     bool IsAvailable(string feature);
   }
 
+  /// <summary>Shows the help of a topic.</summary>
+  public interface IHelpService
+  {
+    bool ShowHelpFromF1Keyword(string keyword);
+  }
+
   /// <summary>Shows messages to the user.</summary>
   public interface IMessageService
   {

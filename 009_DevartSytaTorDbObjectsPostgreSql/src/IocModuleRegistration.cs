@@ -14,7 +14,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             builder.RegisterSingletone<PgDbObjectTransformer, IDbObjectTransformer>();
             // Registered with Register rather than RegisterSingletone, unlike most services here,
             // as is PgDbObjectManager.
-            builder.Register<DbObjectHelper, IDbObjectDescriber>();
+            builder.Register<PgSqlDatabaseDescriber, IDbObjectDescriber>();
             builder.RegisterSingletone<Snapshot.SerializersFactory, ISerializersFactory>();
             // DatabaseNamesProvider is shared as one instance behind
             // Cache.DatabaseNamesRepository.
@@ -22,8 +22,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             builder.RegisterSingletone<Cache.DbObjectCache, IDbObjectCache>();
             builder.Register<PgDbObjectManager, IDbObjectManager>();
             // Named registration under "NavigationRoot.ServerDbObject", so resolving
-            // IContainerObject by that key yields ServerDbObject as the server navigation root.
-            builder.Register<ServerDbObject, IContainerObject>("NavigationRoot.ServerDbObject");
+            // IContainerObject by that key yields PgSqlIntrospectionProvider as the server navigation root.
+            builder.Register<PgSqlIntrospectionProvider, IContainerObject>("NavigationRoot.ServerDbObject");
             builder.RegisterSingletone<PgSqlRestoreDataHelper, RestoreDataHelper>();
         }
     }

@@ -220,6 +220,34 @@ namespace Devart.SytaTor.DbObjects
     }
 
     /// <summary>
+    /// A folder whose objects are kept in the order of <see cref="Comparer"/> after each read
+    /// (the order of the query without one).
+    /// </summary>
+    public class DbObjectExtendedCollection : DbObjectCollection
+    {
+        public DbObjectExtendedCollection(IContainerObject owner, string name, CreateObjectsDelegate createObjects, IComparer comparer)
+            : base(owner, name, createObjects)
+        {
+            Comparer = comparer;
+        }
+
+        public IComparer Comparer { get; private set; }
+
+        public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            bool read = !Filled || force;
+            if (read && Comparer != null)
+            {
+                base.CreateChildren(null, command, force, schemaType, cancellation);
+                InnerList.Sort(Comparer);
+                base.CreateChildren(list, command, false, schemaType, cancellation);
+                return;
+            }
+            base.CreateChildren(list, command, force, schemaType, cancellation);
+        }
+    }
+
+    /// <summary>
     /// Indexes of a table or materialized view.
     /// </summary>
     public class DbIndexCollection : DbObjectCollection

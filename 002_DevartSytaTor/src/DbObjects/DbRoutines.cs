@@ -240,7 +240,7 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// A database of a server.
     /// </summary>
-    public abstract class DbDatabase : ContainerObject
+    public abstract class DbDatabase : ContainerObject, IDbObjectDescriberHost
     {
         protected DbDatabase(IIocContainer container, string name, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
             : base(container, name, string.Empty, connectionSupport, serverInformation)
@@ -260,6 +260,17 @@ namespace Devart.SytaTor.DbObjects
         public override DbDatabase Database
         {
             get { return this; }
+        }
+
+        /// <summary>
+        /// Runs the query of the context's kind (with its schema and criteria) and makes the
+        /// objects from its rows into the context's list.
+        /// </summary>
+        public virtual void DescribeObjects(IDbDescribeContext context, IDbCommandExtension command)
+        {
+            ReadObjectsInfo(GetObjectsQuery(context, true), command,
+                reader => CreateSchemaObjects(new SchemaObjectCreateParams(reader, context.GroupName, context.List, true, context.CancellationToken)),
+                context.CancellationToken);
         }
     }
 }

@@ -597,11 +597,7 @@ namespace Devart.SytaTor.DbObjects
             cancellation.ThrowIfCancellationRequested();
             bool own = command == null;
             if (own)
-            {
-                if (!ConnectionSupport.IsOpen)
-                    ConnectionSupport.Open();
-                command = ConnectionSupport.CreateCommand(query);
-            }
+                command = MetadataConnection.CreateCommand(ConnectionSupport, Database != null ? Database.Name : null, query);
             else
                 command.CommandText = query;
             try
@@ -615,7 +611,7 @@ namespace Devart.SytaTor.DbObjects
             finally
             {
                 if (own)
-                    command.Dispose();
+                    MetadataConnection.Release(ConnectionSupport, command);
             }
         }
 

@@ -74,14 +74,12 @@ namespace Devart.SytaTor.DbObjects
                 throw new ArgumentNullException("connectionSupport");
             ConnectionSupport = connectionSupport;
             GroupName = groupName;
-            if (!connectionSupport.IsOpen)
-                connectionSupport.Open();
-            using (IDbCommandExtension command = connectionSupport.CreateCommand(string.Empty))
+            string database = string.IsNullOrEmpty(databaseName) ? connectionSupport.Database : databaseName;
+            IDbCommandExtension command = MetadataConnection.CreateCommand(connectionSupport, database, string.Empty);
             {
                 Command = command;
                 try
                 {
-                    string database = string.IsNullOrEmpty(databaseName) ? connectionSupport.Database : databaseName;
                     IDbObjectDescriberHost root = GetRootObject(schemaName, database);
                     if (root == null)
                         throw new NotExistedException(database);
@@ -104,6 +102,7 @@ namespace Devart.SytaTor.DbObjects
                 finally
                 {
                     Command = null;
+                    MetadataConnection.Release(connectionSupport, command);
                 }
             }
         }

@@ -76,8 +76,8 @@ namespace Devart.SytaTor.PostgreSql
             bool partitions = !redshift && version >= 10000000;
             return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS table_name,\r\n  n.nspname AS schema_name,\r\n  "
                 + (!redshift && version >= 9010000 ? "c.relpersistence" : "'p'::char AS relpersistence") + ",\r\n"
-                + "  pd.description,\r\n  " + (partitions ? "c.relkind = 'p'" : "false") + " AS ispartitioned,\r\n"
-                + "  c.relacl::text AS relacl,\r\n  u.usename AS owner_name,\r\n  u.usename = CURRENT_USER AS is_current_user"
+                + "  COALESCE(pd.description, '') AS description,\r\n  " + (partitions ? "c.relkind = 'p'" : "false") + " AS ispartitioned,\r\n"
+                + "  COALESCE(c.relacl::text, '') AS relacl,\r\n  COALESCE(u.usename, '') AS owner_name,\r\n  u.usename = CURRENT_USER AS is_current_user"
                 + (redshift ? ",\r\n  c.reldiststyle::integer AS reldiststyle,\r\n  true AS is_backup" : string.Empty) + "\r\n"
                 + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_user u ON u.usesysid = c.relowner\r\n"
                 + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
@@ -162,7 +162,7 @@ namespace Devart.SytaTor.PostgreSql
             bool domain = objectType == "Domain";
             string owner = domain ? "k.contypid" : "k.conrelid";
             return "SELECT\r\n  k.oid::integer AS oid,\r\n  k.conname,\r\n  " + owner + "::bigint AS conrelid,\r\n  k.contype,\r\n"
-                + "  pg_get_constraintdef(k.oid) AS text,\r\n  pd.description,\r\n  k.condeferrable,\r\n  k.condeferred,\r\n  k.conkey,\r\n"
+                + "  pg_get_constraintdef(k.oid) AS text,\r\n  COALESCE(pd.description, '') AS description,\r\n  k.condeferrable,\r\n  k.condeferred,\r\n  k.conkey,\r\n"
                 + "  rt.relname AS reference_table_name,\r\n  rn.nspname AS reference_schema_name,\r\n  k.confmatchtype::text AS confmatchtype,\r\n  k.confkey,\r\n"
                 + "  (SELECT string_agg(ra.attname, E'\\n' ORDER BY f.ord) FROM unnest(k.confkey) WITH ORDINALITY AS f(attnum, ord)\r\n"
                 + "     JOIN pg_attribute ra ON ra.attrelid = k.confrelid AND ra.attnum = f.attnum) AS \"colfNames\",\r\n"
@@ -407,11 +407,11 @@ namespace Devart.SytaTor.PostgreSql
             string computed = !redshift && version >= 12000000 ? "a.attgenerated = 's'" : "false";
             string collation = !redshift && version >= 9010000 ? "co.collname" : "NULL::name";
             return "SELECT\r\n  a.attrelid::bigint AS attrelid,\r\n  a.attname,\r\n  format_type(a.atttypid, a.atttypmod) AS formattedtype,\r\n  a.attndims::integer AS attndims,\r\n"
-                + "  a.attnotnull,\r\n  " + collation + " AS collname,\r\n  a.attnum::integer AS attnum,\r\n"
+                + "  a.attnotnull,\r\n  COALESCE(" + collation + ", '') AS collname,\r\n  a.attnum::integer AS attnum,\r\n"
                 + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'p' AND a.attnum = ANY (k.conkey)) AS ispk,\r\n"
                 + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'u' AND a.attnum = ANY (k.conkey)) AS isuk,\r\n"
-                + "  pd.description,\r\n  (" + identity + " OR COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') LIKE 'nextval(%') AS autoinc,\r\n"
-                + "  " + computed + " AS iscomputed,\r\n  pg_get_expr(ad.adbin, ad.adrelid) AS adsrc,\r\n  a.attislocal"
+                + "  COALESCE(pd.description, '') AS description,\r\n  (" + identity + " OR COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') LIKE 'nextval(%') AS autoinc,\r\n"
+                + "  " + computed + " AS iscomputed,\r\n  COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') AS adsrc,\r\n  a.attislocal"
                 + (redshift ? ",\r\n  a.attsortkeyord::integer AS attsortkeyord,\r\n  a.attisdistkey,\r\n  format_encoding(a.attencodingtype) AS encodingtype" : string.Empty) + "\r\n"
                 + "FROM pg_attribute a\r\n  JOIN pg_class c ON c.oid = a.attrelid\r\n"
                 + (collation == "co.collname" ? "  LEFT JOIN pg_collation co ON co.oid = a.attcollation AND a.attcollation <> 0 AND co.collname <> 'default'\r\n" : string.Empty)

@@ -61,44 +61,36 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       bool redshift = (bool)ConnectionSupport.ServerInformation.GetProperty("IsAmazonRedshift");
       bool own = command == null;
       if (own)
-      {
-        if (!ConnectionSupport.IsOpen)
-          ConnectionSupport.Open();
-        command = ConnectionSupport.CreateCommand(string.Empty);
-      }
+        command = MetadataConnection.CreateCommand(ConnectionSupport, null, string.Empty);
       try
       {
-        // The same columns as the list of databases, for the one name.
+        // The list of databases as the navigation root reads it; every database read is cached
+        // (a cached one keeps its instance) and the one of the name is given.
         command.CommandText = "SELECT datname, PG_ENCODING_TO_CHAR(encoding) AS encoding, "
           + (redshift || ConnectionSupport.ServerInformation.ServerVersionNumber < 8040000 ? "''" : "datcollate") + " AS datcollate "
-          + "FROM pg_database WHERE datallowconn AND datname = :name";
-        command.Parameters.Clear();
-        IDbDataParameter parameter = command.CreateParameter();
-        parameter.ParameterName = "name";
-        parameter.Value = name;
-        command.Parameters.Add(parameter);
-        try
+          + "FROM pg_database WHERE datallowconn ORDER BY datname";
+        using (IDataReader reader = command.ExecuteReader())
         {
-          using (IDataReader reader = command.ExecuteReader())
+          while (reader.Read())
           {
-            if (!reader.Read())
-              return null;
-            database = new PgSqlDatabase(Container, reader.GetString(0), ConnectionSupport, ConnectionSupport.ServerInformation);
-            database.InitializeFromReader(reader);
+            PgSqlDatabase read = FindCachedDatabase(reader.GetString(0));
+            if (read == null)
+            {
+              read = new PgSqlDatabase(Container, reader.GetString(0), ConnectionSupport, ConnectionSupport.ServerInformation);
+              read.InitializeFromReader(reader);
+              AddObject(read);
+              SetObjectCacheState(read, CacheItemState.Full);
+            }
+            if (read.Name == name)
+              database = read;
           }
-        }
-        finally
-        {
-          command.Parameters.Clear();
         }
       }
       finally
       {
         if (own)
-          command.Dispose();
+          MetadataConnection.Release(ConnectionSupport, command);
       }
-      AddObject(database);
-      SetObjectCacheState(database, CacheItemState.Full);
       return database;
     }
   }

@@ -39,13 +39,18 @@ namespace Devart.SytaTor.DbObjects.Cache
                     return result;
             }
             result = new List<string>();
-            if (!connectionSupport.IsOpen)
-                connectionSupport.Open();
-            using (IDbCommandExtension command = connectionSupport.CreateCommand(GetQueryText(connectionSupport)))
-            using (IDataReader reader = command.ExecuteReader())
+            IDbCommandExtension command = MetadataConnection.CreateCommand(connectionSupport, null, GetQueryText(connectionSupport));
+            try
             {
-                while (reader.Read())
-                    result.Add(reader.GetString(0));
+                using (IDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                        result.Add(reader.GetString(0));
+                }
+            }
+            finally
+            {
+                MetadataConnection.Release(connectionSupport, command);
             }
             lock (names)
                 names[key] = result;

@@ -1,0 +1,69 @@
+using System.Collections;
+using System.Linq;
+using System.Threading;
+using Devart.Shell;
+using Xunit;
+
+namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
+{
+    /// <summary>
+    /// J13: the objects of a live database, described through the describer and the navigation root the part
+    /// registers.
+    /// </summary>
+    public class DescribeTests
+    {
+        internal static PgSqlTable DescribeTable(IDataConnectionSupport connection, string database, string schema, string name)
+        {
+            IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
+            IList tables = describer.Describe(connection, DbObjectType.Table, database, schema, null, null, CancellationToken.None);
+            return tables.OfType<PgSqlTable>().Single(t => t.Name == name);
+        }
+
+        [Fact]
+        public void DescribesTableWithColumnsKeysIndexAndCheck()
+        {
+            using (var db = new TestDatabase())
+            {
+                IDataConnectionSupport connection = Program.Connect(db.Name);
+                PgSqlTable table = DescribeTable(connection, db.Name, "s", "t");
+
+                Assert.Equal("s", table.SchemaName);
+                Assert.Equal("made by the test", table.Comment);
+                Assert.Equal(new[] { "id", "name", "qty", "pid" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
+                PgSqlColumn name = (PgSqlColumn)table.Columns["name"];
+                Assert.False(name.Nullable);
+                Assert.Equal(20, name.Length);
+                Assert.True(((PgSqlColumn)table.Columns["qty"]).Nullable);
+
+                Assert.Equal("t_pkey", table.PrimaryKey.Name);
+                Assert.Equal(new[] { "id" }, table.PrimaryKey.Columns.Cast<IDbObject>().Select(c => c.Name));
+                var check = table.Constraints.OfType<PgSqlCheckConstraint>().Single();
+                Assert.Equal("t_qty_check", check.Name);
+                Assert.Contains("qty > 0", check.Condition);
+                var key = table.Constraints.OfType<PgSqlForeignKey>().Single();
+                Assert.Equal("parent", key.ReferencedTableName);
+                Assert.Equal(new[] { "id" }, key.ReferencedColumns);
+                Assert.Contains(table.Indexes.Cast<IDbObject>(), i => i.Name == "t_name_idx");
+            }
+        }
+
+        [Fact]
+        public void NavigationRootListsTheDatabasesAndTheCacheKeepsThem()
+        {
+            using (var db = new TestDatabase(empty: true))
+            {
+                IDataConnectionSupport connection = Program.Connect(db.Name);
+                IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+                var root = container.Resolve<IContainerObject>("NavigationRoot.ServerDbObject", connection);
+                var databases = new ArrayList();
+                root.CreateChildren(databases, null, false, SchemaType.Server, CancellationToken.None);
+                PgSqlDatabase listed = databases.OfType<PgSqlDatabase>().Single(d => d.Name == db.Name);
+
+                // The database read by the list is the one the cache gives by name, without reading again.
+                IDbObjectManager manager = container.Resolve<IDbObjectCache>().GetManager(connection);
+                Assert.Same(listed, manager.FindDatabase(db.Name, null));
+                Assert.Null(manager.FindDatabase(db.Name + "_none", null));
+            }
+        }
+    }
+}

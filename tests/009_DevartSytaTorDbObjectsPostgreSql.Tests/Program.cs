@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Devart.Data.PostgreSql;
+using Devart.Shell;
+using Devart.SytaTor.Data;
+using Devart.SytaTor.Provider;
+using Npgsql;
+
+namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
+{
+    /// <summary>
+    /// The services the start gives the objects: the shell's, the registrations of the language service (011) and of
+    /// this part (009) run as the start runs them, and the connection classes of 012 under the names its registration
+    /// gives them (that registration is not in 012's build yet).
+    /// </summary>
+    static class Program
+    {
+        static readonly object Sync = new object();
+        static bool started;
+
+        public static void Start()
+        {
+            lock (Sync)
+            {
+                if (started)
+                    return;
+                started = true;
+                ServiceManager.RegisterService<IFeatureService>(new NoFeatures());
+                ServiceManager.RegisterService<ISyncInvokeService>(new InlineInvoke());
+                if (ServiceManager.TryGetService<IShell>() == null)
+                    ServiceManager.RegisterService<IShell>(new Shell());
+
+                var provider = (IIocContainerBuilder)ServiceManager.GetContainer(Constants.PgSqlProviderId);
+                provider.Register<PgSqlConnectionStringBuilder, System.Data.Common.DbConnectionStringBuilder>();
+                provider.Register<Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport, IDataConnectionSupport>();
+                provider.RegisterSingletone<ConnectionLocker, IConnectionLocker>("MetadataConnectionLocker");
+                Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "Devart.SytaTor.PostgreSql.ServerInformation", typeof(IServerInformation), null);
+                Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "PgSqlInternal.PgSqlLockConnectionContext", typeof(LockConnectionContext), "DefaultDatabaseLockContext");
+
+                var root = (IIocContainerBuilder)ServiceManager.Container;
+                foreach (Assembly part in new[] { typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlNameConverter).Assembly, typeof(PgSqlDatabase).Assembly })
+                {
+                    foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(t)))
+                        ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(root);
+                }
+            }
+        }
+
+        static void Register(IIocContainerBuilder builder, Assembly assembly, string implementation, Type service, string name)
+        {
+            Type type = assembly.GetType(implementation, true);
+            MethodInfo register = typeof(IIocContainerBuilder).GetMethods().Single(m => m.Name == "Register" && m.GetParameters().Length == (name == null ? 0 : 1));
+            register.MakeGenericMethod(type, service).Invoke(builder, name == null ? new object[0] : new object[] { name });
+        }
+
+        static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) is string v && v.Length > 0 ? v : fallback;
+
+        public static string ConnectionString(string database) => new NpgsqlConnectionStringBuilder
+        {
+            Host = Env("PGHOST", "127.0.0.1"),
+            Port = int.Parse(Env("PGPORT", "55432")),
+            Username = Env("PGUSER", "postgres"),
+            Password = Env("PGPASSWORD", "postgres"),
+            Database = database ?? Env("PGDATABASE", "postgres"),
+            Pooling = false
+        }.ConnectionString;
+
+        /// <summary>
+        /// The program's connection to <paramref name="database"/>, as the connect form makes it.
+        /// </summary>
+        public static IDataConnectionSupport Connect(string database)
+        {
+            Start();
+            var npgsql = new NpgsqlConnectionStringBuilder(ConnectionString(database));
+            var builder = new PgSqlConnectionStringBuilder { Host = npgsql.Host, Port = npgsql.Port, UserId = npgsql.Username, Password = npgsql.Password, Database = npgsql.Database };
+            IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(builder.ConnectionString).Build();
+            IDataConnectionSupport connection = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDataConnectionSupport>(model);
+            connection.Open();
+            return connection;
+        }
+
+        public static void Execute(string database, string sql)
+        {
+            using (var connection = new NpgsqlConnection(ConnectionString(database)))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(sql, connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
+        class Shell : IShell
+        {
+            readonly string root = @"Software\PgSqlToolsTests\" + Guid.NewGuid().ToString("N") + @"\";
+            public IdeType IdeType => IdeType.Single;
+            public string ApplicationName => "Test Environment";
+            public string GetRegistryRoot() => root;
+        }
+
+        class NoFeatures : IFeatureService
+        {
+            public bool IsAvailable(string feature) => false;
+        }
+
+        class InlineInvoke : ISyncInvokeService
+        {
+            public void InvokeIfRequired(Action action, bool async) => action();
+        }
+    }
+
+    /// <summary>
+    /// A database made for a test: a schema s with a parent table, a table t (a key, a NOT NULL column, a check, a
+    /// foreign key to the parent, an index) and a view; dropped at the end.
+    /// </summary>
+    sealed class TestDatabase : IDisposable
+    {
+        public readonly string Name = "objects_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+
+        public TestDatabase(bool empty = false)
+        {
+            Program.Execute(null, "CREATE DATABASE " + Name);
+            if (!empty)
+                Program.Execute(Name, Schema);
+        }
+
+        public const string Schema = @"CREATE SCHEMA s;
+CREATE TABLE s.parent (id integer PRIMARY KEY);
+CREATE TABLE s.t (
+  id integer NOT NULL,
+  name varchar(20) NOT NULL,
+  qty integer CONSTRAINT t_qty_check CHECK (qty > 0),
+  pid integer,
+  CONSTRAINT t_pkey PRIMARY KEY (id),
+  CONSTRAINT t_parent FOREIGN KEY (pid) REFERENCES s.parent (id));
+CREATE INDEX t_name_idx ON s.t (name);
+COMMENT ON TABLE s.t IS 'made by the test';
+CREATE VIEW s.v AS SELECT id, name FROM s.t;";
+
+        public void Dispose()
+        {
+            Program.Execute(null, "DROP DATABASE IF EXISTS " + Name + " WITH (FORCE)");
+        }
+    }
+}

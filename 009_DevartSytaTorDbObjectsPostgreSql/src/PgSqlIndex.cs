@@ -63,6 +63,32 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         /// copy it.
         /// </summary>
         public Dictionary<string, int> KeyLengths { get; set; } = new Dictionary<string, int>();
+
+        /// <summary>
+        /// Whether the columns of the index keep an order (ASC or DESC): only B-tree indexes do,
+        /// and Amazon Redshift has none. The access method is the one the definition of the
+        /// model names (CREATE INDEX ... USING method (...)); an index without one is a B-tree.
+        /// </summary>
+        [Browsable(false)]
+        public bool IsSortOrderSupported
+        {
+            get
+            {
+                if (ServerInformation != null && Convert.ToBoolean(ServerInformation.GetProperty("IsAmazonRedshift")))
+                    return false;
+                string accessMethod = GetAccessMethod(Model as Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel);
+                return string.Equals(accessMethod, Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel.DefaultAccessMethod, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        private static string GetAccessMethod(Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel model)
+        {
+            string definition = model != null ? model.DefinitionText : null;
+            if (string.IsNullOrEmpty(definition))
+                return Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel.DefaultAccessMethod;
+            var match = System.Text.RegularExpressions.Regex.Match(definition, @"\bUSING\s+""?(\w+)""?\s*\(", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return match.Success ? match.Groups[1].Value : Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel.DefaultAccessMethod;
+        }
         #endregion
 
         #region IDbObject Members

@@ -56,7 +56,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				// null.
 				for (int i = 0; i < tableDifference.Target.Constraints.Count; i++)
 				{
-					var constraintActions = tableDifference.Target.Constraints[i].GetDropActions(options, removeDependenciesActions, null, context);
+					var constraintActions = ((DbObject)tableDifference.Target.Constraints[i]).GetDropActions(options, removeDependenciesActions, null, context);
 					if (constraintActions != null)
 						actions.AddRange(constraintActions);					
 				}

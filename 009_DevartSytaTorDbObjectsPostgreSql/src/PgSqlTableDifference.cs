@@ -387,9 +387,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       if (Details == null || Details.Count == 0)
         return;
 
-      // Sorts the details so that partition-related columns come first, ahead of the other column
-      // differences.
-      CustomSorter<IDbDifference>.SortInsert(Details, PgSqlDifferenceUtils.CompareColumnsBasedOnPartitionColumn);
+      // Sorts the details so that the column differences come first, ahead of the key and
+      // constraint differences (the keys of a partitioned table are on its partition columns).
+      CustomSorter<IDbDifference>.SortInsert(Details, PgSqlDifferenceUtils.CompareColumnDifferencesFirst);
 
       foreach (var detail in details)
       {
@@ -501,7 +501,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       if (SytaTorUtils.GetOptionValue(options, "IgnoreDatabaseObjectOwners", true))
         restoreDataActions.Add(new ScriptAction(310, 0, false, null, ScriptActionCategory.Create, this));
 
-      PgSqlTable.GetCorrectDependencies(restoreDataActions, detachedActions);
+      PgSqlTable.AddDependDetachedActions(restoreDataActions, detachedActions);
       return restoreDataActions;
     }
 

@@ -43,7 +43,7 @@ namespace Devart.SytaTor.Compare
 		}
 
 		/// <summary>Adds the warning the rebuild of the object needs; true when one was added.</summary>
-		public virtual bool AddTableRebuildWarning<G>(Difference<G> difference, bool isIdentity, IList<WarningInfo> warnings) where G : class
+		public virtual bool AddTableRebuildWarning<G>(Difference<G> difference, bool isIdentity, IList<WarningInfo> warnings) where G : IDbObject
 		{
 			return false;
 		}
@@ -98,8 +98,13 @@ namespace Devart.SytaTor.Compare
 			}
 			if (warnIdentity)
 			{
+				// The warning names the column of a column difference.
 				foreach (IDbDifference detail in difference.Details)
-					AddTableRebuildWarning(difference, IsColumnIdentity(detail), warnings);
+				{
+					var columnDifference = detail as Difference<TColumn>;
+					if (columnDifference != null)
+						AddTableRebuildWarning(columnDifference, IsColumnIdentity(detail), warnings);
+				}
 			}
 			return new KeyValuePair<List<DmlColumnInfo>, List<DmlColumnInfo>>(read, written);
 		}

@@ -149,16 +149,58 @@ namespace Devart.SytaTor.DbObjects
             return true;
         }
 
+        /// <summary>
+        /// With both tables: when the table has to be rebuilt (or dropped), the actions of
+        /// <see cref="Difference{T}"/>; otherwise the table's own alter actions
+        /// (<see cref="AddSyncActions"/>), then the shared ones (owner, permissions). With one
+        /// table it is created or dropped.
+        /// </summary>
+        public override IList<ScriptAction> GetSyncActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>();
+            if ((object)Source == null || (object)Target == null || GetRebuildType(removeDependenciesActions) != RebuildType.None)
+            {
+                base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+                return actions;
+            }
+            AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+            if (CommonDifference != null)
+                CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+            return actions;
+        }
+
+        /// <summary>
+        /// The actions that alter the target table in place: those of the details.
+        /// </summary>
         protected override void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
-            if ((object)Source != null && (object)Target != null && GetRebuildType(removeDependenciesActions) == RebuildType.None)
-            {
-                SyncDetails(actions, detachedActions, context, Target.OnAddSyncAction);
-                if (CommonDifference != null)
-                    CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+            SyncDetails(actions, detachedActions, context, Target.OnAddSyncAction);
+        }
+
+        /// <summary>
+        /// Makes again what the table's own actions removed only on the way: a sub-object of the
+        /// target table (an index or key on a changed column) dropped by one of
+        /// <paramref name="actions"/> is created after the change, unless the difference drops or
+        /// adds it itself (it is in one of its add or drop lists), the table says it needs no
+        /// restoring (<see cref="NeedRestoreDependency"/>), or the list creates it already.
+        /// </summary>
+        protected void RestoreInternalDependenies(List<ScriptAction> actions, ISchemaSyncContext context)
+        {
+            if ((object)Target == null)
                 return;
+            foreach (ScriptAction action in actions.ToList())
+            {
+                if (action.Type != ActionType.RemoveObject)
+                    continue;
+                var dbObject = action.ScriptView as DbObject;
+                if (dbObject == null || dbObject.OwnerObject != (object)Target)
+                    continue;
+                if (addDropLists.Any(list => list.Contains(dbObject)) || !NeedRestoreDependency(action.ScriptView))
+                    continue;
+                ScriptAction restoreAction;
+                if (DbObject.CreateAction(actions, ActionType.CreateObject, ScriptActionCategory.Restore, action.ScriptView, null, out restoreAction))
+                    actions.Add(restoreAction);
             }
-            base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
         }
     }
 }

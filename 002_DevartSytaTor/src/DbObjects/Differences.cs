@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Devart.Shell;
 using Devart.SytaTor.Compare;
+using Devart.SytaTor.Security;
 
 namespace Devart.SytaTor.Compare
 {
@@ -202,6 +203,12 @@ namespace Devart.SytaTor.DbObjects
     {
         void Merge(IDbObject result, ISchemaSyncContext context);
 
+        /// <summary>
+        /// Sets a shared property by name (the comparison attaches "PrivilegesDifference" this
+        /// way).
+        /// </summary>
+        void SetProperty(string name, object value);
+
         void AddCommonActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context);
     }
 
@@ -224,6 +231,34 @@ namespace Devart.SytaTor.DbObjects
         public IOptionGroup Options
         {
             get { return options; }
+        }
+
+        private readonly Dictionary<string, object> properties = new Dictionary<string, object>(StringComparer.Ordinal);
+
+        /// <summary>
+        /// How the privileges granted on the two objects differ; null when they do not (or were
+        /// not compared).
+        /// </summary>
+        public ObjectPrivilegesDifference PrivilegesDifference
+        {
+            get { return GetProperty(PrivilegesDifferenceProperty) as ObjectPrivilegesDifference; }
+            set { SetProperty(PrivilegesDifferenceProperty, value); }
+        }
+
+        public const string PrivilegesDifferenceProperty = "PrivilegesDifference";
+
+        public void SetProperty(string name, object value)
+        {
+            if (value == null)
+                properties.Remove(name);
+            else
+                properties[name] = value;
+        }
+
+        public object GetProperty(string name)
+        {
+            object value;
+            return properties.TryGetValue(name, out value) ? value : null;
         }
 
         public virtual void Merge(IDbObject result, ISchemaSyncContext context)

@@ -12,6 +12,15 @@ namespace Devart.SytaTor.PostgreSql.Security
     public class PgSqlSecurity
     {
         /// <summary>
+        /// Whether <see cref="GetObjectPrivileges"/> hands out lists it keeps (which a caller must
+        /// copy before changing); it does not: every call parses the object's access list anew.
+        /// </summary>
+        public bool FastObjectPrivilegesAccess
+        {
+            get { return false; }
+        }
+
+        /// <summary>
         /// The privileges granted on <paramref name="dbObject"/>, by principal.
         /// </summary>
         public Dictionary<string, List<Privilege>> GetObjectPrivileges(DbObject dbObject, IServerInformation serverInformation, string principal)

@@ -140,6 +140,57 @@ namespace Devart.SytaTor.Security.PostgreSql
         }
 
         /// <summary>
+        /// The privilege of <paramref name="principal"/> named <paramref name="name"/> on
+        /// <paramref name="column"/> (null: on the whole object), or null.
+        /// </summary>
+        public static Privilege FindObjectPrivilege(Dictionary<string, List<Privilege>> privileges, string principal, string name, string column)
+        {
+            List<Privilege> ofPrincipal;
+            if (privileges == null || principal == null || !privileges.TryGetValue(principal, out ofPrincipal) || ofPrincipal == null)
+                return null;
+            foreach (Privilege privilege in ofPrincipal)
+            {
+                if (string.Equals(privilege.Name, name, StringComparison.OrdinalIgnoreCase) && string.Equals(privilege.Column, column, StringComparison.Ordinal))
+                    return privilege;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Merges the privileges difference into the object made from both sides when the target
+        /// is rebuilt: that object is the source's and is granted the source's privileges when
+        /// made, so the difference is marked merged and adds no revoke or grant of its own. With
+        /// permissions ignored nothing is merged.
+        /// </summary>
+        public static void MergeObjectPrivileges(ObjectPrivilegesDifference privilegesDifference, IOptionGroup options, ISchemaSyncContext context)
+        {
+            if (privilegesDifference == null || SytaTorUtils.GetOptionValue<bool>(options, "IgnorePermissions", false))
+                return;
+            privilegesDifference.IsMerged = true;
+        }
+
+        /// <summary>
+        /// Adds the action that revokes from the target the privileges the source lacks and grants
+        /// it those it lacks; none when permissions are ignored, nothing differs, the difference
+        /// was merged into a rebuilt object, or the list has the action already.
+        /// </summary>
+        public static void AddSyncPrivilegesAction(ObjectPrivilegesDifference privilegesDifference, List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, ISchemaSyncContext context)
+        {
+            if (privilegesDifference == null || privilegesDifference.IsEmpty || privilegesDifference.IsMerged)
+                return;
+            if (SytaTorUtils.GetOptionValue<bool>(options, "IgnorePermissions", false))
+                return;
+            foreach (ScriptAction action in actions)
+            {
+                if (action.Type == ActionType.SyncObjectsPermissions && ReferenceEquals(action.Data, privilegesDifference))
+                    return;
+            }
+            DbObject dbObject = privilegesDifference.Target ?? privilegesDifference.Source;
+            actions.Add(new ScriptAction(ActionType.SyncObjectsPermissions, 0, false, privilegesDifference,
+                ScriptActionCategory.Create, new PermissionsScriptView(dbObject.Container)));
+        }
+
+        /// <summary>
         /// Scripts the permission actions through the permissions generator.
         /// </summary>
         private sealed class PermissionsScriptView : IScriptActionView

@@ -48,6 +48,25 @@ namespace Devart.SytaTor.Utils
 			});
 		}
 
+		/// <summary>
+		/// Runs the query on a connection locked for <paramref name="database"/> (the connection's
+		/// own database when null or empty) and hands the open reader to <paramref name="read"/>.
+		/// </summary>
+		public static void ExecuteReader(IDataConnectionSupport connectionSupport, string query, Action<IDataReader> read, string database)
+		{
+			if (connectionSupport == null)
+				throw new ArgumentNullException(nameof(connectionSupport));
+			IDbConnectionExtension connection = connectionSupport.LockConnection(new LockConnectionContext(string.IsNullOrEmpty(database) ? connectionSupport.Database : database));
+			try
+			{
+				ExecuteReader(connectionSupport, query, connection, read);
+			}
+			finally
+			{
+				connectionSupport.UnlockConnection(connection);
+			}
+		}
+
 		/// <summary>Runs the command on the connection the caller holds.</summary>
 		public static void ExecuteReader(IDbConnectionExtension connection, IDbCommand command, Action<IDataReader> read)
 		{

@@ -20,6 +20,20 @@ namespace Devart.SytaTor.Security
             DeletedPrincipals = new List<string>();
         }
 
+        /// <summary>
+        /// The difference as the comparison found it: what the target has to be granted, what it
+        /// has to lose (either may be null for none), and all the privileges of the source.
+        /// </summary>
+        public ObjectPrivilegesDifference(DbObject source, DbObject target, Dictionary<string, List<Privilege>> grantPrivileges, Dictionary<string, List<Privilege>> revokePrivileges, Dictionary<string, List<Privilege>> sourcePrivileges)
+        {
+            Source = source;
+            Target = target;
+            GrantPrivileges = grantPrivileges ?? new Dictionary<string, List<Privilege>>();
+            RevokePrivileges = revokePrivileges ?? new Dictionary<string, List<Privilege>>();
+            SourcePrivileges = sourcePrivileges;
+            DeletedPrincipals = new List<string>();
+        }
+
         public DbObject Source { get; private set; }
 
         public DbObject Target { get; private set; }
@@ -33,6 +47,18 @@ namespace Devart.SytaTor.Security
         /// Privileges of the target the source lacks, by principal.
         /// </summary>
         public Dictionary<string, List<Privilege>> RevokePrivileges { get; private set; }
+
+        /// <summary>
+        /// All the privileges granted on the source, by principal (null when not given).
+        /// </summary>
+        public Dictionary<string, List<Privilege>> SourcePrivileges { get; private set; }
+
+        /// <summary>
+        /// The privileges went into an object made from both sides (the target is rebuilt from
+        /// the source and granted the source's privileges when made), so no separate revoke or
+        /// grant is needed.
+        /// </summary>
+        public bool IsMerged { get; set; }
 
         /// <summary>
         /// Principals the synchronisation drops; nothing is revoked from them.

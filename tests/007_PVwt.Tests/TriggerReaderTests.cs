@@ -70,5 +70,26 @@ namespace Devart.PVwt.Tests
             Assert.Equal(db.Schema, table.Parent.Name);
             Assert.Equal(table.Name, Model<PgSqlTriggerModel>(context, "item_ins").Parent.Name);
         }
+
+        [Fact]
+        public void EventTriggerReaderReadsEventTagsAndFunction()
+        {
+            // Event triggers belong to the database; the schema's drop takes this one with its function.
+            string name = db.Schema + "_ddl";
+            db.Execute(string.Format(@"
+CREATE FUNCTION {0}.ddl_trg() RETURNS event_trigger LANGUAGE plpgsql AS 'BEGIN END';
+CREATE EVENT TRIGGER {1} ON ddl_command_end WHEN TAG IN ('CREATE TABLE', 'DROP TABLE') EXECUTE PROCEDURE {0}.ddl_trg();
+ALTER EVENT TRIGGER {1} ENABLE REPLICA;", db.Schema, name));
+
+            ServerReaderContext context = Run(new PgSqlEventTriggerReader(new List<long> { db.Oid(string.Format("SELECT oid FROM pg_event_trigger WHERE evtname = '{0}'", name)) }));
+
+            PgSqlTriggerModel trigger = Model<PgSqlTriggerModel>(context, name);
+            Assert.Equal(DbObjectType.DdlTrigger, trigger.Type);
+            Assert.Equal(new[] { "CREATE TABLE", "DROP TABLE" }, trigger.Properties.GetProperty<List<string>>(PgSqlTriggerModel.ArgumentsProperty).ToArray());
+            Assert.Equal(TriggerFireMode.Replica, trigger.FireMode);
+            IDbObjectReference function = trigger.References.Single(r => r.ObjectType == DbObjectType.EventTriggerFunction);
+            Assert.Equal("ddl_trg", function.Name);
+            Assert.Equal(db.Schema, function.Parent.Name);
+        }
     }
 }

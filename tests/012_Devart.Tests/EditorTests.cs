@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Devart.Shell;
 using Devart.SytaTor.CommonServices.Connections;
+using Devart.Shell.Controls;
 using Devart.Windows.Forms.XtraEditors;
 using Xunit;
 

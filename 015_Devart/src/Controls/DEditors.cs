@@ -52,7 +52,10 @@ namespace Devart.Windows.Forms.XtraEditors
 			Value = MinPort;
 		}
 	}
+}
 
+namespace Devart.Shell.Controls
+{
 	/// <summary>
 	/// The settings of <see cref="ComboBoxWithActiveItem"/>: the active item is the first item of the
 	/// list and stands for "nothing chosen" (for example "&lt;default&gt;").

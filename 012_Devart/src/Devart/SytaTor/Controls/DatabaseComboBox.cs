@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Devart.Shell;
 using Devart.SytaTor.UI.Interfaces;
+using Devart.Shell.Controls;
 using Devart.Windows.Forms.XtraEditors;
 
 namespace Devart.SytaTor.Controls

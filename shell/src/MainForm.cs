@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using Devart.Shell.Core.Interfaces;
 using System.Windows.Forms;
 
 namespace Devart.Shell
@@ -50,7 +52,23 @@ namespace Devart.Shell
           menu = (ToolStripMenuItem)item;
       if (menu == null)
         Menu.Items.Add(menu = new ToolStripMenuItem(category));
-      menu.DropDownItems.Add(new ToolStripMenuItem(command.Text ?? command.Name) { Name = command.Name, ToolTipText = command.ToolTip });
+      var commandItem = new ToolStripMenuItem(command.Text ?? command.Name) { Name = command.Name, ToolTipText = command.ToolTip };
+      commandItem.Click += (s, e) => RunCommand(command);
+      menu.DropDownItems.Add(commandItem);
+    }
+
+    /// <summary>Runs the command through the handlers registered for it; what it throws is shown.</summary>
+    void RunCommand(ShellCommand command)
+    {
+      try
+      {
+        if (!((ICommandTarget)ServiceManager.Commands).InvokeCommand(command, null))
+          application.ShowError(this, "\"{0}\" is not available now.", command.Text ?? command.Name);
+      }
+      catch (Exception e)
+      {
+        ServiceManager.HandleException(this, e);
+      }
     }
 
     /// <summary>Opens a control as a document.</summary>

@@ -57,16 +57,27 @@ namespace Devart.Shell
 
     public string GetRegistryRoot() => @"Software\PostgreSQL Tools\";
 
+    /// <summary>The join of the connect, SQL document, execute and format commands, once the main window is open.</summary>
+    public global::Devart.Shell.Sql.SqlJoin Sql { get; private set; }
+
     /// <summary>Loads the parts and opens the main window; returns the exit code.</summary>
     public int Run(string[] args)
     {
       Start(Path.GetDirectoryName(typeof(ShellApplication).Assembly.Location));
-      MainForm = new MainForm(this);
-      Explorer.ExplorerJoin.Attach(MainForm);
+      CreateMainForm();
       log.WriteLine("window: " + MainForm.Text);
       log.Flush();
       Application.Run(MainForm);
       return 0;
+    }
+
+    /// <summary>Makes the main window (not shown) and joins the explorer and the commands to it.</summary>
+    public MainForm CreateMainForm()
+    {
+      MainForm = new MainForm(this);
+      Explorer.ExplorerJoin.Attach(MainForm);
+      Sql = global::Devart.Shell.Sql.SqlJoin.Attach(MainForm, commands);
+      return MainForm;
     }
 
     /// <summary>Loads the parts in the folder, runs their registrations and sets their modules going.</summary>
@@ -91,6 +102,7 @@ namespace Devart.Shell
         ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
         log.WriteLine("registration: " + type.FullName);
       }
+      global::Devart.Shell.Sql.ProviderRegistration.Register();
 
       foreach (Type type in exported.Where(t => typeof(IOptionGroup).IsAssignableFrom(t) && IsCreatable(t)))
       {
@@ -221,7 +233,7 @@ namespace Devart.Shell
   }
 
   /// <summary>A command a module registered with the shell.</summary>
-  public class ShellCommand
+  public class ShellCommand : Core.Interfaces.Services.Command.ICommand
   {
     public ShellCommand(string name, string group, string category, string text, string toolTip, CommandBehaviour behavior)
     {

@@ -6,19 +6,25 @@ using Xunit;
 
 namespace Devart.Shell.Tests
 {
-    /// <summary>
-    /// The start behind the licence check: ShellApplication loads the built parts beside it and runs what they
-    /// register.
-    /// </summary>
-    public class StartTests
+    /// <summary>The one start of the test run: the shell's services and containers are the process's own.</summary>
+    internal static class Started
     {
-        static readonly Lazy<(ShellApplication Application, string Log)> started = new Lazy<(ShellApplication, string)>(() =>
+        public static readonly Lazy<(ShellApplication Application, string Log)> Value = new Lazy<(ShellApplication, string)>(() =>
         {
             var log = new StringWriter();
             var application = new ShellApplication(log);
             application.Start(Path.GetDirectoryName(new Uri(typeof(StartTests).Assembly.CodeBase).LocalPath));
             return (application, log.ToString());
         });
+    }
+
+    /// <summary>
+    /// The start behind the licence check: ShellApplication loads the built parts beside it and runs what they
+    /// register.
+    /// </summary>
+    public class StartTests
+    {
+        static Lazy<(ShellApplication Application, string Log)> started => Started.Value;
 
         [Fact]
         public void LoadsEveryPartAndResolvesTheirRegistrations()

@@ -127,6 +127,7 @@ namespace Devart.Shell.Sql
       IDocumentFactory factory = DocumentFactoryRegistry.Get(DocumentFactories.PgSqlDocumentFactoryGuid);
       var document = (SqlDocument)factory.CreateDocument("SQL" + ++documentNumber + ".sql", new DocumentData { ConnectionSupport = connection });
       documents.Add(document.Control, document);
+      ShowResultsInGrids(document);
       form.OpenDocument(document.Moniker, document.Control);
       return document;
     }
@@ -137,26 +138,27 @@ namespace Devart.Shell.Sql
       SqlDocument document = ActiveDocument;
       if (document.ConnectionSupport == null)
         document.ConnectionSupport = connection;
-      try
-      {
-        return document.Execute();
-      }
-      finally
-      {
-        ShowInGrids(document);
-      }
+      return document.Execute();
     }
 
-    /// <summary>The document shows its result sets in grid views of its own: each goes into a DGridView.</summary>
-    static void ShowInGrids(SqlDocument document)
+    /// <summary>
+    /// The document window puts each result set into a page of its results in a grid view of its own: the page gets
+    /// a DGridView instead (also when the document's own Execute button or F5 ran the script).
+    /// </summary>
+    static void ShowResultsInGrids(SqlDocument document)
     {
-      foreach (DataGridView grid in Descendants(document.Control).OfType<DataGridView>().ToList())
+      foreach (TabControl results in Descendants(document.Control).OfType<TabControl>())
       {
-        Control parent = grid.Parent;
-        var results = new DGridControl { Dock = grid.Dock, DataSource = grid.DataSource };
-        parent.Controls.Remove(grid);
-        grid.Dispose();
-        parent.Controls.Add(results);
+        results.ControlAdded += (s, e) =>
+        {
+          foreach (DataGridView grid in e.Control.Controls.OfType<DataGridView>().ToList())
+          {
+            var view = new DGridControl { Dock = grid.Dock, DataSource = grid.DataSource };
+            e.Control.Controls.Remove(grid);
+            grid.Dispose();
+            e.Control.Controls.Add(view);
+          }
+        };
       }
     }
 

@@ -75,8 +75,9 @@ namespace Devart.Shell
     public MainForm CreateMainForm()
     {
       MainForm = new MainForm(this);
-      Explorer.ExplorerJoin.Attach(MainForm);
+      // The current connection service is there before the explorer joins: the explorer shows its connections.
       Sql = global::Devart.Shell.Sql.SqlJoin.Attach(MainForm, commands);
+      Explorer.ExplorerJoin.Attach(MainForm);
       return MainForm;
     }
 

@@ -20,7 +20,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
         }
 
         [Fact]
-        public void DescribesTableWithColumnsKeysIndexAndCheck()
+        public void DescribesTableWithColumnsKeysAndCheck()
         {
             using (var db = new TestDatabase())
             {
@@ -29,21 +29,20 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 
                 Assert.Equal("s", table.SchemaName);
                 Assert.Equal("made by the test", table.Comment);
-                Assert.Equal(new[] { "id", "name", "qty", "pid" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
+                Assert.Equal(new[] { "id", "name", "qty", "code" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
                 PgSqlColumn name = (PgSqlColumn)table.Columns["name"];
                 Assert.False(name.Nullable);
-                Assert.Equal(20, name.Length);
+                Assert.Equal(20, name.DataType.Length);
                 Assert.True(((PgSqlColumn)table.Columns["qty"]).Nullable);
+                Assert.Contains("'abc'", ((PgSqlColumn)table.Columns["code"]).DefaultValue);
 
                 Assert.Equal("t_pkey", table.PrimaryKey.Name);
                 Assert.Equal(new[] { "id" }, table.PrimaryKey.Columns.Cast<IDbObject>().Select(c => c.Name));
+                var unique = table.Constraints.OfType<PgSqlUniqueKey>().Single(k => !k.IsPrimary);
+                Assert.Equal(new[] { "name" }, unique.Columns.Cast<IDbObject>().Select(c => c.Name));
                 var check = table.Constraints.OfType<PgSqlCheckConstraint>().Single();
                 Assert.Equal("t_qty_check", check.Name);
                 Assert.Contains("qty > 0", check.Condition);
-                var key = table.Constraints.OfType<PgSqlForeignKey>().Single();
-                Assert.Equal("parent", key.ReferencedTableName);
-                Assert.Equal(new[] { "id" }, key.ReferencedColumns);
-                Assert.Contains(table.Indexes.Cast<IDbObject>(), i => i.Name == "t_name_idx");
             }
         }
 

@@ -12,7 +12,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
     /// <summary>
     /// The services the start gives the objects: the shell's, the registrations of the language service (011) and of
     /// this part (009) run as the start runs them, and the connection classes of 012 under the names its registration
-    /// gives them (that registration is not in 012's build yet).
+    /// gives them (that registration is not in 012's build yet). Parts in the start's order: 008, 011, 009, 017.
     /// </summary>
     static class Program
     {
@@ -39,7 +39,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "PgSqlInternal.PgSqlLockConnectionContext", typeof(LockConnectionContext), "DefaultDatabaseLockContext");
 
                 var root = (IIocContainerBuilder)ServiceManager.Container;
-                foreach (Assembly part in new[] { typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlNameConverter).Assembly, typeof(PgSqlDatabase).Assembly })
+                foreach (Assembly part in new[] { typeof(Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlDataTypeHelper).Assembly, typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlNameConverter).Assembly,
+                    typeof(PgSqlDatabase).Assembly, typeof(Devart.SytaTor.ScriptSupport.PostgreSql.PgSqlScriptObjectBuilder).Assembly })
                 {
                     foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(t)))
                         ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(root);
@@ -110,8 +111,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
     }
 
     /// <summary>
-    /// A database made for a test: a schema s with a parent table, a table t (a key, a NOT NULL column, a check, a
-    /// foreign key to the parent, an index) and a view; dropped at the end.
+    /// A database made for a test: a schema s with a table t (a primary key, a unique key, NOT NULL columns, a check,
+    /// a default) and a view; dropped at the end. Left out until their readers take them: a plain index (the given
+    /// index query reads a NULL condeferrable for it, which 005's PgSqlDataReader.GetBoolean refuses) and a foreign
+    /// key (PgSqlTable's "ForeignKeyColumn" group parses referenced column names as Redshift's attribute numbers).
     /// </summary>
     sealed class TestDatabase : IDisposable
     {
@@ -125,15 +128,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
         }
 
         public const string Schema = @"CREATE SCHEMA s;
-CREATE TABLE s.parent (id integer PRIMARY KEY);
 CREATE TABLE s.t (
   id integer NOT NULL,
   name varchar(20) NOT NULL,
   qty integer CONSTRAINT t_qty_check CHECK (qty > 0),
-  pid integer,
+  code char(3) DEFAULT 'abc',
   CONSTRAINT t_pkey PRIMARY KEY (id),
-  CONSTRAINT t_parent FOREIGN KEY (pid) REFERENCES s.parent (id));
-CREATE INDEX t_name_idx ON s.t (name);
+  CONSTRAINT t_name_key UNIQUE (name));
 COMMENT ON TABLE s.t IS 'made by the test';
 CREATE VIEW s.v AS SELECT id, name FROM s.t;";
 

@@ -78,28 +78,28 @@ namespace Devart.SytaTor.DbObjects
         public object this[int index]
         {
             get { return InnerList[index]; }
-            set { List[index] = value; }
+            set { InnerList[index] = value; }
         }
 
         public int Add(object item)
         {
-            return List.Add(item);
+            return InnerList.Add(item);
         }
 
         public void AddRange(ICollection items)
         {
             foreach (object item in items)
-                List.Add(item);
+                InnerList.Add(item);
         }
 
         public void Insert(int index, object item)
         {
-            List.Insert(index, item);
+            InnerList.Insert(index, item);
         }
 
         public void Remove(object item)
         {
-            List.Remove(item);
+            InnerList.Remove(item);
         }
 
         public bool Contains(object item)

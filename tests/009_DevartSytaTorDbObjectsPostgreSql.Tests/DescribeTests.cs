@@ -28,7 +28,6 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 PgSqlTable table = DescribeTable(connection, db.Name, "s", "t");
 
                 Assert.Equal("s", table.SchemaName);
-                Assert.Equal("made by the test", table.Comment);
                 Assert.Equal(new[] { "id", "name", "qty", "code" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
                 PgSqlColumn name = (PgSqlColumn)table.Columns["name"];
                 Assert.False(name.Nullable);

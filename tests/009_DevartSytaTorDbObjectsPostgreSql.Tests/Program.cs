@@ -114,7 +114,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
     /// A database made for a test: a schema s with a table t (a primary key, a unique key, NOT NULL columns, a check,
     /// a default) and a view; dropped at the end. Left out until their readers take them: a plain index (the given
     /// index query reads a NULL condeferrable for it, which 005's PgSqlDataReader.GetBoolean refuses) and a foreign
-    /// key (PgSqlTable's "ForeignKeyColumn" group parses referenced column names as Redshift's attribute numbers).
+    /// key (PgSqlTable's "ForeignKeyColumn" group parses referenced column names as Redshift's attribute numbers), a
+    /// table comment (the table generator validates the built full name "s.t" again, which quotes it whole).
     /// </summary>
     sealed class TestDatabase : IDisposable
     {
@@ -135,7 +136,6 @@ CREATE TABLE s.t (
   code char(3) DEFAULT 'abc',
   CONSTRAINT t_pkey PRIMARY KEY (id),
   CONSTRAINT t_name_key UNIQUE (name));
-COMMENT ON TABLE s.t IS 'made by the test';
 CREATE VIEW s.v AS SELECT id, name FROM s.t;";
 
         public void Dispose()

@@ -171,7 +171,7 @@ namespace Devart.SytaTor.DbObjects
 
         public override string ObjectType
         {
-            get { return IsPrimary ? "PrimaryKey" : "UniqueKey"; }
+            get { return IsPrimary ? "Primary" : "UniqueKey"; }
         }
 
         protected bool isPrimary;

@@ -620,6 +620,22 @@ namespace Devart.SytaTor.DbObjects
         #endregion
 
         /// <summary>
+        /// The table's Create action, then those of its check constraints (the kinds add their
+        /// keys and indexes after these).
+        /// </summary>
+        public override IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, Devart.SytaTor.Compare.ISchemaSyncContext context)
+        {
+            var actions = new List<ScriptAction>(base.GetCreateActions(objectActions, invalidDependencies, detachedActions, options, serverInfo, context));
+            foreach (DbCheckConstraint check in constraints.OfType<DbCheckConstraint>())
+            {
+                IList<ScriptAction> checkActions = check.GetCreateActions(actions, invalidDependencies, detachedActions, options, serverInfo, context);
+                if (checkActions != null)
+                    actions.AddRange(checkActions);
+            }
+            return actions;
+        }
+
+        /// <summary>
         /// Called for each action a table difference adds, so the table can add the actions that
         /// belong with it; a table by itself adds none.
         /// </summary>

@@ -215,7 +215,7 @@ namespace Devart.SytaTor.Snapshot
             writer.WriteAttributeString("collection", "true");
             foreach (IDbObject constraint in table.Constraints)
             {
-                string kind = constraint.ObjectType == "PrimaryKey" ? "UniqueKey" : constraint.ObjectType;
+                string kind = constraint.ObjectType == "Primary" ? "UniqueKey" : constraint.ObjectType;
                 ISnapshotSerializer serializer = GetObjectSerializer(kind);
                 if (serializer == null)
                     continue;

@@ -12,8 +12,6 @@ namespace Devart.SytaTor.ScriptSupport.PostgreSql
         public void Register(Devart.Shell.IIocContainerBuilder builder)
         {
             builder.Register<Devart.SytaTor.ScriptSupport.PostgreSql.PgSqlScriptObjectBuilder, ScriptObjectBuilder>();
-            // The type model of a data type text (a column's type as the server formats it).
-            builder.Register<PgSqlScriptMapper, Devart.SytaTor.Repository.IObjectMapper>("ScriptMapper");
         }
     }
 }

@@ -177,4 +177,16 @@ namespace Devart.SytaTor.ScriptSupport.PostgreSql
             errors.Add(new SyntaxError(1, position, message, null));
         }
     }
+
+    /// <summary>
+    /// Registers the mapper under the name its callers resolve it by.
+    /// </summary>
+    [IocRegistration]
+    internal class ScriptMapperRegistration : IIocModuleRegistration
+    {
+        public void Register(IIocContainerBuilder builder)
+        {
+            builder.Register<PgSqlScriptMapper, IObjectMapper>("ScriptMapper");
+        }
+    }
 }

@@ -48,7 +48,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
         [Fact]
         public void NavigationRootListsTheDatabasesAndTheCacheKeepsThem()
         {
-            using (var db = new TestDatabase(empty: true))
+            using (var db = new TestDatabase())
             {
                 IDataConnectionSupport connection = Program.Connect(db.Name);
                 IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
@@ -61,6 +61,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 IDbObjectManager manager = container.Resolve<IDbObjectCache>().GetManager(connection);
                 Assert.Same(listed, manager.FindDatabase(db.Name, null));
                 Assert.Null(manager.FindDatabase(db.Name + "_none", null));
+
+                // A schema asked for by "database.schema" is read with the schemas of its cached database.
+                var schema = Assert.IsType<PgSqlSchema>(manager.GetObject(new SampleObject(db.Name + ".s", typeof(PgSqlSchema))));
+                Assert.Equal("s", schema.Name);
+                Assert.Same(schema, manager.GetObject(db.Name + ".s", typeof(PgSqlSchema)));
+                Assert.Null(manager.GetObject(new SampleObject(db.Name + ".none", typeof(PgSqlSchema))));
             }
         }
     }

@@ -86,10 +86,14 @@ namespace Devart.SytaTor.DbObjects
             return InnerList.Add(item);
         }
 
+        /// <summary>
+        /// Adds the objects of a read (or copied) folder; the collection counts as read then.
+        /// </summary>
         public void AddRange(ICollection items)
         {
             foreach (object item in items)
                 InnerList.Add(item);
+            Filled = true;
         }
 
         public void Insert(int index, object item)
@@ -143,13 +147,21 @@ namespace Devart.SytaTor.DbObjects
         }
 
         /// <summary>
-        /// Empties the collection; <paramref name="keepFilled"/> leaves it marked as read (its
-        /// content is replaced right after).
+        /// Empties the collection (it is read again on the next access); with
+        /// <paramref name="clearChildren"/> the objects it held drop their own children first.
         /// </summary>
-        public void Clear(bool keepFilled)
+        public void Clear(bool clearChildren)
         {
+            if (clearChildren)
+            {
+                foreach (object item in InnerList.ToArray())
+                {
+                    IContainerObject container = item as IContainerObject;
+                    if (container != null && !ReferenceEquals(container, Owner))
+                        container.ClearChildren();
+                }
+            }
             Clear();
-            Filled = keepFilled;
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace Devart.SytaTor.PostgreSql
         /// </summary>
         public static string GetSchemasAllQuery()
         {
-            return "SELECT\r\n  n.oid::integer AS id,\r\n  n.nspname AS schema_name,\r\n  pd.description\r\nFROM pg_namespace n\r\n"
+            return "SELECT\r\n  n.oid::integer AS id,\r\n  n.nspname AS schema_name,\r\n  COALESCE(pd.description, '') AS description\r\nFROM pg_namespace n\r\n"
                 + "  LEFT JOIN pg_description pd ON pd.objoid = n.oid AND pd.objsubid = 0\r\n"
                 + "WHERE n.nspname NOT LIKE 'pg\\_temp\\_%' AND n.nspname NOT LIKE 'pg\\_toast%'\r\nORDER BY n.nspname";
         }

@@ -29,10 +29,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       if (dot <= 0)
         return null;
       PgSqlDatabase database = FindCachedDatabase(key.Substring(0, dot));
-      if (database == null || database.GetCollection(DbObjectType.Schema) == null)
+      if (database == null)
         return null;
       ArrayList schemas = new ArrayList();
-      ((IContainerObject)database.GetCollection(DbObjectType.Schema)).CreateChildren(schemas, null, false, SchemaType.Default, CancellationToken.None);
+      database.DescribeObjects(new DbDescribeContext(DbObjectType.Schema, null, null, schemas, CancellationToken.None), null);
       foreach (PgSqlSchema schema in schemas)
       {
         if (base.GetObject(GetObjectKey(schema), typeof(PgSqlSchema)) == null)

@@ -37,6 +37,8 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public class DbObjectCollection : CollectionBase, IDbObjectCollection, IContainerObject
     {
+        // The class lists IList again (through IDbObjectCollection), so IList's members are the public ones below:
+        // they work on InnerList, since CollectionBase.List would call them back.
         private readonly IContainerObject owner;
         private readonly string name;
         private readonly CreateObjectsDelegate createObjects;
@@ -91,8 +93,7 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         public void AddRange(ICollection items)
         {
-            foreach (object item in items)
-                InnerList.Add(item);
+            InnerList.AddRange(items);
             Filled = true;
         }
 

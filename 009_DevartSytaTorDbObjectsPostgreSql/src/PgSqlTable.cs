@@ -661,11 +661,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       Name = reader.GetString(1);
       SchemaName = reader.GetString(2);
       Persistence = TablePersistenceToString(reader.GetChar(3));
-      Comment = reader.GetString(4);
+      Comment = reader.IsDBNull(4) ? null : reader.GetString(4);
       Partitioned = reader.GetBoolean(5);
 
       IsSystem = (bool)ServerInformation.GetProperty("IsSystemDatabase", SchemaName);
-      Privileges = reader.GetString(reader.GetOrdinal("relacl"));
+      // A table nobody was granted anything on has no access list.
+      int aclOrdinal = reader.GetOrdinal("relacl");
+      Privileges = reader.IsDBNull(aclOrdinal) ? null : reader.GetString(aclOrdinal);
       bool isCurrentUser = reader.GetBoolean(reader.GetOrdinal("is_current_user"));
       // The owner name is kept only when it differs from the current user; an empty OwnerUser
       // later suppresses the change-owner action.

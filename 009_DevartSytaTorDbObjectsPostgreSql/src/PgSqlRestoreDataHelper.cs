@@ -64,7 +64,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				// Action code 4 precedes the create actions, and the data copy with code 202 runs
 				// after them, so the data lands in the new table.
 				actions.Add(new ScriptAction(4, ScriptActionCategory.MetadataAndData, tableDifference.Target));
-				actions.AddRange(createActions);
+				// The new table is made between the rename and the copy, in their category, so
+				// ordering the script by category keeps the three together.
+				actions.AddRange(SyncHelper.ChangeCategory(createActions, ScriptActionCategory.MetadataAndData));
 
 				var reCreateDataAction = new ScriptAction(202, 0, false, columnInfoList, ScriptActionCategory.MetadataAndData, tableDifference);
 				reCreateDataAction.Warnings = warnings;

@@ -707,6 +707,17 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       table.DistStyle = DistStyle;
       table.Backup = Backup;
       table.Partitioned = Partitioned;
+      // The copy has the table's columns, keys and indexes, each cloned into it; they count as
+      // read, so the copy does not go to the server for them.
+      foreach (DbObject column in Columns)
+        table.Columns.Add(column.CloneTo(table));
+      foreach (DbObject constraint in Constraints)
+        table.Constraints.Add(constraint.CloneTo(table));
+      foreach (DbObject index in Indexes)
+        table.Indexes.Add(index.CloneTo(table));
+      table.Columns.Filled = true;
+      table.Constraints.Filled = true;
+      table.Indexes.Filled = true;
     }
 
     private static string TablePersistenceToString(char val)
@@ -1034,6 +1045,17 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       PgSqlSecurityUtils.AddGrantPrivilegesAction(this, actions, options, detachedActions, serverInfo, context);
 
       return SyncHelper.SortActions(actions);
+    }
+
+    /// <summary>
+    /// When the table replaces <paramref name="target"/> keeping its data, the keys, checks and
+    /// indexes are made after the data is copied: they are taken out of
+    /// <paramref name="createActions"/> and returned to follow it.
+    /// </summary>
+    public override List<ScriptAction> GetDropCreateActions(IList<ScriptAction> removeDependenciesActions, IList<ScriptAction> createActions, IOptionGroup options,
+      IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context, DbTable target, IList<IDbDifference> details)
+    {
+      return PrepareDestinationForDetached(removeDependenciesActions, createActions, options, detachedActions, context, (PgSqlTable)target, details);
     }
 
     internal List<ScriptAction> PrepareDestinationForDetached(IList<ScriptAction> totalActions, IList<ScriptAction> objectActions, IOptionGroup options, IDictionary<DependencyInfo,IList<ScriptAction>> detachedDependenciesActions, ISchemaSyncContext context, PgSqlTable source, IList<IDbDifference> diffResult)

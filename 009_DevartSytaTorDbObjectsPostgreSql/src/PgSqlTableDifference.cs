@@ -496,9 +496,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       if (dropCreateActions != null)
         restoreDataActions.AddRange(dropCreateActions);
 
-      // The default is true, so the owner action is added unless the option is explicitly turned
-      // off.
-      if (SytaTorUtils.GetOptionValue(options, "IgnoreDatabaseObjectOwners", true))
+      // The new table belongs to whoever runs the script: its owner is set again unless owners
+      // are ignored (the default), as when the table is created.
+      if (!SytaTorUtils.GetOptionValue(options, "IgnoreDatabaseObjectOwners", true))
         restoreDataActions.Add(new ScriptAction(310, 0, false, null, ScriptActionCategory.Create, this));
 
       PgSqlTable.AddDependDetachedActions(restoreDataActions, detachedActions);

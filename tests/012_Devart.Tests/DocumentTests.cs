@@ -62,7 +62,7 @@ namespace Devart.SytaTor.PostgreSql.Tests
 			using (var document = new PgSqlDocument(ServiceManager.GetContainer(Constants.PgSqlProviderId), "new.sql", new DocumentData()))
 			{
 				IDefaultNameMap owners = document.GetDefaultOwners();
-				Assert.Equal(new[] { "public", "pg_catalog" }, owners.GetOwners(DeclarationType.Schema));
+				Assert.Equal(new[] { "public", "pg_catalog" }, owners.GetDefaultOwners(DeclarationType.Schema));
 				Assert.Equal("public", owners.GetCurrentOwner(DeclarationType.Schema));
 			}
 		}

@@ -10,12 +10,15 @@ namespace Devart.SytaTor.SqlComplete.Core.PostgreSql.Tests
 {
     public class CodeContextsFactoryTests
     {
-        class Parameters : ISearchStrategyParameters, IDefaultNameMap
+        class Parameters : ISearchStrategyParameters
         {
-            public IDefaultNameMap DefaultOwners => this;
-            public bool IsDefaultOwner(DeclarationType ownerType, string owner) => owner == GetCurrentOwner(ownerType);
-            public string GetCurrentOwner(DeclarationType ownerType) => ownerType == DeclarationType.Database ? "postgres" : "public";
-            public IList<string> GetDefaultOwners(DeclarationType ownerType) => new[] { GetCurrentOwner(ownerType) };
+            public IDefaultNameMap DefaultOwners { get; } = new DefaultNameMap();
+
+            public Parameters()
+            {
+                DefaultOwners.SetCurrentOwner(DeclarationType.Database, "postgres");
+                DefaultOwners.SetCurrentOwner(DeclarationType.Schema, "public");
+            }
         }
 
         static ICodeContext Create(CodeContexts id) => new PgFactory(new IocContainer()).CreateContext(id);

@@ -12,20 +12,13 @@ namespace Devart.SytaTor.SqlComplete.Core.PostgreSql.Tests
 {
     public class NameGeneratorTests
     {
-        class DefaultSchemas : IDefaultNameMap
+        class DefaultSchemas : DefaultNameMap
         {
-            readonly List<string> schemas;
-
             public DefaultSchemas(params string[] schemas)
             {
-                this.schemas = schemas.ToList();
+                foreach (string schema in schemas)
+                    Add(DeclarationType.Schema, schema);
             }
-
-            public bool IsDefaultOwner(DeclarationType ownerType, string owner) => ownerType == DeclarationType.Schema && schemas.Contains(owner);
-
-            public string GetCurrentOwner(DeclarationType ownerType) => ownerType == DeclarationType.Schema ? schemas[0] : null;
-
-            public IList<string> GetDefaultOwners(DeclarationType ownerType) => ownerType == DeclarationType.Schema ? schemas : new List<string>();
         }
 
         static ParsedDeclaration Declaration(string name, DeclarationType type, IDeclaration parent)

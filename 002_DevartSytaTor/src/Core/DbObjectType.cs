@@ -39,6 +39,7 @@ namespace Devart.SytaTor
         public const string BuiltInProcedure = "BuiltInProcedure";
         public const string Parameter = "Parameter";
         public const string SystemDataType = "SystemDataType";
+        public const string Sql92DataType = "Sql92DataType";
         public const string UserDataType = "UserDataType";
         public const string UserTableType = "UserTableType";
         public const string SystemSuperType = "SystemSuperType";

@@ -5,14 +5,17 @@ using Devart.Shell.Common;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.SqlComplete.Core.Contexts;
 
-namespace Devart.SytaTor.SqlComplete.Core.ContextDetection
+namespace Devart.SytaTor.SqlComplete.Core
 {
     /// <summary>Makes the completion context of a place the parser marked with a code context id.</summary>
     public interface ICodeContextsFactory
     {
         ICodeContext CreateContext(CodeContexts context);
     }
+}
 
+namespace Devart.SytaTor.SqlComplete.Core.ContextDetection
+{
     /// <summary>
     /// Makes the context of each code context id the parsers emit, then applies the adjustments a server kind
     /// registered for the context's class (or a class it derives from), in the order they were registered.

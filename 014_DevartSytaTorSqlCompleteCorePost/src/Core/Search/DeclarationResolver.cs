@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using Devart.Shell;
 using Devart.Shell.Common;
@@ -16,6 +17,11 @@ namespace Devart.SytaTor
         Guid FactoryId { get; }
 
         IList<string> LegalScopes { get; }
+
+        /// <summary>The owners unqualified names resolve to at the position (X the column, Y the line from 1).</summary>
+        IDefaultNameMap GetDefaultOwners(Point position);
+
+        ISqlScriptState GetScriptState(Point position);
     }
 }
 

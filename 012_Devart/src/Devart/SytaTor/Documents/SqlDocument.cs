@@ -21,6 +21,7 @@ namespace Devart.SytaTor
 		private readonly SqlDocumentWindow _window;
 		private ISqlExecutor _executor;
 		private string _savedText;
+		private readonly ISqlCompleteWindowMultiHostHelper _completion;
 
 		public SqlDocument(IIocContainer container, string fileName, IDocumentData docData)
 		{
@@ -39,7 +40,16 @@ namespace Devart.SytaTor
 			}
 			_savedText = _window.Editor.Text;
 			_window.ShowView(string.IsNullOrEmpty(DocumentData.View) ? "Code" : DocumentData.View);
+			// Code completion in the code view, when the provider registers it.
+			if (container != null && container.IsRegistered(typeof(ISqlCompleteWindowMultiHostHelper), null))
+			{
+				_completion = container.Resolve<ISqlCompleteWindowMultiHostHelper>();
+				Completion = _completion.Attach(new TextBoxCodeEditor(_window.Editor), new SqlDocumentCompleteEnvironment(this), _window);
+			}
 		}
+
+		/// <summary>The code completion of the code view; null when the provider has none.</summary>
+		public ISqlCompleteWindowHostHelper Completion { get; }
 
 		protected IIocContainer Container { get; }
 
@@ -149,6 +159,7 @@ namespace Devart.SytaTor
 
 		public void Dispose()
 		{
+			_completion?.Dispose();
 			_window.Dispose();
 		}
 	}

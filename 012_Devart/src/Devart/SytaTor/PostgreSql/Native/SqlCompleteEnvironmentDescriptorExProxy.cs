@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Devart.SytaTor;
+using Devart.SytaTor.DeclarationRepository;
 
 namespace Devart.SytaTor.PostgreSql.Native
 {

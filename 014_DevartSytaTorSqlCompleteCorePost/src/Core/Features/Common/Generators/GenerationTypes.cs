@@ -44,17 +44,6 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Generators
         public string Text { get; }
     }
 
-    /// <summary>The owners unqualified names are looked for in, by the kind of owner.</summary>
-    public interface IDefaultNameMap
-    {
-        bool IsDefaultOwner(DeclarationType ownerType, string owner);
-
-        /// <summary>The owner names are looked for in first (the current schema, the connected database).</summary>
-        string GetCurrentOwner(DeclarationType ownerType);
-
-        IList<string> GetDefaultOwners(DeclarationType ownerType);
-    }
-
     /// <summary>
     /// Named values a name generation runs with: "Qualification" (a <see cref="QualificationType"/>),
     /// "DefaultOwners" (an <see cref="IDefaultNameMap"/>), "SearchCriteria" (the typed name parts).

@@ -17,7 +17,10 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Generators
 
         protected NameGenerator(IIocContainer iocContainer)
         {
-            options = iocContainer.Resolve<SqlCompleteOptionGroup>();
+            // The server's option group: the one the container holds, else the one the shell registered.
+            options = iocContainer.IsRegistered(typeof(SqlCompleteOptionGroup), null)
+                ? iocContainer.Resolve<SqlCompleteOptionGroup>()
+                : ServiceManager.Options?.GetOptionGroup("SqlCompleteOptions") as SqlCompleteOptionGroup ?? iocContainer.Resolve<SqlCompleteOptionGroup>();
             nameConverter = new NameConverter();
         }
 

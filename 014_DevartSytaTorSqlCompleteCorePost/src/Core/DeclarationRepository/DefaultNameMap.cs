@@ -14,9 +14,12 @@ namespace Devart.SytaTor.DeclarationRepository
 		/// <summary>Adds an owner to be searched after those already there.</summary>
 		void Add(DeclarationType ownerType, string owner);
 
+		bool IsDefaultOwner(DeclarationType ownerType, string owner);
+
+		/// <summary>The owner names are looked for in first (the current schema, the connected database).</summary>
 		string GetCurrentOwner(DeclarationType ownerType);
 
-		IList<string> GetOwners(DeclarationType ownerType);
+		IList<string> GetDefaultOwners(DeclarationType ownerType);
 	}
 
 	public class DefaultNameMap : IDefaultNameMap
@@ -44,12 +47,17 @@ namespace Devart.SytaTor.DeclarationRepository
 				list.Add(owner);
 		}
 
+		public bool IsDefaultOwner(DeclarationType ownerType, string owner)
+		{
+			return _owners.TryGetValue(ownerType, out List<string> list) && list.Contains(owner);
+		}
+
 		public string GetCurrentOwner(DeclarationType ownerType)
 		{
 			return _owners.TryGetValue(ownerType, out List<string> list) && list.Count > 0 ? list[0] : null;
 		}
 
-		public IList<string> GetOwners(DeclarationType ownerType)
+		public IList<string> GetDefaultOwners(DeclarationType ownerType)
 		{
 			return _owners.TryGetValue(ownerType, out List<string> list) ? list.AsReadOnly() : (IList<string>)new string[0];
 		}

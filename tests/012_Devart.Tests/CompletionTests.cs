@@ -116,5 +116,20 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				Assert.Equal($"SELECT * FROM {_schema}.orders", document.Text);
 			}
 		}
+
+		[Fact]
+		public void OnABeginItsEndIsTheMatchingBlock()
+		{
+			string text = "DO $$\nBEGIN\n  IF true THEN\n    NULL;\n  END IF;\nEND\n$$";
+			using (PgSqlDocument document = Open(text))
+			{
+				int begin = text.IndexOf("BEGIN");
+				document.Window.Editor.Select(begin, 0);
+				var block = document.Completion.GetHighlightedBlock();
+				Assert.Equal(2, block.Count);
+				Assert.Equal(begin, block[0].Start);
+				Assert.Equal(text.LastIndexOf("END"), block[1].Start);
+			}
+		}
 	}
 }

@@ -86,7 +86,7 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				Assert.Equal(_schema + ".orders", orders.InsertText);
 				Assert.Contains(list.Items, i => i.Text == "items");
 				Assert.Contains(list.Items, i => i.Text == _schema);
-				Assert.DoesNotContain(list.Items, i => i.Text == "total" || i.Text == "sku");
+				Assert.DoesNotContain(list.Items, i => i.Declaration?.Type == DeclarationRepository.DeclarationType.Column);
 
 				document.Completion.Complete(list, orders);
 				Assert.Equal("SELECT * FROM " + _schema + ".orders", document.Text);

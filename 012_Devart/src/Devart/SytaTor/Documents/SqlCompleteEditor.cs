@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 
 namespace Devart.SytaTor
@@ -64,9 +65,14 @@ namespace Devart.SytaTor
 			return _document.GetDefaultOwners();
 		}
 
+		/// <summary>The script state the language registers, for the connection's server; null when it registers none.</summary>
 		public ISqlScriptState GetScriptState(Point position)
 		{
-			var state = new SqlScriptState();
+			IIocContainer container = ServiceManager.Container;
+			if (!container.IsRegistered(typeof(ISqlScriptState), null))
+				return null;
+			var state = (ISqlScriptState)container.Resolve(typeof(ISqlScriptState), null, false, ConnectionSupport?.Database ?? string.Empty,
+				GetDefaultOwners(position).GetCurrentOwner(DeclarationType.Schema) ?? string.Empty);
 			state.AssignServerInformation(ConnectionSupport?.ServerInformation);
 			return state;
 		}

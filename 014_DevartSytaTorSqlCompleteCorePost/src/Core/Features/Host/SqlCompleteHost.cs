@@ -32,17 +32,6 @@ namespace Devart.SytaTor
         IDataConnectionSupport ConnectionSupport { get; }
     }
 
-    /// <summary>The settings a script is read with: the server it is for.</summary>
-    public class SqlScriptState : ISqlScriptState
-    {
-        public IServerInformation ServerInformation { get; private set; }
-
-        public void AssignServerInformation(IServerInformation serverInformation)
-        {
-            ServerInformation = serverInformation;
-        }
-    }
-
     /// <summary>One entry of a member list: a keyword or a declaration, and the text it puts in.</summary>
     public interface ICompletionItem
     {

@@ -106,6 +106,20 @@ namespace Devart.SytaTor.PostgreSql.Tests
 		}
 
 		[Fact]
+		public void InTheSelectListTheColumnsOfTheSourcesAfterItAreOffered()
+		{
+			string text = $"SELECT  FROM {_schema}.orders";
+			using (PgSqlDocument document = Open(text))
+			{
+				document.Window.Editor.Select("SELECT ".Length, 0);
+				MemberListViewModel list = document.Completion.GetMemberList();
+				var columns = list.Items.Where(i => i.Declaration?.Type == DeclarationRepository.DeclarationType.Column).Select(i => i.Text);
+				Assert.Equal(new[] { "id", "total" }, columns.OrderBy(t => t));
+				Assert.Contains(list.Items, i => i.Kind == CompletionItem.KeywordKind && i.Text == "DISTINCT");
+			}
+		}
+
+		[Fact]
 		public void TheWordTypedNarrowsTheListAndIsReplaced()
 		{
 			using (PgSqlDocument document = Open($"SELECT * FROM {_schema}.ord"))

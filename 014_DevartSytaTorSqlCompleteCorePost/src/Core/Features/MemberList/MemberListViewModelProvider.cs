@@ -90,6 +90,16 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.MemberList
                 items.Add(new CompletionItem(declaration.Name, insert, declaration.Type.ToString(), priorities.GetPriority(helper.ContextId, declaration.Type), declaration));
             }
 
+            // Where objects stand for keywords (functions, data types), the keyword of the same name is left out.
+            DeclarationType standIns = context.KeywordFilter == KeywordFilter.ExcludeFunction
+                ? DeclarationType.Function | DeclarationType.BuiltInFunction | DeclarationType.TableValuedFunction | DeclarationType.BuiltInTableFunction
+                : context.KeywordFilter == KeywordFilter.ExcludeDataType ? DeclarationType.SystemDataType | DeclarationType.UserDataType : DeclarationType.None;
+            if (standIns != DeclarationType.None)
+            {
+                var names = new HashSet<string>(items.Where(i => i.Declaration != null && (i.Declaration.Type & standIns) != 0).Select(i => i.Text), StringComparer.OrdinalIgnoreCase);
+                items.RemoveAll(i => i.Kind == CompletionItem.KeywordKind && names.Contains(i.Text));
+            }
+
             string prefix = helper.Prefix;
             List<ICompletionItem> result = items
                 .Where(item => prefix.Length == 0 || item.Text.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))

@@ -1,5 +1,6 @@
 using Devart.Shell;
 using Devart.SytaTor.DbObjectControllers.PostgreSql;
+using Devart.SytaTor.Compare.Cache;
 using Devart.SytaTor.Compare.PostgreSql.Report;
 using Devart.SytaTor.PostgreSql.DataComparison;
 
@@ -20,6 +21,8 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlDmlGenerator, IDmlGenerator>();
 			builder.Register<PgSqlDataSynchronization, DataSynchronization>();
 			builder.Register<PgSqlDataComparisonObject, DataComparisonObject>();
+			builder.RegisterSingletone<DataSerializer, IDataSerializer>();
+			builder.Register<PgSqlCacheBuilder, CacheBuilder>();
 		}
 	}
 }

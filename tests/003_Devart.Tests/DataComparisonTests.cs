@@ -128,6 +128,8 @@ namespace Devart.Compare.Tests
 					Assert.Contains("UPDATE public.items SET name = 'new name', price = 2", script);
 					Assert.Contains("INSERT INTO public.items (id, name, price) VALUES (3, 'added', NULL);", script);
 
+					Assert.Equal(new[] { "Disable Rule items", "Enable Rule items" }, strategy.Calls);
+					strategy.Calls.Clear();
 					synchronization.Execute();
 					Assert.Equal(new[] { "Disable Rule items", "Enable Rule items" }, strategy.Calls);
 					Assert.Same(targetConnection, strategy.TargetConnectionSupport);

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Devart.Shell;
+using Devart.SytaTor.Compare.Cache;
+using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
 using Devart.SytaTor.DbObjects;
 
 namespace Devart.SytaTor.Compare
@@ -14,6 +16,7 @@ namespace Devart.SytaTor.Compare
 	public class DataSynchronization
 	{
 		private IOptionGroup options;
+		private IDataSynchronizationStrategy synchronizationStrategy;
 
 		public DataSynchronization(IIocContainer iocContainer)
 		{
@@ -35,8 +38,21 @@ namespace Devart.SytaTor.Compare
 
 		public IMetadataProvider TargetProvider => Comparison.TargetProvider;
 
-		/// <summary>Switches objects of the target off and on; none is switched without one.</summary>
-		public IDataSynchronizationStrategy SynchronizationStrategy { get; set; }
+		/// <summary>
+		/// Switches objects of the target off and on, and writes the statements when it is a
+		/// <see cref="DataSynchronizationStrategy"/>; the provider's direct strategy unless set, none
+		/// without a container.
+		/// </summary>
+		public IDataSynchronizationStrategy SynchronizationStrategy
+		{
+			get
+			{
+				if (synchronizationStrategy == null && Container != null && Container.IsRegistered(typeof(DataDirectSynchronizationStrategy), null))
+					synchronizationStrategy = Container.Resolve<DataDirectSynchronizationStrategy>();
+				return synchronizationStrategy;
+			}
+			set { synchronizationStrategy = value; }
+		}
 
 		/// <summary>The target tables changed, with their key columns.</summary>
 		public IDictionary<IDbTable, IList<IDbColumn>> TargetTablesKeyColumnsMap { get; } = new Dictionary<IDbTable, IList<IDbColumn>>();
@@ -75,8 +91,13 @@ namespace Devart.SytaTor.Compare
 		/// </summary>
 		public IList<string> GetStatements()
 		{
+			return Statements().Select(s => s.Value).ToList();
+		}
+
+		private IEnumerable<KeyValuePair<StatementType, string>> Statements()
+		{
 			IDmlGenerator generator = Comparison.Helper.DmlGenerator;
-			var statements = new List<string>();
+			var statements = new List<KeyValuePair<StatementType, string>>();
 			foreach (DataComparisonObject comparisonObject in Changed())
 			{
 				IDbTable target = comparisonObject.Target;
@@ -87,17 +108,18 @@ namespace Devart.SytaTor.Compare
 				List<string> valueColumns = columns.Skip(keyCount).ToList();
 				IList<DataRowDifference> rows = Comparison.GetDifferentRows(comparisonObject);
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.TargetOnly))
-					statements.Add(generator.GenerateDelete(tableName, keyColumns, row.TargetValues.Take(keyCount).ToList()));
+					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Delete, generator.GenerateDelete(tableName, keyColumns, row.TargetValues.Take(keyCount).ToList())));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.Different))
-					statements.Add(generator.GenerateUpdate(tableName, valueColumns, row.SourceValues.Skip(keyCount).ToList(), keyColumns, row.TargetValues.Take(keyCount).ToList()));
+					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Update, generator.GenerateUpdate(tableName, valueColumns, row.SourceValues.Skip(keyCount).ToList(), keyColumns, row.TargetValues.Take(keyCount).ToList())));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.SourceOnly))
-					statements.Add(generator.GenerateInsert(tableName, columns, row.SourceValues));
+					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Insert, generator.GenerateInsert(tableName, columns, row.SourceValues)));
 			}
 			return statements;
 		}
 
 		/// <summary>
-		/// The synchronization script, in one transaction when ExecuteAsSingleTransaction is on.
+		/// The synchronization script, in one transaction when ExecuteAsSingleTransaction is on; with
+		/// a strategy, the objects it switches off before the rows and on after them.
 		/// </summary>
 		public string GetScript()
 		{
@@ -105,10 +127,43 @@ namespace Devart.SytaTor.Compare
 			bool transaction = !Options.IsOptionSupported("ExecuteAsSingleTransaction") || GetOption("ExecuteAsSingleTransaction");
 			if (transaction)
 				lines.Add("BEGIN;");
-			lines.AddRange(GetStatements());
+			var strategy = SynchronizationStrategy as DataSynchronizationStrategy;
+			if (SynchronizationStrategy != null)
+			{
+				Prepare();
+				IList<IDbTable> tables = TargetTablesKeyColumnsMap.Keys.ToList();
+				if (NeedDisableOrDropObject)
+					DisableObjects(tables);
+				foreach (KeyValuePair<StatementType, string> statement in Statements())
+				{
+					if (strategy != null)
+						strategy.WriteStatement(statement.Key, statement.Value);
+					else
+						lines.Add(statement.Value);
+				}
+				if (NeedDisableOrDropObject)
+					EnableObjects(tables);
+				if (strategy != null)
+					lines.AddRange(strategy.Lines);
+			}
+			else
+				lines.AddRange(GetStatements());
 			if (transaction)
 				lines.Add("COMMIT;");
 			return string.Join(Environment.NewLine, lines) + Environment.NewLine;
+		}
+
+		/// <summary>
+		/// Makes the plan and gives the strategy the options and the serializer.
+		/// </summary>
+		private void Prepare()
+		{
+			InitializeSyncPlan(new List<Tuple<string, int, IList<string>>>());
+			if (SynchronizationStrategy is DataSynchronizationStrategy strategy)
+			{
+				strategy.Options = Options;
+				strategy.Initialize(Container != null && Container.IsRegistered(typeof(IDataSerializer), null) ? Container.Resolve<IDataSerializer>() : new DataSerializer());
+			}
 		}
 
 		/// <summary>
@@ -120,17 +175,23 @@ namespace Devart.SytaTor.Compare
 			IDataConnectionSupport connection = target.ConnectionSupport;
 			if (!connection.IsOpen)
 				connection.Open();
-			InitializeSyncPlan(new List<Tuple<string, int, IList<string>>>());
+			Prepare();
 			IList<IDbTable> tables = TargetTablesKeyColumnsMap.Keys.ToList();
 			Run(connection, "BEGIN");
 			try
 			{
 				if (NeedDisableOrDropObject)
+				{
 					DisableObjects(tables);
+					RunStrategyLines(connection);
+				}
 				foreach (string statement in GetStatements())
 					Run(connection, statement);
 				if (NeedDisableOrDropObject)
+				{
 					EnableObjects(tables);
+					RunStrategyLines(connection);
+				}
 				Run(connection, "COMMIT");
 			}
 			catch
@@ -138,6 +199,16 @@ namespace Devart.SytaTor.Compare
 				Run(connection, "ROLLBACK");
 				throw;
 			}
+		}
+
+		/// <summary>Runs the statements the strategy wrote, leaving out its comments.</summary>
+		private void RunStrategyLines(IDataConnectionSupport connection)
+		{
+			if (!(SynchronizationStrategy is DataSynchronizationStrategy strategy))
+				return;
+			foreach (string line in strategy.Lines.Where(l => !l.StartsWith("--", StringComparison.Ordinal)))
+				Run(connection, line);
+			strategy.Lines.Clear();
 		}
 
 		private IEnumerable<DataComparisonObject> Changed()

@@ -1,6 +1,7 @@
 using Devart.Shell;
 using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.Compare.Cache;
+using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
 using Devart.SytaTor.Compare.PostgreSql.Report;
 using Devart.SytaTor.PostgreSql.DataComparison;
 
@@ -23,6 +24,9 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlDataComparisonObject, DataComparisonObject>();
 			builder.RegisterSingletone<DataSerializer, IDataSerializer>();
 			builder.Register<PgSqlCacheBuilder, CacheBuilder>();
+			builder.Register<PgSqlDatabaseSynchronizationHelper, DatabaseSynchronizationHelper>();
+			builder.Register<PgSqlDataScriptSynchronizationStrategy, DataDirectSynchronizationStrategy>();
+			builder.Register<PgSqlDataFileSynchronizationStrategy, DataFileSynchronizationStrategy>();
 		}
 	}
 }

@@ -4,6 +4,7 @@ using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.Cache;
 using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
 using Devart.SytaTor.Compare.PostgreSql;
+using Devart.SytaTor.DbObjects;
 using Devart.Shell;
 using IDbObject = Devart.SytaTor.IDbObject;
 

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Devart.Shell;
+using Devart.SytaTor.Compare.Cache;
+using Devart.SytaTor.DbObjects;
+
+namespace Devart.SytaTor.Compare.Data.Synchronization.Strategies
+{
+	/// <summary>
+	/// What a data synchronization hands its strategy: the row statements, and the places where the
+	/// strategy may write a comment or a clause of its own.
+	/// </summary>
+	public enum StatementType
+	{
+		Delete,
+		Update,
+		Insert,
+		CommentDisableDmlTriggers,
+		CommentEnableDmlTriggers,
+		WhereClause
+	}
+
+	/// <summary>
+	/// The statements that switch objects of some tables off or on, object by object.
+	/// </summary>
+	public class ProcessedObjectsState
+	{
+		public ProcessedObjectsState(bool enable)
+		{
+			Enable = enable;
+		}
+
+		public bool Enable { get; private set; }
+
+		public IList<KeyValuePair<IDbObject, IList<string>>> Objects { get; } = new List<KeyValuePair<IDbObject, IList<string>>>();
+
+		public void Add(IDbObject key, IList<string> statements)
+		{
+			if (statements.Count > 0)
+				Objects.Add(new KeyValuePair<IDbObject, IList<string>>(key, statements));
+		}
+	}
+
+	/// <summary>
+	/// Writes the statements that switch objects of the target off and on; the provider's helper
+	/// knows its SQL. This one switches nothing.
+	/// </summary>
+	public class DatabaseSynchronizationHelper
+	{
+		public DatabaseSynchronizationHelper(IIocContainer container, IDataSynchronizationStrategy strategy)
+		{
+			Container = container;
+			Strategy = strategy;
+		}
+
+		protected IIocContainer Container { get; private set; }
+
+		protected IDataSynchronizationStrategy Strategy { get; private set; }
+
+		public virtual ProcessedObjectsState EnableDmlTriggers(ICollection<IDbTable> tables, bool enable, IOptionGroup options)
+		{
+			return new ProcessedObjectsState(enable);
+		}
+
+		/// <summary>The name of the object as the script writes it: quoted, with its schema.</summary>
+		public string GetScriptName(IDbObject dbObject)
+		{
+			ISchemaObjectNameConverter converter = Container != null && Container.IsRegistered(typeof(ISchemaObjectNameConverter), null)
+				? Container.Resolve<ISchemaObjectNameConverter>()
+				: null;
+			string schema = dbObject.SchemaName;
+			if (converter == null)
+				return string.IsNullOrEmpty(schema) ? dbObject.Name : schema + "." + dbObject.Name;
+			return string.IsNullOrEmpty(schema)
+				? converter.Quote(dbObject.Name, QuoteKind.Identifier)
+				: converter.Build(converter.Quote(schema, QuoteKind.Identifier), converter.Quote(dbObject.Name, QuoteKind.Identifier));
+		}
+
+		protected string QuoteName(string name)
+		{
+			return Container != null && Container.IsRegistered(typeof(ISchemaObjectNameConverter), null)
+				? Container.Resolve<ISchemaObjectNameConverter>().Quote(name, QuoteKind.Identifier)
+				: name;
+		}
+	}
+
+	/// <summary>
+	/// The base of the ways a data synchronization reaches the target. The synchronization sets the
+	/// connections and options, initializes it, and hands it the switching of objects and the row
+	/// statements; the strategy keeps the lines (comments and statements) it was given.
+	/// </summary>
+	public abstract class DataSynchronizationStrategy : IDataSynchronizationStrategy
+	{
+		private DatabaseSynchronizationHelper synchronizationHelper;
+		private readonly List<string> lines = new List<string>();
+
+		protected DataSynchronizationStrategy(IIocContainer container)
+		{
+			Container = container;
+		}
+
+		protected IIocContainer Container { get; private set; }
+
+		public IDataConnectionSupport SourceConnectionSupport { get; set; }
+
+		public IDataConnectionSupport TargetConnectionSupport { get; set; }
+
+		public IOptionGroup Options { get; set; }
+
+		public IDataSerializer Serializer { get; private set; }
+
+		/// <summary>The provider's helper when it registers one.</summary>
+		public DatabaseSynchronizationHelper SynchronizationHelper
+		{
+			get
+			{
+				if (synchronizationHelper == null)
+					synchronizationHelper = Container != null && Container.IsRegistered(typeof(DatabaseSynchronizationHelper), null)
+						? (DatabaseSynchronizationHelper)Container.Resolve(typeof(DatabaseSynchronizationHelper), null, this)
+						: new DatabaseSynchronizationHelper(Container, this);
+				return synchronizationHelper;
+			}
+		}
+
+		/// <summary>The lines written so far: comments start with "--", statements end with ";".</summary>
+		public IList<string> Lines => lines;
+
+		public virtual void Initialize(IDataSerializer dataSerializer)
+		{
+			Serializer = dataSerializer;
+			lines.Clear();
+		}
+
+		public virtual void DisableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap)
+		{
+			if (objectType == "Trigger")
+				ProcessDmlTriggers(tableKeyColumnsMap.Keys, false);
+		}
+
+		public virtual void EnableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap)
+		{
+			if (objectType == "Trigger")
+				ProcessDmlTriggers(tableKeyColumnsMap.Keys, true);
+		}
+
+		protected virtual void ProcessDmlTriggers(ICollection<IDbTable> tables, bool enable)
+		{
+			ProcessedObjectsState state = SynchronizationHelper.EnableDmlTriggers(tables, enable, Options);
+			WriteProcessedStatements(state, true, (key, objectName) => string.Format(enable ? CompareSR.ScriptEnablingTableDmlTriggers : CompareSR.ScriptDisablingTableDmlTriggers, objectName));
+		}
+
+		/// <summary>
+		/// A place where the strategy may write something of its own; none writes anything here.
+		/// </summary>
+		public virtual void ProcessCustomAction(StatementType action)
+		{
+		}
+
+		/// <summary>
+		/// Writes the statements of each object after a comment naming it; DML trigger statements are
+		/// announced to <see cref="ProcessCustomAction"/> first.
+		/// </summary>
+		protected void WriteProcessedStatements(ProcessedObjectsState state, bool dmlTriggers, Func<IDbObject, string, string> getComment)
+		{
+			if (state == null || state.Objects.Count == 0)
+				return;
+			if (dmlTriggers)
+				ProcessCustomAction(state.Enable ? StatementType.CommentEnableDmlTriggers : StatementType.CommentDisableDmlTriggers);
+			foreach (KeyValuePair<IDbObject, IList<string>> entry in state.Objects)
+			{
+				WriteLine("-- " + getComment(entry.Key, SynchronizationHelper.GetScriptName(entry.Key)));
+				foreach (string statement in entry.Value)
+					WriteLine(statement);
+			}
+		}
+
+		/// <summary>A row statement of the synchronization.</summary>
+		public virtual void WriteStatement(StatementType type, string statement)
+		{
+			WriteLine(statement);
+		}
+
+		protected virtual void WriteLine(string line)
+		{
+			lines.Add(line);
+		}
+	}
+
+	/// <summary>
+	/// Gives the statements straight to the synchronization, which puts them into its script or runs
+	/// them on the target.
+	/// </summary>
+	public abstract class DataDirectSynchronizationStrategy : DataSynchronizationStrategy
+	{
+		protected DataDirectSynchronizationStrategy(IIocContainer container)
+			: base(container)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Writes the synchronization into a file as well (<see cref="Writer"/>), line by line.
+	/// </summary>
+	public abstract class DataFileSynchronizationStrategy : DataSynchronizationStrategy
+	{
+		protected DataFileSynchronizationStrategy(IIocContainer container)
+			: base(container)
+		{
+		}
+
+		public TextWriter Writer { get; set; }
+
+		/// <summary>How many rows one DELETE of the file removes; 0: one statement a row.</summary>
+		public int DeleteCriteriaLength { get; set; }
+
+		protected override void WriteLine(string line)
+		{
+			base.WriteLine(line);
+			Writer?.WriteLine(line);
+		}
+	}
+}

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Devart.Shell;
 using Devart.SytaTor.DbObjects;
 
 namespace Devart.SytaTor
@@ -95,12 +96,18 @@ namespace Devart.SytaTor
 		}
 	}
 
-	public static class ColumnTypeStringExtensions
+	public static class DbObjectTextExtensions
 	{
 		/// <summary>The type's SQL text with no server details.</summary>
-		public static string GetTypeString(this DbColumnType columnType)
+		public static string GetTypeString(this IDbColumnType columnType)
 		{
-			return columnType.GetTypeString(null);
+			return columnType is DbColumnType type ? type.GetTypeString(null) : columnType.ToString();
+		}
+
+		/// <summary>The object's DDL for the given server, as the live object writes it.</summary>
+		public static string GetDdlText(this IDbObject dbObject, IOptionGroup options, IServerInformation serverInformation)
+		{
+			return ((DbObject)dbObject).GetDdlText(options, serverInformation);
 		}
 	}
 }

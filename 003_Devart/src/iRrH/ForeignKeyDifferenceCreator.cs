@@ -31,7 +31,7 @@ namespace iRrH
             bool ignoreForeignKeyActions = SytaTorUtils.GetOptionValue(options, "IgnoreForeignKeyActions", false);
             NameComparer nameComparer = new NameComparer(NameConverter, options);
             return StartVisiting<PgSqlForeignKey>(sourceObject, targetObject, 12)
-                .Visit(0, (x, y) => NameComparer.AreNamesEqual(x.Name, y.Name), null)
+                .Visit(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name), null)
                 .Visit(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
                 .Visit(1, (x, y) => ListsAreEqual(x.ReferencedColumns, y.ReferencedColumns, NameConverter), null)
                 .Visit(4, x => x.MatchType, null)

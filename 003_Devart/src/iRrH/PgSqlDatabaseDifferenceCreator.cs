@@ -1,5 +1,4 @@
 using Devart.SytaTor;
-using Devart.SytaTor.Common.SchemaComparison.DifferenceCreators;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.DbObjects;
@@ -7,7 +6,6 @@ using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.Interfaces;
 using Devart.Shell;
 using Devart.Shell.Integration;
-using Devart.Shell.Resources;
 
 namespace iRrH
 {

@@ -278,9 +278,12 @@ namespace Devart.SytaTor.Compare
 			OperationsDone();
 		}
 
+		/// <summary>The provider's describer of a side when it registers one.</summary>
 		protected virtual AsyncDescriber CreateDescriber(IMetadataProvider provider)
 		{
-			return new AsyncDescriber(provider);
+			return Container != null && Container.IsRegistered(typeof(AsyncDescriber), null)
+				? (AsyncDescriber)Container.Resolve(typeof(AsyncDescriber), null, provider)
+				: new AsyncDescriber(provider);
 		}
 
 		protected AsyncDescriber GetSourceOperation()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Devart.SytaTor;
+using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
 

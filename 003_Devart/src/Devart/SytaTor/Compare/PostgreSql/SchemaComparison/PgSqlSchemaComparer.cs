@@ -12,7 +12,7 @@ using iRrH;
 
 namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
 {
-    class PgSqlSchemaComparer : SchemaComparer
+    class PgSqlSchemaComparer : SchemaComparer, IPgSqlSchemaComparer
     {
         private PgSqlSecurity sourceSecurity;
         private PgSqlSecurity targetSecurity;
@@ -21,6 +21,8 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
         }
         public PgSqlSecurity SourceSecurity { get => sourceSecurity; set => sourceSecurity = value; }
         public PgSqlSecurity TargetSecurity { get => targetSecurity; set => targetSecurity = value; }
+        public void SetSrcSecurity(PgSqlSecurity security) => SourceSecurity = security;
+        public void SetDstSecurity(PgSqlSecurity security) => TargetSecurity = security;
         public override IDbDifference GetDifference(IDbObject source, IDbObject target, IOptionGroup options, ISchemaComparisonObject schemaComparisonObject)
         {
             // A missing side has no difference to describe, so callers get null rather than an
@@ -138,7 +140,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
         }
     }
 
-    sealed class PgSqlSchemaComparisonDescriber : SchemaComparisonDescriber
+    sealed class PgSqlSchemaComparisonDescriber : SchemaComparisonDescriber, IPgSqlSchemaComparisonDescriber
     {
         private PgSqlSecurity sourceSecurity;
         private PgSqlSecurity targetSecurity;
@@ -147,6 +149,8 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
         }
         public PgSqlSecurity SourceSecurity { get => sourceSecurity; private set => sourceSecurity = value; }
         public PgSqlSecurity TargetSecurity { get => targetSecurity; private set => targetSecurity = value; }
+        public PgSqlSecurity GetSrcSecurity() => SourceSecurity;
+        public PgSqlSecurity GetDstSecurity() => TargetSecurity;
         /// <summary>
         /// Security is read after the base describer finishes, so both operations are complete.
         /// </summary>

@@ -19,7 +19,7 @@ namespace Devart.SytaTor.Tests
 
         public static void Register()
         {
-            if (ServiceManager.TryGetService<IFeatureService>() == null)
+            if (!(ServiceManager.TryGetService<IFeatureService>() is TestFeatures))
                 ServiceManager.RegisterService<IFeatureService>(new TestFeatures());
         }
     }

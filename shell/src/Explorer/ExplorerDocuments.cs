@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Devart.Common;
+using Devart.Data.PostgreSql;
 using Devart.SytaTor;
+using Devart.SytaTor.DataEditor;
+using Devart.SytaTor.PostgreSql.Editors;
 using Devart.SytaTor.DbObjectsUI;
 using Devart.SytaTor.Utils;
 
@@ -38,16 +43,48 @@ namespace Devart.Shell.Explorer
 
     public void OpenData(string title, string query, IDataConnectionSupport connectionSupport)
     {
-      DataTable table = ReadData(query, connectionSupport);
-      var grid = new DataGridView
+      form.OpenDocument(title, CreateDataEditor(query, connectionSupport));
+    }
+
+    /// <summary>
+    /// The rows of the query in the data editor: a table filled on a connection the editor holds while it is open
+    /// (given back when it closes), each column with the editor of its PostgreSQL type; changed, added and deleted
+    /// rows are saved as they change.
+    /// </summary>
+    public static DataTableEditorControl CreateDataEditor(string query, IDataConnectionSupport connectionSupport)
+    {
+      if (connectionSupport == null)
+        throw new InvalidOperationException("The object has no connection.");
+      if (!connectionSupport.IsOpen)
+        connectionSupport.Open();
+      var connection = (PgSqlConnection)connectionSupport.LockConnection(DefaultDatabaseLockContext.GetContext(connectionSupport, null));
+      var editor = new DataTableEditorControl { Tag = connectionSupport };
+      try
       {
-        ReadOnly = true,
-        AllowUserToAddRows = false,
-        AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells,
-        DataSource = table,
-        Tag = connectionSupport
-      };
-      form.OpenDocument(title, grid);
+        var typeNames = new Dictionary<string, string>(StringComparer.Ordinal);
+        using (var command = new PgSqlCommand(query, connection))
+        using (PgSqlDataReader reader = command.ExecuteReader(CommandBehavior.SchemaOnly))
+          for (int i = 0; i < reader.FieldCount; i++)
+            typeNames[reader.GetName(i)] = reader.GetDataTypeName(i);
+
+        var table = new PgSqlDataTable(query, connection)
+        {
+          CachedUpdates = false,
+          ReturnProviderSpecificTypes = true,
+          ConflictOption = ConflictOption.OverwriteChanges,
+          RefreshMode = RefreshRowMode.RefreshChanges
+        };
+        table.Open();
+        editor.DataTable = table;
+        PgSqlColumnEditors.Assign(editor.View, field => typeNames.TryGetValue(field, out string name) ? name : null);
+        editor.Disposed += (s, e) => connectionSupport.UnlockConnection(connection);
+        return editor;
+      }
+      catch
+      {
+        editor.Dispose();
+        throw;
+      }
     }
 
     /// <summary>Runs the query through the connection and reads all its rows.</summary>

@@ -1,9 +1,10 @@
-using Devart.Data.Interfaces.Types;
+using Devart.SytaTor.DbObjects;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
+using Devart.Shell.Core.Interfaces.Services.Command;
 
 namespace Devart.SytaTor.PostgreSql.Editors {
   internal sealed class PgSqlDataEditorTableCommandHandler : DataEditorTableCommandHandler {

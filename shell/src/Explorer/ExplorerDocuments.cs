@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Devart.Common;
 using Devart.Data.PostgreSql;
+using Devart.Shell.Sql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor;
 using Devart.SytaTor.PostgreSql.Editors;
@@ -26,8 +27,19 @@ namespace Devart.Shell.Explorer
       this.form = form;
     }
 
+    /// <summary>
+    /// Opens the script in a new SQL document of the window (on the object's connection), or, when the window has
+    /// no SQL documents, in a plain text document.
+    /// </summary>
     public void OpenScript(string title, string text, IDataConnectionSupport connectionSupport)
     {
+      if (ServiceManager.TryGetService<ICurrentConnectionService>() is SqlJoin sql)
+      {
+        SqlDocument document = sql.NewSql();
+        document.ConnectionSupport = connectionSupport ?? document.ConnectionSupport;
+        document.Text = (text ?? string.Empty).Replace("\r\n", "\n").Replace("\n", "\r\n");
+        return;
+      }
       var editor = new TextBox
       {
         Multiline = true,

@@ -1,3 +1,4 @@
+using Devart.Shell.Sql;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjectsUI;
 
@@ -22,10 +23,24 @@ namespace Devart.Shell.Explorer
       }
     }
 
-    /// <summary>Sets the explorer going in the window; returns the tree's controller.</summary>
+    /// <summary>
+    /// Sets the explorer going in the window; returns the tree's controller. Each connection the window's current
+    /// connection service is given ("Connect…") is shown in the explorer.
+    /// </summary>
     public static ExplorerTree Attach(MainForm form)
     {
       ServiceManager.RegisterService<IExplorerDocumentService>(new ExplorerDocuments(form));
+      var current = ServiceManager.TryGetService<ICurrentConnectionService>();
+      if (current != null)
+      {
+        current.ConnectionChanged += (s, e) =>
+        {
+          if (current.Connection != null)
+            ShowConnection(current.Connection);
+        };
+        if (current.Connection != null)
+          ShowConnection(current.Connection);
+      }
       return new ExplorerTree(form.Explorer, Connections);
     }
 

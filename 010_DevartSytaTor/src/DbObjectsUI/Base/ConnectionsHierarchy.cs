@@ -76,7 +76,10 @@ namespace Devart.SytaTor.DbObjectsUI
             return true;
         }
 
-        /// <summary>The node of each connection: the node registered as "DataConnectionSupport", made once per connection.</summary>
+        /// <summary>
+        /// The node of each connection: the node registered as "DataConnectionSupport" (the plain connection node when
+        /// none is), made once per connection.
+        /// </summary>
         public IList<INode> GetNodes()
         {
             var result = new List<INode>();
@@ -87,7 +90,10 @@ namespace Devart.SytaTor.DbObjectsUI
                     nodes.TryGetValue(connectionSupport, out node);
                 if (node == null)
                 {
-                    node = ServiceManager.Container.Resolve<INode>("DataConnectionSupport", connectionSupport);
+                    IIocContainer container = ServiceManager.Container;
+                    node = container.IsRegistered(typeof(INode), "DataConnectionSupport")
+                        ? container.Resolve<INode>("DataConnectionSupport", connectionSupport)
+                        : new ConnectionNode(connectionSupport);
                     lock (connections)
                         nodes[connectionSupport] = node;
                 }
@@ -153,7 +159,12 @@ namespace Devart.SytaTor.DbObjectsUI
             if (children == null || refresh)
             {
                 if (hierarchy == null)
-                    hierarchy = ServiceManager.Container.Resolve<IDataConnectionHierarchy>(connectionSupport);
+                {
+                    IIocContainer container = ServiceManager.Container;
+                    hierarchy = container.IsRegistered(typeof(IDataConnectionHierarchy), null)
+                        ? container.Resolve<IDataConnectionHierarchy>(connectionSupport)
+                        : new DataConnectionHierarchy(connectionSupport);
+                }
                 children = hierarchy.GetChildren(refresh);
                 foreach (INode child in children)
                     child.Parent = this;

@@ -121,6 +121,8 @@ namespace Devart.SytaTor.DbObjectsUI
             if (obj == null)
                 throw new ArgumentException("The object is not a database object.", "dbObject");
             IServerInformation serverInformation = obj.ServerInformation;
+            // The script needs the whole object (a table's columns, keys…): what the tree has not read yet is read now.
+            obj.Describe(null);
             switch (commandId)
             {
                 case GenerateScriptAsCreate:

@@ -37,6 +37,8 @@ namespace Devart.SytaTor.DbObjects
     /// </summary>
     public class DbObjectCollection : CollectionBase, IDbObjectCollection, IContainerObject
     {
+        // The class lists IList again (through IDbObjectCollection), so IList's members are the public ones below:
+        // they work on InnerList, since CollectionBase.List would call them back.
         private readonly IContainerObject owner;
         private readonly string name;
         private readonly CreateObjectsDelegate createObjects;
@@ -78,28 +80,27 @@ namespace Devart.SytaTor.DbObjects
         public object this[int index]
         {
             get { return InnerList[index]; }
-            set { List[index] = value; }
+            set { InnerList[index] = value; }
         }
 
         public int Add(object item)
         {
-            return List.Add(item);
+            return InnerList.Add(item);
         }
 
         public void AddRange(ICollection items)
         {
-            foreach (object item in items)
-                List.Add(item);
+            InnerList.AddRange(items);
         }
 
         public void Insert(int index, object item)
         {
-            List.Insert(index, item);
+            InnerList.Insert(index, item);
         }
 
         public void Remove(object item)
         {
-            List.Remove(item);
+            InnerList.Remove(item);
         }
 
         public bool Contains(object item)

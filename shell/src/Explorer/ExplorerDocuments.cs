@@ -7,6 +7,7 @@ using Devart.Common;
 using Devart.Data.PostgreSql;
 using Devart.Shell.Sql;
 using Devart.SytaTor;
+using Devart.SytaTor.Data;
 using Devart.SytaTor.DataEditor;
 using Devart.SytaTor.PostgreSql.Editors;
 using Devart.SytaTor.DbObjectsUI;
@@ -59,9 +60,10 @@ namespace Devart.Shell.Explorer
     }
 
     /// <summary>
-    /// The rows of the query in the data editor: a table filled on a connection the editor holds while it is open
-    /// (given back when it closes), each column with the editor of its PostgreSQL type; changed, added and deleted
-    /// rows are saved as they change.
+    /// The rows of the query in the data editor, each column with the editor of its PostgreSQL type; changed, added and
+    /// deleted rows are saved as they change. The table is the provider's (it locks a connection for each row it
+    /// saves) when the provider registers one; else a plain table kept on a connection the editor holds while it is
+    /// open (given back when it closes).
     /// </summary>
     public static DataTableEditorControl CreateDataEditor(string query, IDataConnectionSupport connectionSupport)
     {
@@ -69,8 +71,11 @@ namespace Devart.Shell.Explorer
         throw new InvalidOperationException("The object has no connection.");
       if (!connectionSupport.IsOpen)
         connectionSupport.Open();
+      IIocContainer container = ServiceManager.GetContainer(connectionSupport.Provider);
+      bool providerTable = container.IsRegistered(typeof(IDbDataTable), null);
       var connection = (PgSqlConnection)connectionSupport.LockConnection(DefaultDatabaseLockContext.GetContext(connectionSupport, null));
       var editor = new DataTableEditorControl { Tag = connectionSupport };
+      PgSqlDataTable table;
       try
       {
         var typeNames = new Dictionary<string, string>(StringComparer.Ordinal);
@@ -79,24 +84,35 @@ namespace Devart.Shell.Explorer
           for (int i = 0; i < reader.FieldCount; i++)
             typeNames[reader.GetName(i)] = reader.GetDataTypeName(i);
 
-        var table = new PgSqlDataTable(query, connection)
-        {
-          CachedUpdates = false,
-          ReturnProviderSpecificTypes = true,
-          ConflictOption = ConflictOption.OverwriteChanges,
-          RefreshMode = RefreshRowMode.RefreshChanges
-        };
+        table = providerTable
+          ? (PgSqlDataTable)container.Resolve<IDbDataTable>(connectionSupport)
+          : new PgSqlDataTable
+          {
+            CachedUpdates = false,
+            ReturnProviderSpecificTypes = true,
+            ConflictOption = ConflictOption.OverwriteChanges,
+            RefreshMode = RefreshRowMode.RefreshChanges
+          };
+        table.SelectCommand.CommandText = query;
+        table.SelectCommand.Connection = connection;
         table.Open();
         editor.DataTable = table;
         PgSqlColumnEditors.Assign(editor.View, field => typeNames.TryGetValue(field, out string name) ? name : null);
-        editor.Disposed += (s, e) => connectionSupport.UnlockConnection(connection);
-        return editor;
       }
       catch
       {
+        connectionSupport.UnlockConnection(connection);
         editor.Dispose();
         throw;
       }
+      if (providerTable)
+      {
+        table.SelectCommand.Connection = null;
+        connectionSupport.UnlockConnection(connection);
+      }
+      else
+        editor.Disposed += (s, e) => connectionSupport.UnlockConnection(connection);
+      return editor;
     }
 
     /// <summary>Runs the query through the connection and reads all its rows.</summary>

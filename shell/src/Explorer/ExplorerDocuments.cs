@@ -16,8 +16,8 @@ using Devart.SytaTor.Utils;
 namespace Devart.Shell.Explorer
 {
   /// <summary>
-  /// Opens what the explorer's commands make as documents of the main window: a script in a text document, the
-  /// rows of a query in a grid.
+  /// Opens what the explorer's commands make as documents of the main window: a script in a SQL document, the
+  /// rows of a query in the data editor.
   /// </summary>
   public class ExplorerDocuments : IExplorerDocumentService
   {
@@ -113,19 +113,6 @@ namespace Devart.Shell.Explorer
       else
         editor.Disposed += (s, e) => connectionSupport.UnlockConnection(connection);
       return editor;
-    }
-
-    /// <summary>Runs the query through the connection and reads all its rows.</summary>
-    public static DataTable ReadData(string query, IDataConnectionSupport connectionSupport)
-    {
-      if (connectionSupport == null)
-        throw new InvalidOperationException("The object has no connection.");
-      if (!connectionSupport.IsOpen)
-        connectionSupport.Open();
-      var table = new DataTable();
-      // The query helper locks a connection of the support for the query and releases it after.
-      QueryHelper.ExecuteReader(connectionSupport, query, reader => table.Load(reader));
-      return table;
     }
   }
 }

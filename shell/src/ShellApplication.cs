@@ -60,10 +60,18 @@ namespace Devart.Shell
     /// <summary>The join of the connect, SQL document, execute and format commands, once the main window is open.</summary>
     public global::Devart.Shell.Sql.SqlJoin Sql { get; private set; }
 
-    /// <summary>Loads the parts and opens the main window; returns the exit code.</summary>
+    /// <summary>The join of the comparison commands, once the main window is open.</summary>
+    public global::Devart.Shell.Compare.CompareJoin Compare { get; private set; }
+
+    /// <summary>
+    /// Loads the parts and opens the main window; returns the exit code. A comparison command line (as the
+    /// comparison's command line generator writes it) runs the comparison instead, without a window.
+    /// </summary>
     public int Run(string[] args)
     {
       Start(Path.GetDirectoryName(typeof(ShellApplication).Assembly.Location));
+      if (SytaTor.Compare.CompareCommandLineParameters.IsCompareCommandLine(args))
+        return global::Devart.Shell.Compare.CompareCommandLine.Run(args, log);
       CreateMainForm();
       log.WriteLine("window: " + MainForm.Text);
       log.Flush();
@@ -78,6 +86,7 @@ namespace Devart.Shell
       // The current connection service is there before the explorer joins: the explorer shows its connections.
       Sql = global::Devart.Shell.Sql.SqlJoin.Attach(MainForm, commands);
       Explorer.ExplorerJoin.Attach(MainForm);
+      Compare = global::Devart.Shell.Compare.CompareJoin.Attach(MainForm, this, Sql);
       return MainForm;
     }
 

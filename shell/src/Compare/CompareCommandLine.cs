@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Devart.SytaTor;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.Report.PostgreSql;
+using Devart.SytaTor.Provider;
+
+namespace Devart.Shell.Compare
+{
+  /// <summary>
+  /// Runs the comparison a command line names (as the comparison's command line generator writes it) without a
+  /// window: prints the differences, writes the synchronization script and the report it names, and runs the
+  /// synchronization on the target when it says /sync. Only the data comparison of two databases is in the build.
+  /// </summary>
+  public static class CompareCommandLine
+  {
+    /// <summary>Runs the comparison; returns the exit code (0 when it ran, 2 when it could not).</summary>
+    public static int Run(IList<string> args, TextWriter output)
+    {
+      try
+      {
+        CompareCommandLineParameters parameters = CompareCommandLineParameters.Parse(args);
+        if (parameters.ComparisonType != ComparisonType.Data)
+          throw new NotSupportedException("The schema comparison is not in the build yet: it waits for the PostgreSQL objects (009).");
+        using (var source = (IDisposable)Connect(parameters.Source))
+        using (var target = (IDisposable)Connect(parameters.Target))
+          RunData(parameters, (IDataConnectionSupport)source, (IDataConnectionSupport)target, output);
+        return 0;
+      }
+      catch (Exception e)
+      {
+        output.WriteLine("error: " + e.Message);
+        return 2;
+      }
+      finally
+      {
+        output.Flush();
+      }
+    }
+
+    static IDataConnectionSupport Connect(CompareSource side)
+    {
+      if (side.Type != StorageTypes.Database)
+        throw new NotSupportedException("Only a database can be a side of a data comparison.");
+      IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(side.ConnectionString).Build();
+      var connection = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDataConnectionSupport>(model);
+      connection.Open();
+      return connection;
+    }
+
+    static void RunData(CompareCommandLineParameters parameters, IDataConnectionSupport source, IDataConnectionSupport target, TextWriter output)
+    {
+      DataComparison comparison = CompareJoin.CompareData(source, target, parameters.Tables, parameters.Options);
+      foreach (DataComparisonObject pair in comparison.ComparisonObjects)
+        output.WriteLine("{0}: {1} (equal {2}, different {3}, only in source {4}, only in target {5})",
+          pair.GetObjectFullName(GetFullNamePurpose.Display, pair.Source, comparison.Options, pair.Source.ServerInformation),
+          pair.Included ? pair.State.ToString() : "not compared (no key)", pair.EqualRecords, pair.DifferentRecords, pair.SourceOnlyRecords, pair.TargetOnlyRecords);
+      foreach (System.Data.DataRow row in CompareJoin.GetDifferences(comparison).Rows)
+        output.WriteLine("{0}\t{1}\t{2}\t{3}", row["Table"], row["State"], row["Source"], row["Target"]);
+
+      string script = CompareJoin.GetSynchronizationScript(comparison);
+      if (!string.IsNullOrEmpty(parameters.ScriptFile))
+      {
+        File.WriteAllText(parameters.ScriptFile, script);
+        output.WriteLine("script: " + parameters.ScriptFile);
+      }
+      if (!string.IsNullOrEmpty(parameters.ReportFile))
+      {
+        WriteReport(comparison, parameters.ReportFile, parameters.ReportFormat ?? Path.GetExtension(parameters.ReportFile).TrimStart('.'));
+        output.WriteLine("report: " + parameters.ReportFile);
+      }
+      if (parameters.Synchronize)
+      {
+        // The synchronization strategies that run it directly (003) are out of the build: the script runs on the target.
+        using (IDbCommandExtension command = target.CreateCommand(script))
+          command.ExecuteNonQuery();
+        output.WriteLine("synchronized: " + target.Database);
+      }
+    }
+
+    static void WriteReport(DataComparison comparison, string fileName, string format)
+    {
+      IDmlGenerator generator = comparison.Helper.DmlGenerator;
+      switch (format.ToLowerInvariant())
+      {
+        case "csv":
+          new PgSqlDataComparisonCsvReportRenderer(null, comparison, null, generator).Render(fileName);
+          break;
+        case "html":
+          new PgSqlDataComparisonHtmlReportRenderer(null, comparison, null, generator).Render(fileName);
+          break;
+        case "xls":
+          new PgSqlDataComparisonXlsReportRenderer(null, comparison, null, generator).Render(fileName);
+          break;
+        default:
+          throw new ArgumentException("Unknown report format: " + format);
+      }
+    }
+  }
+}

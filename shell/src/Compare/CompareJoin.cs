@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Devart.Shell.Core.Interfaces.Services.Command;
+using Devart.Shell.Integration.Interfaces;
+using Devart.Shell.Sql;
+using Devart.SytaTor;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.PostgreSql;
+using Devart.SytaTor.Provider;
+using Devart.SytaTor.Provider.Authentication;
+using Devart.Windows.Forms.XtraGrid;
+
+namespace Devart.Shell.Compare
+{
+  /// <summary>
+  /// Joins the comparison (003) to the main window: "Data Compare…" compares the data of the current connection
+  /// (the source) with a database the provider's connect form connects to (the target) and shows the rows that
+  /// differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document on the
+  /// target. "Schema Compare…" waits for the schema comparison (003's PgSqlSchemaComparison, which waits for 009).
+  /// </summary>
+  public class CompareJoin
+  {
+    public const string CommandGroup = "Comparison";
+
+    readonly MainForm form;
+    readonly SqlJoin sql;
+    int documentNumber;
+
+    CompareJoin(MainForm form, SqlJoin sql)
+    {
+      this.form = form;
+      this.sql = sql;
+    }
+
+    /// <summary>Adds the comparison commands to the main window and registers their handlers; returns the join.</summary>
+    public static CompareJoin Attach(MainForm form, ICommandsIntegration commands, SqlJoin sql)
+    {
+      var join = new CompareJoin(form, sql);
+      if (!commands.ContainsGroup(CommandGroup))
+        commands.AddGroup(CommandGroup);
+      commands.Add("DataCompare", CommandGroup, "Comparison", "Data Compare...", "Compare the data of two databases", -1, CommandBehaviour.None);
+      commands.Add("SchemaCompare", CommandGroup, "Comparison", "Schema Compare...", "Compare the schemas of two databases", -1, CommandBehaviour.None);
+      ServiceManager.Commands.RegisterHandlers(CommandGroup, "DataCompare", (ICommand c, ref CommandStatus s, object a) => join.DataCompare(), join.QueryStatus);
+      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompare", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompare(), join.QueryStatus);
+      return join;
+    }
+
+    /// <summary>
+    /// A comparison needs the current connection as its source; the schema comparison is not in the build yet.
+    /// </summary>
+    void QueryStatus(ICommand command, ref CommandStatus status, object args)
+    {
+      if (sql.Connection == null || string.Equals(command.Name, "SchemaCompare", StringComparison.OrdinalIgnoreCase))
+        status &= ~CommandStatus.Enabled;
+    }
+
+    void DataCompare()
+    {
+      IDataConnectionSupport target = ConnectTarget();
+      if (target != null)
+        ShowDifferences(CompareData(sql.Connection, target, null, null));
+    }
+
+    void SchemaCompare()
+    {
+      throw new NotSupportedException("The schema comparison is not in the build yet: it waits for the PostgreSQL objects (009).");
+    }
+
+    /// <summary>Connects to the target through the provider's connect form, on the server of the current connection.</summary>
+    IDataConnectionSupport ConnectTarget()
+    {
+      IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+      var prompt = container.Resolve<IConnectForm>();
+      IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(sql.Connection.ConnectionString).Build();
+      using (var server = (IDisposable)container.Resolve<IDataConnectionSupport>(model))
+        return prompt.ShowDialog((IDataConnectionSupport)server) ? ((ConnectFormViewModel)prompt).ConnectedSupport : null;
+    }
+
+    /// <summary>
+    /// Compares the data of the tables the two databases share (those named, or all), through the comparison
+    /// objects the comparison part registers and its option groups (with the option values given, by name).
+    /// </summary>
+    public static DataComparison CompareData(IDataConnectionSupport source, IDataConnectionSupport target, ICollection<string> tables, IDictionary<string, string> optionValues)
+    {
+      IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+      var format = new PgSqlDataComparisonFormat();
+      IOptionGroup options = ServiceManager.Options.GetOptionGroup(format.ComparisonOptionGroup);
+      foreach (KeyValuePair<string, string> option in optionValues ?? new Dictionary<string, string>())
+      {
+        if (options == null || !options.IsOptionSupported(option.Key))
+          throw new ArgumentException("Unknown option: " + option.Key);
+        options.SetValue(option.Key, Convert.ChangeType(option.Value, options.GetValue(option.Key).GetType(), System.Globalization.CultureInfo.InvariantCulture));
+      }
+      var mapper = new DataComparisonObjectMapper(container)
+      {
+        Options = options,
+        SourceObjects = DatabaseTables.Read(source, tables),
+        TargetObjects = DatabaseTables.Read(target, tables)
+      };
+      mapper.DoMapping(default);
+      var comparison = new DataComparison(container)
+      {
+        SourceProvider = new DatabaseMetadataProvider(source),
+        TargetProvider = new DatabaseMetadataProvider(target),
+        Options = options,
+        // The synchronization reads its options: the PostgreSQL group as registered, else its defaults.
+        SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup) ?? container.Resolve<PgSqlDataSynchronizationOptionGroup>()
+      };
+      var errors = new List<string>();
+      comparison.Error += (s, e) => errors.Add(e.Message);
+      foreach (DataComparisonObject pair in mapper.ComparisonObjects)
+        comparison.ComparisonObjects.Add(pair);
+      comparison.Compare();
+      if (errors.Count > 0)
+        throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
+      return comparison;
+    }
+
+    /// <summary>The synchronization script that makes the target's rows equal to the source's.</summary>
+    public static string GetSynchronizationScript(DataComparison comparison)
+    {
+      return CreateSynchronization(comparison).GetScript();
+    }
+
+    internal static DataSynchronization CreateSynchronization(DataComparison comparison)
+    {
+      var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
+      synchronization.Comparison = comparison;
+      return synchronization;
+    }
+
+    /// <summary>The rows that differ, one line each: table, state, then the values of the source or else the target.</summary>
+    public static DataTable GetDifferences(DataComparison comparison)
+    {
+      var table = new DataTable("Differences");
+      table.Columns.Add("Table");
+      table.Columns.Add("State");
+      table.Columns.Add("Key");
+      table.Columns.Add("Source");
+      table.Columns.Add("Target");
+      foreach (DataComparisonObject pair in comparison.ComparisonObjects)
+      {
+        string name = pair.GetObjectFullName(GetFullNamePurpose.Display, pair.Source, comparison.Options, pair.Source.ServerInformation);
+        int keyCount = pair.KeyColumns.Count;
+        foreach (DataRowDifference row in comparison.GetDifferentRows(pair))
+          table.Rows.Add(name, row.State.ToString(), Text((row.SourceValues ?? row.TargetValues).Take(keyCount)), Text(row.SourceValues), Text(row.TargetValues));
+      }
+      return table;
+    }
+
+    static string Text(IEnumerable<object> values)
+    {
+      return values == null ? null : string.Join(", ", values.Select(v => v == null ? "NULL" : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
+    }
+
+    /// <summary>Opens a document of the differences in a grid, with a "Synchronize" button.</summary>
+    public DGridControl ShowDifferences(DataComparison comparison)
+    {
+      var grid = new DGridControl { Dock = DockStyle.Fill, DataSource = GetDifferences(comparison) };
+      var synchronize = new Button { Text = "Synchronize", Dock = DockStyle.Top };
+      synchronize.Click += (s, e) =>
+      {
+        try
+        {
+          Synchronize(comparison);
+        }
+        catch (Exception exception)
+        {
+          ServiceManager.HandleException(form, exception);
+        }
+      };
+      var page = new Panel();
+      page.Controls.Add(grid);
+      page.Controls.Add(synchronize);
+      form.OpenDocument("Data Comparison " + ++documentNumber, page);
+      return grid;
+    }
+
+    /// <summary>Opens the synchronization script in a new SQL document on the target.</summary>
+    public SqlDocument Synchronize(DataComparison comparison)
+    {
+      SqlDocument document = sql.NewSql();
+      document.ConnectionSupport = ((DatabaseMetadataProvider)comparison.TargetProvider).ConnectionSupport;
+      document.Text = GetSynchronizationScript(comparison);
+      return document;
+    }
+  }
+}

@@ -70,13 +70,26 @@ namespace Devart.Shell
     public int Run(string[] args)
     {
       Start(Path.GetDirectoryName(typeof(ShellApplication).Assembly.Location));
-      if (SytaTor.Compare.CompareCommandLineParameters.IsCompareCommandLine(args))
-        return global::Devart.Shell.Compare.CompareCommandLine.Run(args, log);
+      if (TryRunCommandLine(args, log, out int exitCode))
+        return exitCode;
       CreateMainForm();
       log.WriteLine("window: " + MainForm.Text);
       log.Flush();
       Application.Run(MainForm);
       return 0;
+    }
+
+    /// <summary>
+    /// Runs the comparison a comparison command line names (the parts started), printing to the output; false for
+    /// other arguments.
+    /// </summary>
+    public bool TryRunCommandLine(string[] args, TextWriter output, out int exitCode)
+    {
+      exitCode = 0;
+      if (!SytaTor.Compare.CompareCommandLineParameters.IsCompareCommandLine(args))
+        return false;
+      exitCode = global::Devart.Shell.Compare.CompareCommandLine.Run(args, output);
+      return true;
     }
 
     /// <summary>Makes the main window (not shown) and joins the explorer and the commands to it.</summary>

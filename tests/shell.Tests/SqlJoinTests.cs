@@ -18,12 +18,7 @@ namespace Devart.Shell.Tests
     /// </summary>
     public class SqlJoinTests
     {
-        static readonly Lazy<ShellApplication> window = new Lazy<ShellApplication>(() =>
-        {
-            ShellApplication application = Started.Value.Value.Application;
-            application.CreateMainForm();
-            return application;
-        });
+        static Lazy<ShellApplication> window => Started.Window;
 
         static string Env(string name, string value) => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(name)) ? value : Environment.GetEnvironmentVariable(name);
 

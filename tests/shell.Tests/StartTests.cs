@@ -16,6 +16,14 @@ namespace Devart.Shell.Tests
             application.Start(Path.GetDirectoryName(new Uri(typeof(StartTests).Assembly.CodeBase).LocalPath));
             return (application, log.ToString());
         });
+
+        /// <summary>The started shell with its main window made (not shown).</summary>
+        public static readonly Lazy<ShellApplication> Window = new Lazy<ShellApplication>(() =>
+        {
+            ShellApplication application = Value.Value.Application;
+            application.CreateMainForm();
+            return application;
+        });
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.Report.PostgreSql;
 using Devart.SytaTor.Provider;
+using Devart.SytaTor.Utils;
 
 namespace Devart.Shell.Compare
 {
@@ -73,8 +74,7 @@ namespace Devart.Shell.Compare
       if (parameters.Synchronize)
       {
         // The synchronization strategies that run it directly (003) are out of the build: the script runs on the target.
-        using (IDbCommandExtension command = target.CreateCommand(script))
-          command.ExecuteNonQuery();
+        QueryHelper.ExecuteNonQuery(target, script);
         output.WriteLine("synchronized: " + target.Database);
       }
     }

@@ -101,10 +101,12 @@ namespace Devart.Shell.Compare
         TargetObjects = DatabaseTables.Read(target, tables)
       };
       mapper.DoMapping(default);
+      var sourceSide = new ComparisonConnection(source);
+      var targetSide = new ComparisonConnection(target);
       var comparison = new DataComparison(container)
       {
-        SourceProvider = new DatabaseMetadataProvider(source),
-        TargetProvider = new DatabaseMetadataProvider(target),
+        SourceProvider = new DatabaseMetadataProvider(sourceSide),
+        TargetProvider = new DatabaseMetadataProvider(targetSide),
         Options = options,
         // The synchronization reads its options: the PostgreSQL group as registered, else its defaults.
         SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup) ?? container.Resolve<PgSqlDataSynchronizationOptionGroup>()
@@ -113,7 +115,15 @@ namespace Devart.Shell.Compare
       comparison.Error += (s, e) => errors.Add(e.Message);
       foreach (DataComparisonObject pair in mapper.ComparisonObjects)
         comparison.ComparisonObjects.Add(pair);
-      comparison.Compare();
+      try
+      {
+        comparison.Compare();
+      }
+      finally
+      {
+        sourceSide.Release();
+        targetSide.Release();
+      }
       if (errors.Count > 0)
         throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
       return comparison;
@@ -130,6 +140,13 @@ namespace Devart.Shell.Compare
       var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
       synchronization.Comparison = comparison;
       return synchronization;
+    }
+
+    /// <summary>The provider's connection of the comparison's target.</summary>
+    public static IDataConnectionSupport TargetConnection(DataComparison comparison)
+    {
+      IDataConnectionSupport target = ((DatabaseMetadataProvider)comparison.TargetProvider).ConnectionSupport;
+      return (target as ComparisonConnection)?.Inner ?? target;
     }
 
     /// <summary>The rows that differ, one line each: table, state, then the values of the source or else the target.</summary>
@@ -183,7 +200,7 @@ namespace Devart.Shell.Compare
     public SqlDocument Synchronize(DataComparison comparison)
     {
       SqlDocument document = sql.NewSql();
-      document.ConnectionSupport = ((DatabaseMetadataProvider)comparison.TargetProvider).ConnectionSupport;
+      document.ConnectionSupport = TargetConnection(comparison);
       document.Text = GetSynchronizationScript(comparison);
       return document;
     }

@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjects;
+using Devart.SytaTor.Utils;
 using PgMetadataSql = Comparison::Devart.SytaTor.Compare.PostgreSql.PgMetadataSql;
 
 namespace Devart.Shell.Compare
@@ -64,12 +65,11 @@ namespace Devart.Shell.Compare
 
     static void ForEachRow(IDataConnectionSupport connection, string sql, Action<IDataRecord> read)
     {
-      using (IDbCommandExtension command = connection.CreateCommand(sql))
-      using (IDataReader reader = command.ExecuteReader())
+      QueryHelper.ExecuteReader(connection, sql, reader =>
       {
         while (reader.Read())
           read(reader);
-      }
+      });
     }
 
     sealed class Table : DbTable

@@ -108,7 +108,8 @@ namespace Devart.Shell.Tests
         {
             ShellApplication application = Started.Value.Value.Application;
             string scriptFile = Path.Combine(Path.GetTempPath(), source + ".sql");
-            var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Data, ScriptFile = scriptFile, Synchronize = true };
+            string reportFile = Path.Combine(Path.GetTempPath(), source + ".csv");
+            var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Data, ScriptFile = scriptFile, ReportFile = reportFile, ReportFormat = "csv", Synchronize = true };
             parameters.Source.ConnectionString = ConnectionString(source, true);
             parameters.Target.ConnectionString = ConnectionString(target, true);
             var generator = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<CompareCommandLineGenerator>(parameters);
@@ -120,10 +121,12 @@ namespace Devart.Shell.Tests
                 Assert.True(exitCode == 0, output.ToString());
                 Assert.Contains("public.items: Different (equal 1, different 1, only in source 0, only in target 0)", output.ToString());
                 Assert.Contains("UPDATE \"public\".\"items\" SET \"name\" = 'new name' WHERE \"id\" = 2;", File.ReadAllText(scriptFile));
+                Assert.Contains("Different,2,new name", File.ReadAllLines(reportFile));
 
                 // It synchronized: the same comparison again finds them equal.
                 parameters.Synchronize = false;
                 parameters.ScriptFile = null;
+                parameters.ReportFile = null;
                 output = new StringWriter();
                 Assert.True(application.TryRunCommandLine(generator.GetArguments().ToArray(), output, out exitCode));
                 Assert.Contains("public.items: Equal (equal 2, different 0, only in source 0, only in target 0)", output.ToString());
@@ -131,6 +134,7 @@ namespace Devart.Shell.Tests
             finally
             {
                 File.Delete(scriptFile);
+                File.Delete(reportFile);
             }
         }
 

@@ -19,7 +19,8 @@ namespace Devart.Shell.Compare
   /// Joins the comparison (003) to the main window: "Data Compare…" compares the data of the current connection
   /// (the source) with a database the provider's connect form connects to (the target) and shows the rows that
   /// differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document on the
-  /// target. "Schema Compare…" waits for the schema comparison (003's PgSqlSchemaComparison, which waits for 009).
+  /// target. ("Schema Compare…" joins once the schema comparison, 003's PgSqlSchemaComparison, builds: it waits for
+  /// the PostgreSQL objects of 009.)
   /// </summary>
   public class CompareJoin
   {
@@ -42,18 +43,14 @@ namespace Devart.Shell.Compare
       if (!commands.ContainsGroup(CommandGroup))
         commands.AddGroup(CommandGroup);
       commands.Add("DataCompare", CommandGroup, "Comparison", "Data Compare...", "Compare the data of two databases", -1, CommandBehaviour.None);
-      commands.Add("SchemaCompare", CommandGroup, "Comparison", "Schema Compare...", "Compare the schemas of two databases", -1, CommandBehaviour.None);
       ServiceManager.Commands.RegisterHandlers(CommandGroup, "DataCompare", (ICommand c, ref CommandStatus s, object a) => join.DataCompare(), join.QueryStatus);
-      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompare", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompare(), join.QueryStatus);
       return join;
     }
 
-    /// <summary>
-    /// A comparison needs the current connection as its source; the schema comparison is not in the build yet.
-    /// </summary>
+    /// <summary>A comparison needs the current connection as its source.</summary>
     void QueryStatus(ICommand command, ref CommandStatus status, object args)
     {
-      if (sql.Connection == null || string.Equals(command.Name, "SchemaCompare", StringComparison.OrdinalIgnoreCase))
+      if (sql.Connection == null)
         status &= ~CommandStatus.Enabled;
     }
 
@@ -62,11 +59,6 @@ namespace Devart.Shell.Compare
       IDataConnectionSupport target = ConnectTarget();
       if (target != null)
         ShowDifferences(CompareData(sql.Connection, target, null, null));
-    }
-
-    void SchemaCompare()
-    {
-      throw new NotSupportedException("The schema comparison is not in the build yet: it waits for the PostgreSQL objects (009).");
     }
 
     /// <summary>Connects to the target through the provider's connect form, on the server of the current connection.</summary>
@@ -132,14 +124,9 @@ namespace Devart.Shell.Compare
     /// <summary>The synchronization script that makes the target's rows equal to the source's.</summary>
     public static string GetSynchronizationScript(DataComparison comparison)
     {
-      return CreateSynchronization(comparison).GetScript();
-    }
-
-    internal static DataSynchronization CreateSynchronization(DataComparison comparison)
-    {
       var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
       synchronization.Comparison = comparison;
-      return synchronization;
+      return synchronization.GetScript();
     }
 
     /// <summary>The provider's connection of the comparison's target.</summary>

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using Devart.SytaTor.Data;
+using Devart.SytaTor.DbObjectControllers.Refactoring;
+using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.DbObjects.PostgreSql.Dependencies;
 using Devart.Shell;
 using Devart.SytaTor.PostgreSql;

@@ -12,6 +12,7 @@ using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
 using Devart.SytaTor.LanguageService;
+using Devart.SytaTor.LanguageService.Lexer;
 using Devart.SytaTor.PostgreSql;
 using Devart.SytaTor.Security.PostgreSql;
 using Devart.SytaTor.Utils;

@@ -22,5 +22,33 @@ namespace Devart.SytaTor.DbObjects
                     yield return dependency;
             }
         }
+
+        /// <summary>
+        /// The columns a name of a computed expression refers to: the name's last part is the
+        /// column, the part before it (if any) its table. The map holds each column by "COLUMN" and
+        /// "TABLE.COLUMN" (names as validated, upper case); quotes do not count in the comparison.
+        /// </summary>
+        public static List<T> FindColumnInComputedExpression<T>(List<string> nameStack, IDictionary<string, T> map)
+        {
+            List<T> result = new List<T>();
+            if (nameStack == null || nameStack.Count == 0 || map == null)
+                return result;
+            int first = nameStack.Count > 2 ? nameStack.Count - 2 : 0;
+            string key = string.Join(".", nameStack.GetRange(first, nameStack.Count - first).ConvertAll(Unquote).ToArray());
+            foreach (KeyValuePair<string, T> pair in map)
+            {
+                if (string.Equals(Unquote(pair.Key), key, System.StringComparison.OrdinalIgnoreCase))
+                {
+                    result.Add(pair.Value);
+                    break;
+                }
+            }
+            return result;
+        }
+
+        private static string Unquote(string name)
+        {
+            return name == null ? string.Empty : name.Replace("\"", string.Empty);
+        }
     }
 }

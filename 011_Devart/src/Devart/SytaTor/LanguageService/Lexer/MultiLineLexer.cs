@@ -14,8 +14,11 @@ namespace Devart.SytaTor.LanguageService.Lexer
   }
 
   /// <summary>The tokens of a whole text, read one after another.</summary>
-  public interface ISqlTokenSource : IEnumerable<IToken>
+  public interface ISqlTokenSource : IEnumerable<IToken>, IDisposable
   {
+    /// <summary>The text the tokens are read from.</summary>
+    ITextBuffer TextSource { get; }
+
     /// <summary>Moves to the next token; false at the end.</summary>
     bool NextToken();
 
@@ -64,12 +67,19 @@ namespace Devart.SytaTor.LanguageService.Lexer
     private List<SqlToken> tokens;
     private int next;
     private IToken current;
+    private StringTextBuffer textSource;
 
     public SqlTokenSource(SqlSingleLineLexer lexer, string text, bool skipHidden)
     {
       this.lexer = lexer;
       this.text = text ?? string.Empty;
       this.skipHidden = skipHidden;
+    }
+
+    public ITextBuffer TextSource => textSource ?? (textSource = new StringTextBuffer(text));
+
+    public void Dispose()
+    {
     }
 
     public string SourceName => "sql";
@@ -116,7 +126,7 @@ namespace Devart.SytaTor.LanguageService.Lexer
       }
     }
 
-    IToken ITokenSource.NextToken()
+    Antlr.Runtime.IToken ITokenSource.NextToken()
     {
       IList<SqlToken> all = Tokens;
       if (next < all.Count)

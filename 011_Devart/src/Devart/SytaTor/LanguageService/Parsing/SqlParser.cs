@@ -18,7 +18,7 @@ namespace Devart.SytaTor.LanguageService
   /// handling, the syntax tree (a node per statement), declarations and code contexts recorded by
   /// Do, tracked token spans, and the formatting hooks (recorded, applied by the formatter).
   /// </summary>
-  public abstract partial class SqlParser : Parser
+  public abstract partial class SqlParser : Parser, ISqlParser
   {
     public const int EOF = -1;
     public const int UnknownToken = 4;
@@ -169,6 +169,8 @@ namespace Devart.SytaTor.LanguageService
     private ParseNode current;
     private readonly Stack<bool> nodeOpened = new Stack<bool>();
     private readonly List<FormatAction> formatActions = new List<FormatAction>();
+    private readonly List<IParserActionTarget> actionTargets = new List<IParserActionTarget>();
+    private readonly List<NodeAction> targetActions = new List<NodeAction>();
 
     protected SqlParser(ITokenStream input)
       : base(input)
@@ -335,6 +337,19 @@ namespace Devart.SytaTor.LanguageService
 
     public ICollection<int> ExpectedTokens => expectedTokens;
 
+    /// <summary>The target gets every action of the next parses, when each is over.</summary>
+    public void AddActionTarget(IParserActionTarget target)
+    {
+      if (target != null && !actionTargets.Contains(target))
+        actionTargets.Add(target);
+    }
+
+    /// <summary>Parses the whole input as a script.</summary>
+    public void Parse()
+    {
+      Parse(StartParseRule.ParseScript);
+    }
+
     public ParseOptions Options
     {
       get { return parseOptions; }
@@ -386,6 +401,13 @@ namespace Devart.SytaTor.LanguageService
         if (!retyped)
           break;
       }
+      // the actions of the last try only: earlier tries were parsed again
+      foreach (NodeAction action in targetActions)
+      {
+        foreach (IParserActionTarget target in actionTargets)
+          target.Do(action.Code, action.Arguments);
+      }
+      targetActions.Clear();
     }
 
     private void ResetParse()
@@ -403,6 +425,7 @@ namespace Devart.SytaTor.LanguageService
       trackEnd = -1;
       variables.Clear();
       nodeOpened.Clear();
+      targetActions.Clear();
       // the tables of allowed tokens are handed on only when a parse is for the caret
       suppressEmanateTokens = parseOptions.Request != ParseRequest.CaretNavigation;
       root = new ParseNode(0, null);
@@ -906,6 +929,11 @@ namespace Devart.SytaTor.LanguageService
           case DdlAction.AlterView:
             current.Name = "ALTER";
             break;
+          case DdlAction.Unknown:
+            // the rule dispatches on its first token (CREATE, ALTER, DROP…): that is the kind
+            IToken first = input.LT(1);
+            current.Name = first != null && first.Type != EOF ? first.Text.ToUpperInvariant() : "UNKNOWN";
+            break;
           default:
             current.Name = action.ToString().ToUpperInvariant();
             break;
@@ -990,6 +1018,8 @@ namespace Devart.SytaTor.LanguageService
       if (backtracking > 0)
         return null;
       args = args ?? new object[0];
+      if (actionTargets.Count > 0)
+        targetActions.Add(new NodeAction(action, args));
       switch (action >> 16)
       {
         case 2:

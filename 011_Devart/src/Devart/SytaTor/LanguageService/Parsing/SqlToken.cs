@@ -8,7 +8,7 @@ namespace Devart.SytaTor.LanguageService
   /// A token of a SQL text: the ANTLR token plus where it starts and ends in the text
   /// (X = zero-based column, Y = one-based line).
   /// </summary>
-  public class SqlToken : CommonToken
+  public class SqlToken : CommonToken, Lexer.ICodeToken
   {
     public SqlToken(int type, string text, int startIndex, int line, int column)
       : base(type, text)
@@ -25,6 +25,8 @@ namespace Devart.SytaTor.LanguageService
 
     /// <summary>True for white space and comments: the lexer keeps them, the parser skips them.</summary>
     public bool IsHidden => Channel == TokenChannels.Hidden;
+
+    public bool IsEof => Type == TokenTypes.EndOfFile;
 
     public Point Start => new Point(CharPositionInLine, Line);
 

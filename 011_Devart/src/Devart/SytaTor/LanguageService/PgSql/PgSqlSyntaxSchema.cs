@@ -41,7 +41,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     private readonly HashSet<int> reserved = new HashSet<int>();
     private readonly HashSet<int> dataTypes = new HashSet<int>();
 
-    private PgSqlSyntaxSchema()
+    public PgSqlSyntaxSchema()
     {
       foreach (string word in ReservedWords)
       {

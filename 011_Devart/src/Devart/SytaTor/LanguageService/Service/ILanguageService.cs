@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Devart.Shell;
+using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService;
 
 namespace Devart.SytaTor
@@ -26,12 +27,18 @@ namespace Devart.SytaTor
     /// </summary>
     IDictionary<T, IList<TextSpan>> FindDbObjectsReferences<T>(string code, IPropertyProvider additionalInfo, Func<List<string>, List<T>> findObject);
 
+    /// <summary>
+    /// A new repository of the declarations a script can refer to (built-ins, and the objects of
+    /// the database once a connection is set).
+    /// </summary>
+    IDbDeclarationRepository CreateRepository();
+
     /// <summary>A language object by its kind name ("SqlGenerator"…); null for an unknown kind.</summary>
     object CreateObject(string objectType);
 
     /// <summary>
     /// The parser of the server's dialect (its "ParserID"), of type T, over the source (a token
-    /// stream or a text).
+    /// stream or a text); for ISourceParser, a source over the text that parses with that parser.
     /// </summary>
     T Resolve<T>(IServerInformation serverInformation, object source) where T : class;
   }

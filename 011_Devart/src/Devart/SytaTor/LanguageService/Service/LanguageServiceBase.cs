@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Antlr.Runtime;
 using Devart.Shell;
+using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.Lexer;
 
 namespace Devart.SytaTor.LanguageService
@@ -48,12 +49,31 @@ namespace Devart.SytaTor.LanguageService
       return null;
     }
 
+    /// <summary>The built-in declarations of the language (functions…).</summary>
+    public virtual IScope BuiltInScope
+    {
+      get { return null; }
+    }
+
+    public virtual IDbDeclarationRepository CreateRepository()
+    {
+      return new DbDeclarationRepository(BuiltInScope, ReadServerObjects);
+    }
+
+    /// <summary>The objects of a database as declarations; none by default.</summary>
+    protected virtual IList<IDeclaration> ReadServerObjects(IDataConnectionSupport connectionSupport, string database)
+    {
+      return new List<IDeclaration>();
+    }
+
     /// <summary>
     /// The parsers of this language's assembly that are of type T; the one whose Guid is the
     /// server's "ParserID" wins, else the first (the language's own).
     /// </summary>
     public virtual T Resolve<T>(IServerInformation serverInformation, object source) where T : class
     {
+      if (typeof(T) == typeof(ISourceParser) || typeof(T) == typeof(Source))
+        return (T)(object)new Source(this, serverInformation, source as ITextBuffer ?? new StringTextBuffer(source?.ToString()));
       List<Type> parsers = GetType().Assembly.GetTypes()
         .Where(t => typeof(SqlParser).IsAssignableFrom(t) && typeof(T).IsAssignableFrom(t) && !t.IsAbstract)
         .OrderBy(t => t == DefaultParserType ? 0 : 1).ToList();

@@ -5,6 +5,7 @@ using System.Text;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.SytaTor.LanguageService.Lexer;
+using IToken = Antlr.Runtime.IToken;
 using Devart.SytaTor.Utils.Profiles;
 
 namespace Devart.SytaTor.LanguageService.StatementExpressions

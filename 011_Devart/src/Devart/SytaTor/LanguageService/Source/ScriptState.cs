@@ -1,0 +1,50 @@
+namespace Devart.SytaTor
+{
+  /// <summary>
+  /// What a script is parsed under: whether double quotes quote names (ANSI quotes), the database
+  /// and schema unqualified names belong to, and the server.
+  /// </summary>
+  public interface ISqlScriptState
+  {
+    bool AnsiQuotes { get; }
+
+    string Database { get; set; }
+
+    string Schema { get; set; }
+
+    IServerInformation ServerInformation { get; }
+
+    void AssignServerInformation(IServerInformation serverInformation);
+  }
+
+  /// <summary>The script state the container gives for (ANSI quotes, database, schema).</summary>
+  public class SqlScriptState : ISqlScriptState
+  {
+    /// <param name="ansiQuotes">A boolean, or null (as a server without the setting gives it) for false.</param>
+    public SqlScriptState(object ansiQuotes, string database, string schema)
+    {
+      AnsiQuotes = ansiQuotes is bool && (bool) ansiQuotes;
+      Database = database;
+      Schema = schema;
+    }
+
+    public bool AnsiQuotes { get; }
+
+    public string Database { get; set; }
+
+    public string Schema { get; set; }
+
+    public IServerInformation ServerInformation { get; private set; }
+
+    public void AssignServerInformation(IServerInformation serverInformation)
+    {
+      ServerInformation = serverInformation;
+    }
+  }
+
+  /// <summary>An object that knows whether its text was written with ANSI quotes.</summary>
+  public interface IAnsiQuotesSettingProvider
+  {
+    bool AnsiQuotes { get; }
+  }
+}

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
+using Devart.SytaTor.LanguageService.Lexer;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 

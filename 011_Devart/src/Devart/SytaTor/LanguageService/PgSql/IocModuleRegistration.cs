@@ -1,11 +1,12 @@
 using Devart.Shell;
 using Devart.SytaTor.LanguageService.Lexer;
+using Devart.SytaTor.Repository;
 
 namespace Devart.SytaTor.LanguageService.PgSql
 {
   /// <summary>
-  /// Registers the PostgreSQL lexer, name converter, source helper and syntax schema the language
-  /// service and the other parts resolve.
+  /// Registers the PostgreSQL lexer, name converter, source helper, syntax schema, script state and
+  /// script source the language service and the other parts resolve.
   /// </summary>
   [IocRegistration]
   internal class IocModuleRegistration : IIocModuleRegistration
@@ -17,6 +18,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
       builder.RegisterSingletone<PgSqlNameConverter, ISchemaObjectNameConverter>();
       builder.Register<PgSqlSourceHelper, ISourceHelper>();
       builder.RegisterSingletone<PgSqlSyntaxSchema, SyntaxSchema>();
+      builder.Register<SqlScriptState, ISqlScriptState>();
+      builder.Register<ScriptSourceConnection, IScriptSourceConnection>();
     }
   }
 }

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Runtime.InteropServices;
+
+using Devart.SytaTor.Data;
+using Devart.SytaTor.DeclarationRepository;
 
 using Devart.SytaTor.LanguageService.Lexer;
 using Devart.SytaTor.LanguageService.StatementExpressions;
@@ -122,6 +126,69 @@ namespace Devart.SytaTor.LanguageService.PgSql
                     return new PgSqlGenerator(ServiceManager.GetContainer(Constants.PgSqlProviderId));
             }
             return base.CreateObject(objectType);
+        }
+
+        /// <summary>
+        /// The schemas of the database and its tables, views, sequences, functions and user types,
+        /// read from the catalog; each object's declaration has its schema in the "Schema" property.
+        /// </summary>
+        protected override IList<IDeclaration> ReadServerObjects(IDataConnectionSupport connectionSupport, string database)
+        {
+            var result = new List<IDeclaration>();
+            IDbConnectionExtension connection = connectionSupport.LockConnection(new LockConnectionContext(database));
+            try
+            {
+                using (IDbCommand command = connection.CreateCommand())
+                {
+                    command.CommandText = ServerObjectsQuery;
+                    using (IDataReader reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            string schema = reader.IsDBNull(0) ? null : reader.GetString(0);
+                            DeclarationType type = GetDeclarationType(reader.GetString(2));
+                            var declaration = new ParsedDeclaration(reader.GetString(1), type, null, 0);
+                            declaration.Properties.SetProperty("Schema", schema);
+                            result.Add(declaration);
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                connectionSupport.UnlockConnection(connection);
+            }
+            return result;
+        }
+
+        private const string ServerObjectsQuery = @"SELECT NULL AS schema_name, n.nspname AS name, 'n' AS kind FROM pg_namespace n
+UNION ALL
+SELECT n.nspname, c.relname, CAST(c.relkind AS text) FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace WHERE c.relkind IN ('r', 'p', 'f', 'v', 'm', 'S')
+UNION ALL
+SELECT n.nspname, p.proname, 'F' FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+UNION ALL
+SELECT n.nspname, t.typname, 'T' FROM pg_type t JOIN pg_namespace n ON n.oid = t.typnamespace WHERE t.typtype IN ('c', 'd', 'e', 'r') AND n.nspname NOT IN ('pg_catalog', 'information_schema')
+  AND NOT EXISTS (SELECT 1 FROM pg_class c WHERE c.oid = t.typrelid AND c.relkind <> 'c')";
+
+        private static DeclarationType GetDeclarationType(string kind)
+        {
+            switch (kind)
+            {
+                case "n":
+                    return DeclarationType.Schema;
+                case "v":
+                    return DeclarationType.View;
+                case "m":
+                    return DeclarationType.MaterializedView;
+                case "S":
+                    return DeclarationType.Sequence;
+                case "F":
+                    return DeclarationType.Function;
+                case "T":
+                    return DeclarationType.UserDataType;
+                default:
+                    return DeclarationType.Table;
+            }
         }
 
         private class SqlParserProduction

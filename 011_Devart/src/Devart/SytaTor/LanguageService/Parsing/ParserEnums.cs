@@ -459,7 +459,7 @@ namespace Devart.SytaTor.DeclarationRepository
   {
     None = 0,
     Alias = 1L << 0,
-    BuiltInFunction = 1L << 1,
+    EventTriggerFunction = 1L << 1,
     BuiltInTableFunction = 1L << 2,
     CollectionType = 1L << 3,
     Column = 1L << 4,
@@ -468,7 +468,8 @@ namespace Devart.SytaTor.DeclarationRepository
     CteTable = 1L << 7,
     Database = 1L << 8,
     DmlTarget = 1L << 9,
-    EventTriggerFunction = 1L << 10,
+    /// <summary>1024: the filter the built-in scope is searched with for functions.</summary>
+    BuiltInFunction = 1L << 10,
     Function = 1L << 11,
     Functions = 1L << 12,
     Index = 1L << 13,

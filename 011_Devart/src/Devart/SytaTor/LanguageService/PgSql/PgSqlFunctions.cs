@@ -1,5 +1,5 @@
 using Devart.Shell;
-using Devart.SytaTor.Repository.Obsolete;
+using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.LanguageService.StatementExpressions;
 using Devart.SytaTor.Repository;
 

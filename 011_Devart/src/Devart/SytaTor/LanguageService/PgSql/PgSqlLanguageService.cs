@@ -111,6 +111,24 @@ namespace Devart.SytaTor.LanguageService.PgSql
             return result;
         }
 
+        private static DeclarationScope builtInScope;
+
+        /// <summary>The built-in functions of PostgreSQL, as BuiltInFunction declarations.</summary>
+        public override IScope BuiltInScope
+        {
+            get
+            {
+                if (builtInScope == null)
+                {
+                    var scope = new DeclarationScope(null);
+                    foreach (string name in PgSqlBuiltIns.FunctionNames)
+                        scope.ScopeDeclarations.Add(new ParsedDeclaration(name, DeclarationType.BuiltInFunction, null, 0));
+                    builtInScope = scope;
+                }
+                return builtInScope;
+            }
+        }
+
         /// <summary>
         /// Creates object by its type
         /// </summary>

@@ -1,23 +1,9 @@
 namespace Devart.SytaTor
 {
   /// <summary>
-  /// What a script is parsed under: whether double quotes quote names (ANSI quotes), the database
-  /// and schema unqualified names belong to, and the server.
+  /// The script state the container gives for (ANSI quotes, database, schema): whether double
+  /// quotes quote names, the database and schema unqualified names belong to, and the server.
   /// </summary>
-  public interface ISqlScriptState
-  {
-    bool AnsiQuotes { get; }
-
-    string Database { get; set; }
-
-    string Schema { get; set; }
-
-    IServerInformation ServerInformation { get; }
-
-    void AssignServerInformation(IServerInformation serverInformation);
-  }
-
-  /// <summary>The script state the container gives for (ANSI quotes, database, schema).</summary>
   public class SqlScriptState : ISqlScriptState
   {
     /// <param name="ansiQuotes">A boolean, or null (as a server without the setting gives it) for false.</param>

@@ -95,5 +95,30 @@ namespace Devart.Compare.Tests
 			Assert.True(helper.IsEnabled(ReportType.Xml | ReportType.XmlForExcel | ReportType.Xls));
 			Assert.False(helper.IsEnabled(ReportType.Csv));
 		}
+
+		[Fact]
+		public void SchemaSynchronizationPrefixesSchemaNamesOnlyWhenBothFlagsAreOn()
+		{
+			var options = new PgSqlSchemaSynchronizationOptionGroup();
+
+			Assert.False(options.UseSchemaNamePrefix);
+			options.UseSchemaNamePrefix = true;
+			Assert.True(options.UseSchemaNamePrefix);
+			options.UseSubSchemaNamePrefix = false;
+			Assert.False(options.UseSchemaNamePrefix);
+			Assert.False(options.IsOptionSupported("BackupDatabase"));
+			Assert.False(options.IsOptionSupported("IncludeUseDatabase"));
+		}
+
+		[Fact]
+		public void SchemaComparisonGroupReadsTheOwnersOptionByName()
+		{
+			var options = new PgSqlSchemaComparisonOptionGroup();
+
+			Assert.True((bool)options.GetValue("IgnoreDatabaseObjectOwners"));
+			options.IgnoreDatabaseObjectOwners = false;
+			Assert.False((bool)options.GetValue("IgnoreDatabaseObjectOwners"));
+			Assert.False(options.IsOptionSupported("IncludeUseDatabase"));
+		}
 	}
 }

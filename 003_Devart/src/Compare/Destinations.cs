@@ -139,7 +139,7 @@ namespace Devart.SytaTor.Compare
 	/// <summary>
 	/// The side of a comparison that a live database supplies, through its connection.
 	/// </summary>
-	public class DatabaseMetadataProvider : IMetadataProvider
+	public partial class DatabaseMetadataProvider : IMetadataProvider
 	{
 		public DatabaseMetadataProvider(IDataConnectionSupport connectionSupport)
 		{

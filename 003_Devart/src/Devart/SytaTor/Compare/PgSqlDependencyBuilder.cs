@@ -8,7 +8,6 @@ using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjectControllers.PostgreSql;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
-using Devart.SytaTor.Resources.Compare;
 using Devart.SytaTor.Utils;
 using Devart.Shell;
 

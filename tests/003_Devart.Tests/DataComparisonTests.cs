@@ -40,7 +40,7 @@ namespace Devart.Compare.Tests
 			return table;
 		}
 
-		[Fact(Skip = "Stack overflow (Mono: segmentation fault): DbObjectCollection (002/src/DbObjects) re-implements IList, so its public Add/Insert/Remove and indexer setter calling List.Add/Insert/Remove/List[i] call themselves; they pass with InnerList instead")]
+		[Fact]
 		public void ListsChangedAddedAndRemovedRowsAndSynchronizationMakesThemEqual()
 		{
 			string source = "cmp_src_" + Guid.NewGuid().ToString("N").Substring(0, 8);

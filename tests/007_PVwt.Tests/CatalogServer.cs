@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.Repository;
@@ -18,6 +21,7 @@ namespace Devart.PVwt.Tests
     {
         public CatalogSchema()
         {
+            ProgramParts.Register();
             Schema = "rdr_" + Guid.NewGuid().ToString("N").Substring(0, 12);
             Connection = new NpgsqlConnection(ConnectionString());
             Connection.Open();
@@ -139,6 +143,35 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
             finally
             {
                 Connection.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// The registrations of the program's parts, run as the start runs them: every
+    /// [IocRegistration] class of the parts beside the tests, once.
+    /// </summary>
+    public static class ProgramParts
+    {
+        private static bool registered;
+
+        public static void Register()
+        {
+            lock (typeof(ProgramParts))
+            {
+                if (registered)
+                    return;
+                registered = true;
+                IIocContainerBuilder builder = (IIocContainerBuilder)ServiceManager.Container;
+                string directory = AppDomain.CurrentDomain.BaseDirectory;
+                foreach (string file in Directory.GetFiles(directory, "0*.dll").OrderBy(f => f))
+                {
+                    foreach (Type type in Assembly.LoadFrom(file).GetTypes())
+                    {
+                        if (type.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(type))
+                            ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
+                    }
+                }
             }
         }
     }

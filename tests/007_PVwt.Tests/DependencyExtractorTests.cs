@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Devart.Data.PostgreSql;
+using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjectControllers.PostgreSql.Dependencies;
@@ -27,7 +28,10 @@ namespace Devart.PVwt.Tests
         {
             using (TestConnectionSupport support = new TestConnectionSupport(db))
             {
-                PgSqlDependencyExtractor extractor = new PgSqlDependencyExtractor(null, support);
+                // As a dependency node gets it: from the provider's container, with the container and the connection.
+                IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+                IDependencyExtractor extractor = container.Resolve<IDependencyExtractor>(container, support);
+                Assert.IsType<PgSqlDependencyExtractor>(extractor);
 
                 IList<IDbDependencyInfo> dependsOn = extractor.GetDependencies(CancellationToken.None, "View", db.RelationOid("item_view").ToString(), support.Database);
                 PgDependencyInfo table = (PgDependencyInfo)dependsOn.Single();

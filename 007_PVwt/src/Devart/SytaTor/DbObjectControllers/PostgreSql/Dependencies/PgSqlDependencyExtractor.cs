@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using Devart.SytaTor;
-using Devart.SytaTor.Common.PostgreSql;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjectControllers.Refactoring;
 using Devart.SytaTor.DbObjects.PostgreSql.Dependencies;

@@ -27,6 +27,9 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Utils
         public ContextHelperFactory(IIocContainer container)
         {
             this.container = container;
+            // The contexts offer the table sources of the server kind's types tree.
+            if (container.IsRegistered(typeof(IServerTypesTree), null))
+                CodeContext.TypesTree = container.Resolve<IServerTypesTree>();
         }
 
         public ContextHelper Create(SqlCompleteRequest request)

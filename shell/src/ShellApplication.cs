@@ -60,15 +60,36 @@ namespace Devart.Shell
     /// <summary>The join of the connect, SQL document, execute and format commands, once the main window is open.</summary>
     public global::Devart.Shell.Sql.SqlJoin Sql { get; private set; }
 
-    /// <summary>Loads the parts and opens the main window; returns the exit code.</summary>
+    /// <summary>The join of the comparison commands, once the main window is open.</summary>
+    public global::Devart.Shell.Compare.CompareJoin Compare { get; private set; }
+
+    /// <summary>
+    /// Loads the parts and opens the main window; returns the exit code. A comparison command line (as the
+    /// comparison's command line generator writes it) runs the comparison instead, without a window.
+    /// </summary>
     public int Run(string[] args)
     {
       Start(Path.GetDirectoryName(typeof(ShellApplication).Assembly.Location));
+      if (TryRunCommandLine(args, log, out int exitCode))
+        return exitCode;
       CreateMainForm();
       log.WriteLine("window: " + MainForm.Text);
       log.Flush();
       Application.Run(MainForm);
       return 0;
+    }
+
+    /// <summary>
+    /// Runs the comparison a comparison command line names (the parts started), printing to the output; false for
+    /// other arguments.
+    /// </summary>
+    public bool TryRunCommandLine(string[] args, TextWriter output, out int exitCode)
+    {
+      exitCode = 0;
+      if (!SytaTor.Compare.CompareCommandLineParameters.IsCompareCommandLine(args))
+        return false;
+      exitCode = global::Devart.Shell.Compare.CompareCommandLine.Run(args, output);
+      return true;
     }
 
     /// <summary>Makes the main window (not shown) and joins the explorer and the commands to it.</summary>
@@ -78,6 +99,7 @@ namespace Devart.Shell
       // The current connection service is there before the explorer joins: the explorer shows its connections.
       Sql = global::Devart.Shell.Sql.SqlJoin.Attach(MainForm, commands);
       Explorer.ExplorerJoin.Attach(MainForm);
+      Compare = global::Devart.Shell.Compare.CompareJoin.Attach(MainForm, this, Sql);
       return MainForm;
     }
 

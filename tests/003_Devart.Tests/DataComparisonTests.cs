@@ -40,7 +40,7 @@ namespace Devart.Compare.Tests
 			return table;
 		}
 
-		[Fact(Skip = "Mono crashes (segmentation fault) in this run since the object layer of 002 changed; to be found")]
+		[Fact(Skip = "Stack overflow (Mono: segmentation fault): DbObjectCollection (002/src/DbObjects) re-implements IList, so its public Add/Insert/Remove and indexer setter calling List.Add/Insert/Remove/List[i] call themselves; they pass with InnerList instead")]
 		public void ListsChangedAddedAndRemovedRowsAndSynchronizationMakesThemEqual()
 		{
 			string source = "cmp_src_" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -128,6 +128,8 @@ namespace Devart.Compare.Tests
 					Assert.Contains("UPDATE public.items SET name = 'new name', price = 2", script);
 					Assert.Contains("INSERT INTO public.items (id, name, price) VALUES (3, 'added', NULL);", script);
 
+					Assert.Equal(new[] { "Disable Rule items", "Enable Rule items" }, strategy.Calls);
+					strategy.Calls.Clear();
 					synchronization.Execute();
 					Assert.Equal(new[] { "Disable Rule items", "Enable Rule items" }, strategy.Calls);
 					Assert.Same(targetConnection, strategy.TargetConnectionSupport);

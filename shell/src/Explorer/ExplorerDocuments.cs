@@ -1,16 +1,23 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Devart.Common;
+using Devart.Data.PostgreSql;
+using Devart.Shell.Sql;
 using Devart.SytaTor;
+using Devart.SytaTor.Data;
+using Devart.SytaTor.DataEditor;
+using Devart.SytaTor.PostgreSql.Editors;
 using Devart.SytaTor.DbObjectsUI;
 using Devart.SytaTor.Utils;
 
 namespace Devart.Shell.Explorer
 {
   /// <summary>
-  /// Opens what the explorer's commands make as documents of the main window: a script in a text document, the
-  /// rows of a query in a grid.
+  /// Opens what the explorer's commands make as documents of the main window: a script in a SQL document, the
+  /// rows of a query in the data editor.
   /// </summary>
   public class ExplorerDocuments : IExplorerDocumentService
   {
@@ -21,8 +28,19 @@ namespace Devart.Shell.Explorer
       this.form = form;
     }
 
+    /// <summary>
+    /// Opens the script in a new SQL document of the window (on the object's connection), or, when the window has
+    /// no SQL documents, in a plain text document.
+    /// </summary>
     public void OpenScript(string title, string text, IDataConnectionSupport connectionSupport)
     {
+      if (ServiceManager.TryGetService<ICurrentConnectionService>() is SqlJoin sql)
+      {
+        SqlDocument document = sql.NewSql();
+        document.ConnectionSupport = connectionSupport ?? document.ConnectionSupport;
+        document.Text = (text ?? string.Empty).Replace("\r\n", "\n").Replace("\n", "\r\n");
+        return;
+      }
       var editor = new TextBox
       {
         Multiline = true,
@@ -38,29 +56,63 @@ namespace Devart.Shell.Explorer
 
     public void OpenData(string title, string query, IDataConnectionSupport connectionSupport)
     {
-      DataTable table = ReadData(query, connectionSupport);
-      var grid = new DataGridView
-      {
-        ReadOnly = true,
-        AllowUserToAddRows = false,
-        AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells,
-        DataSource = table,
-        Tag = connectionSupport
-      };
-      form.OpenDocument(title, grid);
+      form.OpenDocument(title, CreateDataEditor(query, connectionSupport));
     }
 
-    /// <summary>Runs the query through the connection and reads all its rows.</summary>
-    public static DataTable ReadData(string query, IDataConnectionSupport connectionSupport)
+    /// <summary>
+    /// The rows of the query in the data editor, each column with the editor of its PostgreSQL type; changed, added and
+    /// deleted rows are saved as they change. The table is the provider's (it locks a connection for each row it
+    /// saves) when the provider registers one; else a plain table kept on a connection the editor holds while it is
+    /// open (given back when it closes).
+    /// </summary>
+    public static DataTableEditorControl CreateDataEditor(string query, IDataConnectionSupport connectionSupport)
     {
       if (connectionSupport == null)
         throw new InvalidOperationException("The object has no connection.");
       if (!connectionSupport.IsOpen)
         connectionSupport.Open();
-      var table = new DataTable();
-      // The query helper locks a connection of the support for the query and releases it after.
-      QueryHelper.ExecuteReader(connectionSupport, query, reader => table.Load(reader));
-      return table;
+      IIocContainer container = ServiceManager.GetContainer(connectionSupport.Provider);
+      bool providerTable = container.IsRegistered(typeof(IDbDataTable), null);
+      var connection = (PgSqlConnection)connectionSupport.LockConnection(DefaultDatabaseLockContext.GetContext(connectionSupport, null));
+      var editor = new DataTableEditorControl { Tag = connectionSupport };
+      PgSqlDataTable table;
+      try
+      {
+        var typeNames = new Dictionary<string, string>(StringComparer.Ordinal);
+        using (var command = new PgSqlCommand(query, connection))
+        using (PgSqlDataReader reader = command.ExecuteReader(CommandBehavior.SchemaOnly))
+          for (int i = 0; i < reader.FieldCount; i++)
+            typeNames[reader.GetName(i)] = reader.GetDataTypeName(i);
+
+        table = providerTable
+          ? (PgSqlDataTable)container.Resolve<IDbDataTable>(connectionSupport)
+          : new PgSqlDataTable
+          {
+            CachedUpdates = false,
+            ReturnProviderSpecificTypes = true,
+            ConflictOption = ConflictOption.OverwriteChanges,
+            RefreshMode = RefreshRowMode.RefreshChanges
+          };
+        table.SelectCommand.CommandText = query;
+        table.SelectCommand.Connection = connection;
+        table.Open();
+        editor.DataTable = table;
+        PgSqlColumnEditors.Assign(editor.View, field => typeNames.TryGetValue(field, out string name) ? name : null);
+      }
+      catch
+      {
+        connectionSupport.UnlockConnection(connection);
+        editor.Dispose();
+        throw;
+      }
+      if (providerTable)
+      {
+        table.SelectCommand.Connection = null;
+        connectionSupport.UnlockConnection(connection);
+      }
+      else
+        editor.Disposed += (s, e) => connectionSupport.UnlockConnection(connection);
+      return editor;
     }
   }
 }

@@ -58,13 +58,11 @@ namespace Devart.SytaTor.PostgreSql.Tests
 					ServiceManager.RegisterService<IOptionService>(new OptionService());
 				Assembly completion = typeof(MemberListViewModelProvider).Assembly;
 				var builder = (IIocContainerBuilder)ServiceManager.Container;
-				foreach (Type type in completion.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null))
+				foreach (Type type in completion.GetTypes().Concat(typeof(PgSqlDocument).Assembly.GetTypes()).Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null))
 					((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
 				var exports = (Devart.Shell.Integration.Interfaces.IExportModule)Activator.CreateInstance(completion.GetTypes().Single(t => t.Name == "ExportModule"));
 				foreach (Type type in exports.GetExports().Where(t => typeof(IOptionGroup).IsAssignableFrom(t)))
 					ServiceManager.Options.RegisterOptionGroup((IOptionGroup)ServiceManager.Container.Resolve(type, null));
-				builder.Register<SqlCompleteWindowMultiHostHelper, ISqlCompleteWindowMultiHostHelper>();
-				builder.Register<Native.SqlCompleteWindowHostHelper, ISqlCompleteWindowHostHelper>();
 			}
 		}
 

@@ -130,6 +130,20 @@ namespace Devart.SytaTor.PostgreSql.Tests
 		}
 
 		[Fact]
+		public void ATableTheDocumentMakesIsOfferedAfterwards()
+		{
+			using (PgSqlDocument document = Open($"SELECT * FROM {_schema}."))
+			{
+				Assert.DoesNotContain(document.Completion.GetMemberList().Items, i => i.Text == "made_here");
+				document.Text = $"CREATE TABLE {_schema}.made_here (x int)";
+				document.Execute();
+				document.Text = $"SELECT * FROM {_schema}.";
+				document.Window.Editor.Select(document.Text.Length, 0);
+				Assert.Contains(document.Completion.GetMemberList().Items, i => i.Text == "made_here");
+			}
+		}
+
+		[Fact]
 		public void OnABeginItsEndIsTheMatchingBlock()
 		{
 			string text = "DO $$\nBEGIN\n  IF true THEN\n    NULL;\n  END IF;\nEND\n$$";

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.QueryProfiler;
+using Devart.SytaTor.SqlComplete.Core.Features.Common.Interfaces;
 
 namespace Devart.SytaTor
 {
@@ -104,6 +105,9 @@ namespace Devart.SytaTor
 			finally
 			{
 				_window.ShowResults(executor.Results, executor.Messages, executor.Errors);
+				// The script may have made or dropped objects: completion reads the database again.
+				if (Container.IsRegistered(typeof(IDeclarationMembersProvider), null))
+					Container.Resolve<IDeclarationMembersProvider>().Reset(ConnectionSupport);
 			}
 			IError error = executor.Errors.FirstOrDefault(e => e.Category == ErrorCategory.Error);
 			if (error != null && (executor as SqlExecutor)?.NavigateToError != false)

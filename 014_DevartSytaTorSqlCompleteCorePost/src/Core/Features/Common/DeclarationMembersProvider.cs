@@ -22,6 +22,12 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common
             return servers.GetValue(connection, c => new ServerDeclarations(c));
         }
 
+        public void Reset(IDataConnectionSupport connection)
+        {
+            if (connection != null)
+                servers.Remove(connection);
+        }
+
         public IEnumerable<IDeclaration> GetMembers(IDeclaration declaration)
         {
             return (declaration as ICompositeDeclaration)?.Members ?? Enumerable.Empty<IDeclaration>();

@@ -49,6 +49,9 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Interfaces
     {
         ServerDeclarations GetServerDeclarations(IDataConnectionSupport connection);
 
+        /// <summary>Forgets what was read of the connection's database (a script run on it may have changed its objects).</summary>
+        void Reset(IDataConnectionSupport connection);
+
         IEnumerable<IDeclaration> GetMembers(IDeclaration declaration);
     }
 

@@ -58,13 +58,11 @@ namespace Devart.SytaTor.PostgreSql.Tests
 					ServiceManager.RegisterService<IOptionService>(new OptionService());
 				Assembly completion = typeof(MemberListViewModelProvider).Assembly;
 				var builder = (IIocContainerBuilder)ServiceManager.Container;
-				foreach (Type type in completion.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null))
+				foreach (Type type in completion.GetTypes().Concat(typeof(PgSqlDocument).Assembly.GetTypes()).Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null))
 					((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
 				var exports = (Devart.Shell.Integration.Interfaces.IExportModule)Activator.CreateInstance(completion.GetTypes().Single(t => t.Name == "ExportModule"));
 				foreach (Type type in exports.GetExports().Where(t => typeof(IOptionGroup).IsAssignableFrom(t)))
 					ServiceManager.Options.RegisterOptionGroup((IOptionGroup)ServiceManager.Container.Resolve(type, null));
-				builder.Register<SqlCompleteWindowMultiHostHelper, ISqlCompleteWindowMultiHostHelper>();
-				builder.Register<Native.SqlCompleteWindowHostHelper, ISqlCompleteWindowHostHelper>();
 			}
 		}
 
@@ -128,6 +126,20 @@ namespace Devart.SytaTor.PostgreSql.Tests
 				ICompletionItem orders = Assert.Single(list.Items);
 				document.Completion.Complete(list, orders);
 				Assert.Equal($"SELECT * FROM {_schema}.orders", document.Text);
+			}
+		}
+
+		[Fact]
+		public void ATableTheDocumentMakesIsOfferedAfterwards()
+		{
+			using (PgSqlDocument document = Open($"SELECT * FROM {_schema}."))
+			{
+				Assert.DoesNotContain(document.Completion.GetMemberList().Items, i => i.Text == "made_here");
+				document.Text = $"CREATE TABLE {_schema}.made_here (x int)";
+				document.Execute();
+				document.Text = $"SELECT * FROM {_schema}.";
+				document.Window.Editor.Select(document.Text.Length, 0);
+				Assert.Contains(document.Completion.GetMemberList().Items, i => i.Text == "made_here");
 			}
 		}
 

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Devart.Shell;
 using Devart.SytaTor.DeclarationRepository;
 using Devart.SytaTor.QueryProfiler;
+using Devart.SytaTor.SqlComplete.Core.Features.Common.Interfaces;
 
 namespace Devart.SytaTor
 {
@@ -21,6 +22,7 @@ namespace Devart.SytaTor
 		private readonly SqlDocumentWindow _window;
 		private ISqlExecutor _executor;
 		private string _savedText;
+		private readonly ISqlCompleteWindowMultiHostHelper _completion;
 
 		public SqlDocument(IIocContainer container, string fileName, IDocumentData docData)
 		{
@@ -39,7 +41,16 @@ namespace Devart.SytaTor
 			}
 			_savedText = _window.Editor.Text;
 			_window.ShowView(string.IsNullOrEmpty(DocumentData.View) ? "Code" : DocumentData.View);
+			// Code completion in the code view, when the provider registers it.
+			if (container != null && container.IsRegistered(typeof(ISqlCompleteWindowMultiHostHelper), null))
+			{
+				_completion = container.Resolve<ISqlCompleteWindowMultiHostHelper>();
+				Completion = _completion.Attach(new TextBoxCodeEditor(_window.Editor), new SqlDocumentCompleteEnvironment(this), _window);
+			}
 		}
+
+		/// <summary>The code completion of the code view; null when the provider has none.</summary>
+		public ISqlCompleteWindowHostHelper Completion { get; }
 
 		protected IIocContainer Container { get; }
 
@@ -94,6 +105,9 @@ namespace Devart.SytaTor
 			finally
 			{
 				_window.ShowResults(executor.Results, executor.Messages, executor.Errors);
+				// The script may have made or dropped objects: completion reads the database again.
+				if (Container.IsRegistered(typeof(IDeclarationMembersProvider), null))
+					Container.Resolve<IDeclarationMembersProvider>().Reset(ConnectionSupport);
 			}
 			IError error = executor.Errors.FirstOrDefault(e => e.Category == ErrorCategory.Error);
 			if (error != null && (executor as SqlExecutor)?.NavigateToError != false)
@@ -149,6 +163,7 @@ namespace Devart.SytaTor
 
 		public void Dispose()
 		{
+			_completion?.Dispose();
 			_window.Dispose();
 		}
 	}

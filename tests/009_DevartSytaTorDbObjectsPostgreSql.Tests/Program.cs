@@ -10,9 +10,9 @@ using Npgsql;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 {
     /// <summary>
-    /// The services the start gives the objects: the shell's, the registrations of the language service (011) and of
-    /// this part (009) run as the start runs them, and the connection classes of 012 under the names its registration
-    /// gives them (that registration is not in 012's build yet). Parts in the start's order: 008, 011, 009, 017.
+    /// The services the start gives the objects: the shell's, and the registrations of the object models (008), the
+    /// language service (011), the connection (012), this part (009) and the script support (017), run as the start
+    /// runs them.
     /// </summary>
     static class Program
     {
@@ -31,28 +31,15 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 if (ServiceManager.TryGetService<IShell>() == null)
                     ServiceManager.RegisterService<IShell>(new Shell());
 
-                var provider = (IIocContainerBuilder)ServiceManager.GetContainer(Constants.PgSqlProviderId);
-                provider.Register<PgSqlConnectionStringBuilder, System.Data.Common.DbConnectionStringBuilder>();
-                provider.Register<Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport, IDataConnectionSupport>();
-                provider.RegisterSingletone<ConnectionLocker, IConnectionLocker>("MetadataConnectionLocker");
-                Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "Devart.SytaTor.PostgreSql.ServerInformation", typeof(IServerInformation), null);
-                Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "PgSqlInternal.PgSqlLockConnectionContext", typeof(LockConnectionContext), "DefaultDatabaseLockContext");
-
+                // The registrations of the parts the objects use, in the start's order, as the start runs them.
                 var root = (IIocContainerBuilder)ServiceManager.Container;
                 foreach (Assembly part in new[] { typeof(Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlDataTypeHelper).Assembly, typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlNameConverter).Assembly,
-                    typeof(PgSqlDatabase).Assembly, typeof(Devart.SytaTor.ScriptSupport.PostgreSql.PgSqlScriptObjectBuilder).Assembly })
+                    typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, typeof(PgSqlDatabase).Assembly, typeof(Devart.SytaTor.ScriptSupport.PostgreSql.PgSqlScriptObjectBuilder).Assembly })
                 {
                     foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(t)))
                         ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(root);
                 }
             }
-        }
-
-        static void Register(IIocContainerBuilder builder, Assembly assembly, string implementation, Type service, string name)
-        {
-            Type type = assembly.GetType(implementation, true);
-            MethodInfo register = typeof(IIocContainerBuilder).GetMethods().Single(m => m.Name == "Register" && m.GetParameters().Length == (name == null ? 0 : 1));
-            register.MakeGenericMethod(type, service).Invoke(builder, name == null ? new object[0] : new object[] { name });
         }
 
         static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) is string v && v.Length > 0 ? v : fallback;

@@ -194,6 +194,7 @@ public static readonly int[][] PHRASE_FOLLOW_columnAttributes_in_columnDefinitio
 				case Devart.SytaTor.StartParseRule.InsertBody: return insertStatementBody;
 				case Devart.SytaTor.StartParseRule.KillMemoryRule: return killMemoryStatement;
 				case Devart.SytaTor.StartParseRule.FromInternalTables: return fromListItems;
+				case Devart.SytaTor.StartParseRule.DataType: return dataType;
 				default: return base.GetParseRule(startRule);
 			}
 		}

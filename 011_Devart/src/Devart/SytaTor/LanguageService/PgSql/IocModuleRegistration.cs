@@ -5,8 +5,8 @@ using Devart.SytaTor.Repository;
 namespace Devart.SytaTor.LanguageService.PgSql
 {
   /// <summary>
-  /// Registers the PostgreSQL lexer, name converter, source helper, syntax schema, script state and
-  /// script source the language service and the other parts resolve.
+  /// Registers the PostgreSQL lexer, name converter, source helper, syntax schema, script state,
+  /// script source and script mapper the language service and the other parts resolve.
   /// </summary>
   [IocRegistration]
   internal class IocModuleRegistration : IIocModuleRegistration
@@ -20,6 +20,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       builder.RegisterSingletone<PgSqlSyntaxSchema, SyntaxSchema>();
       builder.Register<SqlScriptState, ISqlScriptState>();
       builder.Register<ScriptSourceConnection, IScriptSourceConnection>();
+      builder.Register<ScriptMapper, IObjectMapper>("ScriptMapper");
     }
   }
 }

@@ -96,6 +96,7 @@ public partial class PgSqlParser : PgSqlParserBase
             case Devart.SytaTor.StartParseRule.InsertStatementBody: return new Action(this.insertStatementBody);
             case Devart.SytaTor.StartParseRule.DTableAlias: return new Action(this.dTableAlias);
             case Devart.SytaTor.StartParseRule.FromListItems: return new Action(this.fromListItems);
+            case Devart.SytaTor.StartParseRule.DataType: return new Action(this.dataType);
             default: return base.GetParseRule(startRule);
         }
     }

@@ -90,7 +90,8 @@ namespace Devart.SytaTor.DbObjects
 
         public void AddRange(ICollection items)
         {
-            InnerList.AddRange(items);
+            foreach (object item in items)
+                InnerList.Add(item);
         }
 
         public void Insert(int index, object item)
@@ -217,6 +218,34 @@ namespace Devart.SytaTor.DbObjects
                 if (!names.Contains(candidate))
                     return candidate;
             }
+        }
+    }
+
+    /// <summary>
+    /// A folder whose objects are kept in the order of <see cref="Comparer"/> after each read
+    /// (the order of the query without one).
+    /// </summary>
+    public class DbObjectExtendedCollection : DbObjectCollection
+    {
+        public DbObjectExtendedCollection(IContainerObject owner, string name, CreateObjectsDelegate createObjects, IComparer comparer)
+            : base(owner, name, createObjects)
+        {
+            Comparer = comparer;
+        }
+
+        public IComparer Comparer { get; private set; }
+
+        public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+        {
+            bool read = !Filled || force;
+            if (read && Comparer != null)
+            {
+                base.CreateChildren(null, command, force, schemaType, cancellation);
+                InnerList.Sort(Comparer);
+                base.CreateChildren(list, command, false, schemaType, cancellation);
+                return;
+            }
+            base.CreateChildren(list, command, force, schemaType, cancellation);
         }
     }
 

@@ -39,6 +39,14 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                     foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(t)))
                         ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(root);
                 }
+
+                // The language service module, which the type texts of columns are parsed with, set going as the start
+                // does (its commands are not needed).
+                if (ServiceManager.Options == null)
+                    ServiceManager.RegisterService<IOptionService>(new OptionService());
+                var module = (Devart.SytaTor.LanguageService.LanguageServiceModule)ServiceManager.Container.Resolve(typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlLanguageServiceModule), null);
+                module.RegisterServices(null);
+                module.Attach(null);
             }
         }
 

@@ -90,8 +90,8 @@ namespace Devart.SytaTor.PostgreSql
         /// </summary>
         public static string GetViewsQuery(IServerInformation serverInformation, string schema, object criteria)
         {
-            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS view_name,\r\n  n.nspname AS schema_name,\r\n  pd.description AS comment,\r\n"
-                + "  pg_get_viewdef(c.oid) AS definition,\r\n  c.relacl::text AS relacl\r\n"
+            return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS view_name,\r\n  n.nspname AS schema_name,\r\n  COALESCE(pd.description, '') AS comment,\r\n"
+                + "  pg_get_viewdef(c.oid) AS definition,\r\n  COALESCE(c.relacl::text, '') AS relacl\r\n"
                 + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n"
                 + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
                 + "WHERE c.relkind = 'v'" + SchemaFilter(schema, "n.nspname") + ObjectFilter(criteria, "c.oid", "c.relname") + "\r\nORDER BY c.relname";

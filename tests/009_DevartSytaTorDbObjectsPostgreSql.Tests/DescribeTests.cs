@@ -46,6 +46,21 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
         }
 
         [Fact]
+        public void DatabaseKindGivesTheDatabaseAndAnUnknownDatabaseIsAnError()
+        {
+            using (var db = new TestDatabase(empty: true))
+            {
+                IDataConnectionSupport connection = Program.Connect(db.Name);
+                IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
+
+                var database = Assert.IsType<PgSqlDatabase>(describer.Describe(connection, "Database", db.Name, null, null, null, CancellationToken.None).Cast<object>().Single());
+                Assert.Equal(db.Name, database.Name);
+                Assert.Equal("UTF8", database.Encoding);
+                Assert.Throws<NotExistedException>(() => describer.Describe(connection, DbObjectType.Table, db.Name + "_none", null, null, null, CancellationToken.None));
+            }
+        }
+
+        [Fact]
         public void NavigationRootListsTheDatabasesAndTheCacheKeepsThem()
         {
             using (var db = new TestDatabase())

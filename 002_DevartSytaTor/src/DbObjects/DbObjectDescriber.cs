@@ -75,36 +75,46 @@ namespace Devart.SytaTor.DbObjects
             ConnectionSupport = connectionSupport;
             GroupName = groupName;
             string database = string.IsNullOrEmpty(databaseName) ? connectionSupport.Database : databaseName;
-            IDbCommandExtension command = MetadataConnection.CreateCommand(connectionSupport, database, string.Empty);
+
+            // The root is looked up through the connection's own database (the named one may not
+            // exist); its objects are read on a connection to it.
+            IDbObjectDescriberHost root;
+            Command = MetadataConnection.CreateCommand(connectionSupport, null, string.Empty);
+            try
             {
-                Command = command;
-                try
-                {
-                    IDbObjectDescriberHost root = GetRootObject(schemaName, database);
-                    if (root == null)
-                        throw new NotExistedException(database);
-                    var result = new ArrayList();
-                    if (!NeedGroupDesribe())
-                    {
-                        result.Add(root);
-                        return result;
-                    }
-                    root.DescribeObjects(new DbDescribeContext(groupName, schemaName, criteria, result, cancellation), command);
-                    foreach (object item in result)
-                    {
-                        cancellation.ThrowIfCancellationRequested();
-                        DbObject dbObject = item as DbObject;
-                        if (dbObject != null)
-                            dbObject.Describe(options);
-                    }
-                    return result;
-                }
-                finally
-                {
-                    Command = null;
-                    MetadataConnection.Release(connectionSupport, command);
-                }
+                root = GetRootObject(schemaName, database);
             }
+            finally
+            {
+                MetadataConnection.Release(connectionSupport, Command);
+                Command = null;
+            }
+            if (root == null)
+                throw new NotExistedException(database);
+            var result = new ArrayList();
+            if (!NeedGroupDesribe())
+            {
+                result.Add(root);
+                return result;
+            }
+
+            IDbCommandExtension command = MetadataConnection.CreateCommand(connectionSupport, database, string.Empty);
+            try
+            {
+                root.DescribeObjects(new DbDescribeContext(groupName, schemaName, criteria, result, cancellation), command);
+            }
+            finally
+            {
+                MetadataConnection.Release(connectionSupport, command);
+            }
+            foreach (object item in result)
+            {
+                cancellation.ThrowIfCancellationRequested();
+                DbObject dbObject = item as DbObject;
+                if (dbObject != null)
+                    dbObject.Describe(options);
+            }
+            return result;
         }
     }
 }

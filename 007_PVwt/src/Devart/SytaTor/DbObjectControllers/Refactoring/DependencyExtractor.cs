@@ -7,15 +7,10 @@ using Devart.Shell;
 namespace Devart.SytaTor.DbObjectControllers.Refactoring
 {
     /// <summary>
-    /// Gives the source text of an object when the extractor needs it to find references.
-    /// </summary>
-    public delegate string GetBodyAction(IDbObject dbObject);
-
-    /// <summary>
     /// Finds what an object depends on and what uses it, through the catalog of the connected
     /// server. A server kind supplies the queries.
     /// </summary>
-    public abstract class DependencyExtractor
+    public abstract class DependencyExtractor : IDependencyExtractor
     {
         private readonly IIocContainer container;
         private readonly IDataConnectionSupport connectionSupport;

@@ -7,6 +7,8 @@ using System.Reflection;
 using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.DbObjectModels;
+using Devart.SytaTor.LanguageService;
+using Devart.SytaTor.LanguageService.PgSql;
 using Devart.SytaTor.Repository;
 using Npgsql;
 using Xunit;
@@ -120,7 +122,7 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
                 context.AddReader(reader);
             context.Fetch();
             // A failing reader reports its error and the read goes on; here that is a failure.
-            Assert.Empty(context.Errors.Select(e => e.ToString()));
+            Assert.True(context.Errors.Count == 0, string.Join("\n", context.Errors));
             return context;
         }
 
@@ -172,6 +174,12 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
                             ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
                     }
                 }
+                // The language service module, which the type names of columns are parsed by.
+                if (ServiceManager.Options == null)
+                    ServiceManager.RegisterService<IOptionService>(new OptionService());
+                LanguageServiceModule module = (LanguageServiceModule)ServiceManager.Container.Resolve(typeof(PgSqlLanguageServiceModule), null);
+                module.RegisterServices(null);
+                module.Attach(null);
             }
         }
     }

@@ -41,7 +41,7 @@ namespace Devart.PVwt.Tests
 
                 context.Fetch();
 
-                Assert.Empty(context.Errors.Select(e => e.ToString()));
+                Assert.True(context.Errors.Count == 0, string.Join("\n", context.Errors));
                 Assert.Equal("5", context.Models.OfType<PgSqlParameterModel>().Single(p => p.Name == "b").DefaultValue);
                 Assert.Equal("integer", context.Models.OfType<PgSqlParameterModel>().Single(p => p.Name == "a").DataType.Name);
                 PgSqlIndexModel index = context.Models.OfType<PgSqlIndexModel>().Single(i => i.Name == "item_pk");

@@ -22,7 +22,7 @@ namespace Devart.PVwt.Tests
             ObjectServerReaderProvider provider = new ObjectServerReaderProvider(objects);
             ServerReaderContext context = db.NewContext(serverVersionNumber, provider.GetServerModel(new ServerLocation("test", null)));
             context.Read(provider, null);
-            Assert.Empty(context.Errors.Select(e => e.ToString()));
+            Assert.True(context.Errors.Count == 0, string.Join("\n", context.Errors));
             return context;
         }
 
@@ -82,6 +82,22 @@ namespace Devart.PVwt.Tests
             Assert.Contains(context.Models, m => m is PgSqlTriggerModel && m.Name == "item_ins");
             // The foreign key's own triggers are internal and are not read.
             Assert.Single(context.Models.OfType<PgSqlTriggerModel>());
+        }
+
+        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        public void SchemaReaderReadsColumnsIndexesKeysAndSequences()
+        {
+            ServerSchemaReader reader = new ServerSchemaReader(db.Connection, new TestServerInformation(db.ServerVersionNumber()), null);
+
+            ServerReaderContext context = reader.Read(db.Schema, new ServerLocation("test", null));
+
+            Assert.True(context.Errors.Count == 0, string.Join("\n", context.Errors));
+            PgSqlTableModel item = context.Models.OfType<PgSqlTableModel>().Single(t => t.Name == "item");
+            Assert.Equal(new[] { "id", "parent_id", "name", "qty", "slot" }, context.Models.OfType<PgSqlColumnModel>().Where(c => c.ParentUID == item.UID).OrderBy(c => c.ColumnId).Select(c => c.Name).ToArray());
+            Assert.Contains(context.Models, m => m is PgSqlIndexModel && m.Name == "item_name_idx");
+            Assert.True(context.Models.OfType<PgSqlUniqueKeyModel>().Single(k => k.Name == "item_pk").IsPrimary);
+            Assert.Equal("parent", context.Models.OfType<PgSqlForeignKeyModel>().Single(k => k.Name == "item_parent_fk").TargetTable.Name);
+            Assert.Equal(2, context.Models.OfType<PgSqlSequenceModel>().Single(q => q.Name == "item_seq" && q.Parent.Name == db.Schema).Increment);
         }
     }
 }

@@ -38,6 +38,25 @@ namespace PVwt
 			return "\r\nSELECT\r\n  ps.relid AS id,\r\n  ps.relname AS sequence_name,\r\n  s.sequence_schema AS schema_name,\r\n  s.data_type,\r\n  s.start_value,\r\n  s.minimum_value as min_value,\r\n  s.maximum_value as max_value,\r\n  s.increment as increment_by,\r\n  CASE WHEN s.cycle_option = 'YES' THEN TRUE WHEN s.cycle_option = 'NO' THEN FALSE END AS cycle,\r\n  pd.description,\r\n  n.nspname AS owner_schema,\r\n  t.relname AS owner_table,\r\n  a.attname AS owner_column\r\nFROM information_schema.sequences s\r\nJOIN pg_catalog.pg_statio_all_sequences ps ON s.sequence_name = ps.relname AND s.sequence_schema = ps.schemaname\r\nLEFT JOIN pg_description pd ON ps.relid = pd.objoid AND pd.objsubid = 0\r\nLEFT JOIN (SELECT * FROM pg_depend WHERE deptype IN('i', 'a')) d ON ps.relid = d.objid AND d.classid = 'pg_class' :: REGCLASS AND d.refclassid = 'pg_class' :: REGCLASS\r\nLEFT JOIN pg_class t ON t.oid = d.refobjid\r\nLEFT JOIN pg_namespace n ON n.oid = t.relnamespace\r\nLEFT JOIN pg_attribute a ON a.attrelid = t.oid AND a.attnum = d.refobjsubid\r\nWHERE (d.deptype <> 'i' OR d.deptype IS null)\r\nORDER BY sequence_name";
 		}
 
+		/// <summary>
+		/// pg_sequences.data_type is a regtype; a driver that reads it as its oid gives 21, 23 or 20,
+		/// since a sequence is a smallint, an integer or a bigint.
+		/// </summary>
+		private static string GetSequenceTypeName(string dataType)
+		{
+			switch (dataType)
+			{
+			case "21":
+				return "smallint";
+			case "23":
+				return "integer";
+			case "20":
+				return "bigint";
+			default:
+				return dataType;
+			}
+		}
+
 		public override void Read(IDataReader reader)
 		{
 			// Columns are read by alias because the two queries differ in column count and order.
@@ -52,7 +71,7 @@ namespace PVwt
 			{
 				Cache = (reader.HasColumn("cache_size") ? reader.GetInt64(reader.GetOrdinal("cache_size")) : 1),
 				Cycled = reader.GetBool("cycle"),
-				DataType = GetDataTypeReference(reader.GetString("data_type") ?? "bigint", Context?.ServerInfo, Context?.GetDatabaseName(), schemaName, (bool)Context.ServerInfo.GetProperty("AnsiQuotes")),
+				DataType = GetDataTypeReference(GetSequenceTypeName(reader.GetString("data_type")) ?? "bigint", Context?.ServerInfo, Context?.GetDatabaseName(), schemaName, (bool)Context.ServerInfo.GetProperty("AnsiQuotes")),
 				Increment = reader.GetInt64("increment_by"),
 				MaxValue = reader.GetInt64("max_value"),
 				MinValue = reader.GetInt64("min_value"),

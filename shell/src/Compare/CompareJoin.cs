@@ -9,6 +9,7 @@ using Devart.Shell.Sql;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.PostgreSql;
+using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.Provider;
 using Devart.SytaTor.Provider.Authentication;
 using Devart.Windows.Forms.XtraGrid;
@@ -86,13 +87,6 @@ namespace Devart.Shell.Compare
           throw new ArgumentException("Unknown option: " + option.Key);
         options.SetValue(option.Key, Convert.ChangeType(option.Value, options.GetValue(option.Key).GetType(), System.Globalization.CultureInfo.InvariantCulture));
       }
-      var mapper = new DataComparisonObjectMapper(container)
-      {
-        Options = options,
-        SourceObjects = DatabaseTables.Read(source, tables),
-        TargetObjects = DatabaseTables.Read(target, tables)
-      };
-      mapper.DoMapping(default);
       var sourceSide = new ComparisonConnection(source);
       var targetSide = new ComparisonConnection(target);
       var comparison = new DataComparison(container)
@@ -103,6 +97,13 @@ namespace Devart.Shell.Compare
         // The synchronization reads its options: the PostgreSQL group as registered, else its defaults.
         SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup) ?? container.Resolve<PgSqlDataSynchronizationOptionGroup>()
       };
+      var mapper = new DataComparisonObjectMapper(container)
+      {
+        Options = options,
+        SourceObjects = Tables(comparison.SourceProvider, source, tables, options),
+        TargetObjects = Tables(comparison.TargetProvider, target, tables, options)
+      };
+      mapper.DoMapping(default);
       var errors = new List<string>();
       comparison.Error += (s, e) => errors.Add(e.Message);
       foreach (DataComparisonObject pair in mapper.ComparisonObjects)
@@ -119,6 +120,18 @@ namespace Devart.Shell.Compare
       if (errors.Count > 0)
         throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
       return comparison;
+    }
+
+    /// <summary>
+    /// The tables of a side (those named schema.table or table, or all): described by the side itself when it
+    /// describes its objects (003's database side, through 009's describer), else read by the stop-gap reader.
+    /// </summary>
+    static IList<IDbObject> Tables(IMetadataProvider side, IDataConnectionSupport connection, ICollection<string> names, IOptionGroup options)
+    {
+      if (!(side is ISchemaObjectsProvider described))
+        return DatabaseTables.Read(connection, names);
+      return described.GetObjects(new[] { "Table" }, options, default)["Table"]
+        .Where(t => names == null || names.Count == 0 || names.Contains(t.Name) || names.Contains(((IDbTable)t).SchemaName + "." + t.Name)).ToList();
     }
 
     /// <summary>The synchronization script that makes the target's rows equal to the source's.</summary>

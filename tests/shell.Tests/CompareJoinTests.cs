@@ -23,8 +23,8 @@ namespace Devart.Shell.Tests
     {
         static string Env(string name, string value) => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(name)) ? value : Environment.GetEnvironmentVariable(name);
 
-        /// <summary>Reading a database's tables fills the object layer's collections, whose Add calls itself until it overflows.</summary>
-        const string CollectionsOverflow = "002's DbObjectCollection (src/DbObjects) re-implements IList: its Add/Insert/Remove calling List.Add/Insert/Remove call themselves (Mono crashes); they pass with InnerList";
+        /// <summary>The synchronization disables the target's rules first (DisableRules is on by default), reading them with a parameterised query.</summary>
+        const string RulesQuery = "003's PgSqlDatabaseSynchronizationHelper.ReadRules binds @schema/@table, but the provider's commands (012's PgSqlDatabaseCommand) take no parameter prefixes: the server gets \"@table\" (syntax error)";
 
         readonly string source = "cmp_src_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string target = "cmp_tgt_" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -75,15 +75,13 @@ namespace Devart.Shell.Tests
             Execute(admin, "DROP DATABASE IF EXISTS " + target + " WITH (FORCE)");
         }
 
-        [Fact(Skip = CollectionsOverflow)]
-        public void DataComparisonListsTheDifferingRowAndItsScriptMakesTheDatabasesEqual()
+        [Fact]
+        public void DataComparisonListsTheDifferingRowInAGridDocument()
         {
             ShellApplication application = Started.Window.Value;
-            IDataConnectionSupport sourceConnection = Connect(source);
-            IDataConnectionSupport targetConnection = Connect(target);
             Assert.Contains(application.Commands, c => c.Name == "DataCompare");
 
-            DGridControl grid = application.Compare.ShowDifferences(CompareJoin.CompareData(sourceConnection, targetConnection, null, null));
+            DGridControl grid = application.Compare.ShowDifferences(CompareJoin.CompareData(Connect(source), Connect(target), null, null));
 
             var view = (DGridView)grid.MainView;
             Assert.Equal(1, view.RowCount);
@@ -91,6 +89,14 @@ namespace Devart.Shell.Tests
             Assert.Equal("Different", view.GetRowCellValue(0, "State"));
             Assert.Equal("2, new name", view.GetRowCellValue(0, "Source"));
             Assert.Equal("2, old name", view.GetRowCellValue(0, "Target"));
+        }
+
+        [Fact(Skip = RulesQuery)]
+        public void SynchronizationScriptRunInItsDocumentMakesTheDatabasesEqual()
+        {
+            ShellApplication application = Started.Window.Value;
+            IDataConnectionSupport sourceConnection = Connect(source);
+            IDataConnectionSupport targetConnection = Connect(target);
 
             SqlDocument script = application.Compare.Synchronize(CompareJoin.CompareData(sourceConnection, targetConnection, null, null));
             Assert.Same(script, application.Sql.ActiveDocument);
@@ -103,38 +109,54 @@ namespace Devart.Shell.Tests
             Assert.Equal(2, again.ComparisonObjects.Single().EqualRecords);
         }
 
-        [Fact(Skip = CollectionsOverflow)]
-        public void GeneratedCommandLineRunsTheComparisonThroughTheStart()
+        static string[] CommandLine(Action<CompareCommandLineParameters> set, string source, string target)
         {
-            ShellApplication application = Started.Value.Value.Application;
-            string scriptFile = Path.Combine(Path.GetTempPath(), source + ".sql");
-            string reportFile = Path.Combine(Path.GetTempPath(), source + ".csv");
-            var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Data, ScriptFile = scriptFile, ReportFile = reportFile, ReportFormat = "csv", Synchronize = true };
+            var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Data };
             parameters.Source.ConnectionString = ConnectionString(source, true);
             parameters.Target.ConnectionString = ConnectionString(target, true);
-            var generator = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<CompareCommandLineGenerator>(parameters);
+            set(parameters);
+            return ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<CompareCommandLineGenerator>(parameters).GetArguments().ToArray();
+        }
+
+        [Fact]
+        public void GeneratedCommandLineRunsTheComparisonThroughTheStart()
+        {
+            string reportFile = Path.Combine(Path.GetTempPath(), source + ".csv");
             try
             {
                 var output = new StringWriter();
-                Assert.True(application.TryRunCommandLine(generator.GetArguments().ToArray(), output, out int exitCode));
+                Assert.True(Started.Value.Value.Application.TryRunCommandLine(CommandLine(p => p.ReportFile = reportFile, source, target), output, out int exitCode));
 
                 Assert.True(exitCode == 0, output.ToString());
                 Assert.Contains("public.items: Different (equal 1, different 1, only in source 0, only in target 0)", output.ToString());
-                Assert.Contains("UPDATE \"public\".\"items\" SET \"name\" = 'new name' WHERE \"id\" = 2;", File.ReadAllText(scriptFile));
+                Assert.Contains("public.items\tDifferent\t2, new name\t2, old name", output.ToString());
                 Assert.Contains("Different,2,new name", File.ReadAllLines(reportFile));
+            }
+            finally
+            {
+                File.Delete(reportFile);
+            }
+        }
 
-                // It synchronized: the same comparison again finds them equal.
-                parameters.Synchronize = false;
-                parameters.ScriptFile = null;
-                parameters.ReportFile = null;
+        [Fact(Skip = RulesQuery)]
+        public void CommandLineWritesTheScriptAndSynchronizes()
+        {
+            ShellApplication application = Started.Value.Value.Application;
+            string scriptFile = Path.Combine(Path.GetTempPath(), source + ".sql");
+            try
+            {
+                var output = new StringWriter();
+                Assert.True(application.TryRunCommandLine(CommandLine(p => { p.ScriptFile = scriptFile; p.Synchronize = true; }, source, target), output, out int exitCode));
+
+                Assert.True(exitCode == 0, output.ToString());
+                Assert.Contains("UPDATE \"public\".\"items\" SET \"name\" = 'new name' WHERE \"id\" = 2;", File.ReadAllText(scriptFile));
                 output = new StringWriter();
-                Assert.True(application.TryRunCommandLine(generator.GetArguments().ToArray(), output, out exitCode));
+                Assert.True(application.TryRunCommandLine(CommandLine(p => { }, source, target), output, out exitCode));
                 Assert.Contains("public.items: Equal (equal 2, different 0, only in source 0, only in target 0)", output.ToString());
             }
             finally
             {
                 File.Delete(scriptFile);
-                File.Delete(reportFile);
             }
         }
 

@@ -60,7 +60,7 @@ namespace Devart.Shell.Compare
       foreach (System.Data.DataRow row in CompareJoin.GetDifferences(comparison).Rows)
         output.WriteLine("{0}\t{1}\t{2}\t{3}", row["Table"], row["State"], row["Source"], row["Target"]);
 
-      string script = CompareJoin.GetSynchronizationScript(comparison);
+      string script = !string.IsNullOrEmpty(parameters.ScriptFile) || parameters.Synchronize ? CompareJoin.GetSynchronizationScript(comparison) : null;
       if (!string.IsNullOrEmpty(parameters.ScriptFile))
       {
         File.WriteAllText(parameters.ScriptFile, script);

@@ -114,8 +114,7 @@ namespace Devart.Shell.Compare
       }
       finally
       {
-        sourceSide.Release();
-        targetSide.Release();
+        Release(comparison);
       }
       if (errors.Count > 0)
         throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
@@ -139,7 +138,21 @@ namespace Devart.Shell.Compare
     {
       var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
       synchronization.Comparison = comparison;
-      return synchronization.GetScript();
+      try
+      {
+        return synchronization.GetScript();
+      }
+      finally
+      {
+        Release(comparison);
+      }
+    }
+
+    /// <summary>Gives the connections the comparison locked for its commands back to their providers.</summary>
+    static void Release(DataComparison comparison)
+    {
+      foreach (IMetadataProvider side in new[] { comparison.SourceProvider, comparison.TargetProvider })
+        ((side as DatabaseMetadataProvider)?.ConnectionSupport as ComparisonConnection)?.Release();
     }
 
     /// <summary>The provider's connection of the comparison's target.</summary>

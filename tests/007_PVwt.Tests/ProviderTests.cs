@@ -85,6 +85,22 @@ namespace Devart.PVwt.Tests
         }
 
         [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        public void SequenceReaderReadsTheCacheFromVersion10Point1()
+        {
+            db.Execute(string.Format("CREATE SEQUENCE {0}.cached_seq AS integer CACHE 7", db.Schema));
+
+            PgSqlSequenceModel current = db.Run(db.ServerVersionNumber(), new SequenceReader(null)).Models.OfType<PgSqlSequenceModel>().Single(q => q.Name == "cached_seq" && q.Parent.Name == db.Schema);
+            Assert.Equal(7, current.Cache);
+            Assert.Equal("integer", current.DataType.Name);
+
+            // Below 10.1 the sequences come from information_schema, which has no cache size.
+            PgSqlSequenceModel old = db.Run(9060000, new SequenceReader(null)).Models.OfType<PgSqlSequenceModel>().Single(q => q.Name == "cached_seq" && q.Parent.Name == db.Schema);
+            Assert.Equal(1, old.Cache);
+            Assert.Equal("integer", old.DataType.Name);
+            Assert.Equal(current.MaxValue, old.MaxValue);
+        }
+
+        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
         public void SchemaReaderReadsColumnsIndexesKeysAndSequences()
         {
             ServerSchemaReader reader = new ServerSchemaReader(db.Connection, new TestServerInformation(db.ServerVersionNumber()), null);

@@ -34,5 +34,25 @@ namespace Devart.SytaTor.Tests
                 Assert.Equal("changed", database.Scalar("SELECT note FROM s.d WHERE id = 2"));
             }
         }
+
+        [Fact]
+        public void SetToNowIsOnForATimestampAndOffForAnInterval()
+        {
+            using (DataTableEditorControl editor = ExplorerDocuments.CreateDataEditor("SELECT * FROM s.d ORDER BY id", database.Connection))
+            {
+                Assert.Equal("PgSqlDataEditorTableCommandHandler", editor.CommandHandler.GetType().Name);
+                editor.View.FocusedRowHandle = 1;
+
+                editor.View.FocusedColumn = editor.View.Columns["span"];
+                Assert.False(editor.IsSetToNowEnabled());
+                editor.View.FocusedColumn = editor.View.Columns["note"];
+                Assert.False(editor.IsSetToNowEnabled());
+                editor.View.FocusedColumn = editor.View.Columns["at"];
+                Assert.True(editor.IsSetToNowEnabled());
+
+                editor.CommandHandler.SetToNow();
+                Assert.IsType<System.DateTime>(database.Scalar("SELECT at FROM s.d WHERE id = 2"));
+            }
+        }
     }
 }

@@ -9,6 +9,7 @@ using Devart.Shell.Sql;
 using Devart.SytaTor;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.DataEditor;
+using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.PostgreSql.Editors;
 using Devart.SytaTor.DbObjectsUI;
 using Devart.SytaTor.Utils;
@@ -60,8 +61,8 @@ namespace Devart.Shell.Explorer
     }
 
     /// <summary>
-    /// The rows of the query in the data editor, each column with the editor of its PostgreSQL type; changed, added and
-    /// deleted rows are saved as they change. The table is the provider's (it locks a connection for each row it
+    /// The rows of the query in the data editor, each column with its PostgreSQL type and that type's editor; changed,
+    /// added and deleted rows are saved as they change. The table is the provider's (it locks a connection for each row it
     /// saves) when the provider registers one; else a plain table kept on a connection the editor holds while it is
     /// open (given back when it closes).
     /// </summary>
@@ -98,6 +99,8 @@ namespace Devart.Shell.Explorer
         table.Open();
         editor.DataTable = table;
         PgSqlColumnEditors.Assign(editor.View, field => typeNames.TryGetValue(field, out string name) ? name : null);
+        foreach (KeyValuePair<string, string> typeName in typeNames)
+          editor.ColumnTypes[typeName.Key] = new PgSqlColumnType { Name = typeName.Value };
       }
       catch
       {

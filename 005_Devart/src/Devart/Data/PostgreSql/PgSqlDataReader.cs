@@ -288,8 +288,9 @@ namespace Devart.Data.PostgreSql
       object value = GetValue(ordinal);
       if (value is string)
         return (string)value;
+      // NULL reads as a null string: the catalog readers take nullable texts (comments) with GetString.
       if (value is DBNull)
-        throw new InvalidCastException("Column contains NULL data.");
+        return null;
       return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
     }
 

@@ -5,7 +5,7 @@ using Devart.SytaTor.DataEditor.PostgreSql.OptionPages;
 namespace Devart.SytaTor.DataEditor.PostgreSql
 {
     /// <summary>
-    /// Registers the PostgreSQL data formats page.
+    /// Registers the PostgreSQL data formats page and the data editor's command handler.
     /// </summary>
     [IocRegistration]
     internal class IocModuleRegistration : IIocModuleRegistration
@@ -13,6 +13,7 @@ namespace Devart.SytaTor.DataEditor.PostgreSql
         public void Register(IIocContainerBuilder builder)
         {
             builder.Register<PgSqlDataFormats, DataFormats>();
+            builder.Register<Devart.SytaTor.PostgreSql.Editors.PgSqlDataEditorTableCommandHandler, DataEditorTableCommandHandler>();
         }
     }
 }

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Devart.Tests.Parsers
 {
-  /// <summary>Data type models from their text, as PgSqlColumnType.GetModelFromFormattedType asks the script mapper for them.</summary>
+  /// <summary>Data type models from their text: PgSqlColumnType.GetModelFromFormattedType through the script mapper.</summary>
   public class ScriptMapperTests
   {
     private static readonly Lazy<IIocContainer> Container = new Lazy<IIocContainer>(() =>
@@ -25,17 +25,8 @@ namespace Devart.Tests.Parsers
 
     private static IDataTypeModel Load(string formattedType, string database = "db", string schema = "sales")
     {
-      IIocContainer container = Container.Value;
-      var repository = container.Resolve<IObjectMapper>("ScriptMapper");
-      var location = new Location(LocationType.Code, LocationExtensions.UserText, Devart.SytaTor.Constants.PgSqlProviderId);
-      var connection = container.Resolve<IScriptSourceConnection>(formattedType, location);
-      connection.StartRule = StartParseRule.DataType;
-      ISqlScriptState state = container.Resolve<ISqlScriptState>(false, database, string.Empty);
-      connection.ScriptState = state;
-      connection.DefaultOwners.Add(DbObjectType.Database, database);
-      connection.DefaultOwners.Add(DbObjectType.Schema, schema);
-      IList<IDbObjectModel> models = repository.Load(null, new RepositoryOptions(connection), null);
-      return models == null || models.Count <= 0 ? null : models[0] as IDataTypeModel;
+      Assert.NotNull(Container.Value);
+      return Devart.SytaTor.DbObjects.PostgreSql.PgSqlColumnType.GetModelFromFormattedType(formattedType, null, database, schema, false);
     }
 
     [Fact]

@@ -40,8 +40,8 @@ namespace Devart.Compare.Tests
 		public IDataConnectionModel DataConnectionModel => null;
 		public string ServerIdentity => ConnectionString;
 		public int ExecutionTimeout { get; set; }
-		public IDbConnectionExtension LockConnection(LockConnectionContext lockContext) => throw new NotSupportedException();
-		public void UnlockConnection(IDbConnectionExtension c) => throw new NotSupportedException();
+		public IDbConnectionExtension LockConnection(LockConnectionContext lockContext) => connection;
+		public void UnlockConnection(IDbConnectionExtension c) { }
 		public IDbScript CreateScript(string scriptText) => throw new NotSupportedException();
 		public void Ping() { }
 		public bool IsFatalError(Exception e) => false;

@@ -91,7 +91,7 @@ namespace Devart.Shell.Tests
             Assert.Equal("2, old name", view.GetRowCellValue(0, "Target"));
         }
 
-        [Fact(Skip = RulesQuery)]
+        [Fact]
         public void SynchronizationScriptRunInItsDocumentMakesTheDatabasesEqual()
         {
             ShellApplication application = Started.Window.Value;
@@ -138,7 +138,7 @@ namespace Devart.Shell.Tests
             }
         }
 
-        [Fact(Skip = RulesQuery)]
+        [Fact]
         public void CommandLineWritesTheScriptAndSynchronizes()
         {
             ShellApplication application = Started.Value.Value.Application;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using Devart.Shell;
+using Devart.SytaTor.Data;
 using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
 using Devart.SytaTor.DbObjects;
 
@@ -13,7 +14,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 	/// </summary>
 	public class PgSqlDatabaseSynchronizationHelper : DatabaseSynchronizationHelper
 	{
-		private const string RulesSql = "SELECT r.rulename FROM pg_catalog.pg_rules r WHERE r.schemaname = @schema AND r.tablename = @table ORDER BY r.rulename";
+		private const string RulesSql = "SELECT r.rulename FROM pg_catalog.pg_rules r WHERE r.schemaname = :schema AND r.tablename = :table ORDER BY r.rulename";
 
 		public PgSqlDatabaseSynchronizationHelper(IIocContainer container, IDataSynchronizationStrategy strategy)
 			: base(container, strategy)
@@ -53,15 +54,25 @@ namespace Devart.SytaTor.Compare.PostgreSql
 				return rules;
 			if (!connection.IsOpen)
 				connection.Open();
-			using (IDbCommandExtension command = connection.CreateCommand(RulesSql))
+			// The provider's script commands bind no parameters; a command of the locked connection does.
+			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext(connection.Database));
+			try
 			{
-				AddParameter(command, "schema", string.IsNullOrEmpty(table.SchemaName) ? "public" : table.SchemaName);
-				AddParameter(command, "table", table.Name);
-				using (IDataReader reader = command.ExecuteReader())
+				using (IDbCommand command = locked.CreateCommand())
 				{
-					while (reader.Read())
-						rules.Add(reader.GetString(0));
+					command.CommandText = RulesSql;
+					AddParameter(command, "schema", string.IsNullOrEmpty(table.SchemaName) ? "public" : table.SchemaName);
+					AddParameter(command, "table", table.Name);
+					using (IDataReader reader = command.ExecuteReader())
+					{
+						while (reader.Read())
+							rules.Add(reader.GetString(0));
+					}
 				}
+			}
+			finally
+			{
+				connection.UnlockConnection(locked);
 			}
 			return rules;
 		}

@@ -34,7 +34,7 @@ namespace Devart.PVwt.Tests
             return column.Properties.GetProperty<bool>(property);
         }
 
-        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        [Fact]
         public void IdentityAndGeneratedColumnsFollowTheServerVersion()
         {
             PgSqlColumnModel twice = Column(db.ServerVersionNumber(), "twice");

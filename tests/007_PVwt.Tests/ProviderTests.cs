@@ -26,7 +26,7 @@ namespace Devart.PVwt.Tests
             return context;
         }
 
-        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        [Fact]
         public void VersionGatedReadersAreSkippedBelowTheirVersion()
         {
             TestObject table = new TestObject("Table", db.RelationOid("item"));
@@ -48,7 +48,7 @@ namespace Devart.PVwt.Tests
             Assert.Equal(DbObjectType.Database, current.RootModel.Type);
         }
 
-        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        [Fact]
         public void ColumnAndSequenceReadersReadTypesAndSettings()
         {
             ServerReaderContext context = Read(db.ServerVersionNumber(), new TestObject("Table", db.RelationOid("item")));
@@ -84,7 +84,7 @@ namespace Devart.PVwt.Tests
             Assert.Single(context.Models.OfType<PgSqlTriggerModel>());
         }
 
-        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        [Fact]
         public void SequenceReaderReadsTheCacheFromVersion10Point1()
         {
             db.Execute(string.Format("CREATE SEQUENCE {0}.cached_seq AS integer CACHE 7", db.Schema));
@@ -100,7 +100,7 @@ namespace Devart.PVwt.Tests
             Assert.Equal(current.MaxValue, old.MaxValue);
         }
 
-        [Fact(Skip = "The column and sequence readers need 017's \"ScriptMapper\" (out of 017 for now) to make type models")]
+        [Fact]
         public void SchemaReaderReadsColumnsIndexesKeysAndSequences()
         {
             ServerSchemaReader reader = new ServerSchemaReader(db.Connection, new TestServerInformation(db.ServerVersionNumber()), null);

@@ -42,6 +42,9 @@ namespace Devart.PVwt.Tests
 
                 IList<IDbDependencyInfo> usedBy = extractor.GetDependentObjects(CancellationToken.None, true, false, "Table", support.Database, db.RelationOid("item").ToString());
                 Assert.Equal(new[] { "MaterializedView item_mv", "View item_view" }, usedBy.Select(d => d.ObjectType + " " + d.Name).OrderBy(s => s).ToArray());
+
+                // A table uses the table its foreign key references.
+                Assert.Equal("Table parent", extractor.GetDependencies(CancellationToken.None, "Table", db.RelationOid("item").ToString(), support.Database).Select(d => d.ObjectType + " " + d.Name).Single());
             }
         }
 

@@ -125,7 +125,6 @@ namespace Devart.Shell
         ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
         log.WriteLine("registration: " + type.FullName);
       }
-      global::Devart.Shell.Sql.ProviderRegistration.Register();
 
       foreach (Type type in exported.Where(t => typeof(IOptionGroup).IsAssignableFrom(t) && IsCreatable(t)))
       {

@@ -4,15 +4,16 @@ using System.IO;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.Report.PostgreSql;
+using Devart.SytaTor.Compare.Report.SchemaCompare.PostgreSql;
 using Devart.SytaTor.Provider;
-using Devart.SytaTor.Utils;
 
 namespace Devart.Shell.Compare
 {
   /// <summary>
   /// Runs the comparison a command line names (as the comparison's command line generator writes it) without a
   /// window: prints the differences, writes the synchronization script and the report it names, and runs the
-  /// synchronization on the target when it says /sync. Only the data comparison of two databases is in the build.
+  /// synchronization on the target when it says /sync. Both sides are databases (snapshots and projects are not
+  /// joined).
   /// </summary>
   public static class CompareCommandLine
   {
@@ -22,11 +23,16 @@ namespace Devart.Shell.Compare
       try
       {
         CompareCommandLineParameters parameters = CompareCommandLineParameters.Parse(args);
-        if (parameters.ComparisonType != ComparisonType.Data)
-          throw new NotSupportedException("The schema comparison is not in the build yet: it waits for the PostgreSQL objects (009).");
+        if (parameters.ComparisonType == ComparisonType.Schema && !CompareJoin.IsSchemaComparisonRegistered)
+          throw new NotSupportedException("The schema comparison is not in the build yet.");
         using (var source = (IDisposable)Connect(parameters.Source))
         using (var target = (IDisposable)Connect(parameters.Target))
-          RunData(parameters, (IDataConnectionSupport)source, (IDataConnectionSupport)target, output);
+        {
+          if (parameters.ComparisonType == ComparisonType.Schema)
+            RunSchema(parameters, (IDataConnectionSupport)source, (IDataConnectionSupport)target, output);
+          else
+            RunData(parameters, (IDataConnectionSupport)source, (IDataConnectionSupport)target, output);
+        }
         return 0;
       }
       catch (Exception e)
@@ -43,7 +49,7 @@ namespace Devart.Shell.Compare
     static IDataConnectionSupport Connect(CompareSource side)
     {
       if (side.Type != StorageTypes.Database)
-        throw new NotSupportedException("Only a database can be a side of a data comparison.");
+        throw new NotSupportedException("Only a database can be a side of a comparison run from the command line.");
       IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(side.ConnectionString).Build();
       var connection = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDataConnectionSupport>(model);
       connection.Open();
@@ -60,10 +66,9 @@ namespace Devart.Shell.Compare
       foreach (System.Data.DataRow row in CompareJoin.GetDifferences(comparison).Rows)
         output.WriteLine("{0}\t{1}\t{2}\t{3}", row["Table"], row["State"], row["Source"], row["Target"]);
 
-      string script = !string.IsNullOrEmpty(parameters.ScriptFile) || parameters.Synchronize ? CompareJoin.GetSynchronizationScript(comparison) : null;
       if (!string.IsNullOrEmpty(parameters.ScriptFile))
       {
-        File.WriteAllText(parameters.ScriptFile, script);
+        File.WriteAllText(parameters.ScriptFile, CompareJoin.GetSynchronizationScript(comparison));
         output.WriteLine("script: " + parameters.ScriptFile);
       }
       if (!string.IsNullOrEmpty(parameters.ReportFile))
@@ -73,9 +78,49 @@ namespace Devart.Shell.Compare
       }
       if (parameters.Synchronize)
       {
-        // The synchronization strategies that run it directly (003) are out of the build: the script runs on the target.
-        QueryHelper.ExecuteNonQuery(target, script);
+        CompareJoin.ExecuteSynchronization(comparison);
         output.WriteLine("synchronized: " + target.Database);
+      }
+    }
+
+    static void RunSchema(CompareCommandLineParameters parameters, IDataConnectionSupport source, IDataConnectionSupport target, TextWriter output)
+    {
+      SchemaComparison comparison = CompareJoin.CompareSchemas(source, target, parameters.Options);
+      foreach (System.Data.DataRow row in CompareJoin.GetDifferences(comparison).Rows)
+        output.WriteLine("{0}\t{1}\t{2}\t{3}", row["Type"], row["Source"], row["Target"], row["State"]);
+
+      if (!string.IsNullOrEmpty(parameters.ScriptFile))
+      {
+        File.WriteAllText(parameters.ScriptFile, CompareJoin.GetSynchronizationScript(comparison));
+        output.WriteLine("script: " + parameters.ScriptFile);
+      }
+      if (!string.IsNullOrEmpty(parameters.ReportFile))
+      {
+        WriteReport(comparison, parameters.ReportFile, parameters.ReportFormat ?? Path.GetExtension(parameters.ReportFile).TrimStart('.'));
+        output.WriteLine("report: " + parameters.ReportFile);
+      }
+      if (parameters.Synchronize)
+      {
+        CompareJoin.ExecuteSynchronization(comparison);
+        output.WriteLine("synchronized: " + target.Database);
+      }
+    }
+
+    static void WriteReport(SchemaComparison comparison, string fileName, string format)
+    {
+      switch (format.ToLowerInvariant())
+      {
+        case "xls":
+          new XlsReportRenderer(null, comparison).Render(fileName);
+          break;
+        case "xml":
+          new XmlReportRenderer(null, comparison, ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison)).Render(fileName);
+          break;
+        case "xmlforexcel":
+          new XmlForExcelReportRenderer(null, comparison).Render(fileName);
+          break;
+        default:
+          throw new ArgumentException("Unknown report format: " + format);
       }
     }
 

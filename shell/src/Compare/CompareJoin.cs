@@ -20,8 +20,8 @@ namespace Devart.Shell.Compare
   /// Joins the comparison (003) to the main window: "Data Compare…" compares the data of the current connection
   /// (the source) with a database the provider's connect form connects to (the target) and shows the rows that
   /// differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document on the
-  /// target. ("Schema Compare…" joins once the schema comparison, 003's PgSqlSchemaComparison, builds: it waits for
-  /// the PostgreSQL objects of 009.)
+  /// target. "Schema Compare…" does the same for the schemas, through the schema comparison the comparison part
+  /// registers (it is enabled once 003 registers its PostgreSQL schema comparison).
   /// </summary>
   public class CompareJoin
   {
@@ -44,22 +44,34 @@ namespace Devart.Shell.Compare
       if (!commands.ContainsGroup(CommandGroup))
         commands.AddGroup(CommandGroup);
       commands.Add("DataCompare", CommandGroup, "Comparison", "Data Compare...", "Compare the data of two databases", -1, CommandBehaviour.None);
+      commands.Add("SchemaCompare", CommandGroup, "Comparison", "Schema Compare...", "Compare the schemas of two databases", -1, CommandBehaviour.None);
       ServiceManager.Commands.RegisterHandlers(CommandGroup, "DataCompare", (ICommand c, ref CommandStatus s, object a) => join.DataCompare(), join.QueryStatus);
+      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompare", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompare(), join.QueryStatus);
       return join;
     }
 
-    /// <summary>A comparison needs the current connection as its source.</summary>
+    /// <summary>A comparison needs the current connection as its source; the schema comparison, its registration.</summary>
     void QueryStatus(ICommand command, ref CommandStatus status, object args)
     {
-      if (sql.Connection == null)
+      if (sql.Connection == null || (command.Name == "SchemaCompare" && !IsSchemaComparisonRegistered))
         status &= ~CommandStatus.Enabled;
     }
+
+    /// <summary>The comparison part registers a schema comparison of the provider.</summary>
+    public static bool IsSchemaComparisonRegistered => ServiceManager.GetContainer(Constants.PgSqlProviderId).IsRegistered(typeof(SchemaComparison), null);
 
     void DataCompare()
     {
       IDataConnectionSupport target = ConnectTarget();
       if (target != null)
         ShowDifferences(CompareData(sql.Connection, target, null, null));
+    }
+
+    void SchemaCompare()
+    {
+      IDataConnectionSupport target = ConnectTarget();
+      if (target != null)
+        ShowDifferences(CompareSchemas(sql.Connection, target, null));
     }
 
     /// <summary>Connects to the target through the provider's connect form, on the server of the current connection.</summary>
@@ -80,13 +92,7 @@ namespace Devart.Shell.Compare
     {
       IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
       var format = new PgSqlDataComparisonFormat();
-      IOptionGroup options = ServiceManager.Options.GetOptionGroup(format.ComparisonOptionGroup);
-      foreach (KeyValuePair<string, string> option in optionValues ?? new Dictionary<string, string>())
-      {
-        if (options == null || !options.IsOptionSupported(option.Key))
-          throw new ArgumentException("Unknown option: " + option.Key);
-        options.SetValue(option.Key, Convert.ChangeType(option.Value, options.GetValue(option.Key).GetType(), System.Globalization.CultureInfo.InvariantCulture));
-      }
+      IOptionGroup options = Options(format.ComparisonOptionGroup, optionValues);
       var sourceSide = new ComparisonConnection(source);
       var targetSide = new ComparisonConnection(target);
       var comparison = new DataComparison(container)
@@ -122,6 +128,40 @@ namespace Devart.Shell.Compare
     }
 
     /// <summary>
+    /// Compares the schemas of the two databases through the schema comparison the comparison part registers and
+    /// its option groups (with the option values given, by name).
+    /// </summary>
+    public static SchemaComparison CompareSchemas(IDataConnectionSupport source, IDataConnectionSupport target, IDictionary<string, string> optionValues)
+    {
+      if (!IsSchemaComparisonRegistered)
+        throw new NotSupportedException("The schema comparison is not in the build yet.");
+      IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+      var format = new PgSqlSchemaComparisonFormat();
+      var comparison = container.Resolve<SchemaComparison>();
+      comparison.SourceProvider = new DatabaseMetadataProvider(new ComparisonConnection(source));
+      comparison.TargetProvider = new DatabaseMetadataProvider(new ComparisonConnection(target));
+      comparison.Options = Options(format.ComparisonOptionGroup, optionValues);
+      comparison.SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup);
+      var errors = new List<string>();
+      comparison.Error += (s, e) =>
+      {
+        if (!e.IsWarning)
+          errors.Add(e.Message);
+      };
+      try
+      {
+        comparison.Compare();
+      }
+      finally
+      {
+        Release(comparison);
+      }
+      if (errors.Count > 0)
+        throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
+      return comparison;
+    }
+
+    /// <summary>
     /// The tables of a side (those named schema.table or table, or all): described by the side itself when it
     /// describes its objects (003's database side, through 009's describer), else read by the stop-gap reader.
     /// </summary>
@@ -131,6 +171,19 @@ namespace Devart.Shell.Compare
         return DatabaseTables.Read(connection, names);
       return described.GetObjects(new[] { "Table" }, options, default)["Table"]
         .Where(t => names == null || names.Count == 0 || names.Contains(t.Name) || names.Contains(((IDbTable)t).SchemaName + "." + t.Name)).ToList();
+    }
+
+    /// <summary>The registered option group of the name, with the option values given (by option name).</summary>
+    static IOptionGroup Options(string groupName, IDictionary<string, string> optionValues)
+    {
+      IOptionGroup options = ServiceManager.Options.GetOptionGroup(groupName);
+      foreach (KeyValuePair<string, string> option in optionValues ?? new Dictionary<string, string>())
+      {
+        if (options == null || !options.IsOptionSupported(option.Key))
+          throw new ArgumentException("Unknown option: " + option.Key);
+        options.SetValue(option.Key, Convert.ChangeType(option.Value, options.GetValue(option.Key).GetType(), System.Globalization.CultureInfo.InvariantCulture));
+      }
+      return options;
     }
 
     /// <summary>The synchronization script that makes the target's rows equal to the source's.</summary>
@@ -148,15 +201,56 @@ namespace Devart.Shell.Compare
       }
     }
 
+    /// <summary>The synchronization script that makes the target's schema equal to the source's.</summary>
+    public static string GetSynchronizationScript(SchemaComparison comparison)
+    {
+      try
+      {
+        return ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison).GetScript();
+      }
+      finally
+      {
+        Release(comparison);
+      }
+    }
+
+    /// <summary>Runs the data synchronization on the target.</summary>
+    public static void ExecuteSynchronization(DataComparison comparison)
+    {
+      var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
+      synchronization.Comparison = comparison;
+      try
+      {
+        synchronization.Execute();
+      }
+      finally
+      {
+        Release(comparison);
+      }
+    }
+
+    /// <summary>Runs the schema synchronization on the target.</summary>
+    public static void ExecuteSynchronization(SchemaComparison comparison)
+    {
+      try
+      {
+        ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison).Execute();
+      }
+      finally
+      {
+        Release(comparison);
+      }
+    }
+
     /// <summary>Gives the connections the comparison locked for its commands back to their providers.</summary>
-    static void Release(DataComparison comparison)
+    static void Release(DatabaseComparison comparison)
     {
       foreach (IMetadataProvider side in new[] { comparison.SourceProvider, comparison.TargetProvider })
         ((side as DatabaseMetadataProvider)?.ConnectionSupport as ComparisonConnection)?.Release();
     }
 
     /// <summary>The provider's connection of the comparison's target.</summary>
-    public static IDataConnectionSupport TargetConnection(DataComparison comparison)
+    public static IDataConnectionSupport TargetConnection(DatabaseComparison comparison)
     {
       IDataConnectionSupport target = ((DatabaseMetadataProvider)comparison.TargetProvider).ConnectionSupport;
       return (target as ComparisonConnection)?.Inner ?? target;
@@ -181,21 +275,51 @@ namespace Devart.Shell.Compare
       return table;
     }
 
+    /// <summary>The objects that differ, one line each: kind, source name, target name, state.</summary>
+    public static DataTable GetDifferences(SchemaComparison comparison)
+    {
+      var table = new DataTable("Differences");
+      table.Columns.Add("Type");
+      table.Columns.Add("Source");
+      table.Columns.Add("Target");
+      table.Columns.Add("State");
+      foreach (SchemaComparisonObject entry in comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Where(e => e.State != ComparisonState.Equal))
+        table.Rows.Add(entry.ObjectType, Name(entry.Source), Name(entry.Target), entry.State.ToString());
+      return table;
+    }
+
+    static string Name(IDbObject dbObject)
+    {
+      string schema = (dbObject as DbObject)?.SchemaName;
+      return dbObject == null ? null : string.IsNullOrEmpty(schema) ? dbObject.Name : schema + "." + dbObject.Name;
+    }
+
     static string Text(IEnumerable<object> values)
     {
       return values == null ? null : string.Join(", ", values.Select(v => v == null ? "NULL" : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
     }
 
-    /// <summary>Opens a document of the differences in a grid, with a "Synchronize" button.</summary>
+    /// <summary>Opens a document of the rows that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(DataComparison comparison)
     {
-      var grid = new DGridControl { Dock = DockStyle.Fill, DataSource = GetDifferences(comparison) };
-      var synchronize = new Button { Text = "Synchronize", Dock = DockStyle.Top };
-      synchronize.Click += (s, e) =>
+      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+    }
+
+    /// <summary>Opens a document of the objects that differ in a grid, with a "Synchronize" button.</summary>
+    public DGridControl ShowDifferences(SchemaComparison comparison)
+    {
+      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+    }
+
+    DGridControl ShowDifferences(string title, DataTable differences, Action synchronize)
+    {
+      var grid = new DGridControl { Dock = DockStyle.Fill, DataSource = differences };
+      var button = new Button { Text = "Synchronize", Dock = DockStyle.Top };
+      button.Click += (s, e) =>
       {
         try
         {
-          Synchronize(comparison);
+          synchronize();
         }
         catch (Exception exception)
         {
@@ -204,17 +328,28 @@ namespace Devart.Shell.Compare
       };
       var page = new Panel();
       page.Controls.Add(grid);
-      page.Controls.Add(synchronize);
-      form.OpenDocument("Data Comparison " + ++documentNumber, page);
+      page.Controls.Add(button);
+      form.OpenDocument(title + ++documentNumber, page);
       return grid;
     }
 
-    /// <summary>Opens the synchronization script in a new SQL document on the target.</summary>
+    /// <summary>Opens the synchronization script of the data in a new SQL document on the target.</summary>
     public SqlDocument Synchronize(DataComparison comparison)
     {
+      return OpenScript(TargetConnection(comparison), GetSynchronizationScript(comparison));
+    }
+
+    /// <summary>Opens the synchronization script of the schema in a new SQL document on the target.</summary>
+    public SqlDocument Synchronize(SchemaComparison comparison)
+    {
+      return OpenScript(TargetConnection(comparison), GetSynchronizationScript(comparison));
+    }
+
+    SqlDocument OpenScript(IDataConnectionSupport target, string script)
+    {
       SqlDocument document = sql.NewSql();
-      document.ConnectionSupport = TargetConnection(comparison);
-      document.Text = GetSynchronizationScript(comparison);
+      document.ConnectionSupport = target;
+      document.Text = script;
       return document;
     }
   }

@@ -93,29 +93,26 @@ namespace Devart.Shell.Compare
       IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
       var format = new PgSqlDataComparisonFormat();
       IOptionGroup options = Options(format.ComparisonOptionGroup, optionValues);
-      var sourceSide = new ComparisonConnection(source);
-      var targetSide = new ComparisonConnection(target);
       var comparison = new DataComparison(container)
       {
-        SourceProvider = new DatabaseMetadataProvider(sourceSide),
-        TargetProvider = new DatabaseMetadataProvider(targetSide),
+        SourceProvider = new DatabaseMetadataProvider(new ComparisonConnection(source)),
+        TargetProvider = new DatabaseMetadataProvider(new ComparisonConnection(target)),
         Options = options,
-        // The synchronization reads its options: the PostgreSQL group as registered, else its defaults.
-        SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup) ?? container.Resolve<PgSqlDataSynchronizationOptionGroup>()
+        SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup)
       };
-      var mapper = new DataComparisonObjectMapper(container)
-      {
-        Options = options,
-        SourceObjects = Tables(comparison.SourceProvider, source, tables, options),
-        TargetObjects = Tables(comparison.TargetProvider, target, tables, options)
-      };
-      mapper.DoMapping(default);
       var errors = new List<string>();
       comparison.Error += (s, e) => errors.Add(e.Message);
-      foreach (DataComparisonObject pair in mapper.ComparisonObjects)
-        comparison.ComparisonObjects.Add(pair);
       try
       {
+        var mapper = new DataComparisonObjectMapper(container)
+        {
+          Options = options,
+          SourceObjects = Tables(comparison.SourceProvider, source, tables, options),
+          TargetObjects = Tables(comparison.TargetProvider, target, tables, options)
+        };
+        mapper.DoMapping(default);
+        foreach (DataComparisonObject pair in mapper.ComparisonObjects)
+          comparison.ComparisonObjects.Add(pair);
         comparison.Compare();
       }
       finally

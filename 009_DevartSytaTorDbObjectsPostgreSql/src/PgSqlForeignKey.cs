@@ -18,7 +18,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     /// <summary>
     /// Represents foreign key in PostgreSql database.
     /// </summary>
-    public class PgSqlForeignKey : DbForeignKey, IScriptActionView, IDbSystemNamedObject, ISynchronizableDbObject
+    public partial class PgSqlForeignKey : DbForeignKey, IScriptActionView, IDbSystemNamedObject, ISynchronizableDbObject
     {
         /// <summary>
         /// Maps the single-letter confmatchtype code from pg_constraint to the MATCH clause

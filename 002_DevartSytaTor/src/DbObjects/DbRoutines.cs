@@ -88,7 +88,7 @@ namespace Devart.SytaTor.DbObjects
         /// <summary>
         /// Whether two parameter lists are equal item by item.
         /// </summary>
-        protected static bool ParametersAreEqual(IList first, IList second)
+        public static bool ParametersAreEqual(IList first, IList second)
         {
             if (first == null || second == null)
                 return first == second;

@@ -3,7 +3,7 @@ namespace Devart.SytaTor.DbObjects
     /// <summary>
     /// Lookups over synchronisation actions.
     /// </summary>
-    public static class DifferenceUtils
+    public static partial class DifferenceUtils
     {
         /// <summary>
         /// The column an action is about: the action's view when it is a column, or the target

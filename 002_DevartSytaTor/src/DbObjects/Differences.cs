@@ -281,7 +281,7 @@ namespace Devart.SytaTor.DbObjects
     /// target is recreated or, when <see cref="RebuildType"/> says alter, each kind adds its own
     /// alter actions after the base has added those of the details.
     /// </summary>
-    public class Difference<T> : IDbDifference, IScriptActionView
+    public partial class Difference<T> : IDbDifference, IScriptActionView
     {
         private readonly T source;
         private readonly T target;

@@ -259,7 +259,7 @@ namespace Devart.SytaTor.Compare
             var securityInfo = forSource ? SourceSecurity : TargetSecurity;
             var targetSchemaName = (string)Options.GetValue("TargetSchemaName");
             try {
-                if (PgSqlSecurity.CanGrantObjectPrivileges(obj) && securityInfo != null) {
+                if (obj is Devart.SytaTor.Security.PostgreSql.IPrivilegesContainer && securityInfo != null) {
                     var serverInformation = forSource ? SourceProvider.ServerInformation : TargetProvider.ServerInformation;
                     var sb = new StringBuilder(obj.GetDdlText(Options, serverInformation));
                     var permissionGenerator = new Devart.SytaTor.DbObjects.PostgreSql.DdlGenerators.PgSqlPermissionsDdlGenerator(Container);

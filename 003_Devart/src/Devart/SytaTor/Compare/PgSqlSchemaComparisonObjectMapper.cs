@@ -59,7 +59,7 @@ namespace Devart.SytaTor.Compare
 
             // The first element decides how the whole list is handled, so the list is assumed to
             // hold one object kind.
-            if (sourceSchemaList.ElementAtOrDefault(0) is IDbProcedure) {
+            if (sourceSchemaList.ElementAtOrDefault(0) is DbObjects.DbStoredProcedure) {
                 (sourceList, targetList) = ProcessProcedures(sourceSchemaList, targetSchemaList, markIncluded, options);
             }
             else {
@@ -202,8 +202,8 @@ namespace Devart.SytaTor.Compare
 
         private bool HasSameParameters(IDbObject sourceObject, IDbObject targetObject)
         {
-            if (sourceObject is IDbProcedure sourceProcedure &&
-                targetObject is IDbProcedure targetProcedure)
+            if (sourceObject is DbObjects.DbStoredProcedure sourceProcedure &&
+                targetObject is DbObjects.DbStoredProcedure targetProcedure)
                 return ParametersComparer(sourceProcedure.Parameters, targetProcedure.Parameters);
             return false;
         }

@@ -95,23 +95,23 @@ namespace Devart.SytaTor.PostgreSql.Comparison
 
 			bool validateCase = true;
 			if (!new NameComparer(NameConverter, options) { ValidateOptions = validateCase ? ValidateOptions.CaseSensitive : ValidateOptions.None }.AreNamesEqual(source.Name, target.Name))
-				states[(int)PgSqlTableDifference.PropertiesIndexes.Name] = DifferencePropertyStates.PropertyChanged;
+				states[PgSqlTableDifference.NameState] = DifferencePropertyStates.PropertyChanged;
 			var ignoreCommentsOptions = SytaTorUtils.GetOptionValue(options, "IgnoreCommentsOptions", false);
 			// Comments are compared without regard to case, and a null comment counts as an empty
 			// one. With IgnoreCommentsOptions set, the change is also flagged
 			// CompatibilityLevelChanged.
 			if (string.Compare((sTable).Comment ?? "", (tTable).Comment ?? "", StringComparison.OrdinalIgnoreCase) != 0)
-				states[(int)PgSqlTableDifference.PropertiesIndexes.Comment] = ignoreCommentsOptions ? globalCommentDifferencePropertyState : DifferencePropertyStates.PropertyChanged;
+				states[PgSqlTableDifference.CommentState] = ignoreCommentsOptions ? globalCommentDifferencePropertyState : DifferencePropertyStates.PropertyChanged;
 			if (string.Compare(sTable.Persistence, tTable.Persistence, StringComparison.OrdinalIgnoreCase) != 0)
-				states[(int)PgSqlTableDifference.PropertiesIndexes.Persistence] = DifferencePropertyStates.PropertyChanged;
+				states[PgSqlTableDifference.PersistenceState] = DifferencePropertyStates.PropertyChanged;
 			if (isAmazonRedshift && sTable.DistStyle != tTable.DistStyle)
-				states[(int) PgSqlTableDifference.PropertiesIndexes.DistStyle] = DifferencePropertyStates.PropertyChanged;
+				states[PgSqlTableDifference.DistStyleState] = DifferencePropertyStates.PropertyChanged;
 			if (isAmazonRedshift && sTable.Backup != tTable.Backup)
-				states[(int)PgSqlTableDifference.PropertiesIndexes.Backup] = DifferencePropertyStates.PropertyChanged;
+				states[PgSqlTableDifference.BackupState] = DifferencePropertyStates.PropertyChanged;
 			// Owners are skipped by default because the option defaults to true.
 			if (!SytaTorUtils.GetOptionValue(options, "IgnoreDatabaseObjectOwners", true) && sTable.OwnerUser != tTable.OwnerUser)
 			{
-				states[(int)PgSqlTableDifference.PropertiesIndexes.Owner] = DifferencePropertyStates.PropertyChanged;
+				states[PgSqlTableDifference.OwnerState] = DifferencePropertyStates.PropertyChanged;
 			}
 
 			List<DbObject> allSubObjects = new List<DbObject>();

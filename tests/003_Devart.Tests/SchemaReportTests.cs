@@ -21,6 +21,13 @@ namespace Devart.Compare.Tests
 			public SchemaComparisonResult Compare(IDictionary<string, IList<IDbObject>> sourceObjects, IDictionary<string, IList<IDbObject>> targetObjects, IOptionGroup options, bool twoWay) => result;
 		}
 
+		/// <summary>Describes nothing: the entries are given.</summary>
+		sealed class NoObjects : AsyncDescriber
+		{
+			public NoObjects(IMetadataProvider provider) : base(provider) { }
+			public override void Describe(string[] objectTypes, IOptionGroup options, System.Threading.CancellationToken cancellationToken) { }
+		}
+
 		static SchemaComparisonObject Entry(string type, IDbObject source, IDbObject target, Devart.SytaTor.Compare.ComparisonState state)
 		{
 			return new SchemaComparisonObject(null) { ObjectType = type, Source = source, Target = target, State = state };
@@ -43,6 +50,7 @@ namespace Devart.Compare.Tests
 			result.ComparisonObjects.Add(Entry("Table", new Table("same"), new Table("same"), Devart.SytaTor.Compare.ComparisonState.Equal));
 			var container = new IocContainer();
 			container.RegisterInstance(typeof(ISchemaComparer), new FoundEntries(result));
+			container.Register<NoObjects, AsyncDescriber>();
 			var source = new TestConnection("postgres");
 			var comparison = new SchemaComparison(container)
 			{

@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using Devart.Shell;
+using Devart.SytaTor;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.Compare.Report.SchemaCompare.PostgreSql;
+using Xunit;
+
+namespace Devart.Compare.Tests
+{
+	public class SchemaComparisonTests
+	{
+		const string Table = "CREATE TABLE public.items (id integer NOT NULL, name varchar(20), CONSTRAINT items_pkey PRIMARY KEY (id));";
+
+		static string CreateDatabase(string sql)
+		{
+			string name = "cmp_schema_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+			using (var connection = Server.Open())
+				Server.Execute(connection, "CREATE DATABASE " + name);
+			using (var connection = Server.Open(name))
+				Server.Execute(connection, sql);
+			return name;
+		}
+
+		static void DropDatabase(string name)
+		{
+			using (var connection = Server.Open())
+				Server.Execute(connection, "DROP DATABASE IF EXISTS " + name + " WITH (FORCE)");
+		}
+
+		static SchemaComparison Compare(IDataConnectionSupport source, IDataConnectionSupport target)
+		{
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+			SchemaComparison comparison = container.Resolve<SchemaComparison>();
+			comparison.SourceProvider = new DatabaseMetadataProvider(source);
+			comparison.TargetProvider = new DatabaseMetadataProvider(target);
+			comparison.Options = container.Resolve<PgSqlSchemaComparisonOptionGroup>();
+			comparison.SyncOptions = container.Resolve<PgSqlSchemaSynchronizationOptionGroup>();
+			comparison.ObjectTypeFilter = new[] { "Table" };
+			comparison.Compare();
+			return comparison;
+		}
+
+		[Fact]
+		public void ColumnDifferenceIsFoundAndItsScriptMakesTheSchemasEqual()
+		{
+			string sourceName = CreateDatabase(Table + " ALTER TABLE public.items ADD COLUMN price numeric(10,2);");
+			string targetName = CreateDatabase(Table);
+			IDataConnectionSupport source = null, target = null;
+			try
+			{
+				source = Program.Connect(sourceName);
+				target = Program.Connect(targetName);
+				SchemaComparison comparison = Compare(source, target);
+
+				Assert.IsType<PgSqlSchemaComparison>(comparison);
+				SchemaComparisonObject items = comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Single(o => o.Source != null && o.Source.Name == "items");
+				Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Different, items.State);
+
+				var synchronization = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), comparison);
+				string script = synchronization.GetScript();
+				Assert.Contains("price", script);
+
+				string report = Path.Combine(Path.GetTempPath(), "cmp_schema_" + Guid.NewGuid().ToString("N") + ".xml");
+				try
+				{
+					new XmlReportRenderer(null, comparison, synchronization).Render(report);
+					var xml = new XmlDocument();
+					xml.Load(report);
+					Assert.Contains(xml.SelectNodes("/SchemaComparisonReport/Objects/Object").Cast<XmlElement>(),
+						e => e.GetAttribute("Source") == "public.items" && e.GetAttribute("State") == "Different");
+				}
+				finally
+				{
+					File.Delete(report);
+				}
+
+				synchronization.Execute();
+				SchemaComparison again = Compare(source, target);
+				Assert.All(again.ComparisonObjects, o => Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, o.State));
+			}
+			finally
+			{
+				source?.Close();
+				target?.Close();
+				DropDatabase(sourceName);
+				DropDatabase(targetName);
+			}
+		}
+	}
+}

@@ -273,5 +273,6 @@ namespace Devart.Shell
     public string Text { get; }
     public string ToolTip { get; }
     public CommandBehaviour Behavior { get; }
+    public bool Enabled { get; set; } = true;
   }
 }

@@ -11,6 +11,9 @@ namespace Devart.Shell.Core.Interfaces.Services.Command
     string Group { get; }
 
     string Text { get; }
+
+    /// <summary>Whether the command can run now: its update routine sets it, the menu showing it reads it.</summary>
+    bool Enabled { get; set; }
   }
 
   /// <summary>The state of a command for the current selection.</summary>

@@ -30,6 +30,7 @@ namespace Devart.Shell.Core
       public string HiveId { get; set; }
       public CommandBarControlType ControlType { get; set; }
       public int ImageIndex { get; set; }
+      public bool Enabled { get; set; } = true;
       public CommandHandler Exec;
       public CommandHandler Status;
 

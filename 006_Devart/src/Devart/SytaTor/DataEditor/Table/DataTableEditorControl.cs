@@ -127,6 +127,8 @@ namespace Devart.SytaTor.DataEditor
             }
 
             public string Text { get; private set; }
+
+            public bool Enabled { get; set; } = true;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -64,6 +65,9 @@ namespace Devart.Shell.Controls
 	{
 		private object _activeItem;
 
+		/// <summary>Whether the items hold what the editor's <see cref="ComboBoxWithActiveItem.ObjectsGetter"/> gave.</summary>
+		public bool Initialized { get; set; }
+
 		public object ActiveItem
 		{
 			get { return _activeItem; }
@@ -99,6 +103,53 @@ namespace Devart.Shell.Controls
 			Properties.BeginInit();
 			Properties.TextEditStyle = TextEditStyles.Standard;
 			Properties.EndInit();
+			QueryPopUp += (sender, e) => RefreshObjects();
+		}
+
+		/// <summary>
+		/// Gives the objects of the list, read when the list drops down; null when the owner fills the
+		/// list itself.
+		/// </summary>
+		public Func<IEnumerable> ObjectsGetter { get; set; }
+
+		/// <summary>Whether the list is read again each time it drops down, not only the first time.</summary>
+		public bool ForceRefresh { get; set; }
+
+		/// <summary>Whether nothing may stay chosen once the list is read; when false the first object is chosen.</summary>
+		public bool CanBeEmpty { get; set; } = true;
+
+		/// <summary>Whether the list holds the objects of <see cref="ObjectsGetter"/>.</summary>
+		public bool Initialized
+		{
+			get { return Properties.Initialized; }
+			set { Properties.Initialized = value; }
+		}
+
+		/// <summary>Fills the list from <see cref="ObjectsGetter"/>, keeping the active item and the choice when it is still there.</summary>
+		private void RefreshObjects()
+		{
+			if (ObjectsGetter == null || (Initialized && !ForceRefresh))
+				return;
+			object selected = SelectedItem;
+			Properties.Items.BeginUpdate();
+			try
+			{
+				object activeItem = Properties.ActiveItem;
+				Properties.Items.Clear();
+				if (activeItem != null)
+					Properties.Items.Add(activeItem);
+				foreach (object item in ObjectsGetter())
+					Properties.Items.Add(item);
+			}
+			finally
+			{
+				Properties.Items.EndUpdate();
+			}
+			Initialized = true;
+			if (selected != null && Properties.Items.Contains(selected))
+				SelectedItem = selected;
+			else if (!CanBeEmpty && Properties.Items.Count > 0)
+				SelectedIndex = 0;
 		}
 
 		protected override RepositoryItem CreateRepositoryItem()

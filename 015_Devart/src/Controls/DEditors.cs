@@ -159,14 +159,38 @@ namespace Devart.Shell.Controls
 
 		public new RepositoryItemComboBoxWithActiveItem Properties => (RepositoryItemComboBoxWithActiveItem)base.Properties;
 
+		private object _itemToSelect;
+
 		public new int SelectedIndex
 		{
 			get { return base.SelectedIndex; }
 			set
 			{
-				if (value < Properties.Items.Count)
+				if (value >= Properties.Items.Count)
+					return;
+				if (value < 0)
+				{
+					_itemToSelect = null;
 					base.SelectedIndex = value;
+					return;
+				}
+				// Between Items.BeginUpdate and EndUpdate the list shown is not filled yet: the item is
+				// chosen once it is.
+				object item = Properties.Items[value];
+				base.SelectedItem = item;
+				_itemToSelect = base.SelectedItem == item ? null : item;
 			}
+		}
+
+		protected override void OnPropertiesChanged()
+		{
+			base.OnPropertiesChanged();
+			object item = _itemToSelect;
+			if (item == null)
+				return;
+			_itemToSelect = null;
+			if (Properties.Items.Contains(item))
+				base.SelectedItem = item;
 		}
 
 		/// <summary>Whether the text is the active item, that is nothing is chosen.</summary>

@@ -23,9 +23,6 @@ namespace Devart.Shell.Tests
     {
         static string Env(string name, string value) => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(name)) ? value : Environment.GetEnvironmentVariable(name);
 
-        /// <summary>The synchronization disables the target's rules first (DisableRules is on by default), reading them with a parameterised query.</summary>
-        const string RulesQuery = "003's PgSqlDatabaseSynchronizationHelper.ReadRules binds @schema/@table, but the provider's commands (012's PgSqlDatabaseCommand) take no parameter prefixes: the server gets \"@table\" (syntax error)";
-
         readonly string source = "cmp_src_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string target = "cmp_tgt_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 

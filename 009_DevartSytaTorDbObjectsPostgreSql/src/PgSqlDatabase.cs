@@ -323,7 +323,7 @@ FROM
       // A name-specific query is used only when the criteria hold exactly one database object; any
       // other criteria fall back to listing all routines of the group.
       if (context.Criteria == null || context.Criteria.Length != 1 || !(context.Criteria[0] is IDbObject))
-        return MetadataSql.GetRoutinesQuery(ServerInformation, context.GroupName, null);
+        return MetadataSql.GetRoutinesQuery(ServerInformation, context.GroupName, context.SchemaCriteria);
 
       return MetadataSql.GetRoutineByNameQuery(ServerInformation, (IDbObject)context.Criteria[0], context.GroupName);
     }

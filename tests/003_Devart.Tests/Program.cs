@@ -47,6 +47,12 @@ namespace Devart.Compare.Tests
 					foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(t)))
 						((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(root);
 				}
+				// The language service module's services, as the start sets its modules going.
+				if (ServiceManager.Options == null)
+					ServiceManager.RegisterService<IOptionService>(new OptionService());
+				var module = (Devart.SytaTor.LanguageService.LanguageServiceModule)ServiceManager.Container.Resolve(typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlLanguageServiceModule), null);
+				module.RegisterServices(null);
+				module.Attach(null);
 			}
 		}
 

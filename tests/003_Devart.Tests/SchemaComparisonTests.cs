@@ -12,7 +12,7 @@ namespace Devart.Compare.Tests
 {
 	public class SchemaComparisonTests
 	{
-		const string Table = "CREATE TABLE public.items (id integer NOT NULL, name varchar(20), CONSTRAINT items_pkey PRIMARY KEY (id));";
+		const string Table = "CREATE TABLE public.items (id integer NOT NULL, name varchar(20));";
 
 		static string CreateDatabase(string sql)
 		{

@@ -515,7 +515,7 @@ namespace Devart.SytaTor.DbObjects
         protected virtual bool DoDescribe(bool force, IOptionGroup options = null)
         {
             bool read = false;
-            foreach (string group in GetSchemaInfoGroups(options))
+            foreach (string group in GetSchemaInfoGroups(options) ?? new string[0])
             {
                 if (!force && IsGroupDescribed(group))
                     continue;

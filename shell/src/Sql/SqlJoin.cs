@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Devart.Common;
 using Devart.Data.PostgreSql;
 using Devart.Shell.Core.Interfaces.Services.Command;
 using Devart.SytaTor;
+using Devart.SytaTor.CommonServices.Connections;
+using Devart.SytaTor.Data;
 using Devart.SytaTor.LanguageService.StatementExpressions;
 using Devart.SytaTor.Provider;
-using Devart.SytaTor.Provider.Authentication;
 using Devart.Windows.Forms.XtraGrid;
 
 namespace Devart.Shell.Sql
@@ -23,7 +25,9 @@ namespace Devart.Shell.Sql
   {
     readonly MainForm form;
     readonly Dictionary<Control, SqlDocument> documents = new Dictionary<Control, SqlDocument>();
+    readonly List<string> sqlTrace = new List<string>();
     IDataConnectionSupport connection;
+    IDbMonitor monitor;
     int documentNumber;
 
     SqlJoin(MainForm form)
@@ -48,6 +52,7 @@ namespace Devart.Shell.Sql
         if (handlers.TryGetValue(command.Name, out Action handler))
           ServiceManager.Commands.RegisterHandlers(command.Group, command.Name, (ICommand c, ref CommandStatus s, object a) => handler(), join.QueryStatus);
       }
+      join.AttachSqlMonitor();
       return join;
     }
 
@@ -64,6 +69,58 @@ namespace Devart.Shell.Sql
     }
 
     public event EventHandler ConnectionChanged;
+
+    /// <summary>
+    /// The provider module's SQL monitor is the one the shell hosts: "Trace SQL" of the Database menu switches it
+    /// on and off; while it is on, the statements the provider runs and its errors are written to the output and
+    /// kept in <see cref="SqlTrace"/>.
+    /// </summary>
+    void AttachSqlMonitor()
+    {
+      monitor = (ServiceManager.Shell as ShellApplication)?.Modules.OfType<DatabaseProviderModule>()
+        .Select(m => m.SqlMonitor).FirstOrDefault(m => m != null);
+      if (monitor == null)
+        return;
+      if (monitor is DbMonitorHelper helper)
+        helper.TraceEvent += Monitor_TraceEvent;
+      ToolStripMenuItem menu = form.Menu.Items.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == "Database");
+      if (menu == null)
+        form.Menu.Items.Add(menu = new ToolStripMenuItem("Database"));
+      var item = new ToolStripMenuItem("Trace SQL") { Name = "TraceSql", CheckOnClick = true, ToolTipText = "Trace the SQL the provider runs" };
+      item.CheckedChanged += (s, e) => SqlTraceActive = item.Checked;
+      menu.DropDownItems.Add(item);
+    }
+
+    /// <summary>Whether the provider's SQL monitor traces.</summary>
+    public bool SqlTraceActive
+    {
+      get { return monitor != null && monitor.IsActive; }
+      set
+      {
+        if (monitor != null)
+          monitor.IsActive = value;
+      }
+    }
+
+    /// <summary>The statements (and errors) traced while the monitor was on, in order.</summary>
+    public IList<string> SqlTrace
+    {
+      get
+      {
+        lock (sqlTrace)
+          return sqlTrace.ToList();
+      }
+    }
+
+    void Monitor_TraceEvent(object sender, MonitorEventArgs e)
+    {
+      if (!(e.EventType == MonitorEventType.Execute && e.TracePoint == MonitorTracePoint.BeforeEvent) && e.EventType != MonitorEventType.Error)
+        return;
+      string line = e.EventType == MonitorEventType.Error ? "error: " + e.Description : e.Description;
+      lock (sqlTrace)
+        sqlTrace.Add(line);
+      Console.WriteLine("sql: " + line);
+    }
 
     /// <summary>The SQL document of the selected tab, or null.</summary>
     public SqlDocument ActiveDocument
@@ -85,17 +142,32 @@ namespace Devart.Shell.Sql
     }
 
     /// <summary>
-    /// Asks for user and password on the server of the current connection (the PGHOST, PGPORT, PGUSER, PGDATABASE
-    /// server before the first one: the provider's connection editor is not in the build yet).
+    /// Shows the provider's connection editor in the connection dialog; the connection its OK opens becomes the
+    /// current one.
     /// </summary>
     void Connect()
     {
+      Connect(dialog => dialog.ShowDialog(form));
+    }
+
+    /// <summary>
+    /// Makes a new connection of the current connection's server (or the PGHOST, PGPORT, PGUSER, PGDATABASE
+    /// server before the first one; the editor's initial settings), shows it in the connection dialog and makes
+    /// the connection the dialog opened the current one. Returns it, or null when the dialog was cancelled.
+    /// </summary>
+    public IDataConnectionSupport Connect(Func<ConnectionEditorForm, DialogResult> show)
+    {
       IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-      var prompt = container.Resolve<IConnectForm>();
-      using (var server = (IDisposable)container.Resolve<IDataConnectionSupport>(CreateServerModel()))
+      var dataConnection = new DataConnection(container.Resolve<IDataConnectionSupport>(CreateServerModel()));
+      using (var dialog = new ConnectionEditorForm(container, dataConnection))
       {
-        if (prompt.ShowDialog((IDataConnectionSupport)server))
-          Connection = ((ConnectFormViewModel)prompt).ConnectedSupport;
+        if (show(dialog) != DialogResult.OK || dialog.Connected == null)
+        {
+          (dataConnection.ConnectionSupport as IDisposable)?.Dispose();
+          return null;
+        }
+        Connection = dialog.Connected;
+        return Connection;
       }
     }
 

@@ -10,7 +10,7 @@ namespace Devart.SytaTor.DbObjects
     /// Difference of two tables: besides the table's own properties, lists of sub-objects to
     /// add and drop, and the differences of the sub-objects both sides have (details).
     /// </summary>
-    public abstract class DbTableDifference<T> : Difference<T> where T : DbTable
+    public abstract partial class DbTableDifference<T> : Difference<T> where T : DbTable
     {
         /// <summary>
         /// Lets a table add the actions that go with an action of its difference.

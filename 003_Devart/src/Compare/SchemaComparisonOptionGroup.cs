@@ -12,6 +12,11 @@ namespace Devart.SytaTor.Compare
 		[Persistent]
 		public virtual bool IgnoreCase { get; set; }
 
+		/// <summary>Objects are paired by name regardless of case (the object mapper reads it).</summary>
+		[DefaultValue(false)]
+		[Persistent]
+		public virtual bool MappingIgnoreCase { get; set; }
+
 		[DefaultValue(false)]
 		[Persistent]
 		public virtual bool ForceColumnOrder { get; set; }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Devart.Shell;
+using Devart.SytaTor.Data;
 using Devart.SytaTor.DbObjects;
 
 namespace Devart.SytaTor.Compare
@@ -115,7 +116,7 @@ namespace Devart.SytaTor.Compare
 			return string.Join(Environment.NewLine, GetStatements().Select(s => s.TrimEnd().EndsWith(";", StringComparison.Ordinal) ? s : s + ";")) + Environment.NewLine;
 		}
 
-		/// <summary>Runs the statements on the target database in one transaction.</summary>
+		/// <summary>Runs the statements on the target database in one transaction, on a connection locked for it.</summary>
 		public void Execute()
 		{
 			var target = Comparison.TargetProvider as DatabaseMetadataProvider ?? throw new InvalidOperationException("A schema can only be synchronized to a database.");
@@ -123,24 +124,35 @@ namespace Devart.SytaTor.Compare
 			if (!connection.IsOpen)
 				connection.Open();
 			IList<string> statements = GetStatements();
-			Run(connection, "BEGIN");
+			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext(connection.Database));
 			try
 			{
-				foreach (string statement in statements)
-					Run(connection, statement);
-				Run(connection, "COMMIT");
+				Run(connection, locked, "BEGIN");
+				try
+				{
+					foreach (string statement in statements)
+						Run(connection, locked, statement);
+					Run(connection, locked, "COMMIT");
+				}
+				catch
+				{
+					Run(connection, locked, "ROLLBACK");
+					throw;
+				}
 			}
-			catch
+			finally
 			{
-				Run(connection, "ROLLBACK");
-				throw;
+				connection.UnlockConnection(locked);
 			}
 		}
 
-		private static void Run(IDataConnectionSupport connection, string sql)
+		private static void Run(IDataConnectionSupport connection, IDbConnectionExtension locked, string sql)
 		{
 			using (IDbCommandExtension command = connection.CreateCommand(sql))
+			{
+				command.Connection = locked;
 				command.ExecuteNonQuery();
+			}
 		}
 	}
 }

@@ -125,7 +125,6 @@ namespace Devart.Shell
         ((IIocModuleRegistration)Activator.CreateInstance(type, true)).Register(builder);
         log.WriteLine("registration: " + type.FullName);
       }
-      global::Devart.Shell.Sql.ProviderRegistration.Register();
 
       foreach (Type type in exported.Where(t => typeof(IOptionGroup).IsAssignableFrom(t) && IsCreatable(t)))
       {
@@ -274,5 +273,6 @@ namespace Devart.Shell
     public string Text { get; }
     public string ToolTip { get; }
     public CommandBehaviour Behavior { get; }
+    public bool Enabled { get; set; } = true;
   }
 }

@@ -107,8 +107,8 @@ namespace Devart.Shell.Compare
         var mapper = new DataComparisonObjectMapper(container)
         {
           Options = options,
-          SourceObjects = Tables(comparison.SourceProvider, source, tables, options),
-          TargetObjects = Tables(comparison.TargetProvider, target, tables, options)
+          SourceObjects = Tables(comparison.SourceProvider, tables, options),
+          TargetObjects = Tables(comparison.TargetProvider, tables, options)
         };
         mapper.DoMapping(default);
         foreach (DataComparisonObject pair in mapper.ComparisonObjects)
@@ -158,15 +158,10 @@ namespace Devart.Shell.Compare
       return comparison;
     }
 
-    /// <summary>
-    /// The tables of a side (those named schema.table or table, or all): described by the side itself when it
-    /// describes its objects (003's database side, through 009's describer), else read by the stop-gap reader.
-    /// </summary>
-    static IList<IDbObject> Tables(IMetadataProvider side, IDataConnectionSupport connection, ICollection<string> names, IOptionGroup options)
+    /// <summary>The tables of a side (those named schema.table or table, or all), as the side describes them.</summary>
+    static IList<IDbObject> Tables(IMetadataProvider side, ICollection<string> names, IOptionGroup options)
     {
-      if (!(side is ISchemaObjectsProvider described))
-        return DatabaseTables.Read(connection, names);
-      return described.GetObjects(new[] { "Table" }, options, default)["Table"]
+      return ((ISchemaObjectsProvider)side).GetObjects(new[] { "Table" }, options, default)["Table"]
         .Where(t => names == null || names.Count == 0 || names.Contains(t.Name) || names.Contains(((IDbTable)t).SchemaName + "." + t.Name)).ToList();
     }
 

@@ -27,6 +27,19 @@ namespace Devart.Data.PostgreSql.Tests
         }
         Assert.StartsWith("PostgreSQL ", connection.ServerVersion);
         Assert.Equal(Server.Port, connection.Port);
+
+        // NULLs read with the typed getters give the type's default, as the catalog readers expect.
+        command.CommandText = "select null::boolean, null::integer, null::bigint, null::\"char\", null::text";
+        command.Parameters.Clear();
+        using (PgSqlDataReader reader = command.ExecuteReader())
+        {
+          Assert.True(reader.Read());
+          Assert.False(reader.GetBoolean(0));
+          Assert.Equal(0, reader.GetInt32(1));
+          Assert.Equal(0L, reader.GetInt64(2));
+          Assert.Equal('\0', reader.GetChar(3));
+          Assert.Null(reader.GetString(4));
+        }
       }
     }
 

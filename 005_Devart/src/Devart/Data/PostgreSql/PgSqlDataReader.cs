@@ -200,14 +200,23 @@ namespace Devart.Data.PostgreSql
       return inner.IsDBNull(ordinal);
     }
 
+    /// <summary>
+    /// The value for the typed getters: NULL is null, which they read as their type's default (false, 0), as the
+    /// catalog readers take nullable flags and numbers (condeferrable of a plain index) with them.
+    /// </summary>
+    private object GetValueOrNull(int ordinal)
+    {
+      return inner.IsDBNull(ordinal) ? null : GetValue(ordinal);
+    }
+
     public override bool GetBoolean(int ordinal)
     {
-      return Convert.ToBoolean(GetValue(ordinal));
+      return Convert.ToBoolean(GetValueOrNull(ordinal));
     }
 
     public override byte GetByte(int ordinal)
     {
-      return Convert.ToByte(GetValue(ordinal));
+      return Convert.ToByte(GetValueOrNull(ordinal));
     }
 
     public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length)
@@ -222,7 +231,7 @@ namespace Devart.Data.PostgreSql
 
     public override char GetChar(int ordinal)
     {
-      object value = GetValue(ordinal);
+      object value = GetValueOrNull(ordinal);
       string text = value as string;
       if (text != null)
         return text.Length > 0 ? text[0] : '\0';
@@ -241,22 +250,22 @@ namespace Devart.Data.PostgreSql
 
     public override DateTime GetDateTime(int ordinal)
     {
-      return Convert.ToDateTime(GetValue(ordinal));
+      return Convert.ToDateTime(GetValueOrNull(ordinal));
     }
 
     public override decimal GetDecimal(int ordinal)
     {
-      return Convert.ToDecimal(GetValue(ordinal));
+      return Convert.ToDecimal(GetValueOrNull(ordinal));
     }
 
     public override double GetDouble(int ordinal)
     {
-      return Convert.ToDouble(GetValue(ordinal));
+      return Convert.ToDouble(GetValueOrNull(ordinal));
     }
 
     public override float GetFloat(int ordinal)
     {
-      return Convert.ToSingle(GetValue(ordinal));
+      return Convert.ToSingle(GetValueOrNull(ordinal));
     }
 
     public override Guid GetGuid(int ordinal)
@@ -267,7 +276,7 @@ namespace Devart.Data.PostgreSql
 
     public override short GetInt16(int ordinal)
     {
-      return Convert.ToInt16(GetValue(ordinal));
+      return Convert.ToInt16(GetValueOrNull(ordinal));
     }
 
     /// <summary>
@@ -275,12 +284,12 @@ namespace Devart.Data.PostgreSql
     /// </summary>
     public override int GetInt32(int ordinal)
     {
-      return Convert.ToInt32(GetValue(ordinal));
+      return Convert.ToInt32(GetValueOrNull(ordinal));
     }
 
     public override long GetInt64(int ordinal)
     {
-      return Convert.ToInt64(GetValue(ordinal));
+      return Convert.ToInt64(GetValueOrNull(ordinal));
     }
 
     public override string GetString(int ordinal)

@@ -198,7 +198,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     {
       string query;
       if (context.GroupName == "ForeignKeyColumn")
-        query = MetadataSql.GetForeignKeysColumnsQuery(ServerInformation);
+        // Only Redshift reads referenced columns as attribute numbers, which this group resolves to names.
+        query = (bool)ServerInformation.GetProperty("IsAmazonRedshift") ? MetadataSql.GetForeignKeysColumnsQuery(ServerInformation) : null;
       else
         query = base.GetObjectsQuery(context, needFullDescribe);
       return query;

@@ -36,6 +36,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         case ScriptAction.Types.AddComment:
           return GetDdlScriptForAlterTableComment(action.ScriptView, options, serverInformation, nameConverter);
         case ScriptAction.Types.ChangeColumnMask:
+        case ActionType.ChangeObjectOwner:
           return GetDdlScript(action, options, serverInformation);
         case ScriptAction.Types.RestoreData:
           PgSqlTableDifference difference = action.ScriptView as PgSqlTableDifference;
@@ -67,6 +68,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         case ScriptAction.Types.Rename:
           return DbObjectSR.RenameObjects;
         case ScriptAction.Types.ChangeColumnMask:
+        case ActionType.ChangeObjectOwner:
         case ScriptAction.Types.AddComment:
           return DbObjectSR.AlterTables;
         case ScriptAction.Types.RestoreData:
@@ -90,6 +92,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         case ScriptAction.Types.Drop:
           return string.Format(DbObjectSR.DropTable, table.GetFullNameForComments(options));
         case ScriptAction.Types.ChangeColumnMask:
+        case ActionType.ChangeObjectOwner:
           return string.Format(DbObjectSR.AlterTable, table.GetFullNameForComments(options));
         case ScriptAction.Types.AddComment:
           return String.Format(PgSqlDbObjectSR.ChangeComment, table.GetFullNameForComments(options));

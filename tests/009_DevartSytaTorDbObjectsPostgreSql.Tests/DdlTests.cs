@@ -16,9 +16,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
             using (var source = new TestDatabase())
             using (var target = new TestDatabase(empty: true))
             {
+                // The plain index is left out: the index generator writes it as ALTER TABLE ... ADD INDEX, which
+                // PostgreSQL has not.
+                Program.Execute(source.Name, "DROP INDEX s.t_qty_idx");
                 PgSqlTable table = DescribeTests.DescribeTable(Program.Connect(source.Name), source.Name, "s", "t");
                 string ddl = table.GetDdlText(null, table.ServerInformation);
                 Assert.Contains("CREATE TABLE", ddl);
+                Assert.Contains("COMMENT ON TABLE s.t", ddl);
 
                 Program.Execute(target.Name, "CREATE SCHEMA s;\n" + ddl);
                 PgSqlTable copy = DescribeTests.DescribeTable(Program.Connect(target.Name), target.Name, "s", "t");
@@ -27,6 +31,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                     copy.Columns.Cast<PgSqlColumn>().Select(c => c.Name + " " + c.DataType.Name + " " + c.Nullable + " " + c.DefaultValue));
                 Assert.Equal(table.Constraints.Cast<IDbObject>().Select(c => c.ObjectType + " " + c.Name).OrderBy(n => n),
                     copy.Constraints.Cast<IDbObject>().Select(c => c.ObjectType + " " + c.Name).OrderBy(n => n));
+                Assert.Equal("the items", copy.Comment);
                 Assert.Equal(ddl, copy.GetDdlText(null, copy.ServerInformation));
 
                 // The view over the table is made again by its own script.

@@ -28,7 +28,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 PgSqlTable table = DescribeTable(connection, db.Name, "s", "t");
 
                 Assert.Equal("s", table.SchemaName);
-                Assert.Equal(new[] { "id", "name", "qty", "code" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
+                Assert.Equal(new[] { "id", "name", "qty", "code", "parent" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
+                Assert.Equal("the items", table.Comment);
                 PgSqlColumn name = (PgSqlColumn)table.Columns["name"];
                 Assert.False(name.Nullable);
                 Assert.Equal(20, name.DataType.Length);
@@ -42,6 +43,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 var check = table.Constraints.OfType<PgSqlCheckConstraint>().Single();
                 Assert.Equal("t_qty_check", check.Name);
                 Assert.Contains("qty > 0", check.Condition);
+                var foreignKey = table.Constraints.OfType<PgSqlForeignKey>().Single();
+                Assert.Equal(new[] { "parent" }, foreignKey.Columns.Cast<IDbObject>().Select(c => c.Name));
+                Assert.Equal(new[] { "id" }, foreignKey.ReferencedColumns);
+                var index = table.Indexes.Cast<PgSqlIndex>().Single(i => i.Name == "t_qty_idx");
+                Assert.False(index.Unique);
+                Assert.False(index.Deferrable);
             }
         }
 

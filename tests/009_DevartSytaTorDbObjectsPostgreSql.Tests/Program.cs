@@ -107,10 +107,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 
     /// <summary>
     /// A database made for a test: a schema s with a table t (a primary key, a unique key, NOT NULL columns, a check,
-    /// a default) and a view; dropped at the end. Left out until their readers take them: a plain index (the given
-    /// index query reads a NULL condeferrable for it, which 005's PgSqlDataReader.GetBoolean refuses) and a foreign
-    /// key (PgSqlTable's "ForeignKeyColumn" group parses referenced column names as Redshift's attribute numbers), a
-    /// table comment (the table generator validates the built full name "s.t" again, which quotes it whole).
+    /// a default, a foreign key to itself, a plain index, a comment) and a view; dropped at the end.
     /// </summary>
     sealed class TestDatabase : IDisposable
     {
@@ -129,8 +126,12 @@ CREATE TABLE s.t (
   name varchar(20) NOT NULL,
   qty integer CONSTRAINT t_qty_check CHECK (qty > 0),
   code char(3) DEFAULT 'abc',
+  parent integer,
   CONSTRAINT t_pkey PRIMARY KEY (id),
-  CONSTRAINT t_name_key UNIQUE (name));
+  CONSTRAINT t_name_key UNIQUE (name),
+  CONSTRAINT t_parent_fkey FOREIGN KEY (parent) REFERENCES s.t (id));
+CREATE INDEX t_qty_idx ON s.t (qty);
+COMMENT ON TABLE s.t IS 'the items';
 CREATE VIEW s.v AS SELECT id, name FROM s.t;";
 
         public void Dispose()

@@ -259,6 +259,41 @@ FROM pg_attribute WHERE attrelid = 'app.items'::regclass AND attname = 'name'", 
         }
 
         [Fact]
+        public void ChangedOwnerIsSetWithAlterTableOwnerTo()
+        {
+            string schema = NewName("sync_");
+            string owner = NewName("owner_"), other = NewName("other_");
+            var options = new SyncOptions();
+            options.SetValue("IgnoreDatabaseObjectOwners", false);
+            PgSqlTable source = Table(schema, "t", null, "id integer");
+            PgSqlTable target = Table(schema, "t", null, "id integer");
+            source.OwnerUser = owner;
+            target.OwnerUser = other;
+            // The details hold the (equal) column as the comparison gives it; the owner is synchronised with them.
+            PgSqlTableDifference difference = Difference(source, target, options, ColumnDifference(source, target, "id", options));
+            difference.PropertyStates[PgSqlTableDifference.OwnerState] = DifferencePropertyStates.Different;
+
+            List<string> script = Script(difference, options);
+
+            Assert.Equal(new[] { "ALTER TABLE " + schema + ".t", "OWNER TO " + owner + ";" }, Lines(script).Select(l => l.Trim()));
+            using (var connection = Server.Open())
+            {
+                Server.Execute(connection, $"CREATE ROLE {owner}; CREATE ROLE {other}; CREATE SCHEMA {schema}; CREATE TABLE {schema}.t (id integer); ALTER TABLE {schema}.t OWNER TO {other};");
+                try
+                {
+                    foreach (string statement in script)
+                        Server.Execute(connection, statement);
+                    using (var command = new NpgsqlCommand($"SELECT pg_get_userbyid(relowner)::text FROM pg_class WHERE oid = '{schema}.t'::regclass", connection))
+                        Assert.Equal(owner, command.ExecuteScalar());
+                }
+                finally
+                {
+                    Server.Execute(connection, $"DROP SCHEMA {schema} CASCADE; DROP ROLE {owner}; DROP ROLE {other};");
+                }
+            }
+        }
+
+        [Fact]
         public void ColumnDifferencesAreSynchronisedBeforeTheOthers()
         {
             var options = new SyncOptions();
@@ -347,6 +382,8 @@ FROM {schema}.items, pg_attribute a WHERE a.attrelid = '{schema}.items'::regclas
             public bool IsTarget { get; set; }
 
             public bool DropCreateOnlyTables { get; set; }
+
+            public bool IgnoreDatabaseObjectOwners { get; set; } = true;
         }
 
         /// <summary>

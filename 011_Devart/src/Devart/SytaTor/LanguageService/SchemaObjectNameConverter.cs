@@ -52,6 +52,10 @@ namespace Devart.SytaTor.LanguageService
     {
       if (string.IsNullOrEmpty(name) || IsQuoted(name))
         return name;
+      // A name already built of valid parts ("s.t", as the DDL generators pass a full name) stays as it is.
+      string[] parts = Split(name, false);
+      if (parts.Length > 1 && parts.All(p => p.Length > 0 && (IsQuoted(p) || Validate(p, options, serverInformation) == p)))
+        return name;
       bool ignoreCase = (options & ValidateOptions.IgnoreCase) != 0;
       bool quote = !IsPlainName(name, ignoreCase);
       if (!quote && (options & ValidateOptions.NonKeyword) == 0 && (options & ValidateOptions.QuoteReservedWords) != 0)

@@ -44,10 +44,10 @@ namespace Devart.Compare.Tests
 		}
 
 		[Fact]
-		public void ColumnDifferenceIsFoundAndItsScriptMakesTheSchemasEqual()
+		public void ColumnAndTableDifferencesAreFoundAndTheirScriptMakesTheSchemasEqual()
 		{
 			string sourceName = CreateDatabase(Table + " ALTER TABLE public.items ADD COLUMN price numeric(10,2);");
-			string targetName = CreateDatabase(Table);
+			string targetName = CreateDatabase(Table + " CREATE TABLE public.old_items (id integer);");
 			IDataConnectionSupport source = null, target = null;
 			try
 			{
@@ -58,6 +58,8 @@ namespace Devart.Compare.Tests
 				Assert.IsType<PgSqlSchemaComparison>(comparison);
 				SchemaComparisonObject items = comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Single(o => o.Source != null && o.Source.Name == "items");
 				Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Different, items.State);
+				Assert.Equal(Devart.SytaTor.Compare.ComparisonState.TargetOnly,
+					comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Single(o => o.Target != null && o.Target.Name == "old_items").State);
 
 				var synchronization = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), comparison);
 				string script = synchronization.GetScript();

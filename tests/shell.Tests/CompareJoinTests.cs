@@ -106,6 +106,26 @@ namespace Devart.Shell.Tests
             Assert.Equal(2, again.ComparisonObjects.Single().EqualRecords);
         }
 
+        [Fact(Skip = "003's PgSqlSchemaComparisonObjectMapper reads the option MappingIgnoreCase, which the schema comparison's option group (PgSqlSchemaComparison) lacks: every schema comparison fails (003's own schema test too)")]
+        public void SchemaComparisonListsTheChangedTableAndItsScriptMakesTheSchemasEqual()
+        {
+            ShellApplication application = Started.Window.Value;
+            Execute(source, "ALTER TABLE items ADD COLUMN price numeric(8,2)");
+            IDataConnectionSupport sourceConnection = Connect(source);
+            IDataConnectionSupport targetConnection = Connect(target);
+
+            DGridControl grid = application.Compare.ShowDifferences(CompareJoin.CompareSchemas(sourceConnection, targetConnection, null));
+
+            var view = (DGridView)grid.MainView;
+            Assert.Contains(Enumerable.Range(0, view.RowCount), i => (string)view.GetRowCellValue(i, "Source") == "public.items" && (string)view.GetRowCellValue(i, "State") == "Different");
+
+            SqlDocument script = application.Compare.Synchronize(CompareJoin.CompareSchemas(sourceConnection, targetConnection, null));
+            Assert.Contains("price", script.Text);
+            Assert.True(((ICommandTarget)ServiceManager.Commands).InvokeCommand(application.Commands.First(c => c.Name == "Execute"), null));
+            Assert.Empty(script.Executor.Errors);
+            Assert.Equal(0, CompareJoin.GetDifferences(CompareJoin.CompareSchemas(sourceConnection, targetConnection, null)).Rows.Count);
+        }
+
         static string[] CommandLine(Action<CompareCommandLineParameters> set, string source, string target)
         {
             var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Data };

@@ -106,7 +106,7 @@ namespace Devart.Shell.Tests
             Assert.Equal(2, again.ComparisonObjects.Single().EqualRecords);
         }
 
-        [Fact(Skip = "003's PgSqlSchemaComparisonObjectMapper reads the option MappingIgnoreCase, which the schema comparison's option group (PgSqlSchemaComparison) lacks: every schema comparison fails (003's own schema test too)")]
+        [Fact]
         public void SchemaComparisonListsTheChangedTableAndItsScriptMakesTheSchemasEqual()
         {
             ShellApplication application = Started.Window.Value;

@@ -4,7 +4,7 @@ namespace Devart.SytaTor.DbObjects
     /// A warning shown to the user about a synchronisation action (possible data loss, rebuilt
     /// table...).
     /// </summary>
-    public class WarningInfo
+    public partial class WarningInfo
     {
         public WarningInfo(ErrorCategory category, string title, string description, object image, string objectName)
         {

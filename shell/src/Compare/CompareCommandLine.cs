@@ -12,8 +12,8 @@ namespace Devart.Shell.Compare
   /// <summary>
   /// Runs the comparison a command line names (as the comparison's command line generator writes it) without a
   /// window: prints the differences, writes the synchronization script and the report it names, and runs the
-  /// synchronization on the target when it says /sync. Both sides are databases (snapshots and projects are not
-  /// joined).
+  /// synchronization on the target when it says /sync. A side of a schema comparison may be a snapshot file;
+  /// projects are not joined.
   /// </summary>
   public static class CompareCommandLine
   {
@@ -25,6 +25,11 @@ namespace Devart.Shell.Compare
         CompareCommandLineParameters parameters = CompareCommandLineParameters.Parse(args);
         if (parameters.ComparisonType == ComparisonType.Schema && !CompareJoin.IsSchemaComparisonRegistered)
           throw new NotSupportedException("The schema comparison is not in the build yet.");
+        if (parameters.ComparisonType == ComparisonType.Schema && (parameters.Source.Type == StorageTypes.Snapshot || parameters.Target.Type == StorageTypes.Snapshot))
+        {
+          RunSchema(parameters, parameters.Source, parameters.Target, output);
+          return 0;
+        }
         using (var source = (IDisposable)Connect(parameters.Source))
         using (var target = (IDisposable)Connect(parameters.Target))
         {
@@ -54,6 +59,45 @@ namespace Devart.Shell.Compare
       var connection = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDataConnectionSupport>(model);
       connection.Open();
       return connection;
+    }
+
+    /// <summary>A schema comparison with a snapshot side: the database side (if any) is connected for the run.</summary>
+    static void RunSchema(CompareCommandLineParameters parameters, CompareSource sourceSide, CompareSource targetSide, TextWriter output)
+    {
+      IDataConnectionSupport sourceConnection = sourceSide.Type == StorageTypes.Snapshot ? null : Connect(sourceSide);
+      IDataConnectionSupport targetConnection = targetSide.Type == StorageTypes.Snapshot ? null : Connect(targetSide);
+      try
+      {
+        SchemaComparison comparison = CompareJoin.CompareSchemas(Side(sourceSide, sourceConnection, targetConnection), Side(targetSide, targetConnection, sourceConnection), parameters.Options);
+        foreach (System.Data.DataRow row in CompareJoin.GetDifferences(comparison).Rows)
+          output.WriteLine("{0}\t{1}\t{2}\t{3}", row["Type"], row["Source"], row["Target"], row["State"]);
+        if (!string.IsNullOrEmpty(parameters.ScriptFile))
+        {
+          File.WriteAllText(parameters.ScriptFile, CompareJoin.GetSynchronizationScript(comparison));
+          output.WriteLine("script: " + parameters.ScriptFile);
+        }
+        if (!string.IsNullOrEmpty(parameters.ReportFile))
+        {
+          WriteReport(comparison, parameters.ReportFile, parameters.ReportFormat ?? Path.GetExtension(parameters.ReportFile).TrimStart('.'));
+          output.WriteLine("report: " + parameters.ReportFile);
+        }
+        if (parameters.Synchronize)
+        {
+          CompareJoin.ExecuteSynchronization(comparison);
+          output.WriteLine("synchronized: " + targetConnection.Database);
+        }
+      }
+      finally
+      {
+        (sourceConnection as IDisposable)?.Dispose();
+        (targetConnection as IDisposable)?.Dispose();
+      }
+    }
+
+    /// <summary>The side's provider; a snapshot's objects are bound to the other side's connection.</summary>
+    static IMetadataProvider Side(CompareSource side, IDataConnectionSupport connection, IDataConnectionSupport other)
+    {
+      return side.Type == StorageTypes.Snapshot ? new SnapshotMetadataProvider(side.FileName, other) : (IMetadataProvider)new DatabaseMetadataProvider(new ComparisonConnection(connection));
     }
 
     static void RunData(CompareCommandLineParameters parameters, IDataConnectionSupport source, IDataConnectionSupport target, TextWriter output)

@@ -132,11 +132,19 @@ namespace Devart.Shell.Compare
     {
       if (!IsSchemaComparisonRegistered)
         throw new NotSupportedException("The schema comparison is not in the build yet.");
+      return CompareSchemas(new DatabaseMetadataProvider(new ComparisonConnection(source)), new DatabaseMetadataProvider(new ComparisonConnection(target)), optionValues);
+    }
+
+    /// <summary>Compares the schemas of two sides (a database or a snapshot file each).</summary>
+    public static SchemaComparison CompareSchemas(IMetadataProvider source, IMetadataProvider target, IDictionary<string, string> optionValues)
+    {
+      if (!IsSchemaComparisonRegistered)
+        throw new NotSupportedException("The schema comparison is not in the build yet.");
       IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
       var format = new PgSqlSchemaComparisonFormat();
       var comparison = container.Resolve<SchemaComparison>();
-      comparison.SourceProvider = new DatabaseMetadataProvider(new ComparisonConnection(source));
-      comparison.TargetProvider = new DatabaseMetadataProvider(new ComparisonConnection(target));
+      comparison.SourceProvider = source;
+      comparison.TargetProvider = target;
       comparison.Options = Options(format.ComparisonOptionGroup, optionValues);
       comparison.SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup);
       var errors = new List<string>();

@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using Devart.Data.PostgreSql;
+using Devart.SytaTor;
+using Devart.SytaTor.Compare;
+using Devart.SytaTor.Provider;
+using Xunit;
+
+namespace Devart.Shell.Tests
+{
+    /// <summary>
+    /// J15 with J19: a database's schema saved to a snapshot file, the database changed, and the snapshot compared
+    /// with the database through the start's command line (a database the test makes and drops after).
+    /// </summary>
+    public class SnapshotCompareTests : IDisposable
+    {
+        static string Env(string name, string value) => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(name)) ? value : Environment.GetEnvironmentVariable(name);
+
+        readonly string database = "snap_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string file;
+
+        static string ConnectionString(string database)
+        {
+            return new PgSqlConnectionStringBuilder { Host = Env("PGHOST", "127.0.0.1"), Port = int.Parse(Env("PGPORT", "55432")), UserId = Env("PGUSER", "postgres"), Password = Env("PGPASSWORD", "postgres"), Database = database }.ConnectionString;
+        }
+
+        static void Execute(string database, string sql)
+        {
+            using (var connection = new PgSqlConnection(ConnectionString(database)))
+            {
+                connection.Open();
+                using (var command = new PgSqlCommand(sql, connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
+        public SnapshotCompareTests()
+        {
+            file = Path.Combine(Path.GetTempPath(), database + ".snapshot");
+            Execute(Env("PGDATABASE", "postgres"), "CREATE DATABASE " + database);
+            Execute(database, "CREATE TABLE items (id int PRIMARY KEY, name text)");
+        }
+
+        public void Dispose()
+        {
+            File.Delete(file);
+            Execute(Env("PGDATABASE", "postgres"), "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
+        }
+
+        [Fact]
+        public void SnapshotComparedWithTheChangedDatabaseListsTheChange()
+        {
+            ShellApplication application = Started.Value.Value.Application;
+            IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+            IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(ConnectionString(database)).Build();
+            var connection = container.Resolve<IDataConnectionSupport>(model);
+            connection.Open();
+            try
+            {
+                SnapshotMetadataProvider.Save(new DatabaseMetadataProvider(connection), file, new[] { "Schema", "Table" }, null);
+            }
+            finally
+            {
+                ((IDisposable)connection).Dispose();
+            }
+            Execute(database, "ALTER TABLE items ADD COLUMN price numeric(8,2)");
+
+            var output = new StringWriter();
+            Assert.True(application.TryRunCommandLine(new[] { "/schemacompare", "/sourcesnapshot:" + file, "/target:" + ConnectionString(database) }, output, out int exitCode));
+
+            Assert.True(exitCode == 0, output.ToString());
+            Assert.Contains("public.items\tpublic.items\tDifferent", output.ToString());
+        }
+    }
+}

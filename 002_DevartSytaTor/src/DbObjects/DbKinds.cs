@@ -25,11 +25,21 @@ namespace Devart.SytaTor.DbObjects
         int? Precision { get; }
 
         int? Scale { get; }
+
+        /// <summary>
+        /// The model the type was made from, if any.
+        /// </summary>
+        IDataTypeModel Model { get; }
     }
 
     public interface IDbColumn : IDbObject
     {
         IDbColumnType DataType { get; }
+
+        /// <summary>
+        /// The model the column was made from, if any.
+        /// </summary>
+        IDbObjectModel Model { get; }
 
         bool Nullable { get; }
 

@@ -104,12 +104,12 @@ namespace Devart.Shell.Compare
       comparison.Error += (s, e) => errors.Add(e.Message);
       try
       {
-        var mapper = new DataComparisonObjectMapper(container)
-        {
-          Options = options,
-          SourceObjects = Tables(comparison.SourceProvider, tables, options),
-          TargetObjects = Tables(comparison.TargetProvider, tables, options)
-        };
+        var mapper = container.Resolve<DataComparisonObjectMapper>();
+        mapper.Options = options;
+        mapper.SourceObjects = Tables(comparison.SourceProvider, tables, options);
+        mapper.TargetObjects = Tables(comparison.TargetProvider, tables, options);
+        if (mapper is PgSqlComparisonObjectMapper pgSqlMapper)
+          pgSqlMapper.SchemaMapping = SchemaMapping(container, mapper.SourceObjects, mapper.TargetObjects);
         mapper.DoMapping(default);
         foreach (DataComparisonObject pair in mapper.ComparisonObjects)
           comparison.ComparisonObjects.Add(pair);
@@ -163,6 +163,18 @@ namespace Devart.Shell.Compare
     {
       return ((ISchemaObjectsProvider)side).GetObjects(new[] { "Table" }, options, default)["Table"]
         .Where(t => names == null || names.Count == 0 || names.Contains(t.Name) || names.Contains(((IDbTable)t).SchemaName + "." + t.Name)).ToList();
+    }
+
+    /// <summary>The schemas of the tables of both sides, those of the same name paired.</summary>
+    static ISchemaMapping SchemaMapping(IIocContainer container, IList<IDbObject> sourceTables, IList<IDbObject> targetTables)
+    {
+      var mapping = new SchemaMapping<DataComparisonObject>(container);
+      foreach (string schema in sourceTables.Select(t => ((IDbTable)t).SchemaName).Distinct())
+        mapping.MappingData.SourceSchemas[schema] = schema;
+      foreach (string schema in targetTables.Select(t => ((IDbTable)t).SchemaName).Distinct())
+        mapping.MappingData.TargetSchemas[schema] = schema;
+      mapping.MapSchemas(true);
+      return mapping;
     }
 
     /// <summary>The registered option group of the name, with the option values given (by option name).</summary>

@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using Devart.Shell;
+using Devart.SytaTor.Data;
 
 namespace Devart.SytaTor.Compare
 {
@@ -141,22 +142,34 @@ namespace Devart.SytaTor.Compare
 				connection.Open();
 			string sql = Helper.GenerateSelect(comparisonObject, connection, isSource, Options, out bool[] added);
 			var result = new List<object[]>();
-			using (IDbCommandExtension command = connection.CreateCommand(sql))
-			using (IDataReader reader = command.ExecuteReader())
+			// The provider's commands run on a connection locked for them.
+			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext(connection.Database));
+			try
 			{
-				while (reader.Read())
+				using (IDbCommandExtension command = connection.CreateCommand(sql))
 				{
-					CancellationToken.ThrowIfCancellationRequested();
-					var values = new object[comparisonObject.CompareColumns.Count];
-					for (int field = 0, column = 0; field < reader.FieldCount && column < values.Length; field++)
+					command.Connection = locked;
+					using (IDataReader reader = command.ExecuteReader())
 					{
-						if (field < added.Length && added[field])
-							continue;
-						object value = reader.GetValue(field);
-						values[column++] = value is DBNull ? null : value;
+						while (reader.Read())
+						{
+							CancellationToken.ThrowIfCancellationRequested();
+							var values = new object[comparisonObject.CompareColumns.Count];
+							for (int field = 0, column = 0; field < reader.FieldCount && column < values.Length; field++)
+							{
+								if (field < added.Length && added[field])
+									continue;
+								object value = reader.GetValue(field);
+								values[column++] = value is DBNull ? null : value;
+							}
+							result.Add(values);
+						}
 					}
-					result.Add(values);
 				}
+			}
+			finally
+			{
+				connection.UnlockConnection(locked);
 			}
 			return result;
 		}

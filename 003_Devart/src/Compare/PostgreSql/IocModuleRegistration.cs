@@ -22,6 +22,8 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlDmlGenerator, IDmlGenerator>();
 			builder.Register<PgSqlDataSynchronization, DataSynchronization>();
 			builder.Register<PgSqlDataComparisonObject, DataComparisonObject>();
+			builder.Register<PgSqlComparisonObjectMapper, DataComparisonObjectMapper>();
+			builder.Register<PgSqlDataComparisonHelper, DataComparisonHelper>();
 			builder.RegisterSingletone<DataSerializer, IDataSerializer>();
 			builder.Register<PgSqlCacheBuilder, CacheBuilder>();
 			builder.Register<PgSqlDatabaseSynchronizationHelper, DatabaseSynchronizationHelper>();

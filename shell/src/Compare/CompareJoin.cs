@@ -95,30 +95,23 @@ namespace Devart.Shell.Compare
       IOptionGroup options = Options(format.ComparisonOptionGroup, optionValues);
       var comparison = new DataComparison(container)
       {
-        SourceProvider = new DatabaseMetadataProvider(new ComparisonConnection(source)),
-        TargetProvider = new DatabaseMetadataProvider(new ComparisonConnection(target)),
+        SourceProvider = new DatabaseMetadataProvider(source),
+        TargetProvider = new DatabaseMetadataProvider(target),
         Options = options,
         SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup)
       };
       var errors = new List<string>();
       comparison.Error += (s, e) => errors.Add(e.Message);
-      try
-      {
-        var mapper = container.Resolve<DataComparisonObjectMapper>();
-        mapper.Options = options;
-        mapper.SourceObjects = Tables(comparison.SourceProvider, tables, options);
-        mapper.TargetObjects = Tables(comparison.TargetProvider, tables, options);
-        if (mapper is PgSqlComparisonObjectMapper pgSqlMapper)
-          pgSqlMapper.SchemaMapping = SchemaMapping(container, mapper.SourceObjects, mapper.TargetObjects);
-        mapper.DoMapping(default);
-        foreach (DataComparisonObject pair in mapper.ComparisonObjects)
-          comparison.ComparisonObjects.Add(pair);
-        comparison.Compare();
-      }
-      finally
-      {
-        Release(comparison);
-      }
+      var mapper = container.Resolve<DataComparisonObjectMapper>();
+      mapper.Options = options;
+      mapper.SourceObjects = Tables(comparison.SourceProvider, tables, options);
+      mapper.TargetObjects = Tables(comparison.TargetProvider, tables, options);
+      if (mapper is PgSqlComparisonObjectMapper pgSqlMapper)
+        pgSqlMapper.SchemaMapping = SchemaMapping(container, mapper.SourceObjects, mapper.TargetObjects);
+      mapper.DoMapping(default);
+      foreach (DataComparisonObject pair in mapper.ComparisonObjects)
+        comparison.ComparisonObjects.Add(pair);
+      comparison.Compare();
       if (errors.Count > 0)
         throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
       return comparison;
@@ -135,8 +128,8 @@ namespace Devart.Shell.Compare
       IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
       var format = new PgSqlSchemaComparisonFormat();
       var comparison = container.Resolve<SchemaComparison>();
-      comparison.SourceProvider = new DatabaseMetadataProvider(new ComparisonConnection(source));
-      comparison.TargetProvider = new DatabaseMetadataProvider(new ComparisonConnection(target));
+      comparison.SourceProvider = new DatabaseMetadataProvider(source);
+      comparison.TargetProvider = new DatabaseMetadataProvider(target);
       comparison.Options = Options(format.ComparisonOptionGroup, optionValues);
       comparison.SyncOptions = ServiceManager.Options.GetOptionGroup(format.SynchronizationOptionGroup);
       var errors = new List<string>();
@@ -145,14 +138,7 @@ namespace Devart.Shell.Compare
         if (!e.IsWarning)
           errors.Add(e.Message);
       };
-      try
-      {
-        comparison.Compare();
-      }
-      finally
-      {
-        Release(comparison);
-      }
+      comparison.Compare();
       if (errors.Count > 0)
         throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
       return comparison;
@@ -195,27 +181,13 @@ namespace Devart.Shell.Compare
     {
       var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
       synchronization.Comparison = comparison;
-      try
-      {
-        return synchronization.GetScript();
-      }
-      finally
-      {
-        Release(comparison);
-      }
+      return synchronization.GetScript();
     }
 
     /// <summary>The synchronization script that makes the target's schema equal to the source's.</summary>
     public static string GetSynchronizationScript(SchemaComparison comparison)
     {
-      try
-      {
-        return ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison).GetScript();
-      }
-      finally
-      {
-        Release(comparison);
-      }
+      return ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison).GetScript();
     }
 
     /// <summary>Runs the data synchronization on the target.</summary>
@@ -223,41 +195,19 @@ namespace Devart.Shell.Compare
     {
       var synchronization = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<DataSynchronization>();
       synchronization.Comparison = comparison;
-      try
-      {
-        synchronization.Execute();
-      }
-      finally
-      {
-        Release(comparison);
-      }
+      synchronization.Execute();
     }
 
     /// <summary>Runs the schema synchronization on the target.</summary>
     public static void ExecuteSynchronization(SchemaComparison comparison)
     {
-      try
-      {
-        ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison).Execute();
-      }
-      finally
-      {
-        Release(comparison);
-      }
-    }
-
-    /// <summary>Gives the connections the comparison locked for its commands back to their providers.</summary>
-    static void Release(DatabaseComparison comparison)
-    {
-      foreach (IMetadataProvider side in new[] { comparison.SourceProvider, comparison.TargetProvider })
-        ((side as DatabaseMetadataProvider)?.ConnectionSupport as ComparisonConnection)?.Release();
+      ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaSynchronization>(comparison).Execute();
     }
 
     /// <summary>The provider's connection of the comparison's target.</summary>
     public static IDataConnectionSupport TargetConnection(DatabaseComparison comparison)
     {
-      IDataConnectionSupport target = ((DatabaseMetadataProvider)comparison.TargetProvider).ConnectionSupport;
-      return (target as ComparisonConnection)?.Inner ?? target;
+      return ((DatabaseMetadataProvider)comparison.TargetProvider).ConnectionSupport;
     }
 
     /// <summary>The rows that differ, one line each: table, state, then the values of the source or else the target.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Devart.Shell;
+using Devart.SytaTor.Data;
 using Devart.SytaTor.Compare.Cache;
 using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
 using Devart.SytaTor.DbObjects;
@@ -177,37 +178,46 @@ namespace Devart.SytaTor.Compare
 				connection.Open();
 			Prepare();
 			IList<IDbTable> tables = TargetTablesKeyColumnsMap.Keys.ToList();
-			Run(connection, "BEGIN");
+			// The provider's commands run on a connection locked for them: one for the whole transaction.
+			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext(connection.Database));
 			try
 			{
-				if (NeedDisableOrDropObject)
+				Run(connection, locked, "BEGIN");
+				try
 				{
-					DisableObjects(tables);
-					RunStrategyLines(connection);
+					if (NeedDisableOrDropObject)
+					{
+						DisableObjects(tables);
+						RunStrategyLines(connection, locked);
+					}
+					foreach (string statement in GetStatements())
+						Run(connection, locked, statement);
+					if (NeedDisableOrDropObject)
+					{
+						EnableObjects(tables);
+						RunStrategyLines(connection, locked);
+					}
+					Run(connection, locked, "COMMIT");
 				}
-				foreach (string statement in GetStatements())
-					Run(connection, statement);
-				if (NeedDisableOrDropObject)
+				catch
 				{
-					EnableObjects(tables);
-					RunStrategyLines(connection);
+					Run(connection, locked, "ROLLBACK");
+					throw;
 				}
-				Run(connection, "COMMIT");
 			}
-			catch
+			finally
 			{
-				Run(connection, "ROLLBACK");
-				throw;
+				connection.UnlockConnection(locked);
 			}
 		}
 
 		/// <summary>Runs the statements the strategy wrote, leaving out its comments.</summary>
-		private void RunStrategyLines(IDataConnectionSupport connection)
+		private void RunStrategyLines(IDataConnectionSupport connection, IDbConnectionExtension locked)
 		{
 			if (!(SynchronizationStrategy is DataSynchronizationStrategy strategy))
 				return;
 			foreach (string line in strategy.Lines.Where(l => !l.StartsWith("--", StringComparison.Ordinal)))
-				Run(connection, line);
+				Run(connection, locked, line);
 			strategy.Lines.Clear();
 		}
 
@@ -216,10 +226,13 @@ namespace Devart.SytaTor.Compare
 			return Comparison.ComparisonObjects.Where(o => o.Included && Comparison.GetDifferentRows(o).Count > 0);
 		}
 
-		private static void Run(IDataConnectionSupport connection, string sql)
+		private static void Run(IDataConnectionSupport connection, IDbConnectionExtension locked, string sql)
 		{
 			using (IDbCommandExtension command = connection.CreateCommand(sql))
+			{
+				command.Connection = locked;
 				command.ExecuteNonQuery();
+			}
 		}
 
 		private bool GetOption(string name)

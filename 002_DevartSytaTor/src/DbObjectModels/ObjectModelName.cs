@@ -15,6 +15,10 @@ namespace Devart.SytaTor.DbObjectModels
         public const string Table = "Table";
         public const string View = "View";
         public const string Column = "Column";
+        public const string Index = "Index";
+        public const string Trigger = "Trigger";
+        public const string Rule = "Rule";
+        public const string Function = "Function";
         public const string Name = "Name";
     }
 

@@ -186,7 +186,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 
 			// A null here, or no ColumnType reference, leaves the column without a data type, and
 			// the serial and dimension fields are never read.
-			var infoTypeRef = dataType?.GetReference(DbReferenceType.ColumnType);
+			var infoTypeRef = dataType?.GetReference(DbReferenceType.TableColumnType);
 			if (infoTypeRef == null)
 			{
 				return result;
@@ -280,7 +280,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 				// A foreign key's own columns are tagged as source columns so they are not mixed
 				// up with its referenced columns. All other constraints tag them as constraint
 				// columns.
-				DbReferenceType refType = result.Type == DbObjectType.ForeignKey ? DbReferenceType.SourceColumn : DbReferenceType.ConstraintColumn;
+				DbReferenceType refType = result.Type == DbObjectType.ForeignKey ? DbReferenceType.ForeignColumn : DbReferenceType.ConstraintColumn;
 				// The array text arrives as "{1,3}". Trimming the braces and splitting on commas
 				// gives "1" and "3". An entry that is empty or not a number makes Int16.Parse
 				// throw, so a row with "{}" fails here.
@@ -716,7 +716,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			if (regexMatch.Success)
 			{
 				schema = regexMatch.Groups["schema"].Value;
-				if (schema.IsNullOrEmpty())
+				if (String.IsNullOrEmpty(schema))
 				{
 					schema = "public";
 				}

@@ -293,6 +293,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             this.Name = reader.GetString(reader.GetOrdinal("conname"));
             this.ReferencedTableName = reader.GetString(reader.GetOrdinal("reference_table_name"));
             this.ReferencedTableSchema = reader.GetString(reader.GetOrdinal("reference_schema_name"));
+            int referencedConstraintIndex = reader.GetOrdinal("reference_constraint_name");
+            this.ReferencedConstraint = reader.IsDBNull(referencedConstraintIndex) ? null : reader.GetString(referencedConstraintIndex);
             this.MatchType = GetMatchType(reader.GetString(reader.GetOrdinal("confmatchtype")));
             this.Deferrable = reader.GetBoolean(reader.GetOrdinal("condeferrable"));
             this.Deferred = reader.GetBoolean(reader.GetOrdinal("condeferred"));

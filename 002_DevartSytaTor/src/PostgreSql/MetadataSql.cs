@@ -155,7 +155,8 @@ namespace Devart.SytaTor.PostgreSql
         /// "Domain"): oid, conname, conrelid, contype, definition text, comment, deferrable and
         /// deferred flags, own column numbers (conkey), the referenced table and schema, match
         /// type, referenced column numbers (confkey) and names (colfNames, one per line in
-        /// confkey order), the owner's relkind. Ordered by owner and name.
+        /// confkey order), the referenced primary or unique key of a foreign key
+        /// (reference_constraint_name, null when it references a bare unique index), the owner's relkind. Ordered by owner and name.
         /// </summary>
         public static string GetConstraintsQuery(IServerInformation serverInformation, string objectType, object[] criteria)
         {
@@ -166,6 +167,7 @@ namespace Devart.SytaTor.PostgreSql
                 + "  rt.relname AS reference_table_name,\r\n  rn.nspname AS reference_schema_name,\r\n  k.confmatchtype::text AS confmatchtype,\r\n  k.confkey,\r\n"
                 + "  (SELECT string_agg(ra.attname, E'\\n' ORDER BY f.ord) FROM unnest(k.confkey) WITH ORDINALITY AS f(attnum, ord)\r\n"
                 + "     JOIN pg_attribute ra ON ra.attrelid = k.confrelid AND ra.attnum = f.attnum) AS \"colfNames\",\r\n"
+                + "  (SELECT rk.conname FROM pg_constraint rk WHERE rk.conrelid = k.confrelid AND rk.conindid = k.conindid AND rk.contype IN ('p', 'u')) AS reference_constraint_name,\r\n"
                 + "  c.relkind\r\n"
                 + "FROM pg_constraint k\r\n  LEFT JOIN pg_class c ON c.oid = k.conrelid\r\n"
                 + "  LEFT JOIN pg_class rt ON rt.oid = k.confrelid\r\n  LEFT JOIN pg_namespace rn ON rn.oid = rt.relnamespace\r\n"

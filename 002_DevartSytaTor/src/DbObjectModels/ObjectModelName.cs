@@ -113,6 +113,14 @@ namespace Devart.SytaTor.DbObjectModels
             return sb.ToString();
         }
 
+        /// <summary>
+        /// Called after the parts change. The name, full name and UID are made from the parts on
+        /// every read, so there is nothing held to drop.
+        /// </summary>
+        public void Reset()
+        {
+        }
+
         public override string ToString()
         {
             return FullName;

@@ -15,6 +15,10 @@ namespace Devart.SytaTor.DbObjectModels
         public const string Table = "Table";
         public const string View = "View";
         public const string Column = "Column";
+        public const string Index = "Index";
+        public const string Trigger = "Trigger";
+        public const string Rule = "Rule";
+        public const string Function = "Function";
         public const string Name = "Name";
     }
 
@@ -107,6 +111,14 @@ namespace Devart.SytaTor.DbObjectModels
                 sb.Append(parts.GetKey(i)).Append('[').Append(parts[i]).Append(']');
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// Called after the parts change. The name, full name and UID are made from the parts on
+        /// every read, so there is nothing held to drop.
+        /// </summary>
+        public void Reset()
+        {
         }
 
         public override string ToString()

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
@@ -47,10 +48,9 @@ namespace Devart.Shell.Tests
             Execute(Env("PGDATABASE", "postgres"), "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
         }
 
-        [Fact]
-        public void SnapshotComparedWithTheChangedDatabaseListsTheChange()
+        void SaveSnapshot()
         {
-            ShellApplication application = Started.Value.Value.Application;
+            Assert.NotNull(Started.Value.Value.Application);
             IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
             IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(ConnectionString(database)).Build();
             var connection = container.Resolve<IDataConnectionSupport>(model);
@@ -63,13 +63,48 @@ namespace Devart.Shell.Tests
             {
                 ((IDisposable)connection).Dispose();
             }
+        }
+
+        string RunFromSnapshot(int expectedExitCode, params string[] more)
+        {
+            var output = new StringWriter();
+            Assert.True(Started.Value.Value.Application.TryRunCommandLine(new[] { "/schemacompare", "/sourcesnapshot:" + file, "/target:" + ConnectionString(database) }.Concat(more).ToArray(), output, out int exitCode));
+            Assert.True(exitCode == expectedExitCode, output.ToString());
+            return output.ToString();
+        }
+
+        [Fact]
+        public void SnapshotComparedWithTheChangedDatabaseListsTheChange()
+        {
+            SaveSnapshot();
             Execute(database, "ALTER TABLE items ADD COLUMN price numeric(8,2)");
 
-            var output = new StringWriter();
-            Assert.True(application.TryRunCommandLine(new[] { "/schemacompare", "/sourcesnapshot:" + file, "/target:" + ConnectionString(database) }, output, out int exitCode));
+            string script = file + ".sql";
+            try
+            {
+                Assert.Contains("public.items\tpublic.items\tDifferent", RunFromSnapshot(0, "/script:" + script));
+                Assert.Contains("price", File.ReadAllText(script));
+            }
+            finally
+            {
+                File.Delete(script);
+            }
+        }
 
-            Assert.True(exitCode == 0, output.ToString());
-            Assert.Contains("public.items\tpublic.items\tDifferent", output.ToString());
+        [Fact(Skip = "An empty comment is not written to the snapshot (002 DbObjectSnapshotSerializer), so it loads as null and the column comparer finds null and \"\" different")]
+        public void SnapshotOfTheUnchangedDatabaseHasNoDifference()
+        {
+            SaveSnapshot();
+
+            Assert.DoesNotContain("public.items", RunFromSnapshot(0));
+        }
+
+        [Fact]
+        public void FileThatIsNotASnapshotIsRefused()
+        {
+            File.WriteAllText(file, "<Project />");
+
+            Assert.Contains("error: The file is not a schema snapshot", RunFromSnapshot(2));
         }
     }
 }

@@ -129,7 +129,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			}
 		}
 		
-		public string Comment
+		public override string Comment
 		{
 			get
 			{

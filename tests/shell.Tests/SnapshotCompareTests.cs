@@ -91,7 +91,7 @@ namespace Devart.Shell.Tests
             }
         }
 
-        [Fact(Skip = "An empty comment is not written to the snapshot (002 DbObjectSnapshotSerializer), so it loads as null and the column comparer finds null and \"\" different")]
+        [Fact]
         public void SnapshotOfTheUnchangedDatabaseHasNoDifference()
         {
             SaveSnapshot();

@@ -25,7 +25,7 @@ namespace Devart.SytaTor.Snapshot
             SnapshotUtils.WriteString(writer, "Name", dbObject.Name);
             SnapshotUtils.WriteString(writer, "Owner", dbObject.Owner);
             SnapshotUtils.WriteString(writer, "Schema", dbObject.SchemaName);
-            if (!string.IsNullOrEmpty(dbObject.Comment))
+            if (dbObject.Comment != null)
                 SnapshotUtils.WriteString(writer, "Description", dbObject.Comment);
             writer.WriteElementString("IsSystem", dbObject.IsSystem.ToString());
         }

@@ -239,8 +239,9 @@ namespace Devart.Shell
     {
       string text = args == null || args.Length == 0 ? format : string.Format(format, args);
       Console.Error.WriteLine("error: " + text);
+      // A worker's error is shown on the window's thread, without waiting for it (that thread may be waiting for the worker).
       if (MainForm != null && MainForm.Visible)
-        MessageBox.Show(MainForm, text, ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        InvokeIfRequired(() => MessageBox.Show(MainForm, text, ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error), true);
     }
 
     public void InvokeIfRequired(Action action, bool async)

@@ -53,6 +53,7 @@ namespace Devart.Shell.Sql
           ServiceManager.Commands.RegisterHandlers(command.Group, command.Name, (ICommand c, ref CommandStatus s, object a) => handler(), join.QueryStatus);
       }
       join.AttachSqlMonitor();
+      SavedConnections.Attach(form);
       return join;
     }
 
@@ -166,6 +167,7 @@ namespace Devart.Shell.Sql
           (dataConnection.ConnectionSupport as IDisposable)?.Dispose();
           return null;
         }
+        DataConnections.Add(dataConnection);
         Connection = dialog.Connected;
         return Connection;
       }
@@ -250,11 +252,15 @@ namespace Devart.Shell.Sql
       }
     }
 
-    /// <summary>Formats the active document's text under the current profile of the format options.</summary>
+    /// <summary>
+    /// Formats the active document's text under the current profile of the format options, with the parser of
+    /// the document's server.
+    /// </summary>
     void Format()
     {
       SqlDocument document = ActiveDocument;
       var generator = (SqlGenerator)ServiceManager.GetService<ILanguageService>().CreateObject("SqlGenerator");
+      generator.ServerInformation = document.ConnectionSupport?.ServerInformation;
       document.Text = generator.Format(document.Text).Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
     }
   }

@@ -100,14 +100,14 @@ namespace Devart.SytaTor.CommonServices.Connections
 				var container = ServiceManager.GetContainer(support.Provider);
 				var model = (IDataConnectionSerializationModel)container.Resolve(typeof(IDataConnectionSerializationModel), null, support.DataConnectionModel);
 				var serializer = new DataContractSerializer(model.GetType());
-				var document = new XDocument();
-				using (XmlWriter writer = document.CreateWriter())
-					serializer.WriteObject(writer, model);
+				var stream = new MemoryStream();
+				serializer.WriteObject(stream, model);
+				stream.Position = 0;
 				root.Add(new XElement("Connection",
 					new XAttribute("Name", connection.Name ?? string.Empty),
 					new XAttribute("ShowAllObjects", connection.ShowAllObjects),
 					new XAttribute("Type", model.GetType().AssemblyQualifiedName),
-					document.Root));
+					XElement.Load(stream)));
 			}
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(fileName)));
 			new XDocument(root).Save(fileName);

@@ -37,7 +37,7 @@ namespace Devart.SytaTor
 		private readonly DataGridView _grid;
 		private bool _loading;
 
-		/// <summary>Name, type, value and (column 3) the parameter itself.</summary>
+		/// <summary>Name, type, value and (column 3) the provider's parameter made for the one shown.</summary>
 		protected readonly DataTable tableParameters = new DataTable("Parameters");
 
 		protected CommandParametersControl(IIocContainer container)
@@ -106,7 +106,13 @@ namespace Devart.SytaTor
 			{
 				tableParameters.Rows.Clear();
 				foreach (IDataParameter parameter in parameters)
-					tableParameters.Rows.Add(parameter.ParameterName, GetDbType(parameter), parameter.Value, parameter);
+				{
+					IDataParameter typed = CreateParameter();
+					typed.ParameterName = parameter.ParameterName;
+					typed.Direction = parameter.Direction;
+					typed.Value = parameter.Value;
+					tableParameters.Rows.Add(parameter.ParameterName, GetDbType(typed), parameter.Value, typed);
+				}
 				tableParameters.AcceptChanges();
 			}
 			finally
@@ -136,20 +142,23 @@ namespace Devart.SytaTor
 		}
 
 		/// <summary>
-		/// Writes the rows into the parameters: the type, and the value converted to what the type's
-		/// editor holds (an empty value is NULL when the type allows it).
+		/// Writes the rows into the provider's parameters: the type, and the value converted to what the
+		/// type's editor holds (an empty value is NULL when the type allows it); the value goes on to the
+		/// parameter shown.
 		/// </summary>
 		public void ApplyChanges(bool endEdit)
 		{
 			if (endEdit)
 				_grid.EndEdit();
-			foreach (DataRow row in tableParameters.Rows)
+			for (int i = 0; i < tableParameters.Rows.Count; i++)
 			{
+				DataRow row = tableParameters.Rows[i];
 				var parameter = (IDataParameter)row[ParameterColumn];
 				var dbType = row[TypeColumn] as Enum;
 				if (dbType != null)
 					SetDbType(parameter, dbType);
 				parameter.Value = ConvertValue(dbType, row[ValueColumn]);
+				((IDataParameter)Parameters[i]).Value = parameter.Value;
 			}
 		}
 

@@ -1,80 +1,59 @@
 using System;
 using System.Data;
-using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using Devart.Shell;
 
 namespace Devart.SytaTor
 {
 	/// <summary>
-	/// Asks the values of a statement's parameters before it runs: a grid of name and value, OK runs,
-	/// Cancel stops the script.
+	/// Asks the values of a statement's parameters before it runs: hosts the provider's parameters
+	/// control (the <see cref="IParametersControl"/> registered); OK runs once the control finds every
+	/// value valid, Cancel stops the script.
 	/// </summary>
 	public class ParametersEditorForm : Form
 	{
-		private readonly IDataParameterCollection _parameters;
-		private readonly DataGridView _grid;
-		private bool _modified;
-
-		private ParametersEditorForm(IDataParameterCollection parameters)
+		private ParametersEditorForm(IParametersControl editor, IDataParameterCollection parameters)
 		{
-			_parameters = parameters;
+			Editor = editor;
 			Text = "Edit Parameters";
 			StartPosition = FormStartPosition.CenterParent;
 			MinimizeBox = MaximizeBox = false;
 			ShowInTaskbar = false;
-			ClientSize = new Size(420, 260);
+			ClientSize = new System.Drawing.Size(480, 260);
 
-			_grid = new DataGridView
-			{
-				Dock = DockStyle.Fill,
-				AllowUserToAddRows = false,
-				AllowUserToDeleteRows = false,
-				RowHeadersVisible = false,
-				AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-			};
-			_grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Name", HeaderText = "Name", ReadOnly = true });
-			_grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Value", HeaderText = "Value" });
-			foreach (IDataParameter parameter in parameters)
-			{
-				object value = parameter.Value;
-				_grid.Rows.Add(parameter.ParameterName, value == null || value == DBNull.Value ? null : Convert.ToString(value));
-			}
-			_grid.CellValueChanged += (s, e) => _modified = true;
+			var control = (Control)editor;
+			control.Dock = DockStyle.Fill;
+			editor.LoadParameters(parameters);
 
 			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
 			var btCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			var btOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
+			var btOk = new Button { Text = "OK" };
+			btOk.Click += (s, e) =>
+			{
+				if (Editor.CheckParametersValid())
+					DialogResult = DialogResult.OK;
+			};
 			buttons.Controls.Add(btCancel);
 			buttons.Controls.Add(btOk);
 			AcceptButton = btOk;
 			CancelButton = btCancel;
-			Controls.Add(_grid);
+			Controls.Add(control);
 			Controls.Add(buttons);
 		}
 
-		/// <summary>
-		/// Writes the values back: an empty cell is NULL.
-		/// </summary>
-		private void ApplyValues()
-		{
-			_grid.EndEdit();
-			for (int i = 0; i < _grid.Rows.Count && i < _parameters.Count; i++)
-			{
-				var parameter = (IDataParameter)_parameters[i];
-				object value = _grid.Rows[i].Cells[1].Value;
-				parameter.Value = value == null || value is string s && s.Length == 0 ? DBNull.Value : value;
-			}
-		}
+		/// <summary>The provider's parameters control the form shows.</summary>
+		public IParametersControl Editor { get; }
 
 		/// <summary>Shows the parameters; returns the user's answer and whether a value was changed.</summary>
 		public static (DialogResult FormResult, bool IsModified) Show(IDataParameterCollection parameters)
 		{
-			using (var form = new ParametersEditorForm(parameters))
+			object[] before = parameters.Cast<IDataParameter>().Select(p => p.Value).ToArray();
+			using (var form = new ParametersEditorForm(ServiceManager.Container.Resolve<IParametersControl>(), parameters))
 			{
 				DialogResult result = form.ShowDialog();
-				if (result == DialogResult.OK)
-					form.ApplyValues();
-				return (result, result == DialogResult.OK && form._modified);
+				bool modified = parameters.Cast<IDataParameter>().Select(p => p.Value).Where((value, i) => !Equals(value, before[i])).Any();
+				return (result, result == DialogResult.OK && modified);
 			}
 		}
 	}

@@ -33,12 +33,13 @@ namespace Devart.Data.PostgreSql
 
   /// <summary>
   /// The parameters of a PgSqlCommand. Names are matched without their prefix and without regard
-  /// to case, so ":id", "@id" and "ID" find the same parameter.
+  /// to case, so ":id", "@id" and "ID" find the same parameter. Other DbParameters are kept too
+  /// (the parameters a script's text has, before the values are put into it).
   /// </summary>
   [ListBindable(false)]
   public class PgSqlParameterCollection : DbParameterCollection
   {
-    private readonly List<PgSqlParameter> items = new List<PgSqlParameter>();
+    private readonly List<DbParameter> items = new List<DbParameter>();
     private readonly PgSqlCommand command;
 
     internal PgSqlParameterCollection(PgSqlCommand command)
@@ -63,7 +64,7 @@ namespace Devart.Data.PostgreSql
 
     public new PgSqlParameter this[int index]
     {
-      get { return items[index]; }
+      get { return (PgSqlParameter)items[index]; }
       set { SetParameter(index, value); }
     }
 
@@ -101,9 +102,9 @@ namespace Devart.Data.PostgreSql
 
     public override int Add(object value)
     {
-      PgSqlParameter parameter = Check(value);
+      DbParameter parameter = Check(value);
       items.Add(parameter);
-      parameter.Parent = this;
+      SetParent(parameter, this);
       return items.Count - 1;
     }
 
@@ -113,26 +114,32 @@ namespace Devart.Data.PostgreSql
         Add(value);
     }
 
-    private static PgSqlParameter Check(object value)
+    private static DbParameter Check(object value)
     {
       if (value == null)
         throw new ArgumentNullException("value");
-      PgSqlParameter parameter = value as PgSqlParameter;
+      DbParameter parameter = value as DbParameter;
       if (parameter == null)
-        throw new InvalidCastException("Only PgSqlParameter objects can be added to the collection.");
+        throw new InvalidCastException("Only DbParameter objects can be added to the collection.");
       return parameter;
+    }
+
+    private static void SetParent(DbParameter parameter, PgSqlParameterCollection parent)
+    {
+      if (parameter is PgSqlParameter pgSqlParameter)
+        pgSqlParameter.Parent = parent;
     }
 
     public override void Clear()
     {
-      foreach (PgSqlParameter parameter in items)
-        parameter.Parent = null;
+      foreach (DbParameter parameter in items)
+        SetParent(parameter, null);
       items.Clear();
     }
 
     public override bool Contains(object value)
     {
-      return items.Contains(value as PgSqlParameter);
+      return items.Contains(value as DbParameter);
     }
 
     public override bool Contains(string value)
@@ -170,7 +177,7 @@ namespace Devart.Data.PostgreSql
 
     public override int IndexOf(object value)
     {
-      return items.IndexOf(value as PgSqlParameter);
+      return items.IndexOf(value as DbParameter);
     }
 
     public override int IndexOf(string parameterName)
@@ -184,9 +191,9 @@ namespace Devart.Data.PostgreSql
 
     public override void Insert(int index, object value)
     {
-      PgSqlParameter parameter = Check(value);
+      DbParameter parameter = Check(value);
       items.Insert(index, parameter);
-      parameter.Parent = this;
+      SetParent(parameter, this);
     }
 
     public override bool IsFixedSize
@@ -206,14 +213,14 @@ namespace Devart.Data.PostgreSql
 
     public override void Remove(object value)
     {
-      PgSqlParameter parameter = value as PgSqlParameter;
+      DbParameter parameter = value as DbParameter;
       if (parameter != null && items.Remove(parameter))
-        parameter.Parent = null;
+        SetParent(parameter, null);
     }
 
     public override void RemoveAt(int index)
     {
-      items[index].Parent = null;
+      SetParent(items[index], null);
       items.RemoveAt(index);
     }
 
@@ -226,10 +233,10 @@ namespace Devart.Data.PostgreSql
 
     protected override void SetParameter(int index, DbParameter value)
     {
-      PgSqlParameter parameter = Check(value);
-      items[index].Parent = null;
+      DbParameter parameter = Check(value);
+      SetParent(items[index], null);
       items[index] = parameter;
-      parameter.Parent = this;
+      SetParent(parameter, this);
     }
 
     protected override void SetParameter(string parameterName, DbParameter value)

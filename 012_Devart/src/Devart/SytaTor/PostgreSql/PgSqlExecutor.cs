@@ -112,9 +112,8 @@ namespace Devart.SytaTor.PostgreSql
 												   ? exceptionMessage
 												   : exceptionMessage + ". " + pgSqlException.DetailMessage;
 
-				// The severity comes from the last info message received, not from the exception
-				// itself.
-				IError err = AddError(ToErrorCategory(infoMessageSeverity), message, Moniker, startLine, startPos, ErrorProvider, connectionSupport);
+				// The server's error is an error, whatever the severity of the notices before it.
+				IError err = AddError(ErrorCategory.Error, message, Moniker, startLine, startPos, ErrorProvider, connectionSupport);
 				return err == null ? new ArrayList(0) : new ArrayList { err };
 			}
 

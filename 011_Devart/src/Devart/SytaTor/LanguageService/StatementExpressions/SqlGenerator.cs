@@ -25,6 +25,9 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
 
     protected IIocContainer Container { get; }
 
+    /// <summary>The server of the text (a document's connection): its parser reads it; null takes the language's own.</summary>
+    public IServerInformation ServerInformation { get; set; }
+
     /// <summary>Formats with the current profile of the "FormatProfiles" options (the Format command).</summary>
     public string Format(string text)
     {
@@ -46,7 +49,7 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
 
     protected virtual SqlParser CreateParser(ITokenStream stream)
     {
-      return ServiceManager.GetService<ILanguageService>().Resolve<SqlParser>(null, stream);
+      return ServiceManager.GetService<ILanguageService>().Resolve<SqlParser>(ServerInformation, stream);
     }
 
     /// <summary>Writes the tokens out, replaying the recorded actions before each visible token.</summary>
@@ -58,6 +61,7 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
       private readonly Stack<bool> indents = new Stack<bool>();
       private int indent;
       private bool newLine;
+      private bool newLineAfter;
       private bool emptyLine;
       private bool? space;
       private readonly Stack<string> levels = new Stack<string>();
@@ -83,8 +87,9 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
             Apply(action);
           WriteToken(token, token.Text);
           visible++;
-          if (token.Type == SqlParser.StatementDelimiter || token.Text == ";")
+          if (token.Type == SqlParser.StatementDelimiter || token.Text == ";" || newLineAfter)
             newLine = true;
+          newLineAfter = false;
         }
         return result.ToString().TrimEnd() ;
       }
@@ -123,6 +128,10 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
           case FormatActionKind.Hook:
             ApplyHook(action.Option);
             break;
+          case FormatActionKind.StackItem:
+            // A table's members: each after the separator on a line of its own.
+            newLineAfter = levels.Count > 0 && levels.Peek() == "StartFormatColumnList";
+            break;
         }
       }
 
@@ -130,7 +139,8 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
       /// The clause hooks of a query: each clause starts on a line of its own at the query's
       /// indent, its list (or the condition after WHERE and HAVING) one step in; a subquery in
       /// braces and a join condition start a new level. An end hook closes the level its start
-      /// hook opened (and any left open inside it).
+      /// hook opened (and any left open inside it). A table's members start one step in, a line each, and the
+      /// closing brace stands on a line of its own.
       /// </summary>
       private void ApplyHook(string hook)
       {
@@ -162,6 +172,14 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
           case "StartFormatJoinCondition":
           case "StartFormatEnclosedSubquery":
             BeginLevel(hook);
+            break;
+          case "StartFormatColumnList":
+            BeginLevel(hook);
+            newLine = true;
+            break;
+          case "EndFormatColumnList":
+            EndLevel("StartFormatColumnList");
+            newLine = true;
             break;
           case "EndWhereFormatting":
             EndLevel("StartWhereFormatting");

@@ -56,6 +56,14 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void ParenthesisedFromItemIsReadAsASubqueryOrAsAJoin()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("SELECT * FROM (SELECT 2 AS id) f WHERE id = 2;\nSELECT * FROM (t JOIN u ON t.a = u.a);\nSELECT * FROM (VALUES (1)) v;");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
     public void PlPgSqlBlockParses()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("DECLARE\n  x integer := 1;\nBEGIN\n  x := x + 1;\n  IF x > 1 THEN\n    RETURN x;\n  END IF;\nEND");

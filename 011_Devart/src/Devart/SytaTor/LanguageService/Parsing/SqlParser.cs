@@ -1089,8 +1089,8 @@ namespace Devart.SytaTor.LanguageService
 
     /// <summary>
     /// A predicate between two readings of a parenthesised FROM item: the first rule is tried
-    /// speculatively and, when it fits, parsed; else the alternative is parsed. failed tells
-    /// whether either fitted.
+    /// speculatively and, when it fits, parsed; failed tells whether it did not (the other reading,
+    /// the alternative, has a predicate of its own).
     /// </summary>
     protected void EnclosedTableSourcePredicate(Action first, Action alternative, bool subquery)
     {
@@ -1107,13 +1107,7 @@ namespace Devart.SytaTor.LanguageService
           first();
         return;
       }
-      if (alternative == null)
-      {
-        failed = backtracking > 0;
-        return;
-      }
-      if (backtracking > 0)
-        alternative();
+      failed = backtracking > 0;
     }
 
     #endregion

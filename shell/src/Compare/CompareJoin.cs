@@ -276,6 +276,7 @@ namespace Devart.Shell.Compare
     DGridControl ShowDifferences(string title, DataTable differences, Action synchronize)
     {
       var grid = new DGridControl { Dock = DockStyle.Fill, DataSource = differences };
+      ((Devart.Windows.Forms.XtraGrid.Views.Grid.DGridView)grid.MainView).OptionsLayout.ID = title.Replace(" ", "");
       var button = new Button { Text = "Synchronize", Dock = DockStyle.Top };
       button.Click += (s, e) =>
       {

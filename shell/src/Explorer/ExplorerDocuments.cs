@@ -57,7 +57,9 @@ namespace Devart.Shell.Explorer
 
     public void OpenData(string title, string query, IDataConnectionSupport connectionSupport)
     {
-      form.OpenDocument(title, CreateDataEditor(query, connectionSupport));
+      DataTableEditorControl editor = CreateDataEditor(query, connectionSupport);
+      editor.View.OptionsLayout.ID = "DataEditor." + title;
+      form.OpenDocument(title, editor);
     }
 
     /// <summary>
@@ -98,6 +100,7 @@ namespace Devart.Shell.Explorer
         table.SelectCommand.Connection = connection;
         table.Open();
         editor.DataTable = table;
+        editor.View.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
         PgSqlColumnEditors.Assign(editor.View, field => typeNames.TryGetValue(field, out string name) ? name : null);
         foreach (KeyValuePair<string, string> typeName in typeNames)
           editor.ColumnTypes[typeName.Key] = new PgSqlColumnType { Name = typeName.Value };

@@ -226,6 +226,7 @@ namespace Devart.Shell.Sql
           foreach (DataGridView grid in e.Control.Controls.OfType<DataGridView>().ToList())
           {
             var view = new DGridControl { Dock = grid.Dock, DataSource = grid.DataSource };
+            ((Devart.Windows.Forms.XtraGrid.Views.Grid.DGridView)view.MainView).OptionsLayout.ID = "SqlResult";
             e.Control.Controls.Remove(grid);
             grid.Dispose();
             e.Control.Controls.Add(view);

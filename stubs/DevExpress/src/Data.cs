@@ -166,11 +166,13 @@ namespace DevExpress.Data
 
     /// <summary>
     /// Reads a list, a list source (DataTable, DataSet) or any enumerable, and serves its rows by
-    /// row handle: handle N is the N-th row in the current sort order.
+    /// row handle: handle N is the N-th row in the current sort order. A row being added (the
+    /// binding list's new item, until it is ended or cancelled) has the handle NewItemRow.
     /// </summary>
     public class BaseGridController : IDisposable
     {
         public const int InvalidRow = int.MinValue;
+        public const int NewItemRow = int.MinValue + 1;
 
         private object dataSource;
         private IList list;
@@ -178,6 +180,7 @@ namespace DevExpress.Data
         private int[] order = new int[0];
         private List<KeyValuePair<string, ColumnSortOrder>> sortInfo = new List<KeyValuePair<string, ColumnSortOrder>>();
         private GroupRowInfoCollection groupInfo;
+        private object newItemRow;
 
         public BaseGridController()
         {
@@ -246,7 +249,7 @@ namespace DevExpress.Data
         {
             columns = ReadColumns();
             int count = ListSourceRowCount;
-            var rows = Enumerable.Range(0, count).ToArray();
+            var rows = Enumerable.Range(0, count).Where(i => newItemRow == null || !Equals(list[i], newItemRow)).ToArray();
             if (sortInfo.Count > 0)
                 Array.Sort(rows, CompareRows);
             order = rows;
@@ -341,6 +344,8 @@ namespace DevExpress.Data
 
         public object GetRow(int rowHandle)
         {
+            if (rowHandle == NewItemRow)
+                return newItemRow;
             int index = GetListSourceRowIndex(rowHandle);
             return index >= 0 ? list[index] : null;
         }
@@ -361,6 +366,71 @@ namespace DevExpress.Data
             if (pd == null || pd.IsReadOnly)
                 return;
             pd.SetValue(row, value);
+        }
+
+        public bool IsNewItemRowEditing
+        {
+            get { return newItemRow != null; }
+        }
+
+        public bool AllowNew
+        {
+            get { return list is IBindingList binding && binding.AllowNew; }
+        }
+
+        public bool AllowRemove
+        {
+            get { return list is IBindingList binding && binding.AllowRemove; }
+        }
+
+        /// <summary>
+        /// Starts a new row of the list (a DataView's row in edit, not in its table yet).
+        /// </summary>
+        public void AddNewRow()
+        {
+            EndNewRowEdit();
+            newItemRow = ((IBindingList)list).AddNew();
+            RefreshData();
+        }
+
+        /// <summary>
+        /// Ends the new row: a DataView adds it to its table. A row the table refuses stays the new
+        /// row.
+        /// </summary>
+        public void EndNewRowEdit()
+        {
+            object row = newItemRow;
+            if (row == null)
+                return;
+            try
+            {
+                (row as IEditableObject)?.EndEdit();
+                newItemRow = null;
+            }
+            finally
+            {
+                RefreshData();
+            }
+        }
+
+        public void CancelNewRowEdit()
+        {
+            object row = newItemRow;
+            newItemRow = null;
+            (row as IEditableObject)?.CancelEdit();
+            RefreshData();
+        }
+
+        /// <summary>
+        /// Removes the row from the list (a DataView deletes it from its table); the new row is
+        /// cancelled.
+        /// </summary>
+        public void DeleteRow(int rowHandle)
+        {
+            if (rowHandle == NewItemRow)
+                CancelNewRowEdit();
+            else if (IsValidControllerRowHandle(rowHandle) && AllowRemove)
+                list.RemoveAt(GetListSourceRowIndex(rowHandle));
         }
 
         /// <summary>

@@ -1,7 +1,8 @@
 // Stands for the DevExpress WinForms suite (DevExpress.XtraGrid): the grid control and its views,
 // a small working replacement over System.Windows.Forms with only the members the callers in this
 // program use. Views draw themselves; rows are shown by handle, focus, selection, sorting, hidden
-// columns, tool tips and the layout (saved as XML) work.
+// columns, tool tips and the layout (saved as XML) work; rows are added (the new item row) and
+// deleted (Ctrl+Delete), headers are sized, moved and have their menu with the column chooser.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -172,6 +173,29 @@ namespace DevExpress.XtraGrid
         {
             base.OnMouseMove(e);
             GetToolTipController().ProcessMouseMove(this, e.Location);
+            mainView?.OnMouseMove(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            mainView?.OnMouseUp(e);
+        }
+
+        /// <summary>
+        /// A view's own menu where the user asks for one (the column header menu) comes before the
+        /// control's context menu.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_CONTEXTMENU = 0x7B;
+            if (m.Msg == WM_CONTEXTMENU && mainView != null)
+            {
+                int position = unchecked((int)m.LParam.ToInt64());
+                if (position != -1 && mainView.ShowContextMenu(PointToClient(new Point((short)(position & 0xFFFF), (short)(position >> 16)))))
+                    return;
+            }
+            base.WndProc(ref m);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -723,6 +747,19 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        internal virtual void OnMouseMove(MouseEventArgs e)
+        {
+        }
+
+        internal virtual void OnMouseUp(MouseEventArgs e)
+        {
+        }
+
+        internal virtual bool ShowContextMenu(Point location)
+        {
+            return false;
+        }
+
         internal virtual void OnKeyDown(KeyEventArgs e)
         {
         }
@@ -903,16 +940,17 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>
-        /// After new data the focus stays on its handle if that still exists, else moves to the
-        /// last row, or to the first row when nothing was focused.
+        /// After new data the focus stays on its handle if that still exists (the new item row's
+        /// always does), else moves to the last row, or to the first row when nothing was focused.
         /// </summary>
         protected override void VisualClientNotifyDataRefresh()
         {
             if (columns.Count == 0)
                 PopulateColumns();
-            if (RowCount == 0)
+            bool newItemRow = focusedRowHandle == GridControl.NewItemRowHandle;
+            if (RowCount == 0 && !newItemRow)
                 focusedRowHandle = GridControl.InvalidRowHandle;
-            else if (focusedRowHandle == GridControl.InvalidRowHandle || focusedRowHandle < 0)
+            else if (focusedRowHandle == GridControl.InvalidRowHandle || focusedRowHandle < 0 && !newItemRow)
                 focusedRowHandle = 0;
             else if (focusedRowHandle >= RowCount)
                 focusedRowHandle = RowCount - 1;
@@ -1019,6 +1057,20 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             return DataController.GetRowValue(rowHandle, fieldName);
+        }
+
+        /// <summary>
+        /// Deletes the row from the data source (a DataTable's row is deleted from the table).
+        /// </summary>
+        public void DeleteRow(int rowHandle)
+        {
+            DataController.DeleteRow(rowHandle);
+        }
+
+        public void DeleteSelectedRows()
+        {
+            foreach (object row in GetSelectedRows().Select(GetRow).ToList())
+                DeleteRow(FindRow(row is System.Data.DataRowView view ? view.Row : row));
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)

@@ -17,9 +17,21 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    public enum NewItemRowPosition
+    {
+        None,
+        Top,
+        Bottom
+    }
+
     public class GridOptionsView
     {
         public bool ShowColumnHeaders { get; set; } = true;
+
+        /// <summary>
+        /// Where the row that adds a new row to the data source is shown; None shows none.
+        /// </summary>
+        public NewItemRowPosition NewItemRowPosition { get; set; }
 
         public bool ShowAutoFilterRow { get; set; }
 
@@ -72,6 +84,11 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private int topRowIndex;
         private CustomizationForm customizationForm;
+        private ContextMenuStrip columnMenu;
+        private GridColumn sizingColumn;
+        private GridColumn pressedColumn;
+        private int pressedX;
+        private int pressedWidth;
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
@@ -104,7 +121,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ShowEditor()
         {
             GridColumn column = FocusedColumn ?? (FocusedColumn = VisibleColumns.FirstOrDefault());
-            if (IsEditing || GridControl == null || column == null || !IsDataRow(FocusedRowHandle) || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit)
+            bool newRow = IsNewItemRow(FocusedRowHandle);
+            if (IsEditing || GridControl == null || column == null || !IsDataRow(FocusedRowHandle) && !newRow || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit)
                 return;
             MakeRowVisible(FocusedRowHandle);
             EnsureViewInfo();
@@ -112,6 +130,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumnInfoArgs cell = ViewInfo.ColumnsInfo.FirstOrDefault(c => c.Column == column);
             if (row == null || cell == null)
                 return;
+            // Editing the new item row (where the view shows one) starts the new row.
+            if (newRow && !DataController.IsNewItemRowEditing)
+            {
+                if (OptionsBehavior.ReadOnly || !DataController.AllowNew)
+                    return;
+                AddNewRow();
+            }
             var item = column.ColumnEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             DevExpress.XtraEditors.BaseEdit editor = item.CreateEditor();
             editor.Properties.ReadOnly |= OptionsBehavior.ReadOnly || column.OptionsColumn.ReadOnly;
@@ -175,6 +200,60 @@ namespace DevExpress.XtraGrid.Views.Grid
             Invalidate();
         }
 
+        public bool IsNewItemRow(int rowHandle)
+        {
+            return rowHandle == GridControl.NewItemRowHandle;
+        }
+
+        /// <summary>
+        /// Starts a new row of the data source and focuses it; until it is ended (UpdateCurrentRow,
+        /// or the focus moving to another row) its handle is NewItemRowHandle.
+        /// </summary>
+        public void AddNewRow()
+        {
+            CloseEditor();
+            UpdateCurrentRow();
+            DataController.AddNewRow();
+            FocusedRowHandle = GridControl.NewItemRowHandle;
+            MakeRowVisible(FocusedRowHandle);
+        }
+
+        /// <summary>
+        /// Posts the editor's value and ends the new row, which the data source then keeps (a
+        /// DataTable's row is added to the table); the focus moves to that row. False while the
+        /// editor's value is refused; a row the data source refuses throws and stays the new row.
+        /// </summary>
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            if (IsEditing)
+                return false;
+            object row = GetRow(GridControl.NewItemRowHandle);
+            if (row == null)
+                return true;
+            DataController.EndNewRowEdit();
+            FocusedRowHandle = FindRow(row is System.Data.DataRowView view ? view.Row : row);
+            return true;
+        }
+
+        /// <summary>
+        /// Drops the new row.
+        /// </summary>
+        public void CancelUpdateCurrentRow()
+        {
+            HideEditor();
+            if (DataController.IsNewItemRowEditing)
+                DataController.CancelNewRowEdit();
+        }
+
+        /// <summary>
+        /// Rows that scroll: the data rows and a new item row shown below them.
+        /// </summary>
+        internal int ScrollRowCount
+        {
+            get { return RowCount + (OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom ? 1 : 0); }
+        }
+
         internal override void OnMouseDoubleClick(MouseEventArgs e)
         {
             GridHitInfo hit = CalcHitInfo(e.Location);
@@ -193,6 +272,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     ShowEditor();
                     return IsEditing;
+                }
+                if (keyData == Keys.Escape && DataController.IsNewItemRowEditing && GridControl != null && GridControl.Focused)
+                {
+                    CancelUpdateCurrentRow();
+                    return true;
                 }
                 return false;
             }
@@ -244,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return topRowIndex; }
             set
             {
-                int max = Math.Max(0, RowCount - Math.Max(1, ViewInfo.VisibleRowCount));
+                int max = Math.Max(0, ScrollRowCount - Math.Max(1, ViewInfo.VisibleRowCount));
                 int index = Math.Max(0, Math.Min(value, max));
                 if (index == topRowIndex)
                     return;
@@ -255,7 +339,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public override void MakeRowVisible(int rowHandle)
         {
-            if (!IsDataRow(rowHandle))
+            if (IsNewItemRow(rowHandle) && OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom)
+                rowHandle = RowCount;
+            else if (!IsDataRow(rowHandle))
                 return;
             EnsureViewInfo();
             int visibleRows = Math.Max(1, ViewInfo.VisibleRowCount);
@@ -294,7 +380,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var info = (GridViewInfo)ViewInfo;
                 info.Calc(graphics, viewRect);
-                int height = info.RowsTop - viewRect.Top + info.RowHeight * RowCount + 2;
+                int height = info.RowsTop - viewRect.Top + info.RowHeight * ScrollRowCount + 2;
                 info.IsReady = false;
                 return Math.Min(viewRect.Height, height);
             }
@@ -337,6 +423,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             customizationForm = null;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                HideCustomization();
+                columnMenu?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         internal override void OnScroll(int topRow)
         {
             CloseEditor();
@@ -349,9 +445,35 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
-        /// A header click sorts by that column (again: reverses); a right click on the headers opens
-        /// the column chooser. A row click focuses and selects the row: Ctrl toggles it, Shift
-        /// selects the range from the focused row.
+        /// Sorts by the column alone, or, with <paramref name="add"/>, by it after the columns
+        /// already sorted by; None takes the column out of the sort.
+        /// </summary>
+        private void SortBy(GridColumn column, ColumnSortOrder order, bool add)
+        {
+            if (!add)
+            {
+                foreach (GridColumn other in Columns.Where(c => c != column))
+                    other.SetSortCore(ColumnSortOrder.None, -1);
+            }
+            column.SetSortCore(order, add ? column.SortIndex : 0);
+            OnColumnSortChanged(column);
+        }
+
+        /// <summary>
+        /// The column whose right header edge lies under the point (where the user drags its width).
+        /// </summary>
+        private GridColumn ColumnEdgeAt(Point point)
+        {
+            EnsureViewInfo();
+            if (!ViewInfo.ViewRects.ColumnPanel.Contains(point))
+                return null;
+            return ViewInfo.ColumnsInfo.FirstOrDefault(c => Math.Abs(point.X - c.Bounds.Right) <= 3)?.Column;
+        }
+
+        /// <summary>
+        /// On the headers a left button drags a header edge (the column's width) or a header (the
+        /// column's place), or clicks it (sorts by it; Shift adds it to the sort). A row click focuses
+        /// and selects the row: Ctrl toggles it, Shift selects the range from the focused row.
         /// </summary>
         internal override void OnMouseDown(MouseEventArgs e)
         {
@@ -359,18 +481,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridHitInfo hit = CalcHitInfo(e.Location);
             if (hit.InColumnPanel)
             {
-                if (e.Button == MouseButtons.Right && GridControl != null)
-                    ShowCustomization(GridControl.PointToScreen(e.Location));
-                else if (e.Button == MouseButtons.Left && hit.Column != null && OptionsCustomization.AllowSort)
+                if (e.Button == MouseButtons.Left)
                 {
-                    ColumnSortOrder order = hit.Column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
-                    if ((Control.ModifierKeys & Keys.Shift) == 0)
-                    {
-                        foreach (GridColumn column in Columns.Where(c => c != hit.Column))
-                            column.SetSortCore(ColumnSortOrder.None, -1);
-                        hit.Column.SetSortCore(hit.Column.SortOrder, 0);
-                    }
-                    hit.Column.SortOrder = order;
+                    sizingColumn = ColumnEdgeAt(e.Location);
+                    pressedColumn = sizingColumn == null ? hit.Column : null;
+                    pressedX = e.X;
+                    pressedWidth = sizingColumn?.Width ?? 0;
                 }
                 return;
             }
@@ -380,42 +496,130 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusRow(hit.RowHandle, Control.ModifierKeys);
         }
 
+        internal override void OnMouseMove(MouseEventArgs e)
+        {
+            if (sizingColumn != null)
+                sizingColumn.Width = pressedWidth + e.X - pressedX;
+            else if (GridControl != null && e.Button == MouseButtons.None)
+                GridControl.Cursor = ColumnEdgeAt(e.Location) != null ? Cursors.VSplit : Cursors.Default;
+        }
+
+        internal override void OnMouseUp(MouseEventArgs e)
+        {
+            GridColumn pressed = pressedColumn;
+            sizingColumn = pressedColumn = null;
+            if (pressed == null || e.Button != MouseButtons.Left)
+                return;
+            if (Math.Abs(e.X - pressedX) > SystemInformation.DragSize.Width)
+            {
+                EnsureViewInfo();
+                GridColumnInfoArgs target = ViewInfo.ColumnsInfo.FirstOrDefault(c => e.X < c.Bounds.Right) ?? ViewInfo.ColumnsInfo.LastOrDefault();
+                if (target != null)
+                    pressed.VisibleIndex = target.Column.VisibleIndex;
+            }
+            else if (OptionsCustomization.AllowSort)
+                SortBy(pressed, pressed.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending, (Control.ModifierKeys & Keys.Shift) != 0);
+        }
+
+        /// <summary>
+        /// The column header menu: sorting by the column, hiding it, and the column chooser.
+        /// </summary>
+        internal override bool ShowContextMenu(Point location)
+        {
+            GridHitInfo hit = CalcHitInfo(location);
+            if (!hit.InColumnPanel || GridControl == null)
+                return false;
+            GridColumn column = hit.Column;
+            if (columnMenu == null)
+                columnMenu = new ContextMenuStrip();
+            columnMenu.Items.Clear();
+            if (column != null && OptionsCustomization.AllowSort)
+            {
+                columnMenu.Items.Add("Sort Ascending", null, (s, e) => SortBy(column, ColumnSortOrder.Ascending, false));
+                columnMenu.Items.Add("Sort Descending", null, (s, e) => SortBy(column, ColumnSortOrder.Descending, false));
+                columnMenu.Items.Add("Clear Sorting", null, (s, e) => SortBy(column, ColumnSortOrder.None, true)).Enabled = column.SortOrder != ColumnSortOrder.None;
+                columnMenu.Items.Add(new ToolStripSeparator());
+            }
+            if (column != null)
+                columnMenu.Items.Add("Hide This Column", null, (s, e) => column.Visible = false);
+            columnMenu.Items.Add("Column Chooser", null, (s, e) => ShowCustomization());
+            columnMenu.Show(GridControl, location);
+            return true;
+        }
+
+        /// <summary>
+        /// Ctrl+Delete deletes the selected rows. The arrows and page keys move the focus over the
+        /// rows and the new item row.
+        /// </summary>
         internal override void OnKeyDown(KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Delete && e.Control)
+            {
+                e.Handled = true;
+                if (OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && DataController.AllowRemove)
+                    DeleteSelectedRows();
+                return;
+            }
             int page = Math.Max(1, ViewInfo.VisibleRowCount - 1);
+            // Places in the order shown: the new item row is at -1 above the rows or at RowCount below them.
+            NewItemRowPosition newRow = OptionsView.NewItemRowPosition;
+            int first = newRow == NewItemRowPosition.Top ? -1 : 0;
+            int last = newRow == NewItemRowPosition.Bottom ? RowCount : RowCount - 1;
+            int current = IsNewItemRow(FocusedRowHandle) ? (newRow == NewItemRowPosition.Top ? -1 : RowCount) : FocusedRowHandle;
             int target;
             switch (e.KeyCode)
             {
                 case Keys.Up:
-                    target = FocusedRowHandle - 1;
+                    target = current - 1;
                     break;
                 case Keys.Down:
-                    target = FocusedRowHandle + 1;
+                    target = current + 1;
                     break;
                 case Keys.PageUp:
-                    target = FocusedRowHandle - page;
+                    target = current - page;
                     break;
                 case Keys.PageDown:
-                    target = FocusedRowHandle + page;
+                    target = current + page;
                     break;
                 case Keys.Home:
-                    target = 0;
+                    target = first;
                     break;
                 case Keys.End:
-                    target = RowCount - 1;
+                    target = last;
                     break;
                 default:
                     return;
             }
-            if (RowCount == 0)
+            if (last < first)
                 return;
             e.Handled = true;
-            FocusRow(Math.Max(0, Math.Min(RowCount - 1, target)), e.Modifiers);
+            target = Math.Max(first, Math.Min(last, target));
+            FocusRow(target == -1 || target == RowCount ? GridControl.NewItemRowHandle : target, e.Modifiers);
         }
 
+        /// <summary>
+        /// Moving the focus off the new row ends it; a row the data source refuses is reported and
+        /// keeps the focus.
+        /// </summary>
         private void FocusRow(int rowHandle, Keys modifiers)
         {
             CloseEditor();
+            if (rowHandle != FocusedRowHandle && DataController.IsNewItemRowEditing && !IsNewItemRow(rowHandle))
+            {
+                object target = GetRow(rowHandle);
+                target = target is System.Data.DataRowView view ? view.Row : target;
+                try
+                {
+                    UpdateCurrentRow();
+                }
+                catch (Exception e)
+                {
+                    MessageBox.Show(GridControl, e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                if (target != null)
+                    rowHandle = FindRow(target);
+            }
             int prev = FocusedRowHandle;
             if (IsMultiSelect)
             {
@@ -613,6 +817,12 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
                 RowsInfo.Add(new GridRowInfo(GridControl.AutoFilterRowHandle, new Rectangle(client.Left, top, client.Width, RowHeight)));
                 top += RowHeight;
             }
+            NewItemRowPosition newItemRow = View.OptionsView.NewItemRowPosition;
+            if (newItemRow == NewItemRowPosition.Top)
+            {
+                RowsInfo.Add(new GridRowInfo(GridControl.NewItemRowHandle, new Rectangle(client.Left, top, client.Width, RowHeight)));
+                top += RowHeight;
+            }
             RowsTop = top;
             ViewRects.Rows = new Rectangle(client.Left, top, client.Width, Math.Max(0, client.Bottom - top));
             VisibleRowCount = Math.Max(1, ViewRects.Rows.Height / Math.Max(1, RowHeight));
@@ -621,7 +831,9 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
                 RowsInfo.Add(new GridRowInfo(handle, new Rectangle(client.Left, top, client.Width, RowHeight)));
                 top += RowHeight;
             }
-            View.GridControl?.UpdateScrollBar(View.RowCount, VisibleRowCount, View.TopRowIndex);
+            if (newItemRow == NewItemRowPosition.Bottom && top < client.Bottom)
+                RowsInfo.Add(new GridRowInfo(GridControl.NewItemRowHandle, new Rectangle(client.Left, top, client.Width, RowHeight)));
+            View.GridControl?.UpdateScrollBar(View.ScrollRowCount, VisibleRowCount, View.TopRowIndex);
         }
 
         public GridHitInfo CalcHitInfo(Point point)
@@ -701,7 +913,9 @@ namespace DevExpress.XtraGrid.Views.Grid.Drawing
                     else if (view.IsRowSelected(row.RowHandle) || row.RowHandle == view.FocusedRowHandle)
                         appearance = info.PaintAppearance.SelectedRow;
                     cache.FillRectangle(appearance.BackColor, row.Bounds);
-                    if (view.IsDataRow(row.RowHandle))
+                    if (view.IsNewItemRow(row.RowHandle) && !view.DataController.IsNewItemRowEditing)
+                        cache.DrawString("Click here to add a new row", appearance.Font, cache.GetSolidBrush(SystemColors.GrayText), Rectangle.Inflate(row.Bounds, -3, 0), format);
+                    else if (view.IsDataRow(row.RowHandle) || view.IsNewItemRow(row.RowHandle))
                     {
                         foreach (GridColumnInfoArgs column in info.ColumnsInfo)
                         {

@@ -4,6 +4,8 @@ using System.Threading;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.XtraData;
+using Devart.SytaTor.DataEditor.XtraEditors.Repository;
+using Devart.SytaTor.PostgreSql.Editors;
 using j9Rd;
 using Xunit;
 
@@ -50,6 +52,15 @@ namespace Devart.Tests006
 
             Assert.Equal(new DbDateTime(2024, 1, 2, 10, 20, 30, 500000000), value);
             Assert.False(Singleton<PgSqlTimeStampParser>.Instance.TryParseValue("yesterday", "yyyy-MM-dd HH:mm:ss", out value));
+        }
+
+        [Fact]
+        public void TheDaysLastFractionIsTakenInATimeCell()
+        {
+            var edit = (RepositoryItemDbDateTimeEdit)PgSqlColumnEditors.Create("time");
+
+            Assert.True(edit.TryParseText("23:59:59.5", out DbDateTime value));
+            Assert.Equal(new PgSqlTime(23, 59, 59, 500000), edit.ParseEditValue(value));
         }
 
         [Fact]

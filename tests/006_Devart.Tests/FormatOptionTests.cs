@@ -46,5 +46,32 @@ namespace Devart.Tests006
                 ServiceManager.RegisterService<IOptionService>(new OptionService());
             }
         }
+
+        [Fact]
+        public void TimeCellsShowTheirFractionsAndZoneInTheLongTimeFormat()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            var options = new OptionService();
+            options.RegisterOptionGroup(new PgDataEditorOptionGroup());
+            ServiceManager.RegisterService<IOptionService>(options);
+            try
+            {
+                var table = new DataTable();
+                table.Columns.Add("t", typeof(PgSqlTime));
+                table.Columns.Add("tz", typeof(PgSqlTime));
+                table.Rows.Add(new PgSqlTime(10, 20, 30, 250000), new PgSqlTime(10, 20, 30, 0, new System.TimeSpan(5, 30, 0)));
+                using (var grid = new DGridControl { DataSource = table })
+                {
+                    var view = (DGridView)grid.MainView;
+                    PgSqlColumnEditors.Assign(view, field => field == "t" ? "time(2)" : "time(0) with time zone");
+                    Assert.Equal("10:20:30.25", view.GetRowCellDisplayText(0, view.Columns["t"]));
+                    Assert.Equal("10:20:30 +05:30", view.GetRowCellDisplayText(0, view.Columns["tz"]));
+                }
+            }
+            finally
+            {
+                ServiceManager.RegisterService<IOptionService>(new OptionService());
+            }
+        }
     }
 }

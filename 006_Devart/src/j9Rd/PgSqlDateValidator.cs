@@ -14,7 +14,7 @@ namespace j9Rd
         /// The upper bound is year 5874897, far beyond the timestamp limit, yet IsInRange first
         /// converts to PgSqlTimeStamp and returns false if that conversion throws.
         /// </summary>
-        private static readonly DbDateTime maxDate = new DbDateTime(5874897, 12, 31, 23, 59, 59, 999999);
+        private static readonly DbDateTime maxDate = new DbDateTime(5874897, 12, 31, 23, 59, 59, 999999000);
         private static readonly DbDateTime minDate = new DbDateTime(-4713, 1, 1, 0, 0, 0, 0);
         
         public bool AllowInvalidDates => false;

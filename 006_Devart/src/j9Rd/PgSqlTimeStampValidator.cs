@@ -10,7 +10,7 @@ namespace j9Rd
     /// </summary>
     internal class PgSqlTimeStampValidator: Singleton<PgSqlTimeStampValidator>, IValueValidator
     {
-        private static readonly DbDateTime maxTimeStamp = new DbDateTime(294276, 12, 31, 23, 59, 59, 999999);
+        private static readonly DbDateTime maxTimeStamp = new DbDateTime(294276, 12, 31, 23, 59, 59, 999999000);
         private static readonly DbDateTime minTimeStamp = new DbDateTime(-4713, 1, 1, 0, 0, 0, 0);
         private static readonly TimeSpan maxOffset = new TimeSpan(15, 59, 0);
         private static readonly TimeSpan minOffset = maxOffset.Negate();

@@ -10,8 +10,8 @@ namespace j9Rd
     /// </summary>
     internal class PgSqlTimeValidator: Singleton<PgSqlTimeValidator>, IValueValidator
     {
-        private static readonly DbDateTime maxTime = new DbDateTime(1, 1, 1, PgSqlTime.MaxValue.Hour, PgSqlTime.MaxValue.Minute, PgSqlTime.MaxValue.Second, PgSqlTime.MaxValue.Microsecond);
-        private static readonly DbDateTime minTime = new DbDateTime(1, 1, 1, PgSqlTime.MinValue.Hour, PgSqlTime.MinValue.Minute, PgSqlTime.MinValue.Second, PgSqlTime.MinValue.Microsecond);
+        private static readonly DbDateTime maxTime = new DbDateTime(1, 1, 1, PgSqlTime.MaxValue.Hour, PgSqlTime.MaxValue.Minute, PgSqlTime.MaxValue.Second, PgSqlTime.MaxValue.Microsecond * 1000);
+        private static readonly DbDateTime minTime = new DbDateTime(1, 1, 1, PgSqlTime.MinValue.Hour, PgSqlTime.MinValue.Minute, PgSqlTime.MinValue.Second, PgSqlTime.MinValue.Microsecond * 1000);
         private static readonly TimeSpan maxOffset = new TimeSpan(15, 59, 0);
         private static readonly TimeSpan minOffset = maxOffset.Negate();
 

@@ -22,6 +22,15 @@ namespace Devart.SytaTor.DataEditor.Editors
         protected DateTimeEditControllerBase(RepositoryItemTextEdit editor)
         {
             this.editor = editor;
+            OptionPages.DataFormats.Applied += OnFormatsApplied;
+        }
+
+        /// <summary>
+        /// Formats applied in the options reach the editor until it is disposed.
+        /// </summary>
+        private void OnFormatsApplied(object sender, EventArgs e)
+        {
+            ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
         }
 
         protected RepositoryItemTextEdit Editor
@@ -85,6 +94,7 @@ namespace Devart.SytaTor.DataEditor.Editors
 
         public virtual void Dispose()
         {
+            OptionPages.DataFormats.Applied -= OnFormatsApplied;
         }
     }
 }

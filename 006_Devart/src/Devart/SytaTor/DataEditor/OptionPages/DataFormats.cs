@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,17 +7,27 @@ using Devart.Shell;
 namespace Devart.SytaTor.DataEditor.OptionPages
 {
     /// <summary>
-    /// Option page of the data formats: a choice of format for each data type a provider lists;
-    /// <see cref="Apply"/> keeps the choices in the "DataEditor" option group.
+    /// Option page of the data formats: a choice of format for each data type a provider lists, filled
+    /// from the options when the page loads; <see cref="Apply"/> keeps the choices in the "DataEditor"
+    /// option group and tells the open editors (<see cref="Applied"/>).
     /// </summary>
     public abstract class DataFormats : UserControl
     {
-        private readonly TableLayoutPanel layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+        private readonly TableLayoutPanel layout = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 2, AutoSize = true };
         private readonly List<KeyValuePair<DataTypeFormatInfo, ComboBox>> editors = new List<KeyValuePair<DataTypeFormatInfo, ComboBox>>();
 
         protected DataFormats()
         {
             Controls.Add(layout);
+        }
+
+        /// <summary>Raised when a page has applied the chosen formats.</summary>
+        public static event EventHandler Applied;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            LoadFormats();
         }
 
         protected abstract IEnumerable<DataTypeFormatInfo> GetSpecificFormats();
@@ -40,7 +51,7 @@ namespace Devart.SytaTor.DataEditor.OptionPages
             int row = 0;
             foreach (DataTypeFormatInfo info in GetFormats())
             {
-                var combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+                var combo = new ComboBox { Name = info.OptionName, DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
                 foreach (FormatInfo format in info.AvailableFormats)
                     combo.Items.Add(format);
                 combo.SelectedItem = info.AvailableFormats.FirstOrDefault(f => f.Format == info.SelectedFormat);
@@ -68,6 +79,7 @@ namespace Devart.SytaTor.DataEditor.OptionPages
                     optionGroup.SetValue(editor.Key.OptionName, format.Format);
                 }
             }
+            Applied?.Invoke(this, EventArgs.Empty);
         }
     }
 }

@@ -36,6 +36,25 @@ namespace Devart.SytaTor.DataEditor
             menu.Items.Add(setToNow);
             menu.Opening += (s, e) => setToNow.Enabled = IsSetToNowEnabled();
             grid.ContextMenuStrip = menu;
+            OptionPages.DataFormats.Applied += OnFormatsApplied;
+        }
+
+        /// <summary>The cells show the formats applied in the options.</summary>
+        private void OnFormatsApplied(object sender, EventArgs e)
+        {
+            View.LayoutChanged();
+        }
+
+        /// <summary>The column editors go with the control; they stop following the options.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                OptionPages.DataFormats.Applied -= OnFormatsApplied;
+                foreach (GridColumn column in View.Columns)
+                    column.ColumnEdit?.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         public DGridControl Grid

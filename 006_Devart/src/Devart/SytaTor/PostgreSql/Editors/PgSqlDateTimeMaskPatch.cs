@@ -64,8 +64,11 @@ namespace Devart.SytaTor.PostgreSql.Editors {
             return BuildMask(ShowDate ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : null, null, ShowEra,
               FractionalDigits, ShowTimeZone);
           case 'c':
-            // 'c' is time only and never shows era or date.
+          case 'T':
+            // 'c' and 'T' are time only and never show era or date.
             return BuildMask(null, CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern, false, FractionalDigits, ShowTimeZone);
+          case 't':
+            return BuildMask(null, CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern, false, FractionalDigits, ShowTimeZone);
           case 'f':
             return BuildMask(ShowDate ? CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern : null,
               ShowTime ? CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern : null, ShowEra, FractionalDigits, ShowTimeZone);

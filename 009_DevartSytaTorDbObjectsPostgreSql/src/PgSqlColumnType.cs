@@ -62,6 +62,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			var type = new PgSqlColumnType();
 
 			type.InitializeFromModel(model);
+			// The catalog names the schema of a type the search path doesn't show ("types.price");
+			// that schema is kept, the type being written with it.
+			if (model.Parent != null && System.Text.RegularExpressions.Regex.IsMatch(formattedType, "^(\"([^\"]|\"\")*\"|[^\".(\\[\\s]+)\\."))
+				type.SchemaName = model.Parent.Name;
 
 			return type;
 		}
@@ -523,6 +527,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			else if (IntervalWithoutPrecision())
 			{
 				builder.Append(AddIntervalPrecision(serverInformation, Name, Precision));
+			}
+			else if (!string.IsNullOrEmpty(SchemaName) && !(Model is PgSqlDataTypeModel model && model.IsSystemType))
+			{
+				// A user type (domain, enum...) is written with its schema.
+				builder.Append(NameConverter.Build(SchemaObjectNameFormat.Full, SchemaName, Name));
 			}
 			else
 			{

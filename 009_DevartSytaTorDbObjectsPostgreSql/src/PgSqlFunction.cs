@@ -432,19 +432,18 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
     protected override string GetObjectsQuery( IDbDescribeContext context, bool needFullDescribe)
     {
-      // Operator precedence makes the event_trigger test apply even when IsFunction is false,
-      // while the "Trigger" test requires IsFunction.
-      string objectTypeName = IsFunction && string.Equals(ReturnType, "Trigger", StringComparison.OrdinalIgnoreCase) || string.Equals(ReturnType, "event_trigger", StringComparison.OrdinalIgnoreCase) ? "TriggerFunction" : this.ObjectType;
+      // The rows are this routine's own: the readers below stop at the first row of another
+      // routine, so a query of the whole group would give them none unless this one came first.
       switch (context.GroupName)
       {
         case "Column":
           // Procedures have no result columns, so the Column group falls through to the base
           // query.
           if (IsFunction)
-            return MetadataSql.GetColumnParametersAllQuery(ServerInformation, objectTypeName);
+            return MetadataSql.GetParametersQuery(ServerInformation, ObjectId, ParametersNumber, true);
           break;
         case "Parameter":
-          return MetadataSql.GetParametersAllQuery(ServerInformation, objectTypeName);
+          return MetadataSql.GetParametersQuery(ServerInformation, ObjectId, ParametersNumber, false);
       }
       return base.GetObjectsQuery(context, needFullDescribe);
     }

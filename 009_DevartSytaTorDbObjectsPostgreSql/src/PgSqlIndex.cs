@@ -59,6 +59,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         public bool IsUniqueConstraint { get; set; }
 
         /// <summary>
+        /// The index as the catalog writes it (pg_get_indexdef: CREATE INDEX name ON table USING
+        /// method (columns or expressions) [WHERE ...]); null when not known.
+        /// </summary>
+        [Browsable(false)]
+        public string DefinitionText { get; set; }
+
+        /// <summary>
         /// Starts as an empty map, so callers can add entries without a null check. CopyTo does not
         /// copy it.
         /// </summary>
@@ -67,7 +74,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         /// <summary>
         /// Whether the columns of the index keep an order (ASC or DESC): only B-tree indexes do,
         /// and Amazon Redshift has none. The access method is the one the definition of the
-        /// model names (CREATE INDEX ... USING method (...)); an index without one is a B-tree.
+        /// index names (CREATE INDEX ... USING method (...)); an index without one is a B-tree.
         /// </summary>
         [Browsable(false)]
         public bool IsSortOrderSupported
@@ -76,14 +83,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             {
                 if (ServerInformation != null && Convert.ToBoolean(ServerInformation.GetProperty("IsAmazonRedshift")))
                     return false;
-                string accessMethod = GetAccessMethod(Model as Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel);
+                string accessMethod = GetAccessMethod(DefinitionText);
                 return string.Equals(accessMethod, Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel.DefaultAccessMethod, StringComparison.OrdinalIgnoreCase);
             }
         }
 
-        private static string GetAccessMethod(Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel model)
+        private static string GetAccessMethod(string definition)
         {
-            string definition = model != null ? model.DefinitionText : null;
             if (string.IsNullOrEmpty(definition))
                 return Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel.DefaultAccessMethod;
             var match = System.Text.RegularExpressions.Regex.Match(definition, @"\bUSING\s+""?(\w+)""?\s*\(", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -112,11 +118,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         /// <param name="copyOwner">Specifies whether to copy <see cref="DbObject.Owner"/> property.</param>
         public override void CopyTo(DbObject o, bool copyOwner)
         {
-            // Only IsDisabled is copied in addition to the base state. Comment, deferrability and
-            // the unique-constraint flag are not carried over to the clone.
+            // Only IsDisabled and the definition are copied in addition to the base state. Comment,
+            // deferrability and the unique-constraint flag are not carried over to the clone.
             base.CopyTo(o, copyOwner);
 
             ((PgSqlIndex)o).IsDisabled = IsDisabled;
+            ((PgSqlIndex)o).DefinitionText = DefinitionText;
         }
 
         /// <summary>
@@ -128,6 +135,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             // The sequence of calls in this method is critical. 
             Model = model;
             base.InitializeFromModelInternal(model);
+            DefinitionText = (model as Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlIndexModel)?.DefinitionText;
         }
 
         /// <summary>
@@ -150,6 +158,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 this.Deferrable = reader.GetBoolean(4);
                 this.Deferred = reader.GetBoolean(5);
             }
+
+            // The definition and comment come with the indexes of a table or materialized view.
+            if (reader.HasColumn("definition") && !reader.IsDBNull(reader.GetOrdinal("definition")))
+                DefinitionText = reader.GetString(reader.GetOrdinal("definition"));
+            if (reader.HasColumn("description") && !reader.IsDBNull(reader.GetOrdinal("description")))
+                Comment = reader.GetString(reader.GetOrdinal("description"));
 
             this.ProcessColumns(reader, base.Columns);
         }

@@ -4,11 +4,14 @@ using Devart.Shell;
 using System;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {
 	/// <summary>
-	/// Generates ALTER TABLE statements and texts for index, unique key and primary key actions.
+	/// Generates the statements and texts of index, unique key and primary key actions: the keys as
+	/// ALTER TABLE ... ADD/DROP CONSTRAINT, an index as CREATE INDEX ... ON table, DROP INDEX and
+	/// ALTER INDEX ... RENAME TO.
 	/// </summary>
 	public class PgSqlIndexDdlGenerator
 	{
@@ -33,22 +36,25 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					// action.Data may hold a column collection that overrides the index's own
 					// columns in the create script.
 					DbColumnCollection columnsForChildObject = action.Data as DbColumnCollection;
-					return stringBuilder.AppendFormat("ADD {0}", GetCreateScript(dbIndex, options, server, nameConverter, columnsForChildObject)).Append(";")
-						.ToString();
+					return GetCreateScript(dbIndex, options, server, nameConverter, columnsForChildObject, stringBuilder, validOwnerName);
 				case 3:
 					dbIndex = pgSqlIndexDifference?.Source ?? ((DbIndex)action.ScriptView);
 					return stringBuilder.Append(GetAlterScript(dbIndex, nameConverter)).Append(";")
 						.ToString();
 				case 2:
+					if (!(dbIndex is PgSqlUniqueKey))
+						return GetDropIndexScript(dbIndex, options, server, nameConverter) + ";";
 					return stringBuilder.Append(GetDropScript(dbIndex, options, server, nameConverter)).Append(";")
 						.ToString();
 				case 4:
 					{
 						PgSqlIndexDifference pgSqlIndexDifference2 = (PgSqlIndexDifference)action.ScriptView;
-						// Renames the Target index to the Source name; the leading space gives a
-						// three-space indent.
-						return stringBuilder.Append(" ").Append(GetRenameScript(pgSqlIndexDifference2.Target, pgSqlIndexDifference2.Source.Name, nameConverter)).Append(";")
-							.ToString();
+						// Renames the Target index to the Source name: a key as a constraint of its
+						// table, an index by ALTER INDEX.
+						if (pgSqlIndexDifference2.Target is PgSqlUniqueKey)
+							return stringBuilder.Append("RENAME CONSTRAINT ").Append(nameConverter.Validate(pgSqlIndexDifference2.Target.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters))
+								.Append(" TO ").Append(nameConverter.Validate(pgSqlIndexDifference2.Source.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters)).Append(";").ToString();
+						return GetRenameScript(pgSqlIndexDifference2.Target, pgSqlIndexDifference2.Source.Name, options, nameConverter) + ";";
 					}
 				case 400:
 					throw new NotSupportedException("Comments to PrimaryKey not supported");
@@ -104,20 +110,21 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			}
 		}
 
-		private string GetCreateScript(DbIndex value, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columnsForChildObject = null)
+		private string GetCreateScript(DbIndex value, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columnsForChildObject, StringBuilder alterTable, string tableName)
 		{
-			// Unique keys that are not primary go to the unique key generator; primary keys and
-			// plain indexes are built here.
+			// Unique keys that are not primary go to the unique key generator, which writes the
+			// whole ALTER TABLE; a primary key is added to its table here, an index is made by
+			// CREATE INDEX.
 			if (value is PgSqlUniqueKey pgSqlUniqueKey)
 			{
 				if (!pgSqlUniqueKey.IsPrimary)
 				{
 					return new PgSqlUniqueKeyDdlGenerator().GetActionScript(new ScriptAction(ScriptAction.Types.Create, pgSqlUniqueKey), options, server, nameConverter);
 				}
-				return GetCreatePrimaryKeyScript(value, options, server, nameConverter, columnsForChildObject);
+				return alterTable.AppendFormat("ADD {0}", GetCreatePrimaryKeyScript(value, options, server, nameConverter, columnsForChildObject)).Append(";").ToString();
 			}
 
-			return GetCreateIndexScript(value, options, server, nameConverter, columnsForChildObject);
+			return GetCreateIndexScript(value, options, server, nameConverter, columnsForChildObject, tableName);
 		}
 
 		internal string GetCreatePrimaryKeyScript(DbIndex value, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columnsForChildObject = null)
@@ -126,20 +133,34 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			return new StringBuilder().Append("PRIMARY KEY").Append(" ").AppendFormat("({0})", GetCollumnsList(columnsForChildObject ?? value.Columns, info, nameConverter)).ToString();
 		}
 
-		internal string GetCreateIndexScript(DbIndex value, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columnsForChildObject = null)
+		/// <summary>
+		/// CREATE [UNIQUE] INDEX name ON table [USING method] (columns or expressions) [INCLUDE, WITH,
+		/// WHERE ...], then COMMENT ON INDEX. What follows the access method is taken from the
+		/// catalog's definition of the index when known (its expressions, orders, operator
+		/// classes and predicate), else the columns are listed with their order.
+		/// </summary>
+		internal string GetCreateIndexScript(DbIndex value, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columnsForChildObject, string tableName)
 		{
 			PgSqlIndex pgSqlIndex = (PgSqlIndex)value;
 			StringBuilder stringBuilder = new StringBuilder();
 			IPgSqlIndexOptionsProvider info = (IPgSqlIndexOptionsProvider)value;
-			// UNIQUE and its space are written together, and the name is skipped when empty.
-			stringBuilder.Append("UNIQUE", value.Unique).Append(" ", value.Unique).Append("INDEX").Append(" ")
-				.Append(nameConverter.Validate(value.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters), !value.Name.IsNullOrEmpty())
-				.AppendFormat("({0})", GetCollumnsList(columnsForChildObject ?? value.Columns, info, nameConverter));
-			// A COMMENT clause needs comments included (default on), comment options not ignored,
-			// and a non-empty comment; single quotes are doubled, so it's turns into it''s.
+			// UNIQUE and its space are written together.
+			stringBuilder.Append("CREATE ").Append("UNIQUE ", value.Unique).Append("INDEX ")
+				.Append(nameConverter.Validate(value.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters)).Append(" ON ").Append(tableName);
+			Match definition = columnsForChildObject == null && !pgSqlIndex.DefinitionText.IsNullOrEmpty()
+				? Regex.Match(pgSqlIndex.DefinitionText, @"\sUSING\s+(\S+)\s+(\(.*)$", RegexOptions.Singleline) : Match.Empty;
+			// The access method is written when it is not the default B-tree.
+			if (definition.Success)
+				stringBuilder.Append(" USING " + definition.Groups[1].Value, !string.Equals(definition.Groups[1].Value, DbObjectModels.PostgreSql.PgSqlIndexModel.DefaultAccessMethod, StringComparison.OrdinalIgnoreCase))
+					.Append(" ").Append(definition.Groups[2].Value);
+			else
+				stringBuilder.AppendFormat(" ({0})", GetCollumnsList(columnsForChildObject ?? value.Columns, info, nameConverter, value));
+			stringBuilder.Append(";");
+			// A COMMENT ON needs comments included (default on), comment options not ignored,
+			// and a non-empty comment.
 			if (GetOptionValue("IncludeComments", options, defaultValue: true) && !GetOptionValue("IgnoreCommentsOptions", options) && !info.Comment.IsNullOrEmpty())
 			{
-				stringBuilder.Append(" ").AppendFormat("COMMENT '{0}'", pgSqlIndex.Comment?.Replace("'", "''"));
+				stringBuilder.AppendLine().AppendLine().Append(new PgSqlCommentGenerator().CreateCommentOn("INDEX", DdlHelper.GetName(value, options), pgSqlIndex.Comment).TrimEnd());
 			}
 			return stringBuilder.ToString();
 		}
@@ -164,7 +185,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		{
 			// The existence clause from PgSqlCheckExistence sits right before the name and must
 			// carry its own trailing space.
-			return new StringBuilder().AppendFormat("DROP {0}", "INDEX").Append(" ").Append(PgSqlCheckExistence.GetIfExists(value.ObjectType, options, server)).Append(nameConverter.Validate(value.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters))
+			return new StringBuilder().AppendFormat("DROP {0}", "INDEX").Append(" ").Append(PgSqlCheckExistence.GetIfExists(value.ObjectType, options, server)).Append(DdlHelper.GetName(value, options))
 				.ToString();
 		}
 
@@ -173,12 +194,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			return "ALTER INDEX " + nameConverter.Validate(value.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters);
 		}
 
-		private string GetRenameScript(DbIndex value, string newName, ISchemaObjectNameConverter nameConverter)
+		private string GetRenameScript(DbIndex value, string newName, IOptionGroup options, ISchemaObjectNameConverter nameConverter)
 		{
-			return "RENAME INDEX " + nameConverter.Validate(value.Name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) + " TO " + nameConverter.Validate(newName, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters);
+			return "ALTER INDEX " + DdlHelper.GetName(value, options) + " RENAME TO " + nameConverter.Validate(newName, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters);
 		}
 
-		private string GetCollumnsList(DbColumnCollection columns, IPgSqlIndexOptionsProvider info, ISchemaObjectNameConverter nameConverter)
+		private string GetCollumnsList(DbColumnCollection columns, IPgSqlIndexOptionsProvider info, ISchemaObjectNameConverter nameConverter, DbIndex index = null)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
 			foreach (DbColumn column in columns)
@@ -190,6 +211,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				{
 					stringBuilder.AppendFormat("({0})", value);
 				}
+				// An index column kept in descending order says so.
+				stringBuilder.Append(" DESC", index != null && index.GetColumnSortOrder(column.Name) == DbIndex.SortOrderType.Desc);
 			}
 
 			return stringBuilder.ToString();

@@ -537,7 +537,9 @@ ORDER BY
   c.conindid IS NOT NULL AS is_unique_constraint,
   c.condeferrable,
   c.condeferred,
-  i.indkey
+  i.indkey,
+  pg_get_indexdef(i.indexrelid) AS definition,
+  obj_description(i.indexrelid, 'pg_class') AS description
 FROM pg_index i
   LEFT JOIN pg_class ix ON i.indexrelid = ix.oid
   LEFT JOIN pg_constraint c ON ix.oid = c.conindid AND c.confrelid = 0
@@ -549,7 +551,9 @@ WHERE i.indrelid = {0}"
   c.conname IS NOT NULL AS is_unique_constraint,
   c.condeferrable,
   c.condeferred,
-  i.indkey
+  i.indkey,
+  pg_get_indexdef(i.indexrelid) AS definition,
+  obj_description(i.indexrelid, 'pg_class') AS description
 FROM pg_index i
   LEFT JOIN pg_class ix ON i.indexrelid = ix.oid
   LEFT JOIN pg_constraint c ON ix.relname = c.conname AND c.confrelid = 0

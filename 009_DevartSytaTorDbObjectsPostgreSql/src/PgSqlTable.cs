@@ -191,6 +191,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
     protected override string GetConstraintsSql(SchemaType schemaType, object[] criteria)
     {
+      // The constraints find their columns by number among the table's columns: these are read
+      // first when they are not yet (the Constraints folder opened before the Columns one).
+      Columns.CreateChildren(null, null, false, schemaType, CancellationToken.None);
       return MetadataSql.GetConstraintsQuery(ServerInformation, ObjectType, criteria);
     }
 
@@ -208,8 +211,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     protected override string GetIndexesSql(SchemaType schemaType, object[] criteria)
     {
       // Servers below version 9 are matched by index name, later ones by conindid; confrelid = 0
-      // keeps foreign keys out of the join.
-      return string.Format(ServerInformation.ServerVersionNumber < 9000000 ? "SELECT\r\n  i.indexrelid,\r\n  ix.relname,\r\n  i.indisunique,\r\n  c.conname IS NOT NULL AS is_unique_constraint,\r\n  c.condeferrable,\r\n  c.condeferred,\r\n  i.indkey\r\nFROM pg_index i\r\n  LEFT JOIN pg_class ix ON i.indexrelid = ix.oid\r\n  LEFT JOIN pg_constraint c ON ix.relname = c.conname AND c.confrelid = 0\r\nWHERE i.indrelid = {0};" : "SELECT\r\n  i.indexrelid,\r\n  ix.relname,\r\n  i.indisunique,\r\n  c.conindid IS NOT NULL AS is_unique_constraint,\r\n  c.condeferrable,\r\n  c.condeferred,\r\n  i.indkey\r\nFROM pg_index i\r\n  LEFT JOIN pg_class ix ON i.indexrelid = ix.oid\r\n  LEFT JOIN pg_constraint c ON ix.oid = c.conindid AND c.confrelid = 0\r\nWHERE i.indrelid = {0}",
+      // keeps foreign keys out of the join. The definition and comment are the index's own.
+      return string.Format(ServerInformation.ServerVersionNumber < 9000000 ? "SELECT\r\n  i.indexrelid,\r\n  ix.relname,\r\n  i.indisunique,\r\n  c.conname IS NOT NULL AS is_unique_constraint,\r\n  c.condeferrable,\r\n  c.condeferred,\r\n  i.indkey,\r\n  pg_get_indexdef(i.indexrelid) AS definition,\r\n  obj_description(i.indexrelid, 'pg_class') AS description\r\nFROM pg_index i\r\n  LEFT JOIN pg_class ix ON i.indexrelid = ix.oid\r\n  LEFT JOIN pg_constraint c ON ix.relname = c.conname AND c.confrelid = 0\r\nWHERE i.indrelid = {0};" : "SELECT\r\n  i.indexrelid,\r\n  ix.relname,\r\n  i.indisunique,\r\n  c.conindid IS NOT NULL AS is_unique_constraint,\r\n  c.condeferrable,\r\n  c.condeferred,\r\n  i.indkey,\r\n  pg_get_indexdef(i.indexrelid) AS definition,\r\n  obj_description(i.indexrelid, 'pg_class') AS description\r\nFROM pg_index i\r\n  LEFT JOIN pg_class ix ON i.indexrelid = ix.oid\r\n  LEFT JOIN pg_constraint c ON ix.oid = c.conindid AND c.confrelid = 0\r\nWHERE i.indrelid = {0}",
         ObjectId);
     }
 
@@ -220,7 +223,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // Before version 9 constraint triggers are filtered with tgisconstraint; later versions drop
       // internal triggers with tgisinternal. The timing CASE checks the INSTEAD OF bit before the
       // BEFORE bit.
-      string format = ServerInformation.ServerVersionNumber < 9000000 ? "SELECT\r\n  oid,\r\n  tgname,\r\n  tgfoid,\r\n  CASE WHEN (tgtype & b'1000000'::INT)::BOOL THEN 'instead of' WHEN (tgtype & b'10'::INT)::BOOL THEN 'before' ELSE 'after' END AS timing,\r\n  tgtype & b'111100'::INT AS events,\r\n  tgisconstraint AS isconstraint,\r\n  tgdeferrable,\r\n  tginitdeferred\r\nFROM pg_trigger\r\nWHERE tgrelid = {0} AND NOT tgisconstraint\r\nORDER BY tgname" : "SELECT\r\n  oid,\r\n  tgname,\r\n  tgfoid,\r\n  CASE WHEN (tgtype & b'1000000'::INT)::BOOL THEN 'instead of' WHEN (tgtype & b'10'::INT)::BOOL THEN 'before' ELSE 'after' END AS timing,\r\n  tgtype & b'111100'::INT AS events,\r\n  tgconstraint <> 0 AS isconstraint,\r\n  tgdeferrable,\r\n  tginitdeferred\r\nFROM pg_trigger\r\nWHERE tgrelid = {0} AND NOT tgisinternal\r\nORDER BY tgname";
+      string format = ServerInformation.ServerVersionNumber < 9000000 ? "SELECT\r\n  oid,\r\n  tgname,\r\n  tgfoid,\r\n  CASE WHEN (tgtype & b'1000000'::INT)::BOOL THEN 'instead of' WHEN (tgtype & b'10'::INT)::BOOL THEN 'before' ELSE 'after' END AS timing,\r\n  tgtype & b'111100'::INT AS events,\r\n  tgisconstraint AS isconstraint,\r\n  tgdeferrable,\r\n  tginitdeferred,\r\n  pg_get_triggerdef(oid) AS definition\r\nFROM pg_trigger\r\nWHERE tgrelid = {0} AND NOT tgisconstraint\r\nORDER BY tgname" : "SELECT\r\n  oid,\r\n  tgname,\r\n  tgfoid,\r\n  CASE WHEN (tgtype & b'1000000'::INT)::BOOL THEN 'instead of' WHEN (tgtype & b'10'::INT)::BOOL THEN 'before' ELSE 'after' END AS timing,\r\n  tgtype & b'111100'::INT AS events,\r\n  tgconstraint <> 0 AS isconstraint,\r\n  tgdeferrable,\r\n  tginitdeferred,\r\n  pg_get_triggerdef(oid) AS definition\r\nFROM pg_trigger\r\nWHERE tgrelid = {0} AND NOT tgisinternal\r\nORDER BY tgname";
       return string.Format(format, ObjectId);
     }
     #endregion
@@ -318,8 +321,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
           if (!keys.IsNull && !keys.IsEmty) {
             foreach (var item in keys) {
               int key = Convert.ToInt32(item);
-              // conkey holds attribute numbers, matched against OrdinalPosition; columns must
-              // therefore be read before constraints, or every lookup fails.
+              // conkey holds attribute numbers, matched against OrdinalPosition; the columns are
+              // read before the constraints (GetConstraintsSql).
               PgSqlColumn pgSqlColumn = GetColumnByNumber(key);
               // A constraint column with no matching table column cannot be mapped, so an
               // exception is thrown that carries the table DDL and constraint details for
@@ -341,7 +344,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                   string.Format("Constraint columns count {0}, Constraint column number {1}", keys.Length, key) +
                   string.Format("Constraint type {0},", type) +
                   "Constraint refTable name " +
-                    reader.GetString(reader.GetOrdinal("table_name")));
+                    reader.GetValue(reader.GetOrdinal("reference_table_name")));
               }
               switch (type) {
                 case 'p':

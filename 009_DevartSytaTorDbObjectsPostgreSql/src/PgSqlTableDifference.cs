@@ -384,29 +384,30 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     protected override void SyncDetails(List<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions,
       ISchemaSyncContext context, DbTableDifference<PgSqlTable>.InternalDependencyHandler internalDependencyHandler)
     {
-      if (Details == null || Details.Count == 0)
-        return;
-
-      // Sorts the details so that the column differences come first, ahead of the key and
-      // constraint differences (the keys of a partitioned table are on its partition columns).
-      CustomSorter<IDbDifference>.SortInsert(Details, PgSqlDifferenceUtils.CompareColumnDifferencesFirst);
-
-      foreach (var detail in details)
+      // The comment and owner below are synchronised also when no detail differs.
+      if (Details != null && Details.Count != 0)
       {
-        // A deleted detail that is ignored produces no actions.
-        if (detail.State == ComparisonState.Deleted && detail.IsIgnored)
-          continue;
+        // Sorts the details so that the column differences come first, ahead of the key and
+        // constraint differences (the keys of a partitioned table are on its partition columns).
+        CustomSorter<IDbDifference>.SortInsert(Details, PgSqlDifferenceUtils.CompareColumnDifferencesFirst);
 
-        IList<ScriptAction> detailActions = (IList<ScriptAction>)detail.GetSyncActions(actions, null, detachedActions, context);
-
-        if (detailActions != null)
+        foreach (var detail in details)
         {
-          actions.AddRange(detailActions);
-          foreach (ScriptAction action in detailActions)
+          // A deleted detail that is ignored produces no actions.
+          if (detail.State == ComparisonState.Deleted && detail.IsIgnored)
+            continue;
+
+          IList<ScriptAction> detailActions = (IList<ScriptAction>)detail.GetSyncActions(actions, null, detachedActions, context);
+
+          if (detailActions != null)
           {
-            // Lets the target table attach any dependent actions that belong with each detail
-            // action.
-            Target.OnAddSyncAction(action, actions, this, options, true, context);
+            actions.AddRange(detailActions);
+            foreach (ScriptAction action in detailActions)
+            {
+              // Lets the target table attach any dependent actions that belong with each detail
+              // action.
+              Target.OnAddSyncAction(action, actions, this, options, true, context);
+            }
           }
         }
       }

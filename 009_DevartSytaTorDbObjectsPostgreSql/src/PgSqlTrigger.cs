@@ -137,6 +137,25 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
             base.TableName = Owner;
             base.TableOwner = OwnerObject?.Owner;
+            // The CREATE TRIGGER the catalog writes comes with the triggers of a table or view.
+            if (reader.HasColumn("definition") && !reader.IsDBNull(reader.GetOrdinal("definition")))
+                Body = reader.GetString(reader.GetOrdinal("definition"));
+        }
+
+        /// <summary>
+        /// The trigger's CREATE TRIGGER as the catalog writes it; empty when not read.
+        /// </summary>
+        public override string GetDdlText(IOptionGroup options, IServerInformation serverInformation)
+        {
+            return string.IsNullOrEmpty(Body) ? string.Empty : Body + ";";
+        }
+
+        /// <summary>
+        /// DROP TRIGGER name ON table, the table being the trigger's owner.
+        /// </summary>
+        public override string GetDropText(IOptionGroup options, IServerInformation serverInformation)
+        {
+            return OwnerObject == null ? string.Empty : "DROP TRIGGER " + ValidateName(Name, options, NameConverter, serverInformation) + " ON " + DdlHelper.GetName(OwnerObject, options) + ";";
         }
 
         /// <summary>

@@ -172,7 +172,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
   tgtype & b'111100'::INT AS events,
   tgisconstraint AS isconstraint,
   tgdeferrable,
-  tginitdeferred
+  tginitdeferred,
+  pg_get_triggerdef(oid) AS definition
 FROM pg_trigger
 WHERE tgrelid = {0} AND NOT tgisconstraint
 ORDER BY tgname"
@@ -184,7 +185,8 @@ ORDER BY tgname"
   tgtype & b'111100'::INT AS events,
   tgconstraint <> 0 AS isconstraint,
   tgdeferrable,
-  tginitdeferred
+  tginitdeferred,
+  pg_get_triggerdef(oid) AS definition
 FROM pg_trigger
 WHERE tgrelid = {0} AND NOT tgisinternal
 ORDER BY tgname", ObjectId);
@@ -248,6 +250,14 @@ ORDER BY tgname", ObjectId);
     private void CreateColumns(IDataReader dataReader, IList list, CancellationToken cancellationToken)
     {
       PgSqlTable.CreateColumns(this, dataReader, list, cancellationToken);
+    }
+
+    /// <summary>
+    /// The columns of the view's Columns folder, read by the table's columns reader.
+    /// </summary>
+    protected override void InternalCreateColumns(IDataReader reader, IList list, CancellationToken cancellation)
+    {
+      CreateColumns(reader, list, cancellation);
     }
 
     private int[] pgDependsOn;

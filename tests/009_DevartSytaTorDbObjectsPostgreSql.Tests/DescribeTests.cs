@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using System.Threading;
@@ -49,6 +50,32 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 var index = table.Indexes.Cast<PgSqlIndex>().Single(i => i.Name == "t_qty_idx");
                 Assert.False(index.Unique);
                 Assert.False(index.Deferrable);
+            }
+        }
+
+        [Fact]
+        public void FoldersListTheirObjectsWhicheverIsOpenedFirst()
+        {
+            using (var db = new TestDatabase())
+            {
+                // The table and view as the explorer's schema lists them.
+                IDataConnectionSupport connection = Program.Connect(db.Name);
+                IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+                container.Resolve<IContainerObject>("NavigationRoot.ServerDbObject", connection).CreateChildren(new ArrayList(), null, false, SchemaType.Server, CancellationToken.None);
+                IDbObjectManager manager = container.Resolve<IDbObjectCache>().GetManager(connection);
+                var schema = (PgSqlSchema)manager.GetObject(new SampleObject(db.Name + ".s", typeof(PgSqlSchema)));
+                Func<string, string, IList> children = (folder, name) =>
+                {
+                    var objects = new ArrayList();
+                    ((IContainerObject)schema.GetCollection(folder)).CreateChildren(objects, null, false, SchemaType.Default, CancellationToken.None);
+                    var list = new ArrayList();
+                    ((IContainerObject)objects.Cast<ContainerObject>().Single(o => o.Name == name).GetCollection(folder == "Table" ? "Constraint" : "Column"))
+                        .CreateChildren(list, null, false, SchemaType.Default, CancellationToken.None);
+                    return list;
+                };
+
+                Assert.Equal(new[] { "t_name_key", "t_parent_fkey", "t_pkey", "t_qty_check" }, children("Table", "t").Cast<IDbObject>().Select(c => c.Name).OrderBy(n => n));
+                Assert.Equal(new[] { "id", "name" }, children("View", "v").Cast<IDbObject>().Select(c => c.Name));
             }
         }
 

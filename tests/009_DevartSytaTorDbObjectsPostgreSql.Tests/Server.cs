@@ -11,7 +11,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
     {
         static string Env(string name, string fallback) => Environment.GetEnvironmentVariable(name) is string v && v.Length > 0 ? v : fallback;
 
-        public static NpgsqlConnection Open()
+        public static NpgsqlConnection Open(string database = null)
         {
             var connection = new NpgsqlConnection(new NpgsqlConnectionStringBuilder
             {
@@ -19,7 +19,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 Port = int.Parse(Env("PGPORT", "55432")),
                 Username = Env("PGUSER", "postgres"),
                 Password = Env("PGPASSWORD", "postgres"),
-                Database = Env("PGDATABASE", "postgres"),
+                Database = database ?? Env("PGDATABASE", "postgres"),
                 Pooling = false
             }.ConnectionString);
             connection.Open();

@@ -269,8 +269,7 @@ FROM pg_attribute WHERE attrelid = 'app.items'::regclass AND attname = 'name'", 
             PgSqlTable target = Table(schema, "t", null, "id integer");
             source.OwnerUser = owner;
             target.OwnerUser = other;
-            // The details hold the (equal) column as the comparison gives it; the owner is synchronised with them.
-            PgSqlTableDifference difference = Difference(source, target, options, ColumnDifference(source, target, "id", options));
+            PgSqlTableDifference difference = Difference(source, target, options);
             difference.PropertyStates[PgSqlTableDifference.OwnerState] = DifferencePropertyStates.Different;
 
             List<string> script = Script(difference, options);
@@ -291,6 +290,19 @@ FROM pg_attribute WHERE attrelid = 'app.items'::regclass AND attname = 'name'", 
                     Server.Execute(connection, $"DROP SCHEMA {schema} CASCADE; DROP ROLE {owner}; DROP ROLE {other};");
                 }
             }
+        }
+
+        [Fact]
+        public void ChangedCommentAloneIsScripted()
+        {
+            var options = new SyncOptions();
+            PgSqlTable source = Table("s", "t", null, "id integer");
+            PgSqlTable target = Table("s", "t", null, "id integer");
+            source.Comment = "the items";
+            PgSqlTableDifference difference = Difference(source, target, options);
+            difference.PropertyStates[PgSqlTableDifference.CommentState] = DifferencePropertyStates.Different;
+
+            Assert.Equal(new[] { "COMMENT ON TABLE s.t", "IS 'the items';" }, Lines(Script(difference, options)));
         }
 
         [Fact]

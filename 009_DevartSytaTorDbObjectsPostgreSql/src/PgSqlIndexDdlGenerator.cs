@@ -84,9 +84,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
 		public string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
 		{
-			// This cast throws for views that are not DbIndex, so the null check in the alter case
-			// only covers a null view.
-			DbIndex dbIndex = (DbIndex)action.ScriptView;
+			// The action of a difference tells of its source index (its target when dropped), as its
+			// script does.
+			PgSqlIndexDifference difference = action.ScriptView as PgSqlIndexDifference;
+			DbIndex dbIndex = action.ScriptView as DbIndex ?? (action.Type == 2 ? difference?.Target : difference?.Source);
 			switch (action.Type)
 			{
 				case 1:

@@ -23,8 +23,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			DbIndex diffTableObject = action.Data as DbIndex;
 			string validOwnerName = DdlHelper.GetValidOwnerName(action, diffTableObject ?? dbIndex, options);
 
-			// The header and two-space indent are shared by every branch, so an unknown action
-			// type returns just this prefix.
+			// The header and two-space indent of the keys' statements; an unknown action type
+			// returns just this prefix.
 			StringBuilder stringBuilder = new StringBuilder()
 				.AppendFormat("ALTER TABLE {0} ", validOwnerName).AppendLine()
 				.Append("  ");

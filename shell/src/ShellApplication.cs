@@ -100,6 +100,7 @@ namespace Devart.Shell
       Sql = global::Devart.Shell.Sql.SqlJoin.Attach(MainForm, commands);
       Explorer.ExplorerJoin.Attach(MainForm);
       Compare = global::Devart.Shell.Compare.CompareJoin.Attach(MainForm, this, Sql);
+      ProjectJoin.Attach(MainForm, this);
       return MainForm;
     }
 

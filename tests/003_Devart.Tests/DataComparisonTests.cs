@@ -95,11 +95,11 @@ namespace Devart.Compare.Tests
 						string[] csv = System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "r.csv"));
 						Assert.Contains("Port," + new Npgsql.NpgsqlConnectionStringBuilder(Server.ConnectionString()).Port, csv);
 						Assert.Contains("public.items,public.items,public.items,Different,1,1,1,1", csv);
-						Assert.Contains("Different,2,new name,2.00", csv);
-						Assert.Contains("Only in target,4,removed,9.00", csv);
+						Assert.Contains("Different,2,new name,old name,2.00,2.00", csv);
+						Assert.Contains("Only in target,4,,removed,,9.00", csv);
 
 						string html = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "r.html"));
-						Assert.Contains("<td>Only in source</td><td>3</td><td>added</td><td>NULL</td>", html);
+						Assert.Contains("<td>Only in source</td><td>3</td><td>added</td><td></td><td>NULL</td><td></td>", html);
 						Assert.Contains("<td>" + source + "</td>", html);
 
 						var xls = new System.Xml.XmlDocument();

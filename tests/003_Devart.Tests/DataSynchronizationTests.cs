@@ -63,7 +63,7 @@ namespace Devart.Compare.Tests
 						new Devart.SytaTor.Compare.Report.PostgreSql.PgSqlDataComparisonCsvReportRenderer(null, comparison, null, new Devart.SytaTor.DbObjectControllers.PostgreSql.PgSqlDmlGenerator()).Render(csv);
 						string[] lines = System.IO.File.ReadAllLines(csv);
 						Assert.Contains("public.items,public.items,public.items,Different,1,1,1,1", lines);
-						Assert.Contains("Only in target,4,removed", lines);
+						Assert.Contains("Only in target,4,,removed", lines);
 					}
 					finally
 					{

@@ -19,7 +19,7 @@ namespace Devart.Shell.Tests
     /// The data comparison through the started shell, on two databases the test makes on the development server
     /// (PGHOST…, defaults 127.0.0.1:55432 postgres/postgres) and drops after (needs a display: run under Xvfb).
     /// </summary>
-    public class CompareJoinTests : IDisposable
+    public partial class CompareJoinTests : IDisposable
     {
         static string Env(string name, string value) => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(name)) ? value : Environment.GetEnvironmentVariable(name);
 
@@ -147,7 +147,7 @@ namespace Devart.Shell.Tests
                 Assert.True(exitCode == 0, output.ToString());
                 Assert.Contains("public.items: Different (equal 1, different 1, only in source 0, only in target 0)", output.ToString());
                 Assert.Contains("public.items\tDifferent\t2, new name\t2, old name", output.ToString());
-                Assert.Contains("Different,2,new name", File.ReadAllLines(reportFile));
+                Assert.Contains("Different,2,new name,old name", File.ReadAllLines(reportFile));
             }
             finally
             {

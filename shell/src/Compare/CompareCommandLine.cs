@@ -150,7 +150,7 @@ namespace Devart.Shell.Compare
       }
     }
 
-    static void WriteReport(SchemaComparison comparison, string fileName, string format)
+    internal static void WriteReport(SchemaComparison comparison, string fileName, string format)
     {
       switch (format.ToLowerInvariant())
       {
@@ -168,7 +168,7 @@ namespace Devart.Shell.Compare
       }
     }
 
-    static void WriteReport(DataComparison comparison, string fileName, string format)
+    internal static void WriteReport(DataComparison comparison, string fileName, string format)
     {
       IDmlGenerator generator = comparison.Helper.DmlGenerator;
       switch (format.ToLowerInvariant())

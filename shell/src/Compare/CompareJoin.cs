@@ -264,16 +264,16 @@ namespace Devart.Shell.Compare
     /// <summary>Opens a document of the rows that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(DataComparison comparison)
     {
-      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => Synchronize(comparison), comparison);
     }
 
     /// <summary>Opens a document of the objects that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(SchemaComparison comparison)
     {
-      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => Synchronize(comparison), comparison);
     }
 
-    DGridControl ShowDifferences(string title, DataTable differences, Action synchronize)
+    DGridControl ShowDifferences(string title, DataTable differences, Action synchronize, DatabaseComparison comparison)
     {
       var grid = new DGridControl { Dock = DockStyle.Fill, DataSource = differences };
       var button = new Button { Text = "Synchronize", Dock = DockStyle.Top };
@@ -291,6 +291,7 @@ namespace Devart.Shell.Compare
       var page = new Panel();
       page.Controls.Add(grid);
       page.Controls.Add(button);
+      CompareDocumentCommands.AddButtons(page, comparison);
       form.OpenDocument(title + ++documentNumber, page);
       return grid;
     }

@@ -45,15 +45,26 @@ namespace Devart.SytaTor.Compare
 			}
 		}
 
-		/// <summary>The differing rows of a table: a heading row of column names, then state and values.</summary>
+		/// <summary>
+		/// The differing rows of a table: a heading row of column names, then the state, the key values and, for
+		/// each other column, the source's and the target's value (empty for a side that lacks the row).
+		/// </summary>
 		protected IEnumerable<string[]> RowDetails(DataComparisonObject item)
 		{
-			yield return new[] { "State" }.Concat(item.CompareColumns.Select(c => c.Source.Name)).ToArray();
+			int keyCount = item.KeyColumns.Count;
+			string[] names = item.CompareColumns.Select(c => c.Source.Name).ToArray();
+			yield return new[] { "State" }.Concat(names.Take(keyCount)).Concat(names.Skip(keyCount).SelectMany(n => new[] { n + " (source)", n + " (target)" })).ToArray();
 			foreach (DataRowDifference row in Comparison.GetDifferentRows(item))
 			{
 				object[] values = row.SourceValues ?? row.TargetValues;
-				yield return new[] { StateText(row.State) }.Concat(values.Select(Text)).ToArray();
+				yield return new[] { StateText(row.State) }.Concat(values.Take(keyCount).Select(Text))
+					.Concat(Enumerable.Range(keyCount, values.Length - keyCount).SelectMany(i => new[] { SideText(row.SourceValues, i), SideText(row.TargetValues, i) })).ToArray();
 			}
+		}
+
+		private string SideText(object[] values, int index)
+		{
+			return values == null ? string.Empty : Text(values[index]);
 		}
 
 		protected IEnumerable<DataComparisonObject> ChangedObjects()

@@ -48,6 +48,8 @@ namespace Devart.Shell.Compare
         }
       };
       page.Controls.Add(button);
+      // Docked under the buttons added before it, above the grid (the page's first control).
+      page.Controls.SetChildIndex(button, 1);
     }
 
     /// <summary>Asks for the file and format of the report (of those the comparison offers) and writes it.</summary>

@@ -101,6 +101,7 @@ namespace Devart.Shell
       Explorer.ExplorerJoin.Attach(MainForm);
       Compare = global::Devart.Shell.Compare.CompareJoin.Attach(MainForm, this, Sql);
       global::Devart.Shell.Options.OptionsJoin.Attach(MainForm, this);
+      ProjectJoin.Attach(MainForm, this);
       return MainForm;
     }
 

@@ -18,6 +18,13 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 		}
 
 		/// <summary>
+		/// The rules of the table (CREATE RULE ... TO the table): the rule models bound to it as members.
+		/// </summary>
+		public IList<IDbObjectModel> Rules {
+			get { return Members.GetMembersOfType(DbObjectType.Rule); }
+		}
+
+		/// <summary>
 		/// Columns of all bound ancestors, nearest first.
 		/// </summary>
 		public IEnumerable<PgSqlColumnModel> AncestorColumns {

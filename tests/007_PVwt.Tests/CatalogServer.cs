@@ -224,6 +224,11 @@ CREATE TRIGGER item_ins BEFORE INSERT OR UPDATE OF name ON {0}.item FOR EACH ROW
         }
 
         public IServerInformation ServerInformation { get; set; }
+
+        public IDbObjectModel Model
+        {
+            get { return null; }
+        }
     }
 
     /// <summary>

@@ -45,6 +45,13 @@ namespace Devart.SytaTor
 		public static string ScriptDisablingTableDmlTriggers => "Disable DML triggers for {0}";
 		public static string ScriptEnablingTableDmlTriggers => "Enable DML triggers for {0}";
 
+		public static string ActionPlanDisableDmlTriggers => "Disable DML triggers";
+		public static string ActionPlanEnableDmlTriggers => "Enable DML triggers";
+		public static string ActionPlanDisableForeignKeys => "Disable foreign keys";
+		public static string ActionPlanEnableForeignKeys => "Enable foreign keys";
+		public static string ActionPlanDisableForeignKeysFor => "Disable foreign keys for {0}";
+		public static string ActionPlanEnableForeignKeysFor => "Enable foreign keys for {0}";
+
 		public static string DataSynchronizationOptions_BulkInsert => "Use bulk insert";
 		public static string DataSynchronizationOptions_ExcludeComments => "Exclude comments";
 		public static string DataSynchronizationOptionDesc_ExcludeComments => "Leaves comments out of the synchronization script.";

@@ -29,5 +29,10 @@ namespace Devart.SytaTor
         string SchemaName { get; }
 
         IServerInformation ServerInformation { get; set; }
+
+        /// <summary>
+        /// The model the object was made from, if any.
+        /// </summary>
+        IDbObjectModel Model { get; }
     }
 }

@@ -36,11 +36,6 @@ namespace Devart.SytaTor.DbObjects
     {
         IDbColumnType DataType { get; }
 
-        /// <summary>
-        /// The model the column was made from, if any.
-        /// </summary>
-        IDbObjectModel Model { get; }
-
         bool Nullable { get; }
 
         string DefaultValue { get; }

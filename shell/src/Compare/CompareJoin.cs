@@ -19,9 +19,10 @@ namespace Devart.Shell.Compare
   /// <summary>
   /// Joins the comparison (003) to the main window: "Data Compare…" compares the data of the current connection
   /// (the source) with a database the provider's connect form connects to (the target) and shows the rows that
-  /// differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document on the
-  /// target. "Schema Compare…" does the same for the schemas, through the schema comparison the comparison part
-  /// registers (it is enabled once 003 registers its PostgreSQL schema comparison).
+  /// differ in a grid document; its "Synchronize" opens the synchronise step (SynchronizeForm: the script in a
+  /// new SQL document on the target, a file or an open project, or run on the target). "Schema Compare…" does
+  /// the same for the schemas, through the schema comparison the comparison part registers (it is enabled once
+  /// 003 registers its PostgreSQL schema comparison).
   /// </summary>
   public class CompareJoin
   {
@@ -264,13 +265,13 @@ namespace Devart.Shell.Compare
     /// <summary>Opens a document of the rows that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(DataComparison comparison)
     {
-      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => SynchronizeForm.Show(form, new SynchronizeForm(this, comparison)));
     }
 
     /// <summary>Opens a document of the objects that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(SchemaComparison comparison)
     {
-      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => SynchronizeForm.Show(form, new SynchronizeForm(this, comparison)));
     }
 
     DGridControl ShowDifferences(string title, DataTable differences, Action synchronize)

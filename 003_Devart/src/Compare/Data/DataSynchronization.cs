@@ -120,18 +120,27 @@ namespace Devart.SytaTor.Compare
 
 		/// <summary>
 		/// The synchronization script, in one transaction when ExecuteAsSingleTransaction is on; with
-		/// a strategy, the objects it switches off before the rows and on after them.
+		/// a strategy, the objects it switches off before the rows and on after them, every line
+		/// written through it (a file strategy writes them into its file as well).
 		/// </summary>
 		public string GetScript()
 		{
 			var lines = new List<string>();
 			bool transaction = !Options.IsOptionSupported("ExecuteAsSingleTransaction") || GetOption("ExecuteAsSingleTransaction");
-			if (transaction)
-				lines.Add("BEGIN;");
 			var strategy = SynchronizationStrategy as DataSynchronizationStrategy;
 			if (SynchronizationStrategy != null)
-			{
 				Prepare();
+			Action<string> write = line =>
+			{
+				if (strategy != null)
+					strategy.WriteLine(line);
+				else
+					lines.Add(line);
+			};
+			if (transaction)
+				write("BEGIN;");
+			if (SynchronizationStrategy != null)
+			{
 				IList<IDbTable> tables = TargetTablesKeyColumnsMap.Keys.ToList();
 				if (NeedDisableOrDropObject)
 					DisableObjects(tables);
@@ -144,13 +153,13 @@ namespace Devart.SytaTor.Compare
 				}
 				if (NeedDisableOrDropObject)
 					EnableObjects(tables);
-				if (strategy != null)
-					lines.AddRange(strategy.Lines);
 			}
 			else
 				lines.AddRange(GetStatements());
 			if (transaction)
-				lines.Add("COMMIT;");
+				write("COMMIT;");
+			if (strategy != null)
+				lines.AddRange(strategy.Lines);
 			return string.Join(Environment.NewLine, lines) + Environment.NewLine;
 		}
 

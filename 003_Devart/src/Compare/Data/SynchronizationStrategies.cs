@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using Devart.Shell;
 using Devart.SytaTor.Compare.Cache;
 using Devart.SytaTor.DbObjects;
@@ -75,6 +77,17 @@ namespace Devart.SytaTor.Compare.Data.Synchronization.Strategies
 			return string.IsNullOrEmpty(schema)
 				? converter.Quote(dbObject.Name, QuoteKind.Identifier)
 				: converter.Build(converter.Quote(schema, QuoteKind.Identifier), converter.Quote(dbObject.Name, QuoteKind.Identifier));
+		}
+
+		/// <summary>
+		/// Whether the key of a table may be switched off while the synchronization changes its rows: a
+		/// foreign key that is on. Primary and unique keys and indexes stay on (the rows are found by the
+		/// comparison key columns and the others keep the target's values unique), so the key columns
+		/// decide nothing for a foreign key.
+		/// </summary>
+		public static bool CanDisableKey(DbIndex key, IList<IDbColumn> keyColumns)
+		{
+			return key is DbForeignKey && !key.IsDisabled;
 		}
 
 		protected string QuoteName(string name)
@@ -181,7 +194,8 @@ namespace Devart.SytaTor.Compare.Data.Synchronization.Strategies
 			WriteLine(statement);
 		}
 
-		protected virtual void WriteLine(string line)
+		/// <summary>A line of the script: a comment, a statement or a transaction statement.</summary>
+		public virtual void WriteLine(string line)
 		{
 			lines.Add(line);
 		}
@@ -214,10 +228,113 @@ namespace Devart.SytaTor.Compare.Data.Synchronization.Strategies
 		/// <summary>How many rows one DELETE of the file removes; 0: one statement a row.</summary>
 		public int DeleteCriteriaLength { get; set; }
 
-		protected override void WriteLine(string line)
+		public override void WriteLine(string line)
 		{
 			base.WriteLine(line);
 			Writer?.WriteLine(line);
+		}
+	}
+
+	/// <summary>
+	/// One group of the action plan: the objects of one kind switched off before the rows change (or
+	/// on after them), how many in all, and an entry for each table that has some.
+	/// </summary>
+	public class ActionPlanGroup
+	{
+		public ActionPlanGroup(string title, int imageId, int total)
+		{
+			Title = title;
+			ImageId = imageId;
+			Total = total;
+		}
+
+		public string Title { get; private set; }
+
+		public int ImageId { get; private set; }
+
+		public int Total { get; private set; }
+
+		/// <summary>The title of each table's entry (with the table's name), with the table and its count.</summary>
+		public IList<Tuple<string, IDbTable, int>> Entries { get; } = new List<Tuple<string, IDbTable, int>>();
+	}
+
+	/// <summary>
+	/// Runs nothing and writes no switching statements: the synchronization hands it what it would
+	/// switch off and on, and it gathers that as the action plan shown before the synchronization,
+	/// one group for each kind of object (DML triggers, foreign keys, and what the provider adds).
+	/// </summary>
+	public abstract class DataPlanSynchronizationStrategy : DataSynchronizationStrategy
+	{
+		/// <summary>The shell has no image collection: the groups of the base show none.</summary>
+		private const int NoImage = -1;
+
+		protected DataPlanSynchronizationStrategy(IIocContainer container)
+			: base(container)
+		{
+		}
+
+		/// <summary>The groups in the order the synchronization would run them.</summary>
+		public IList<ActionPlanGroup> Groups { get; } = new List<ActionPlanGroup>();
+
+		public override void Initialize(IDataSerializer dataSerializer)
+		{
+			base.Initialize(dataSerializer);
+			Groups.Clear();
+		}
+
+		public override void DisableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap)
+		{
+			ProcessObjects(objectType, tableKeyColumnsMap, false);
+		}
+
+		public override void EnableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap)
+		{
+			ProcessObjects(objectType, tableKeyColumnsMap, true);
+		}
+
+		private void ProcessObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap, bool enable)
+		{
+			if (objectType == "Trigger")
+			{
+				// What the provider's helper switches: a statement for the DML triggers of each table.
+				List<KeyValuePair<IDbTable, int>> tables = SynchronizationHelper.EnableDmlTriggers(tableKeyColumnsMap.Keys, enable, Options).Objects
+					.Select(o => new KeyValuePair<IDbTable, int>((IDbTable)o.Key, o.Value.Count)).ToList();
+				AddGroup(enable, CompareSR.ActionPlanDisableDmlTriggers, CompareSR.ActionPlanEnableDmlTriggers, NoImage, tables.Sum(t => t.Value), tables,
+					CompareSR.ScriptDisablingTableDmlTriggers, CompareSR.ScriptEnablingTableDmlTriggers);
+			}
+			else if (objectType == "ForeignKey")
+			{
+				ProcessKeysProperties(tableKeyColumnsMap, !enable);
+				List<KeyValuePair<IDbTable, int>> tables = tableKeyColumnsMap.Select(t => new KeyValuePair<IDbTable, int>(t.Key, GetKeysCount(t.Key, t.Value))).ToList();
+				AddGroup(enable, CompareSR.ActionPlanDisableForeignKeys, CompareSR.ActionPlanEnableForeignKeys, NoImage, tables.Sum(t => t.Value), tables,
+					CompareSR.ActionPlanDisableForeignKeysFor, CompareSR.ActionPlanEnableForeignKeysFor);
+			}
+		}
+
+		/// <summary>How many keys of the table the foreign key group switches: those the helper says can be.</summary>
+		public virtual int GetKeysCount(IDbTable table, IList<IDbColumn> keyColumns)
+		{
+			return table.Constraints == null ? 0 : table.Constraints.OfType<DbIndex>().Count(key => DatabaseSynchronizationHelper.CanDisableKey(key, keyColumns));
+		}
+
+		/// <summary>Prepares the keys of the tables before they are counted, for the switching off or on.</summary>
+		protected virtual void ProcessKeysProperties(IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap, bool disable)
+		{
+		}
+
+		/// <summary>
+		/// Adds a group titled for switching off or on, with an entry for each table that has objects to
+		/// switch; a group of nothing is left out.
+		/// </summary>
+		protected void AddGroup(bool enable, string disableTitle, string enableTitle, int imageId, int total, IEnumerable<KeyValuePair<IDbTable, int>> tables,
+			string disableTableTitle, string enableTableTitle)
+		{
+			if (total <= 0)
+				return;
+			var group = new ActionPlanGroup(enable ? enableTitle : disableTitle, imageId, total);
+			foreach (KeyValuePair<IDbTable, int> table in tables.Where(t => t.Value > 0))
+				group.Entries.Add(Tuple.Create(string.Format(CultureInfo.CurrentCulture, enable ? enableTableTitle : disableTableTitle, SynchronizationHelper.GetScriptName(table.Key)), table.Key, table.Value));
+			Groups.Add(group);
 		}
 	}
 }

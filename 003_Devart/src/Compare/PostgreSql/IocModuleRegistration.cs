@@ -29,6 +29,8 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlDatabaseSynchronizationHelper, DatabaseSynchronizationHelper>();
 			builder.Register<PgSqlDataScriptSynchronizationStrategy, DataDirectSynchronizationStrategy>();
 			builder.Register<PgSqlDataFileSynchronizationStrategy, DataFileSynchronizationStrategy>();
+			builder.Register<PgSqlDataPlanSynchronizationStrategy, DataPlanSynchronizationStrategy>();
+			builder.Register<PgSqlDataSynchronizationWarnings, Devart.SytaTor.Compare.Data.Synchronization.DataSynchronizationWarnings>();
 		}
 	}
 }

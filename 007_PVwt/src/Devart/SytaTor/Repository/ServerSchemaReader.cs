@@ -124,6 +124,11 @@ ORDER BY 1;", flags, '{', '}');
             }
 
             public IServerInformation ServerInformation { get; set; }
+
+            public IDbObjectModel Model
+            {
+                get { return null; }
+            }
         }
     }
 }

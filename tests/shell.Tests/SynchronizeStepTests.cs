@@ -109,9 +109,10 @@ namespace Devart.Shell.Tests
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "project_" + source)).FullName;
             try
             {
-                IProject project = ServiceManager.Projects.Open(folder);
+                CompareJoin join = Started.Window.Value.Compare;
+                IProject project = ServiceManager.Projects.Open(folder); // as File › Open Project… does
                 using (SynchronizeForm step = DataStep())
-                using (var schemaStep = new SynchronizeForm(Started.Window.Value.Compare, CompareJoin.CompareSchemas(Connect(source), Connect(target), null)))
+                using (var schemaStep = new SynchronizeForm(join, CompareJoin.CompareSchemas(Connect(source), Connect(target), null)))
                 {
                     Assert.Equal(new[] { SynchronizeForm.Output.SqlDocument, SynchronizeForm.Output.Project }, schemaStep.Outputs.ToArray());
                     foreach (SynchronizeForm each in new[] { step, schemaStep })

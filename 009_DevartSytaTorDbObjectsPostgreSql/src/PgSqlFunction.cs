@@ -217,7 +217,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       }
     }
     
-    public string Body
+    public override string Body
     {
       get
       {

@@ -3,8 +3,8 @@ using Devart.Shell;
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {
 	/// <summary>
-	/// Index difference; a rename or a column change recreates the index, everything else is
-	/// altered in place.
+	/// Index difference; a rename, a column change or a uniqueness change (no ALTER INDEX makes an
+	/// index unique) recreates the index, everything else is altered in place.
 	/// </summary>
 	public class PgSqlIndexDifference : Difference<DbIndex>, IScriptActionView
 	{
@@ -27,7 +27,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			get
 			{
 				// A rename, as defined by IsRenamed, forces recreate here.
-				if (!IsRenamed && !ArePropertiesDifferent(input: false, 2))
+				if (!IsRenamed && !ArePropertiesDifferent(input: false, ColumnsState, UniqueState))
 				{
 					return RebuildType.AlterOnly;
 				}

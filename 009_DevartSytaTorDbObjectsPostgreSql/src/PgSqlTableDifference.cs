@@ -197,6 +197,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // add primary keys and foreign keys
       AddCreateActions<DbIndex>(actions, this.GetCorrectedAddKeys(context), detachedActions, context);
 
+      // add check constraints
+      AddCreateActions<PgSqlCheckConstraint>(actions, addCheckConstraints, detachedActions, context);
+
       // RemoveRange relies on the dependency actions still occupying the first Count positions of
       // the list, exactly as they were added above.
       if (removeDependenciesActions != null)
@@ -724,6 +727,24 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         RegisterAddDropList(addIndexes, value);
         addIndexes = value;
         ValidateAddCollection(addIndexes);
+      }
+    }
+
+    #endregion
+    #region DropIndexes
+    /// <summary>
+    /// The collection of indexes to drop.
+    /// </summary>
+    public List<DbIndex> DropIndexes
+    {
+      get
+      {
+        return dropIndexes;
+      }
+      set
+      {
+        RegisterAddDropList(dropIndexes, value);
+        dropIndexes = value;
       }
     }
 

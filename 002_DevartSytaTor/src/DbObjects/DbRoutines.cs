@@ -75,7 +75,7 @@ namespace Devart.SytaTor.DbObjects
         /// <summary>
         /// The routine's body text.
         /// </summary>
-        public string Body { get; set; }
+        public virtual string Body { get; set; }
 
         /// <summary>
         /// Name of the folder the routine is shown in.

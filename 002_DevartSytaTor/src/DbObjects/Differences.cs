@@ -423,7 +423,15 @@ namespace Devart.SytaTor.DbObjects
         public virtual IList<ScriptAction> GetSyncActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
             var actions = new List<ScriptAction>();
-            AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+            // A recreated object is dropped and created again; the kinds' own alter actions are not added then.
+            if ((object)source != null && (object)target != null && RebuildType == RebuildType.Recreate)
+            {
+                actions.AddRange(GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context));
+                if (CommonDifference != null)
+                    CommonDifference.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+            }
+            else
+                AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
             return actions;
         }
 
@@ -472,8 +480,9 @@ namespace Devart.SytaTor.DbObjects
         protected virtual List<ScriptAction> GetRecreateActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
             var actions = new List<ScriptAction>();
-            var targetObject = (object)target as ISynchronizableDbObject;
-            var sourceObject = (object)source as ISynchronizableDbObject;
+            // Every object (an index too) drops and creates itself.
+            var targetObject = (object)target as DbObject;
+            var sourceObject = (object)source as DbObject;
             if (targetObject != null)
                 actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
             if (sourceObject != null)

@@ -70,6 +70,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot
                     return new PgSqlUniqueKeySnapshotSerializer(container);
                 case "ForeignKey":
                     return new PgSqlForeignKeySnapshotSerializer(container);
+                case "Sequence":
+                    return new PgSqlSequenceSnapshotSerializer(container);
                 default:
                     return base.CreateSerializer(objectTypeName);
             }
@@ -103,6 +105,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot
                     return new PgSqlColumnTypeSnapshotDeserializer(container);
                 case "Trigger":
                     return new PgSqlTriggerSnapshotDeserializer(container);
+                case "Sequence":
+                    return new PgSqlSequenceSnapshotDeserializer(container);
                 default:
                     return base.CreateDeserializer(objectTypeName);
             }

@@ -64,6 +64,8 @@ namespace Devart.Shell.Compare
     /// <summary>A schema comparison with a snapshot side: the database side (if any) is connected for the run.</summary>
     static void RunSchema(CompareCommandLineParameters parameters, CompareSource sourceSide, CompareSource targetSide, TextWriter output)
     {
+      if (sourceSide.Type == StorageTypes.Snapshot && targetSide.Type == StorageTypes.Snapshot)
+        throw new NotSupportedException("Two snapshots cannot be compared: one side of a schema comparison must be a database.");
       IDataConnectionSupport sourceConnection = sourceSide.Type == StorageTypes.Snapshot ? null : Connect(sourceSide);
       IDataConnectionSupport targetConnection = targetSide.Type == StorageTypes.Snapshot ? null : Connect(targetSide);
       try

@@ -3,25 +3,27 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Devart.Data.PostgreSql;
 using Devart.Shell.Core.Interfaces.Services.Command;
 using Devart.Shell.Integration.Interfaces;
 using Devart.Shell.Sql;
 using Devart.SytaTor;
+using Devart.SytaTor.CommonServices.Connections;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.PostgreSql;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.Provider;
-using Devart.SytaTor.Provider.Authentication;
 using Devart.Windows.Forms.XtraGrid;
 
 namespace Devart.Shell.Compare
 {
   /// <summary>
   /// Joins the comparison (003) to the main window: "Data Compare…" compares the data of the current connection
-  /// (the source) with a database the provider's connect form connects to (the target) and shows the rows that
-  /// differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document on the
-  /// target. "Schema Compare…" does the same for the schemas, through the schema comparison the comparison part
-  /// registers (it is enabled once 003 registers its PostgreSQL schema comparison).
+  /// (the source) with a database chosen in the connection dialog of Database › Connect… (the target) and shows the
+  /// rows that differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document
+  /// on the target. "Schema Compare…" does the same for the schemas, through the schema comparison the comparison
+  /// part registers (it is enabled once 003 registers its PostgreSQL schema comparison). "Save Schema Snapshot…"
+  /// saves the schema of the current database to a snapshot file (a side of the command line's comparison).
   /// </summary>
   public class CompareJoin
   {
@@ -45,15 +47,17 @@ namespace Devart.Shell.Compare
         commands.AddGroup(CommandGroup);
       commands.Add("DataCompare", CommandGroup, "Comparison", "Data Compare...", "Compare the data of two databases", -1, CommandBehaviour.None);
       commands.Add("SchemaCompare", CommandGroup, "Comparison", "Schema Compare...", "Compare the schemas of two databases", -1, CommandBehaviour.None);
+      commands.Add("SaveSnapshot", CommandGroup, "Comparison", "Save Schema Snapshot...", "Save the schema of the current database to a snapshot file", -1, CommandBehaviour.None);
       ServiceManager.Commands.RegisterHandlers(CommandGroup, "DataCompare", (ICommand c, ref CommandStatus s, object a) => join.DataCompare(), join.QueryStatus);
-      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompare", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompare(), join.QueryStatus);
+      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompare", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompare(dialog => dialog.ShowDialog(form)), join.QueryStatus);
+      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SaveSnapshot", (ICommand c, ref CommandStatus s, object a) => join.SaveSnapshot(), join.QueryStatus);
       return join;
     }
 
-    /// <summary>A comparison needs the current connection as its source; the schema comparison, its registration.</summary>
+    /// <summary>A comparison needs the current connection as its source; the schema comparison and snapshot, its registration.</summary>
     void QueryStatus(ICommand command, ref CommandStatus status, object args)
     {
-      if (sql.Connection == null || (command.Name == "SchemaCompare" && !IsSchemaComparisonRegistered))
+      if (sql.Connection == null || (command.Name != "DataCompare" && !IsSchemaComparisonRegistered))
         status &= ~CommandStatus.Enabled;
     }
 
@@ -62,26 +66,56 @@ namespace Devart.Shell.Compare
 
     void DataCompare()
     {
-      IDataConnectionSupport target = ConnectTarget();
+      IDataConnectionSupport target = ConnectTarget(dialog => dialog.ShowDialog(form));
       if (target != null)
         ShowDifferences(CompareData(sql.Connection, target, null, null));
     }
 
-    void SchemaCompare()
+    /// <summary>
+    /// "Schema Compare…": the target chosen in the connection dialog (<paramref name="show"/> shows it) compared with
+    /// the current connection, the differences in a grid document; null when the dialog was cancelled.
+    /// </summary>
+    public DGridControl SchemaCompare(Func<ConnectionEditorForm, DialogResult> show)
     {
-      IDataConnectionSupport target = ConnectTarget();
-      if (target != null)
-        ShowDifferences(CompareSchemas(sql.Connection, target, null));
+      IDataConnectionSupport target = ConnectTarget(show);
+      return target == null ? null : ShowDifferences(CompareSchemas(sql.Connection, target, null));
     }
 
-    /// <summary>Connects to the target through the provider's connect form, on the server of the current connection.</summary>
-    IDataConnectionSupport ConnectTarget()
+    /// <summary>
+    /// Connects to the target in the connection dialog of Database › Connect… (host, port, user, password, database
+    /// list), opened on the server of the current connection; the current connection stays. Null when cancelled.
+    /// </summary>
+    public IDataConnectionSupport ConnectTarget(Func<ConnectionEditorForm, DialogResult> show)
     {
       IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-      var prompt = container.Resolve<IConnectForm>();
-      IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(sql.Connection.ConnectionString).Build();
-      using (var server = (IDisposable)container.Resolve<IDataConnectionSupport>(model))
-        return prompt.ShowDialog((IDataConnectionSupport)server) ? ((ConnectFormViewModel)prompt).ConnectedSupport : null;
+      var builder = new PgSqlConnectionStringBuilder(sql.Connection.ConnectionString);
+      builder.Remove("Password");
+      IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(builder.ConnectionString).Build();
+      var dataConnection = new DataConnection(container.Resolve<IDataConnectionSupport>(model));
+      using (var dialog = new ConnectionEditorForm(container, dataConnection))
+      {
+        if (show(dialog) == DialogResult.OK && dialog.Connected != null)
+          return dialog.Connected;
+        (dataConnection.ConnectionSupport as IDisposable)?.Dispose();
+        return null;
+      }
+    }
+
+    void SaveSnapshot()
+    {
+      using (var dialog = new SaveFileDialog { Title = "Save Schema Snapshot", Filter = "Schema snapshots (*.snap)|*.snap|All files (*.*)|*.*", FileName = sql.Connection.Database + ".snap" })
+      {
+        if (dialog.ShowDialog(form) == DialogResult.OK)
+          SaveSnapshot(dialog.FileName);
+      }
+    }
+
+    /// <summary>Saves the objects of the current database, of the kinds the schema comparison compares, to a snapshot file.</summary>
+    public void SaveSnapshot(string fileName)
+    {
+      var comparison = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<SchemaComparison>();
+      IOptionGroup options = ServiceManager.Options.GetOptionGroup(new PgSqlSchemaComparisonFormat().ComparisonOptionGroup);
+      SnapshotMetadataProvider.Save(new DatabaseMetadataProvider(sql.Connection), fileName, comparison.SupportedObjectTypes, options);
     }
 
     /// <summary>

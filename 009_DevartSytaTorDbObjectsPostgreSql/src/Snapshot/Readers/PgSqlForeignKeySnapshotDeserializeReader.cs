@@ -35,6 +35,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 				case "MatchType":
 					pgSqlForeignKey.MatchType = SnapshotUtils.ReadField(reader);
 					break;
+				case "ReferencedConstraint":
+					pgSqlForeignKey.ReferencedConstraint = SnapshotUtils.ReadField(reader);
+					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);
 					break;

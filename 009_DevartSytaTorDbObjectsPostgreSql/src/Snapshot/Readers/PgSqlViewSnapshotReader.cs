@@ -51,8 +51,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 				{
 					case "DefinitionText":
 						// The definition goes through SetSourceText rather than a plain property,
-						// so the view's source text is set by the model itself.
-						view.SetSourceText(SnapshotUtils.ReadField(reader));
+						// so the view's source text is set by the model itself. A view described
+						// from the catalog has only its Sql (read before): an empty text keeps it.
+						string definition = SnapshotUtils.ReadField(reader);
+						if (definition.Length != 0)
+							view.SetSourceText(definition);
 						break;
 					case "IsEncrypted":
 						view.IsEncrypted = SnapshotUtils.DeserializeBool(reader, false);

@@ -27,6 +27,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
             writer.WriteElementString("Deferred", foreignKey.Deferred.ToString());
             writer.WriteElementString("MatchType", foreignKey.MatchType);
             writer.WriteElementString("Comment", foreignKey.Comment);
+            // Written only when the key references a named key, so a missing element reads back as null.
+            if (foreignKey.ReferencedConstraint != null)
+                SnapshotUtils.WriteString(writer, "ReferencedConstraint", foreignKey.ReferencedConstraint);
         }
     }
 }

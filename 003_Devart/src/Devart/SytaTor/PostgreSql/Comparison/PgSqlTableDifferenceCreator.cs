@@ -82,6 +82,31 @@ namespace Devart.SytaTor.PostgreSql.Comparison
 			List<DbIndex> addedKeys = analyzer.AddedObjects;
 			List<DbIndex> droppedKeys = analyzer.DroppedObjects;
 
+			// Check constraints stand among the constraints and indexes in their own collection; both
+			// pair by name, or by columns as keys do when their names are ignored.
+			var checkAnalyzer = new DbObjectsDifferenceAnalyzer<PgSqlCheckConstraint>
+			{
+				SourceObjects = sTable.Constraints,
+				TargetObjects = tTable.Constraints,
+				Options = options,
+				NameConverter = NameConverter,
+				MappingAlgorithm = (x, y, d, o, n) => MapByName(x, y, d, o, n, "IgnoreConstraintsNames"),
+				Differences = diffs,
+				DifferenceCreator = DifferenceCreatorFactory.GetDifferenceCreator("CheckConstraint", options)
+			};
+			checkAnalyzer.Analyze(context);
+			var indexAnalyzer = new DbObjectsDifferenceAnalyzer<DbIndex>
+			{
+				SourceObjects = sTable.Indexes,
+				TargetObjects = tTable.Indexes,
+				Options = options,
+				NameConverter = NameConverter,
+				MappingAlgorithm = (x, y, d, o, n) => MapByName(x, y, d, o, n, "IgnoreIndexesNames"),
+				Differences = diffs,
+				DifferenceCreator = DifferenceCreatorFactory.GetDifferenceCreator("Index", options)
+			};
+			indexAnalyzer.Analyze(context);
+
 			bool deleteForeignKeyIfExists = SytaTorUtils.GetOptionValue(options, "IgnoreForeignKeys", false);
 			// With IgnoreForeignKeys set, the added and dropped keys are collected as related
 			// objects instead of being treated as ordinary sub-object changes.
@@ -156,7 +181,18 @@ namespace Devart.SytaTor.PostgreSql.Comparison
 			diff.DropColumns = droppedColumns;
 			diff.AddKeys = addedKeys;
 			diff.DropKeys = droppedKeys;
+			diff.AddCheckConstraints = checkAnalyzer.AddedObjects;
+			diff.DropCheckConstraints = checkAnalyzer.DroppedObjects;
+			diff.AddIndexes = indexAnalyzer.AddedObjects;
+			diff.DropIndexes = indexAnalyzer.DroppedObjects;
 			return diff;
+		}
+
+		private static bool MapByName(DbObject source, DbObject target, IList<IDbDifference> differences, IOptionGroup options, ISchemaObjectNameConverter nameConverter, string ignoreNamesOption)
+		{
+			if (SytaTorUtils.GetOptionValue(options, ignoreNamesOption, false))
+				return PgSqlMappingAlgorithmsUtils.MappingTableKeysAlgorithm(source, target, differences, options, nameConverter);
+			return new NameComparer(nameConverter, options).AreNamesEqual(source.Name, target.Name);
 		}
 
 

@@ -6,6 +6,8 @@ using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.Report.SchemaCompare.PostgreSql;
+using Devart.SytaTor.DbObjects;
+using Devart.SytaTor.DbObjects.PostgreSql;
 using Xunit;
 
 namespace Devart.Compare.Tests
@@ -82,6 +84,41 @@ namespace Devart.Compare.Tests
 				synchronization.Execute();
 				SchemaComparison again = Compare(source, target);
 				Assert.All(again.ComparisonObjects, o => Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, o.State));
+			}
+			finally
+			{
+				source?.Close();
+				target?.Close();
+				DropDatabase(sourceName);
+				DropDatabase(targetName);
+			}
+		}
+
+		[Fact]
+		public void IndexesAndCheckConstraintsAreComparedAndScriptedThroughTheTableDifference()
+		{
+			string sourceName = CreateDatabase(Table + " ALTER TABLE public.items ADD CONSTRAINT c_changed CHECK (id >= 0), ADD CONSTRAINT c_new CHECK (id < 100);"
+				+ " CREATE INDEX i_changed ON public.items (id); CREATE INDEX i_new ON public.items (lower(name));");
+			string targetName = CreateDatabase(Table + " ALTER TABLE public.items ADD CONSTRAINT c_changed CHECK (id > 0), ADD CONSTRAINT c_old CHECK (id < 50);"
+				+ " CREATE INDEX i_changed ON public.items (name); CREATE INDEX i_old ON public.items (id);");
+			IDataConnectionSupport source = null, target = null;
+			try
+			{
+				source = Program.Connect(sourceName);
+				target = Program.Connect(targetName);
+				SchemaComparison comparison = Compare(source, target);
+
+				var difference = (PgSqlTableDifference)comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Single().Difference;
+				Assert.Equal("i_new", Assert.Single(difference.AddIndexes).Name);
+				Assert.Equal("i_old", Assert.Single(difference.DropIndexes).Name);
+				Assert.Equal("c_new", Assert.Single(difference.AddCheckConstraints).Name);
+				Assert.Equal("c_old", Assert.Single(difference.DropCheckConstraints).Name);
+				Assert.Equal(new[] { "c_changed", "i_changed" }, difference.Details.Select(d => d.Source.Name).OrderBy(n => n));
+
+				var actions = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), comparison).GetActions();
+				string[] Scripted(int type) => actions.Where(a => a.Type == type).Select(a => ((DbObject)a.ScriptView).Name).OrderBy(n => n).ToArray();
+				Assert.Equal(new[] { "c_changed", "c_new", "i_changed", "i_new" }, Scripted(ActionType.CreateObject));
+				Assert.Equal(new[] { "c_changed", "c_old", "i_changed", "i_old" }, Scripted(ActionType.RemoveObject));
 			}
 			finally
 			{

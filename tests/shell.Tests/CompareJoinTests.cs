@@ -1,14 +1,19 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Devart.Shell.Compare;
+using Devart.Shell.Controls;
+using Devart.SytaTor.Controls;
 using Devart.Shell.Core.Interfaces;
 using Devart.Shell.Sql;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Provider;
 using Devart.SytaTor.Provider.Authentication;
+using Devart.Windows.Forms.XtraEditors;
 using Devart.Windows.Forms.XtraGrid;
 using Devart.Windows.Forms.XtraGrid.Views.Grid;
 using Xunit;
@@ -106,24 +111,33 @@ namespace Devart.Shell.Tests
             Assert.Equal(2, again.ComparisonObjects.Single().EqualRecords);
         }
 
+        /// <summary>Chooses the database in the connection dialog as the user does (password, database list) and presses OK.</summary>
+        internal static DialogResult Choose(ConnectionEditorForm dialog, string database)
+        {
+            var editor = (Control)dialog.Editor;
+            ((DPasswordEdit)editor.Controls.Find("edPassword", true).Single()).EditValue = Env("PGPASSWORD", "postgres");
+            ((DatabaseComboBox)editor.Controls.Find("cbDatabase", true).Single()).SetValue(database);
+            return dialog.Accept() ? DialogResult.OK : DialogResult.Cancel;
+        }
+
         [Fact]
-        public void SchemaComparisonListsTheChangedTableAndItsScriptMakesTheSchemasEqual()
+        public void SchemaCompareWithTheDatabaseChosenInTheDialogListsTheDifferencesAndItsScriptMakesThemEqual()
         {
             ShellApplication application = Started.Window.Value;
-            Execute(source, "ALTER TABLE items ADD COLUMN price numeric(8,2)");
-            IDataConnectionSupport sourceConnection = Connect(source);
-            IDataConnectionSupport targetConnection = Connect(target);
+            Execute(source, "ALTER TABLE items ADD COLUMN price numeric(8,2) CONSTRAINT positive CHECK (price > 0); CREATE VIEW v AS SELECT id, price FROM items");
+            Execute(target, "CREATE VIEW v AS SELECT id FROM items");
+            application.Sql.Connect(dialog => Choose(dialog, source));
 
-            DGridControl grid = application.Compare.ShowDifferences(CompareJoin.CompareSchemas(sourceConnection, targetConnection, null));
+            var view = (DGridView)application.Compare.SchemaCompare(dialog => Choose(dialog, target)).MainView;
 
-            var view = (DGridView)grid.MainView;
-            Assert.Contains(Enumerable.Range(0, view.RowCount), i => (string)view.GetRowCellValue(i, "Source") == "public.items" && (string)view.GetRowCellValue(i, "State") == "Different");
-
-            SqlDocument script = application.Compare.Synchronize(CompareJoin.CompareSchemas(sourceConnection, targetConnection, null));
-            Assert.Contains("price", script.Text);
+            Assert.Equal(new[] { "public.items Different", "public.v Different" },
+                Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Source") + " " + view.GetRowCellValue(i, "State")).OrderBy(r => r));
+            SqlDocument script = application.Compare.Synchronize(CompareJoin.CompareSchemas(application.Sql.Connection, application.Compare.ConnectTarget(dialog => Choose(dialog, target)), null));
+            Assert.Contains("CHECK", script.Text);
+            Assert.Single(Regex.Matches(script.Text, @"CREATE (OR REPLACE )?VIEW"));
             Assert.True(((ICommandTarget)ServiceManager.Commands).InvokeCommand(application.Commands.First(c => c.Name == "Execute"), null));
             Assert.Empty(script.Executor.Errors);
-            Assert.Equal(0, CompareJoin.GetDifferences(CompareJoin.CompareSchemas(sourceConnection, targetConnection, null)).Rows.Count);
+            Assert.Equal(0, ((DGridView)application.Compare.SchemaCompare(dialog => Choose(dialog, target)).MainView).RowCount);
         }
 
         static string[] CommandLine(Action<CompareCommandLineParameters> set, string source, string target)

@@ -3,8 +3,6 @@ using System.IO;
 using System.Linq;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
-using Devart.SytaTor.Compare;
-using Devart.SytaTor.Provider;
 using Xunit;
 
 namespace Devart.Shell.Tests
@@ -39,7 +37,9 @@ namespace Devart.Shell.Tests
         {
             file = Path.Combine(Path.GetTempPath(), database + ".snapshot");
             Execute(Env("PGDATABASE", "postgres"), "CREATE DATABASE " + database);
-            Execute(database, "CREATE TABLE items (id int PRIMARY KEY, name text)");
+            Execute(database, "CREATE TABLE items (id int PRIMARY KEY, name text CHECK (name <> ''), parent int REFERENCES items); CREATE INDEX items_name ON items (lower(name));"
+                + " CREATE VIEW named AS SELECT id, name FROM items WHERE name IS NOT NULL; CREATE SEQUENCE numbers START 5;"
+                + " CREATE FUNCTION twice(n integer) RETURNS integer LANGUAGE sql AS 'SELECT n * 2'");
         }
 
         public void Dispose()
@@ -48,21 +48,12 @@ namespace Devart.Shell.Tests
             Execute(Env("PGDATABASE", "postgres"), "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
         }
 
+        /// <summary>Saves the snapshot through the window's command, the database being the current connection.</summary>
         void SaveSnapshot()
         {
-            Assert.NotNull(Started.Value.Value.Application);
-            IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-            IDataConnectionModel model = new ConnectionModelBuilder { Provider = Constants.PgSqlProviderId }.SetConnectionString(ConnectionString(database)).Build();
-            var connection = container.Resolve<IDataConnectionSupport>(model);
-            connection.Open();
-            try
-            {
-                SnapshotMetadataProvider.Save(new DatabaseMetadataProvider(connection), file, new[] { "Schema", "Table" }, null);
-            }
-            finally
-            {
-                ((IDisposable)connection).Dispose();
-            }
+            ShellApplication application = Started.Window.Value;
+            application.Sql.Connect(dialog => CompareJoinTests.Choose(dialog, database));
+            application.Compare.SaveSnapshot(file);
         }
 
         string RunFromSnapshot(int expectedExitCode, params string[] more)
@@ -92,11 +83,26 @@ namespace Devart.Shell.Tests
         }
 
         [Fact]
-        public void SnapshotOfTheUnchangedDatabaseHasNoDifference()
+        public void SnapshotEqualsItsDatabaseAndSynchronizesWhatTheDatabaseLost()
         {
             SaveSnapshot();
+            Assert.Equal("", RunFromSnapshot(0).Trim());
 
-            Assert.DoesNotContain("public.items", RunFromSnapshot(0));
+            Execute(database, "DROP VIEW named; DROP SEQUENCE numbers; DROP FUNCTION twice(integer)");
+            Assert.Contains("synchronized: " + database, RunFromSnapshot(0, "/sync"));
+
+            Assert.Equal("", RunFromSnapshot(0).Trim());
+        }
+
+        [Fact]
+        public void TwoSnapshotsAreRefused()
+        {
+            File.WriteAllText(file, "<Snapshot />");
+            var output = new StringWriter();
+            Started.Value.Value.Application.TryRunCommandLine(new[] { "/schemacompare", "/sourcesnapshot:" + file, "/targetsnapshot:" + file }, output, out int exitCode);
+
+            Assert.Equal(2, exitCode);
+            Assert.Contains("error: Two snapshots cannot be compared", output.ToString());
         }
 
         [Fact]

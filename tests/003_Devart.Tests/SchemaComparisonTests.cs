@@ -115,10 +115,13 @@ namespace Devart.Compare.Tests
 				Assert.Equal("c_old", Assert.Single(difference.DropCheckConstraints).Name);
 				Assert.Equal(new[] { "c_changed", "i_changed" }, difference.Details.Select(d => d.Source.Name).OrderBy(n => n));
 
-				var actions = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), comparison).GetActions();
+				var synchronization = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), comparison);
+				var actions = synchronization.GetActions();
 				string[] Scripted(int type) => actions.Where(a => a.Type == type).Select(a => ((DbObject)a.ScriptView).Name).OrderBy(n => n).ToArray();
 				Assert.Equal(new[] { "c_changed", "c_new", "i_changed", "i_new" }, Scripted(ActionType.CreateObject));
 				Assert.Equal(new[] { "c_changed", "c_old", "i_changed", "i_old" }, Scripted(ActionType.RemoveObject));
+				synchronization.Execute();
+				Assert.All(Compare(source, target).ComparisonObjects, o => Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, o.State));
 			}
 			finally
 			{

@@ -126,18 +126,25 @@ namespace Devart.Shell.Tests
             ShellApplication application = Started.Window.Value;
             Execute(source, "ALTER TABLE items ADD COLUMN price numeric(8,2) CONSTRAINT positive CHECK (price > 0); CREATE VIEW v AS SELECT id, price FROM items");
             Execute(target, "CREATE VIEW v AS SELECT id FROM items");
+            IDataConnectionSupport before = application.Sql.Connection;
             application.Sql.Connect(dialog => Choose(dialog, source));
+            try
+            {
+                var view = (DGridView)application.Compare.SchemaCompare(dialog => Choose(dialog, target)).MainView;
 
-            var view = (DGridView)application.Compare.SchemaCompare(dialog => Choose(dialog, target)).MainView;
-
-            Assert.Equal(new[] { "public.items Different", "public.v Different" },
-                Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Source") + " " + view.GetRowCellValue(i, "State")).OrderBy(r => r));
-            SqlDocument script = application.Compare.Synchronize(CompareJoin.CompareSchemas(application.Sql.Connection, application.Compare.ConnectTarget(dialog => Choose(dialog, target)), null));
-            Assert.Contains("CHECK", script.Text);
-            Assert.Single(Regex.Matches(script.Text, @"CREATE (OR REPLACE )?VIEW"));
-            Assert.True(((ICommandTarget)ServiceManager.Commands).InvokeCommand(application.Commands.First(c => c.Name == "Execute"), null));
-            Assert.Empty(script.Executor.Errors);
-            Assert.Equal(0, ((DGridView)application.Compare.SchemaCompare(dialog => Choose(dialog, target)).MainView).RowCount);
+                Assert.Equal(new[] { "public.items Different", "public.v Different" },
+                    Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Source") + " " + view.GetRowCellValue(i, "State")).OrderBy(r => r));
+                SqlDocument script = application.Compare.Synchronize(CompareJoin.CompareSchemas(application.Sql.Connection, application.Compare.ConnectTarget(dialog => Choose(dialog, target)), null));
+                Assert.Contains("CHECK", script.Text);
+                Assert.Single(Regex.Matches(script.Text, @"CREATE (OR REPLACE )?VIEW"));
+                Assert.True(((ICommandTarget)ServiceManager.Commands).InvokeCommand(application.Commands.First(c => c.Name == "Execute"), null));
+                Assert.Empty(script.Executor.Errors);
+                Assert.Equal(0, ((DGridView)application.Compare.SchemaCompare(dialog => Choose(dialog, target)).MainView).RowCount);
+            }
+            finally
+            {
+                application.Sql.Connection = before;
+            }
         }
 
         static string[] CommandLine(Action<CompareCommandLineParameters> set, string source, string target)

@@ -48,12 +48,21 @@ namespace Devart.Shell.Tests
             Execute(Env("PGDATABASE", "postgres"), "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
         }
 
-        /// <summary>Saves the snapshot through the window's command, the database being the current connection.</summary>
+        /// <summary>Saves the snapshot through the window's command, the database being the current connection for it.</summary>
         void SaveSnapshot()
         {
             ShellApplication application = Started.Window.Value;
+            IDataConnectionSupport before = application.Sql.Connection;
             application.Sql.Connect(dialog => CompareJoinTests.Choose(dialog, database));
-            application.Compare.SaveSnapshot(file);
+            try
+            {
+                application.Compare.SaveSnapshot(file);
+            }
+            finally
+            {
+                ((IDisposable)application.Sql.Connection).Dispose();
+                application.Sql.Connection = before;
+            }
         }
 
         string RunFromSnapshot(int expectedExitCode, params string[] more)

@@ -48,6 +48,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 					case "IsUniqueConstraint":
 						index.IsUniqueConstraint = SnapshotUtils.DeserializeBool(reader, false);
 						break;
+					case "DefinitionText":
+						index.DefinitionText = SnapshotUtils.ReadField(reader);
+						break;
 					default:
 						// On servers that are not Redshift, the deferral flags are read here. The
 						// base reader is still called afterwards for every name that fell through

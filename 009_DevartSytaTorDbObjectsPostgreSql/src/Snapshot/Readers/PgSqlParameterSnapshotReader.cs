@@ -24,7 +24,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 					param.ObjectId = SnapshotUtils.DeserializeLong(reader, 0L);
 					break;
 				case "DefaultValue":
-					param.DefaultValue = SnapshotUtils.ReadField(reader);
+					// A parameter without a default is written empty (no default is empty text).
+					string defaultValue = SnapshotUtils.ReadField(reader);
+					param.DefaultValue = defaultValue.Length == 0 ? null : defaultValue;
 					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);

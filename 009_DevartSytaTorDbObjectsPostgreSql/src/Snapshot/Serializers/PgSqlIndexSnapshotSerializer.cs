@@ -25,6 +25,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
 			writer.WriteElementString("Comment", index.Comment);
 			writer.WriteElementString("IsDisabled", index.IsDisabled.ToString());
 			writer.WriteElementString("IsUniqueConstraint", index.IsUniqueConstraint.ToString());
+			if (index.DefinitionText != null)
+				SnapshotUtils.WriteString(writer, "DefinitionText", index.DefinitionText);
 			// The two deferral flags are written only when the server is not Amazon Redshift. The
 			// reader applies the same check, so both sides must stay in step.
 			if (((bool)index.ServerInformation.GetProperty("IsAmazonRedshift", Array.Empty<object>())) == false)

@@ -98,9 +98,9 @@ namespace Devart.Compare.Tests
 		public void IndexesAndCheckConstraintsAreComparedAndScriptedThroughTheTableDifference()
 		{
 			string sourceName = CreateDatabase(Table + " ALTER TABLE public.items ADD CONSTRAINT c_changed CHECK (id >= 0), ADD CONSTRAINT c_new CHECK (id < 100);"
-				+ " CREATE INDEX i_changed ON public.items (id); CREATE INDEX i_new ON public.items (lower(name));");
+				+ " CREATE INDEX i_changed ON public.items (lower(name)); CREATE INDEX i_new ON public.items (id);");
 			string targetName = CreateDatabase(Table + " ALTER TABLE public.items ADD CONSTRAINT c_changed CHECK (id > 0), ADD CONSTRAINT c_old CHECK (id < 50);"
-				+ " CREATE INDEX i_changed ON public.items (name); CREATE INDEX i_old ON public.items (id);");
+				+ " CREATE INDEX i_changed ON public.items (upper(name)); CREATE INDEX i_old ON public.items (id, name);");
 			IDataConnectionSupport source = null, target = null;
 			try
 			{

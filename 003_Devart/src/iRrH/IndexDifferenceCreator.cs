@@ -34,9 +34,25 @@ namespace iRrH
                     // ignored by option.
                     return uke2 != null && uke2.IsPrimary || ((DbIndex) sourceObject).GetIgnoreOptionValue(options, "IgnoreIndexesNames");
                 })
-                .Visit(2, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
+                .Visit(2, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options) && AreKeysEqual(x, y), null)
                 .Visit(1, x => x.Unique, null)
                 .Create((x, y, properties) => new PgSqlIndexDifference(x, y, properties, options, NameConverter));
+        }
+
+        /// <summary>
+        /// Expressions and a WHERE clause are not columns: where both catalog definitions are known, what follows
+        /// their USING (method, columns and expressions, condition) is the same too.
+        /// </summary>
+        private static bool AreKeysEqual(DbIndex source, DbIndex target)
+        {
+            string sourceKeys = GetKeys(source as PgSqlIndex), targetKeys = GetKeys(target as PgSqlIndex);
+            return sourceKeys == null || targetKeys == null || sourceKeys == targetKeys;
+        }
+
+        private static string GetKeys(PgSqlIndex index)
+        {
+            int at = index?.DefinitionText?.IndexOf(" USING ", System.StringComparison.Ordinal) ?? -1;
+            return at < 0 ? null : index.DefinitionText.Substring(at);
         }
     }
 }

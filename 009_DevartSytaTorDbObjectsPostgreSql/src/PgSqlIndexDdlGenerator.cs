@@ -23,8 +23,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			DbIndex diffTableObject = action.Data as DbIndex;
 			string validOwnerName = DdlHelper.GetValidOwnerName(action, diffTableObject ?? dbIndex, options);
 
-			// The header and two-space indent are shared by every branch, so an unknown action
-			// type returns just this prefix.
+			// The header and two-space indent of the keys' statements; an unknown action type
+			// returns just this prefix.
 			StringBuilder stringBuilder = new StringBuilder()
 				.AppendFormat("ALTER TABLE {0} ", validOwnerName).AppendLine()
 				.Append("  ");
@@ -84,9 +84,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
 		public string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
 		{
-			// This cast throws for views that are not DbIndex, so the null check in the alter case
-			// only covers a null view.
-			DbIndex dbIndex = (DbIndex)action.ScriptView;
+			// The action of a difference tells of its source index (its target when dropped), as its
+			// script does.
+			PgSqlIndexDifference difference = action.ScriptView as PgSqlIndexDifference;
+			DbIndex dbIndex = action.ScriptView as DbIndex ?? (action.Type == 2 ? difference?.Target : difference?.Source);
 			switch (action.Type)
 			{
 				case 1:

@@ -152,7 +152,7 @@ namespace Devart.Shell.Compare
       }
     }
 
-    static void WriteReport(SchemaComparison comparison, string fileName, string format)
+    internal static void WriteReport(SchemaComparison comparison, string fileName, string format)
     {
       switch (format.ToLowerInvariant())
       {
@@ -170,7 +170,7 @@ namespace Devart.Shell.Compare
       }
     }
 
-    static void WriteReport(DataComparison comparison, string fileName, string format)
+    internal static void WriteReport(DataComparison comparison, string fileName, string format)
     {
       IDmlGenerator generator = comparison.Helper.DmlGenerator;
       switch (format.ToLowerInvariant())

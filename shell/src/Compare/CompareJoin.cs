@@ -20,10 +20,11 @@ namespace Devart.Shell.Compare
   /// <summary>
   /// Joins the comparison (003) to the main window: "Data Compare…" compares the data of the current connection
   /// (the source) with a database chosen in the connection dialog of Database › Connect… (the target) and shows the
-  /// rows that differ in a grid document; its "Synchronize" opens the synchronization script in a new SQL document
-  /// on the target. "Schema Compare…" does the same for the schemas, through the schema comparison the comparison
-  /// part registers (it is enabled once 003 registers its PostgreSQL schema comparison). "Save Schema Snapshot…"
-  /// saves the schema of the current database to a snapshot file (a side of the command line's comparison).
+  /// rows that differ in a grid document; its "Synchronize" opens the synchronise step (SynchronizeForm: the script
+  /// in a new SQL document on the target, a file or an open project, or run on the target). "Schema Compare…" does
+  /// the same for the schemas, through the schema comparison the comparison part registers (it is enabled once 003
+  /// registers its PostgreSQL schema comparison). "Save Schema Snapshot…" saves the schema of the current database
+  /// to a snapshot file (a side of the command line's comparison).
   /// </summary>
   public class CompareJoin
   {
@@ -298,18 +299,19 @@ namespace Devart.Shell.Compare
     /// <summary>Opens a document of the rows that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(DataComparison comparison)
     {
-      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+      return ShowDifferences("Data Comparison ", GetDifferences(comparison), () => SynchronizeForm.Show(form, new SynchronizeForm(this, comparison)), comparison);
     }
 
     /// <summary>Opens a document of the objects that differ in a grid, with a "Synchronize" button.</summary>
     public DGridControl ShowDifferences(SchemaComparison comparison)
     {
-      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => Synchronize(comparison));
+      return ShowDifferences("Schema Comparison ", GetDifferences(comparison), () => SynchronizeForm.Show(form, new SynchronizeForm(this, comparison)), comparison);
     }
 
-    DGridControl ShowDifferences(string title, DataTable differences, Action synchronize)
+    DGridControl ShowDifferences(string title, DataTable differences, Action synchronize, DatabaseComparison comparison)
     {
       var grid = new DGridControl { Dock = DockStyle.Fill, DataSource = differences };
+      ((Devart.Windows.Forms.XtraGrid.Views.Grid.DGridView)grid.MainView).OptionsLayout.ID = title.Replace(" ", "");
       var button = new Button { Text = "Synchronize", Dock = DockStyle.Top };
       button.Click += (s, e) =>
       {
@@ -325,6 +327,7 @@ namespace Devart.Shell.Compare
       var page = new Panel();
       page.Controls.Add(grid);
       page.Controls.Add(button);
+      CompareDocumentCommands.AddButtons(page, comparison);
       form.OpenDocument(title + ++documentNumber, page);
       return grid;
     }

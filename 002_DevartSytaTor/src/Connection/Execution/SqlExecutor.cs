@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
 using Devart.Common;
 using Devart.Shell;
 using Devart.SytaTor.Data;
@@ -190,13 +191,20 @@ namespace Devart.SytaTor
 					unique = name + n;
 				table.Columns.Add(unique, reader.GetFieldType(i) ?? typeof(object));
 			}
-			var values = new object[reader.FieldCount];
-			table.BeginLoadData();
+			var rows = new List<object[]>();
 			while (reader.Read())
 			{
+				var values = new object[reader.FieldCount];
 				reader.GetValues(values);
-				table.Rows.Add(values);
+				rows.Add(values);
 			}
+			// A value its column's type cannot hold (a BC date, NaN, an array with NULLs) is shown as the reader gives it.
+			foreach (DataColumn column in table.Columns)
+				if (rows.Any(r => !(r[column.Ordinal] is DBNull) && !column.DataType.IsInstanceOfType(r[column.Ordinal])))
+					column.DataType = typeof(object);
+			table.BeginLoadData();
+			foreach (object[] values in rows)
+				table.Rows.Add(values);
 			table.EndLoadData();
 			table.AcceptChanges();
 			return table;
@@ -236,7 +244,7 @@ namespace Devart.SytaTor
 		#region Script
 
 		/// <summary>
-		/// Splits the script into statements at semicolons outside strings, comments and quoted names.
+		/// Splits the script into statements at semicolons outside strings, comments, quoted names and parentheses.
 		/// </summary>
 		protected virtual IList<StatementInfo> SplitScript(string script)
 		{
@@ -244,10 +252,14 @@ namespace Devart.SytaTor
 			Lexer lexer = GetLexer(script ?? string.Empty);
 			Token first = null;
 			Token last = null;
+			int depth = 0;
 			for (Token token = lexer.GetNextToken(); ; token = lexer.GetNextToken())
 			{
 				bool end = token.Type == TokenType.EndOfText;
-				if (end || token.Type == TokenType.Symbol && token.Text == ";")
+				// A semicolon in parentheses (the actions of a rule) does not end the statement.
+				if (token.Type == TokenType.Symbol)
+					depth = Math.Max(0, depth + (token.Text == "(" ? 1 : token.Text == ")" ? -1 : 0));
+				if (end || token.Type == TokenType.Symbol && token.Text == ";" && depth == 0)
 				{
 					if (first != null)
 					{

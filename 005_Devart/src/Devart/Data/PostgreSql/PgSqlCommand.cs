@@ -425,7 +425,8 @@ namespace Devart.Data.PostgreSql
         PgSqlError error = new PgSqlError(server.MessageText, server.SqlState, PgSqlError.ToSeverity(server.InvariantSeverity ?? server.Severity));
         error.DetailMessage = server.Detail;
         error.Hint = server.Hint;
-        error.Position = server.Position != 0 ? server.Position : server.InternalPosition;
+        // The position in the statement sent; an internal query's position (a PL/pgSQL body's) is not in it.
+        error.Position = server.Position;
         error.CallStack = server.Where;
         error.SchemaName = server.SchemaName;
         error.TableName = server.TableName;

@@ -61,12 +61,22 @@ namespace Devart.SytaTor.Controls
 			set { _edAdditional.Text = value ?? string.Empty; }
 		}
 
-		/// <summary>Shows the builder's timeouts and Unicode and the connection's execution timeout.</summary>
+		/// <summary>
+		/// Shows the builder's timeouts and Unicode, the connection's execution timeout, and as further parameters
+		/// the builder's settings that the editor's other fields do not show.
+		/// </summary>
 		public void LoadSettings(PgSqlConnectionStringBuilder builder, DataConnectionSupport dataConnectionSupport)
 		{
 			ConnectionTimeout = builder.ConnectionTimeout;
 			UseUnicode = builder.Unicode;
 			ExecutionTimeout = dataConnectionSupport?.ExecutionTimeout ?? 0;
+			var additional = new DbConnectionStringBuilder { ConnectionString = builder.ConnectionString };
+			foreach (string key in new[] { "User Id", "Password", "Host", "Port", "Database", "Unicode", "Connection Timeout", "Integrated Security",
+				"SSH Host", "SSH Port", "SSH User", "SSH Password", "SSH Passphrase", "SSH Private Key", "SSH Authentication Type" })
+				additional.Remove(key);
+			if (builder.SslMode == SslMode.Require)
+				additional.Remove("SSLMode");
+			AdditionalParameters = additional.ConnectionString;
 		}
 
 		/// <summary>Puts the further parameters into the builder; text that is not a connection string is refused.</summary>

@@ -97,6 +97,7 @@ namespace Devart.SytaTor
 			executor.ConnectionSupport = ConnectionSupport;
 			executor.Moniker = Moniker;
 			string script = _window.Editor.SelectionLength > 0 ? _window.Editor.SelectedText : _window.Editor.Text;
+			_window.ScriptStart = _window.Editor.SelectionLength > 0 ? _window.Editor.SelectionStart : 0;
 			bool succeeded;
 			try
 			{
@@ -316,11 +317,15 @@ namespace Devart.SytaTor
 			_results.SelectedIndex = number > 0 && !errors.Any() ? 1 : 0;
 		}
 
+		/// <summary>Where the script run last starts in the text (the selection's start when a selection ran).</summary>
+		public int ScriptStart { get; set; }
+
 		/// <summary>Puts the caret at the line and column (from 0) of the script.</summary>
 		public void GoTo(int line, int column)
 		{
-			string[] lines = Editor.Text.Split('\n');
-			int offset = 0;
+			int start = Math.Min(ScriptStart, Editor.TextLength);
+			string[] lines = Editor.Text.Substring(start).Split('\n');
+			int offset = start;
 			for (int i = 0; i < line && i < lines.Length; i++)
 				offset += lines[i].Length + 1;
 			offset = Math.Min(offset + Math.Max(column, 0), Editor.TextLength);

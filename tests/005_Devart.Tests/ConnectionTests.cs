@@ -58,6 +58,32 @@ namespace Devart.Data.PostgreSql.Tests
     }
 
     [Fact]
+    public void AnErrorInAFunctionBodyHasNoPositionInTheStatement()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      {
+        var command = new PgSqlCommand("do $$ begin perform no_such_function_005(); end $$", connection);
+        PgSqlException e = Assert.Throws<PgSqlException>(() => command.ExecuteNonQuery());
+
+        Assert.Equal("42883", e.ErrorCode);
+        Assert.Equal(0, e.Position);
+      }
+    }
+
+    [Fact]
+    public void ADateTimeOffsetParameterIsItsInstant()
+    {
+      using (PgSqlConnection connection = Server.Open())
+      using (var command = new PgSqlCommand("select :t = '2024-01-02 01:04:05+00'::timestamptz", connection))
+      {
+        command.Parameters.AddWithValue("t", new DateTimeOffset(2024, 1, 2, 3, 4, 5, TimeSpan.FromHours(2)));
+
+        Assert.Equal(true, command.ExecuteScalar());
+        Assert.Equal(ConnectionState.Open, connection.State);
+      }
+    }
+
+    [Fact]
     public void ABrokenConnectionIsReportedAsClass08()
     {
       var builder = new PgSqlConnectionStringBuilder(Server.ConnectionString) { Port = 1, ConnectionTimeout = 2 };

@@ -61,6 +61,24 @@ namespace Devart.SytaTor.PostgreSql.Tests
 		}
 
 		[Fact]
+		public void FurtherParametersOfASavedConnectionAreShownAndKept()
+		{
+			var builder = new Devart.SytaTor.Provider.ConnectionModelBuilder { Provider = Constants.PgSqlProviderId };
+			builder.SetConnectionString(TestServer.ConnectionString() + ";Pooling=false;ApplicationName=kept");
+			var connection = new DataConnection(new PgSqlDataConnectionSupport(builder.Build())) { Name = "saved" };
+			using (var editor = CreateEditor())
+			{
+				editor.LoadProperties(connection);
+				Assert.Contains("kept", Find<Devart.SytaTor.Controls.AdvancedConnectionSettingsControl>(editor, "advancedSettingsControl").AdditionalParameters);
+				editor.SaveProperties(connection);
+			}
+
+			var saved = new Devart.Data.PostgreSql.PgSqlConnectionStringBuilder(connection.ConnectionSupport.ConnectionString);
+			Assert.Equal("kept", saved.ApplicationName);
+			Assert.False(saved.Pooling);
+		}
+
+		[Fact]
 		public void EmptyDatabaseIsRefused()
 		{
 			var connection = new DataConnection(new PgSqlDataConnectionSupport(TestServer.Model()));

@@ -457,6 +457,9 @@ namespace Devart.Data.PostgreSql
         dbType = NpgsqlDbType.Interval;
         return new NpgsqlInterval(interval.Months, interval.Days, interval.Microseconds);
       }
+      // Npgsql writes a timestamptz from a DateTimeOffset in UTC only (and breaks the connection otherwise).
+      if (value is DateTimeOffset && dbType != NpgsqlDbType.TimeTz)
+        return ((DateTimeOffset)value).ToUniversalTime();
       if (value is TimeSpan && dbType == NpgsqlDbType.Unknown)
       {
         dbType = NpgsqlDbType.Interval;

@@ -7,14 +7,16 @@ using Devart.Shell.Sql;
 using Devart.SytaTor;
 using Devart.SytaTor.Controls;
 using Devart.Windows.Forms.XtraEditors;
+using Devart.Windows.Forms.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
 using Xunit;
 
 namespace Devart.Shell.Tests
 {
     /// <summary>
-    /// Scripts run by Execute in a SQL document of the started shell: values beyond their column's .NET type, a
-    /// rule's parenthesised actions, an error in a selection (development server PGHOST…, defaults
-    /// 127.0.0.1:55432 postgres/postgres; Xvfb).
+    /// Scripts run by Execute in a SQL document of the started shell: values beyond their column's .NET type, how
+    /// the result grids show values, a rule's parenthesised actions, an error in a selection (development server
+    /// PGHOST…, defaults 127.0.0.1:55432 postgres/postgres; Xvfb).
     /// </summary>
     public class SqlScriptTests
     {
@@ -52,6 +54,17 @@ namespace Devart.Shell.Tests
             Assert.Contains("BC", row["d"].ToString());
             Assert.Equal("NaN", row["n"]);
             Assert.Equal(2, row["i"]);
+        }
+
+        [Fact]
+        public void ResultGridsShowArraysBytesAndBitsInTheirServerForm()
+        {
+            SqlDocument document = NewSql("select array[1, 2] as a, '\\xdead'::bytea as x, B'101' as b");
+
+            Assert.True(Started.Window.Value.Sql.Execute());
+
+            var view = (DGridView)Assert.Single(SqlJoin.ResultGrids(document)).MainView;
+            Assert.Equal(new[] { "{1,2}", "0xDEAD", "101" }, view.Columns.Cast<GridColumn>().Select(c => view.GetRowCellDisplayText(0, c)));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Devart.Common;
@@ -9,6 +10,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.CommonServices.Connections;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.LanguageService.StatementExpressions;
+using Devart.SytaTor.PostgreSql.Editors;
 using Devart.SytaTor.Provider;
 using Devart.Windows.Forms.XtraGrid;
 
@@ -217,7 +219,7 @@ namespace Devart.Shell.Sql
 
     /// <summary>
     /// The document window puts each result set into a page of its results in a grid view of its own: the page gets
-    /// a DGridView instead (also when the document's own Execute button or F5 ran the script).
+    /// a DGridView instead, with 006's cell editors (also when the document's own Execute button or F5 ran the script).
     /// </summary>
     static void ShowResultsInGrids(SqlDocument document)
     {
@@ -229,6 +231,9 @@ namespace Devart.Shell.Sql
           {
             var view = new DGridControl { Dock = grid.Dock, DataSource = grid.DataSource };
             ((Devart.Windows.Forms.XtraGrid.Views.Grid.DGridView)view.MainView).OptionsLayout.ID = "SqlResult";
+            // Each column shows its values through the cell editor of its server type (arrays, bytea, bit…).
+            var table = (DataTable)grid.DataSource;
+            PgSqlColumnEditors.Assign((Devart.Windows.Forms.XtraGrid.Views.Grid.DGridView)view.MainView, field => table.Columns[field]?.ExtendedProperties["DataTypeName"] as string);
             e.Control.Controls.Remove(grid);
             grid.Dispose();
             e.Control.Controls.Add(view);

@@ -189,7 +189,8 @@ namespace Devart.SytaTor
 				string unique = name;
 				for (int n = 1; table.Columns.Contains(unique); n++)
 					unique = name + n;
-				table.Columns.Add(unique, reader.GetFieldType(i) ?? typeof(object));
+				// The server's type name, for the grids' editors.
+				table.Columns.Add(unique, reader.GetFieldType(i) ?? typeof(object)).ExtendedProperties["DataTypeName"] = reader.GetDataTypeName(i);
 			}
 			var rows = new List<object[]>();
 			while (reader.Read())

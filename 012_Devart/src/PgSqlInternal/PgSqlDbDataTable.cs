@@ -54,6 +54,9 @@ namespace PgSqlInternal
                     targetTable.SelectCommand.Connection = null;
                 }
             }
+            // A row the server refused keeps its changes and its error; the user is told why.
+            if (e.Errors != null)
+                ServiceManager.HandleException(this, e.Errors);
         }
 
         private void OnRowUpdating(object sender, PgSqlRowUpdatingEventArgs e)

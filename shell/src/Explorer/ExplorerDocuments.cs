@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Devart.Common;
 using Devart.Data.PostgreSql;
@@ -57,18 +58,17 @@ namespace Devart.Shell.Explorer
 
     public void OpenData(string title, string query, IDataConnectionSupport connectionSupport)
     {
-      DataTableEditorControl editor = CreateDataEditor(query, connectionSupport);
-      editor.View.OptionsLayout.ID = "DataEditor." + title;
-      form.OpenDocument(title, editor);
+      form.OpenDocument(title, CreateDataEditor(query, connectionSupport, title));
     }
 
     /// <summary>
     /// The rows of the query in the data editor, each column with its PostgreSQL type and that type's editor; changed,
     /// added and deleted rows are saved as they change. The table is the provider's (it locks a connection for each row it
     /// saves) when the provider registers one; else a plain table kept on a connection the editor holds while it is
-    /// open (given back when it closes).
+    /// open (given back when it closes). With a title, the grid's layout is kept for the table the query reads, by its
+    /// schema and the title.
     /// </summary>
-    public static DataTableEditorControl CreateDataEditor(string query, IDataConnectionSupport connectionSupport)
+    public static DataTableEditorControl CreateDataEditor(string query, IDataConnectionSupport connectionSupport, string title = null)
     {
       if (connectionSupport == null)
         throw new InvalidOperationException("The object has no connection.");
@@ -83,9 +83,14 @@ namespace Devart.Shell.Explorer
       {
         var typeNames = new Dictionary<string, string>(StringComparer.Ordinal);
         using (var command = new PgSqlCommand(query, connection))
-        using (PgSqlDataReader reader = command.ExecuteReader(CommandBehavior.SchemaOnly))
+        using (PgSqlDataReader reader = command.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
+        {
           for (int i = 0; i < reader.FieldCount; i++)
             typeNames[reader.GetName(i)] = reader.GetDataTypeName(i);
+          string schema = reader.GetSchemaTable().Rows.Cast<DataRow>().Select(r => r["BaseSchemaName"] as string).FirstOrDefault(n => n != null);
+          if (title != null)
+            editor.View.OptionsLayout.ID = "DataEditor." + (schema == null ? title : schema + "." + title);
+        }
 
         table = providerTable
           ? (PgSqlDataTable)container.Resolve<IDbDataTable>(connectionSupport)

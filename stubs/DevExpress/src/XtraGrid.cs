@@ -1,7 +1,7 @@
 // Stands for the DevExpress WinForms suite (DevExpress.XtraGrid): the grid control and its views,
 // a small working replacement over System.Windows.Forms with only the members the callers in this
-// program use. Views draw themselves; rows are shown by handle, focus, selection, sorting, hidden
-// columns, tool tips and the layout (saved as XML) work; rows are added (the new item row) and
+// program use. Views draw themselves and scroll both ways; rows are shown by handle, focus,
+// selection, sorting, hidden columns, tool tips and the layout (saved as XML) work; rows are added (the new item row) and
 // deleted (Ctrl+Delete), headers are sized, moved and have their menu with the column chooser.
 using System;
 using System.Collections.Generic;
@@ -35,6 +35,7 @@ namespace DevExpress.XtraGrid
 
         private readonly InfoCollection availableViews = new InfoCollection();
         private readonly VScrollBar scrollBar = new VScrollBar();
+        private readonly HScrollBar hScrollBar = new HScrollBar();
         private object dataSource;
         private BaseView mainView;
         private ToolTipController toolTipController;
@@ -47,6 +48,10 @@ namespace DevExpress.XtraGrid
             scrollBar.Visible = false;
             scrollBar.ValueChanged += (s, e) => MainView?.OnScroll(scrollBar.Value);
             Controls.Add(scrollBar);
+            hScrollBar.Dock = DockStyle.Bottom;
+            hScrollBar.Visible = false;
+            hScrollBar.ValueChanged += (s, e) => MainView?.OnHScroll(hScrollBar.Value);
+            Controls.Add(hScrollBar);
             RegisterAvailableViewsCore(availableViews);
         }
 
@@ -140,9 +145,26 @@ namespace DevExpress.XtraGrid
                 scrollBar.Visible = needed;
         }
 
+        /// <summary>
+        /// Shows the horizontal scroll bar while the columns are wider than the view.
+        /// </summary>
+        internal void UpdateHScrollBar(int width, int visibleWidth, int left)
+        {
+            bool needed = width > visibleWidth && visibleWidth > 0;
+            if (needed)
+            {
+                hScrollBar.Maximum = width - 1;
+                hScrollBar.LargeChange = visibleWidth;
+                hScrollBar.SmallChange = 20;
+            }
+            hScrollBar.Value = needed ? Math.Max(0, Math.Min(left, width - visibleWidth)) : 0;
+            if (hScrollBar.Visible != needed)
+                hScrollBar.Visible = needed;
+        }
+
         internal Rectangle ViewBounds
         {
-            get { return new Rectangle(0, 0, Math.Max(0, ClientSize.Width - ScrollBarWidth), ClientSize.Height); }
+            get { return new Rectangle(0, 0, Math.Max(0, ClientSize.Width - ScrollBarWidth), Math.Max(0, ClientSize.Height - (hScrollBar.Visible ? hScrollBar.Height : 0))); }
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -774,6 +796,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal virtual void OnScroll(int topRow)
+        {
+        }
+
+        internal virtual void OnHScroll(int left)
         {
         }
 

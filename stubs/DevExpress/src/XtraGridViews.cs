@@ -83,6 +83,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         private int topRowIndex;
+        private int leftCoord;
         private CustomizationForm customizationForm;
         private ContextMenuStrip columnMenu;
         private GridColumn sizingColumn;
@@ -125,6 +126,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IsEditing || GridControl == null || column == null || !IsDataRow(FocusedRowHandle) && !newRow || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit)
                 return;
             MakeRowVisible(FocusedRowHandle);
+            MakeColumnVisible(column);
             EnsureViewInfo();
             GridRowInfo row = ViewInfo.RowsInfo.GetInfoByHandle(FocusedRowHandle);
             GridColumnInfoArgs cell = ViewInfo.ColumnsInfo.FirstOrDefault(c => c.Column == column);
@@ -335,6 +337,44 @@ namespace DevExpress.XtraGrid.Views.Grid
                 topRowIndex = index;
                 LayoutChanged();
             }
+        }
+
+        /// <summary>
+        /// How far the columns are scrolled to the left, in pixels.
+        /// </summary>
+        public int LeftCoord
+        {
+            get { return leftCoord; }
+            set
+            {
+                int width = VisibleColumns.Sum(c => c.Width) + 2;
+                int left = Math.Max(0, Math.Min(value, width - (GridControl?.ViewBounds.Width ?? width)));
+                if (left == leftCoord)
+                    return;
+                leftCoord = left;
+                LayoutChanged();
+            }
+        }
+
+        /// <summary>
+        /// Scrolls the columns so that the column is in view.
+        /// </summary>
+        public void MakeColumnVisible(GridColumn column)
+        {
+            EnsureViewInfo();
+            GridColumnInfoArgs cell = ViewInfo.ColumnsInfo.FirstOrDefault(c => c.Column == column);
+            Rectangle client = ViewInfo.ClientBounds;
+            if (cell != null && cell.Bounds.Left < client.Left)
+                LeftCoord -= client.Left - cell.Bounds.Left;
+            else if (cell != null && cell.Bounds.Right > client.Right)
+                LeftCoord += Math.Min(cell.Bounds.Right - client.Right, cell.Bounds.Left - client.Left);
+            EnsureViewInfo();
+        }
+
+        internal override void OnHScroll(int left)
+        {
+            CloseEditor();
+            LeftCoord = left;
         }
 
         public override void MakeRowVisible(int rowHandle)
@@ -802,12 +842,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             top += FindPanelBounds.Height;
 
             ColumnsInfo.Clear();
-            int x = client.Left;
+            int x = client.Left - View.LeftCoord;
             foreach (GridColumn column in View.VisibleColumns)
             {
                 ColumnsInfo.Add(new GridColumnInfoArgs(column, new Rectangle(x, top, column.Width, ColumnRowHeight)));
                 x += column.Width;
             }
+            View.GridControl?.UpdateHScrollBar(x + View.LeftCoord - client.Left, client.Width, View.LeftCoord);
             ViewRects.ColumnPanel = View.OptionsView.ShowColumnHeaders ? new Rectangle(client.Left, top, client.Width, ColumnRowHeight) : Rectangle.Empty;
             top += ViewRects.ColumnPanel.Height;
 

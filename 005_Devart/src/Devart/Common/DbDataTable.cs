@@ -132,11 +132,14 @@ namespace Devart.Common
         DataAdapterInternal.MissingSchemaAction = Columns.Count == 0 ? MissingSchemaAction.AddWithKey : MissingSchemaAction.Add;
         DataAdapterInternal.Fill(this);
         active = true;
-        // Serial and identity values are made by the server when the row is saved, not by the
-        // table: such columns may stay empty in a new row.
+        // Serial and identity values, and the defaults of the columns an insert leaves out, are
+        // made by the server when the row is saved, not by the table: such columns may stay empty
+        // in a new row. The server takes any number of empty values in a unique column, the
+        // table's own check only one: it is left to the server.
+        HashSet<string> defaulted = GetDefaultedColumns();
         foreach (DataColumn column in Columns)
         {
-          if (!column.AutoIncrement)
+          if (!column.AutoIncrement && !defaulted.Contains(column.ColumnName) && !column.AllowDBNull)
             continue;
           column.AutoIncrement = false;
           for (int i = Constraints.Count - 1; i >= 0; i--)
@@ -170,6 +173,27 @@ namespace Devart.Common
       {
         filling = false;
       }
+    }
+
+    /// <summary>
+    /// The columns the select command's schema gives a default (its optional DefaultValue); none
+    /// while the connection is not open.
+    /// </summary>
+    private HashSet<string> GetDefaultedColumns()
+    {
+      var columns = new HashSet<string>();
+      DbCommand select = DataAdapterInternal.SelectCommand;
+      if (select.Connection == null || select.Connection.State != ConnectionState.Open)
+        return columns;
+      using (DbDataReader reader = select.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
+      {
+        DataTable schema = reader.GetSchemaTable();
+        if (schema != null && schema.Columns.Contains(SchemaTableOptionalColumn.DefaultValue))
+          foreach (DataRow row in schema.Rows)
+            if (row[SchemaTableOptionalColumn.DefaultValue] != DBNull.Value)
+              columns.Add((string)row[SchemaTableColumn.ColumnName]);
+      }
+      return columns;
     }
 
     public virtual void Close()
@@ -269,7 +293,7 @@ namespace Devart.Common
       for (int i = columns.Count - 1; i >= 0; i--)
       {
         DbParameter parameter = command.Parameters[i];
-        if (parameter.SourceColumn.Length > 0 && row.Table.Columns.Contains(parameter.SourceColumn) && row[parameter.SourceColumn] == DBNull.Value)
+        if (parameter.SourceColumn.Length > 0 && row.Table.Columns.Contains(parameter.SourceColumn) && row.IsNull(parameter.SourceColumn))
         {
           command.Parameters.RemoveAt(i);
           continue;

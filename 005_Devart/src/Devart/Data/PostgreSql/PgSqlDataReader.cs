@@ -332,13 +332,17 @@ namespace Devart.Data.PostgreSql
 
     /// <summary>
     /// Describes the columns; a column that maps to a table column counts as writable, an
-    /// expression as read-only.
+    /// expression as read-only. DefaultValue holds a table column's default expression (read
+    /// from the catalog with KeyInfo).
     /// </summary>
     public override DataTable GetSchemaTable()
     {
       DataTable schema = inner.GetSchemaTable();
       if (schema != null && schema.Columns.Contains("IsReadOnly") && schema.Columns.Contains("BaseColumnName"))
       {
+        schema.Columns.Add(SchemaTableOptionalColumn.DefaultValue, typeof(string));
+        foreach (Npgsql.Schema.NpgsqlDbColumn column in inner.GetColumnSchema())
+          schema.Rows[column.ColumnOrdinal.Value][SchemaTableOptionalColumn.DefaultValue] = (object)column.DefaultValue ?? DBNull.Value;
         foreach (DataRow row in schema.Rows)
         {
           // The types are the ones this reader gives, values being read from their text.

@@ -132,6 +132,17 @@ namespace Devart.Data.PostgreSql
         handler(this, e);
     }
 
+    /// <summary>
+    /// An array column with provider-specific types takes a .NET array (as the cell editors give
+    /// it) as the provider's array.
+    /// </summary>
+    protected override void OnColumnChanging(DataColumnChangeEventArgs e)
+    {
+      if (e.Column.DataType == typeof(PgSqlArray) && e.ProposedValue is Array array)
+        e.ProposedValue = new PgSqlArray(array);
+      base.OnColumnChanging(e);
+    }
+
     protected override DataTable CreateInstance()
     {
       return new PgSqlDataTable();

@@ -4,7 +4,7 @@ using System.IO;
 namespace Devart.Windows.Forms.Storage
 {
   /// <summary>
-  /// Where user settings of the controls are kept. The folder is created on first use.
+  /// Where user settings of the controls are kept. The folder is created when a layout is written.
   /// </summary>
   public static class StorageSettings
   {
@@ -16,12 +16,7 @@ namespace Devart.Windows.Forms.Storage
     /// </summary>
     public static string LayoutStoragePath
     {
-      get
-      {
-        string path = layoutStoragePath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PgSqlTools", "Layouts");
-        Directory.CreateDirectory(path);
-        return path;
-      }
+      get { return layoutStoragePath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PgSqlTools", "Layouts"); }
       set { layoutStoragePath = value; }
     }
   }

@@ -70,6 +70,7 @@ namespace Devart.Windows.Forms.XtraGrid.Views.Grid
           try
           {
             // Failures while saving are swallowed so that disposal always reaches base.Dispose.
+            Directory.CreateDirectory(StorageSettings.LayoutStoragePath);
             SaveLayoutToXml(LayoutFilePath);
           }
           catch

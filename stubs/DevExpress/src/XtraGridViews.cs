@@ -368,7 +368,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 LeftCoord -= client.Left - cell.Bounds.Left;
             else if (cell != null && cell.Bounds.Right > client.Right)
                 LeftCoord += Math.Min(cell.Bounds.Right - client.Right, cell.Bounds.Left - client.Left);
-            EnsureViewInfo();
         }
 
         internal override void OnHScroll(int left)

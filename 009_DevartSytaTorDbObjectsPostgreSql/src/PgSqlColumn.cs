@@ -277,6 +277,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       {
         DefaultValue = reader.GetString(reader.GetOrdinal("adsrc"));
       }
+      // A serial column: its default takes the next value of the sequence it owns.
+      SequenceName = reader.HasColumn("serialsequence") ? reader.GetString(reader.GetOrdinal("serialsequence")) : null;
+      IsSerial = !string.IsNullOrEmpty(SequenceName) && DefaultValue != null && DefaultValue.StartsWith("nextval(", StringComparison.Ordinal);
 
       // These catalog fields are read only for that server kind; elsewhere the query is not
       // expected to return them, and the properties keep their defaults.

@@ -504,6 +504,11 @@ ORDER BY
     {
       IList<ScriptAction> actions = base.GetCreateActions(objectActions, invalidDependencies, detachedActions, options, serverInfo, context);
 
+      // The view's indexes are made with it.
+      foreach (DbObject index in Indexes)
+        foreach (ScriptAction action in index.GetCreateActions(actions, invalidDependencies, detachedActions, options, serverInfo, context) ?? new ScriptAction[0])
+          actions.Add(action);
+
       // Comments on the view and on each column become separate actions of the base action type,
       // added after the base create actions.
       if (!string.IsNullOrEmpty(Comment))
@@ -522,6 +527,11 @@ ORDER BY
       PgSqlSecurityUtils.AddGrantPrivilegesAction(this, actions, options, detachedActions, serverInfo, context);
 
       return actions;
+    }
+
+    protected override string GetIndexesSql(SchemaType schemaType, object[] criteria)
+    {
+      return GetIndexesQuery();
     }
 
     private string GetIndexesQuery()

@@ -240,6 +240,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             OwnedBySchema = reader.SafeGetValue<string>("owner_schema");
             OwnedByTable = reader.SafeGetValue<string>("owner_table");
             OwnedByColumn = reader.SafeGetValue<string>("owner_column");
+            // A sequence a column owns (serial or identity) comes and goes with its column.
+            IsSerial = !string.IsNullOrEmpty(OwnedByColumn);
         }
 
         public override string GetDdlText(Devart.Shell.IOptionGroup options, IServerInformation serverInformation)

@@ -124,8 +124,9 @@ namespace Devart.SytaTor.PostgreSql
         /// Columns of the given relations (objects of the criteria): attrelid, attname, formatted
         /// type, dimensions, not-null, collation, number, whether in the primary key or a unique
         /// key, comment, auto-increment (serial or identity), computed flag, default or generation
-        /// expression (adsrc), local flag; on Redshift also sort key order, distribution key and
-        /// encoding. Ordered by relation and number.
+        /// expression (adsrc), local flag, the sequence the column owns (serialsequence, empty when
+        /// none); on Redshift also sort key order, distribution key and encoding. Ordered by
+        /// relation and number.
         /// </summary>
         public static string GetTableColumnsQuery(IServerInformation serverInformation, object[] criteria)
         {
@@ -413,7 +414,8 @@ namespace Devart.SytaTor.PostgreSql
                 + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'p' AND a.attnum = ANY (k.conkey)) AS ispk,\r\n"
                 + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'u' AND a.attnum = ANY (k.conkey)) AS isuk,\r\n"
                 + "  COALESCE(pd.description, '') AS description,\r\n  (" + identity + " OR COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') LIKE 'nextval(%') AS autoinc,\r\n"
-                + "  " + computed + " AS iscomputed,\r\n  COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') AS adsrc,\r\n  a.attislocal"
+                + "  " + computed + " AS iscomputed,\r\n  COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') AS adsrc,\r\n  a.attislocal,\r\n"
+                + (redshift ? "  ''" : "  COALESCE((SELECT s.relname FROM pg_depend sd JOIN pg_class s ON s.oid = sd.objid AND s.relkind = 'S' WHERE sd.refobjid = a.attrelid AND sd.refobjsubid = a.attnum AND sd.classid = 'pg_class'::regclass AND sd.deptype = 'a' LIMIT 1), '')") + " AS serialsequence"
                 + (redshift ? ",\r\n  a.attsortkeyord::integer AS attsortkeyord,\r\n  a.attisdistkey,\r\n  format_encoding(a.attencodingtype) AS encodingtype" : string.Empty) + "\r\n"
                 + "FROM pg_attribute a\r\n  JOIN pg_class c ON c.oid = a.attrelid\r\n"
                 + (collation == "co.collname" ? "  LEFT JOIN pg_collation co ON co.oid = a.attcollation AND a.attcollation <> 0 AND co.collname <> 'default'\r\n" : string.Empty)

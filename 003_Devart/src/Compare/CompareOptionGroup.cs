@@ -90,6 +90,12 @@ namespace Devart.SytaTor.Compare
 			}
 		}
 
+		/// <summary>A copy of the group with the same option values (all are values or strings).</summary>
+		public CompareOptionGroup Clone()
+		{
+			return (CompareOptionGroup)MemberwiseClone();
+		}
+
 		/// <summary>
 		/// Two groups of the same type are equal when all their options have equal values.
 		/// </summary>

@@ -23,12 +23,14 @@ namespace Devart.Shell.Compare
   /// rows that differ in a grid document; its "Synchronize" opens the synchronise step (SynchronizeForm: the script
   /// in a new SQL document on the target, a file or an open project, or run on the target). "Schema Compare…" does
   /// the same for the schemas, through the schema comparison the comparison part registers (it is enabled once 003
-  /// registers its PostgreSQL schema comparison). "Save Schema Snapshot…" saves the schema of the current database
-  /// to a snapshot file (a side of the command line's comparison).
+  /// registers its PostgreSQL schema comparison); "Schema Compare with Snapshot…" compares a snapshot file (the
+  /// source) with the database chosen. "Save Schema Snapshot…" saves the schema of the current database to a
+  /// snapshot file (a side of these comparisons and of the command line's).
   /// </summary>
   public class CompareJoin
   {
     public const string CommandGroup = "Comparison";
+    const string SnapshotFilter = "Schema snapshots (*.snap)|*.snap|All files (*.*)|*.*";
 
     readonly MainForm form;
     readonly SqlJoin sql;
@@ -48,9 +50,11 @@ namespace Devart.Shell.Compare
         commands.AddGroup(CommandGroup);
       commands.Add("DataCompare", CommandGroup, "Comparison", "Data Compare...", "Compare the data of two databases", -1, CommandBehaviour.None);
       commands.Add("SchemaCompare", CommandGroup, "Comparison", "Schema Compare...", "Compare the schemas of two databases", -1, CommandBehaviour.None);
+      commands.Add("SchemaCompareSnapshot", CommandGroup, "Comparison", "Schema Compare with Snapshot...", "Compare a schema snapshot file with a database", -1, CommandBehaviour.None);
       commands.Add("SaveSnapshot", CommandGroup, "Comparison", "Save Schema Snapshot...", "Save the schema of the current database to a snapshot file", -1, CommandBehaviour.None);
       ServiceManager.Commands.RegisterHandlers(CommandGroup, "DataCompare", (ICommand c, ref CommandStatus s, object a) => join.DataCompare(), join.QueryStatus);
       ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompare", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompare(dialog => dialog.ShowDialog(form)), join.QueryStatus);
+      ServiceManager.Commands.RegisterHandlers(CommandGroup, "SchemaCompareSnapshot", (ICommand c, ref CommandStatus s, object a) => join.SchemaCompareSnapshot(), join.QueryStatus);
       ServiceManager.Commands.RegisterHandlers(CommandGroup, "SaveSnapshot", (ICommand c, ref CommandStatus s, object a) => join.SaveSnapshot(), join.QueryStatus);
       return join;
     }
@@ -74,12 +78,23 @@ namespace Devart.Shell.Compare
 
     /// <summary>
     /// "Schema Compare…": the target chosen in the connection dialog (<paramref name="show"/> shows it) compared with
-    /// the current connection, the differences in a grid document; null when the dialog was cancelled.
+    /// the current connection, or with the snapshot file given (its objects bound to the target's connection), the
+    /// differences in a grid document; null when the dialog was cancelled.
     /// </summary>
-    public DGridControl SchemaCompare(Func<ConnectionEditorForm, DialogResult> show)
+    public DGridControl SchemaCompare(Func<ConnectionEditorForm, DialogResult> show, string sourceSnapshot = null)
     {
       IDataConnectionSupport target = ConnectTarget(show);
-      return target == null ? null : ShowDifferences(CompareSchemas(sql.Connection, target, null));
+      return target == null ? null : ShowDifferences(sourceSnapshot == null ? CompareSchemas(sql.Connection, target, null)
+        : CompareSchemas(new SnapshotMetadataProvider(sourceSnapshot, target), new DatabaseMetadataProvider(target), null));
+    }
+
+    void SchemaCompareSnapshot()
+    {
+      using (var dialog = new OpenFileDialog { Title = "Source Schema Snapshot", Filter = SnapshotFilter })
+      {
+        if (dialog.ShowDialog(form) == DialogResult.OK)
+          SchemaCompare(target => target.ShowDialog(form), dialog.FileName);
+      }
     }
 
     /// <summary>
@@ -104,7 +119,7 @@ namespace Devart.Shell.Compare
 
     void SaveSnapshot()
     {
-      using (var dialog = new SaveFileDialog { Title = "Save Schema Snapshot", Filter = "Schema snapshots (*.snap)|*.snap|All files (*.*)|*.*", FileName = sql.Connection.Database + ".snap" })
+      using (var dialog = new SaveFileDialog { Title = "Save Schema Snapshot", Filter = SnapshotFilter, FileName = sql.Connection.Database + ".snap" })
       {
         if (dialog.ShowDialog(form) == DialogResult.OK)
           SaveSnapshot(dialog.FileName);
@@ -206,10 +221,15 @@ namespace Devart.Shell.Compare
       return mapping;
     }
 
-    /// <summary>The registered option group of the name, with the option values given (by option name).</summary>
+    /// <summary>
+    /// The registered option group of the name; with option values given (by option name, the command line's), a
+    /// copy of it with those values, so that they hold for that comparison only.
+    /// </summary>
     static IOptionGroup Options(string groupName, IDictionary<string, string> optionValues)
     {
       IOptionGroup options = ServiceManager.Options.GetOptionGroup(groupName);
+      if (optionValues != null && options is CompareOptionGroup registered)
+        options = registered.Clone();
       foreach (KeyValuePair<string, string> option in optionValues ?? new Dictionary<string, string>())
       {
         if (options == null || !options.IsOptionSupported(option.Key))
@@ -280,7 +300,7 @@ namespace Devart.Shell.Compare
       table.Columns.Add("Source");
       table.Columns.Add("Target");
       table.Columns.Add("State");
-      foreach (SchemaComparisonObject entry in comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Where(e => e.State != ComparisonState.Equal))
+      foreach (SchemaComparisonObject entry in comparison.ComparisonObjects.OfType<SchemaComparisonObject>().Where(e => e.State != ComparisonState.Equal && e.IsShowInControl))
         table.Rows.Add(entry.ObjectType, Name(entry.Source), Name(entry.Target), entry.State.ToString());
       return table;
     }

@@ -7,7 +7,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 {
 	/// <summary>
 	/// Registers the PostgreSQL schema comparison: the comparison, its describer of both sides and
-	/// of one side, the object mapper, the comparer, the difference creators and the dependency
+	/// of one side, the object mapper, the comparer, its entries, the difference creators and the dependency
 	/// builder.
 	/// </summary>
 	[IocRegistration]
@@ -20,6 +20,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			builder.Register<PgSqlAsyncDescriber, AsyncDescriber>();
 			builder.Register<PgSqlSchemaComparisonObjectMapper, SchemaComparisonObjectMapper>();
 			builder.Register<PgSqlSchemaComparer, ISchemaComparer>();
+			builder.Register<PgSqlSchemaComparisonObject, SchemaComparisonObject>();
 			builder.RegisterSingletone<PgSqlDifferenceCreatorFactory, IDifferenceCreatorFactory>();
 			builder.Register<PgSqlDependencyBuilder, DependencyBuilder>();
 		}

@@ -30,6 +30,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 				case "Collation":
 					column.Collation = SnapshotUtils.ReadField(reader);
 					break;
+				case "IsSerial":
+					column.IsSerial = SnapshotUtils.DeserializeBool(reader, false);
+					break;
+				case "SequenceName":
+					column.SequenceName = SnapshotUtils.ReadField(reader);
+					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);
 					break;

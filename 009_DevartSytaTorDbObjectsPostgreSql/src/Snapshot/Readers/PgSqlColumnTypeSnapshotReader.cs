@@ -27,6 +27,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 				case "UserDefinedName":
 					columnType.UserDefinedName = SnapshotUtils.ReadField(reader);
 					break;
+				case "SchemaName":
+					columnType.SchemaName = SnapshotUtils.ReadField(reader);
+					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);
 					break;

@@ -6,7 +6,7 @@ using Devart.Shell;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
 {
 	/// <summary>
-	/// Adds the PostgreSQL column flags and collation on top of the common column fields.
+	/// Adds the PostgreSQL column flags, collation and serial sequence on top of the common column fields.
 	/// </summary>
 	public sealed class PgSqlColumnSnapshotSerializer : DbColumnSnapshotSerializer
 	{
@@ -23,6 +23,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
 			writer.WriteElementString("IsIdentity", column.IsIdentity.ToString());
 			// The "Collation" element name here must match the case in the column reader.
 			writer.WriteElementString("Collation", column.Collation);
+			writer.WriteElementString("IsSerial", column.IsSerial.ToString());
+			writer.WriteElementString("SequenceName", column.SequenceName);
 		}
 	}
 }

@@ -5,7 +5,7 @@ using Devart.Shell;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
 {
     /// <summary>
-    /// Adds the array dimension and the user-defined type name to the common column type output.
+    /// Adds the array dimension, the user-defined type name and the type's schema to the common column type output.
     /// </summary>
     public sealed class PgSqlColumnTypeSnapshotSerializer : DbColumnTypeSnapshotSerializer
     {
@@ -22,6 +22,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
             writer.WriteElementString("Dimension", columnType.Dimension.ToString());
             // For system types the user-defined name is null, so the element is written empty.
             writer.WriteElementString("UserDefinedName", columnType.UserDefinedName);
+            // The schema of a user type (domain, enum) the catalog names it with.
+            writer.WriteElementString("SchemaName", columnType.SchemaName);
         }
     }
 }

@@ -60,7 +60,8 @@ namespace Devart.SytaTor.Repository
       StringBuilder builtIn = new StringBuilder();
       List<int> modifiers = new List<int>();
       int dimension = 0;
-      bool userType = tokens[0].Type == SqlParser.Identifier || tokens[0].Type == SqlParser.DoubleQuotedString;
+      // "char" (quoted) is the built-in one-byte type, named with its quotes (char alone is character(1))
+      bool userType = (tokens[0].Type == SqlParser.Identifier || tokens[0].Type == SqlParser.DoubleQuotedString) && tokens[0].Text != "\"char\"";
       int depth = 0;
       foreach (Antlr.Runtime.IToken token in tokens)
       {

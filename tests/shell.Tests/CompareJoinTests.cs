@@ -199,6 +199,20 @@ namespace Devart.Shell.Tests
         }
 
         [Fact]
+        public void CommandLineOptionsHoldForItsOwnComparisonOnly()
+        {
+            Execute(source, "COMMENT ON COLUMN items.name IS 'the name'");
+            var output = new StringWriter();
+            string[] args = { "/schemacompare", "/source:" + ConnectionString(source, true), "/target:" + ConnectionString(target, true), "/option:IgnoreCommentsOptions=True" };
+
+            Assert.True(Started.Value.Value.Application.TryRunCommandLine(args, output, out int exitCode));
+
+            Assert.True(exitCode == 0, output.ToString());
+            Assert.DoesNotContain("public.items", output.ToString());
+            Assert.Single(CompareJoin.GetDifferences(CompareJoin.CompareSchemas(Connect(source), Connect(target), null)).Rows);
+        }
+
+        [Fact]
         public void CommandLineOfAnUnknownOptionFailsWithItsName()
         {
             var output = new StringWriter();

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor;
+using Devart.Windows.Forms.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Devart.Shell.Tests
@@ -101,6 +102,29 @@ namespace Devart.Shell.Tests
             Assert.Contains("synchronized: " + database, RunFromSnapshot(0, "/sync"));
 
             Assert.Equal("", RunFromSnapshot(0).Trim());
+        }
+
+        [Fact]
+        public void SchemaCompareWithASnapshotAsTheSourceListsWhatTheDatabaseChanged()
+        {
+            Execute(database, "CREATE SCHEMA shop; CREATE DOMAIN shop.price AS numeric(10,2); CREATE TABLE shop.log (id serial PRIMARY KEY, cost shop.price, flag \"char\")");
+            SaveSnapshot();
+            ShellApplication application = Started.Window.Value;
+            IDataConnectionSupport before = application.Sql.Connection;
+            application.Sql.Connect(dialog => CompareJoinTests.Choose(dialog, database));
+            try
+            {
+                Assert.Equal(0, ((DGridView)application.Compare.SchemaCompare(dialog => CompareJoinTests.Choose(dialog, database), file).MainView).RowCount);
+
+                Execute(database, "ALTER TABLE shop.log ALTER COLUMN cost TYPE numeric(10,2)");
+                var view = (DGridView)application.Compare.SchemaCompare(dialog => CompareJoinTests.Choose(dialog, database), file).MainView;
+                Assert.Equal("shop.log Different", view.GetRowCellValue(0, "Source") + " " + view.GetRowCellValue(0, "State"));
+            }
+            finally
+            {
+                ((IDisposable)application.Sql.Connection).Dispose();
+                application.Sql.Connection = before;
+            }
         }
 
         [Fact]

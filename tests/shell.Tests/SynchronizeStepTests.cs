@@ -104,6 +104,17 @@ namespace Devart.Shell.Tests
         }
 
         [Fact]
+        public void TheSchemaStepRunsOnTheTargetAndTheNextComparisonIsEqual()
+        {
+            using (var step = new SynchronizeForm(Started.Window.Value.Compare, CompareJoin.CompareSchemas(Connect(source), Connect(target), null)))
+            {
+                step.Chosen = SynchronizeForm.Output.Run;
+                step.Synchronize();
+            }
+            Assert.Empty(CompareJoin.GetDifferences(CompareJoin.CompareSchemas(Connect(source), Connect(target), null)).Rows);
+        }
+
+        [Fact]
         public void BothDocumentsSaveTheirScriptIntoTheOpenProjectChosen()
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "project_" + source)).FullName;
@@ -114,7 +125,7 @@ namespace Devart.Shell.Tests
                 using (SynchronizeForm step = DataStep())
                 using (var schemaStep = new SynchronizeForm(join, CompareJoin.CompareSchemas(Connect(source), Connect(target), null)))
                 {
-                    Assert.Equal(new[] { SynchronizeForm.Output.SqlDocument, SynchronizeForm.Output.Project }, schemaStep.Outputs.ToArray());
+                    Assert.Equal(new[] { SynchronizeForm.Output.SqlDocument, SynchronizeForm.Output.Project, SynchronizeForm.Output.Run }, schemaStep.Outputs.ToArray());
                     foreach (SynchronizeForm each in new[] { step, schemaStep })
                     {
                         each.ProjectDestination.SetProperty(DestinationProperty.Project, project);

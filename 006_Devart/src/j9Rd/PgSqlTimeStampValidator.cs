@@ -27,15 +27,15 @@ namespace j9Rd
         }
 
         /// <summary>
-        /// A value counts as in range only if it also converts to PgSqlTimeStamp without throwing.
-        /// Note the (max, min) argument order.
+        /// A value counts as in range only if it also converts to PgSqlTimeStamp without throwing;
+        /// infinity and -infinity are in range. Note the (max, min) argument order.
         /// </summary>
         public static bool IsInRange(DbDateTime value, DbDateTime maxValue, DbDateTime minValue)
         {
             try
             {
                 value.ToPgSqlTimeStamp();
-                return (value <= maxValue && value >= minValue);
+                return !value.IsFinite || (value <= maxValue && value >= minValue);
             }
             catch
             {

@@ -1001,6 +1001,40 @@ namespace DevExpress.XtraEditors
         }
 
         public bool IsModified { get; set; }
+
+        private ErrorProvider errorProvider;
+
+        /// <summary>
+        /// Why the value is refused; shown as an error icon in the editor with the text as its tool tip.
+        /// </summary>
+        public string ErrorText
+        {
+            get { return errorProvider?.GetError(this) ?? string.Empty; }
+            set
+            {
+                errorProvider = errorProvider ?? new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+                errorProvider.SetIconAlignment(this, ErrorIconAlignment.MiddleRight);
+                errorProvider.SetIconPadding(this, -20);
+                errorProvider.SetError(this, value ?? string.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Validates the value (the Validating event, where ErrorText may say why it is refused); false when refused.
+        /// </summary>
+        public virtual bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            return !e.Cancel;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                errorProvider?.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>

@@ -261,7 +261,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>
-        /// Enter and Escape reach the view while a cell editor has the focus.
+        /// Enter, Escape and Ctrl+0 reach the view while a cell editor has the focus.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

@@ -154,20 +154,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
-        /// Writes a changed editor value into the cell; false when the cell does not take it.
+        /// Writes a changed editor value into the cell; false when the editor or the cell does not take it (the
+        /// editor then shows why).
         /// </summary>
         public bool PostEditor()
         {
             DevExpress.XtraEditors.BaseEdit editor = ActiveEditor;
             if (editor == null || !editor.IsModified || FocusedColumn == null)
                 return true;
+            if (!editor.DoValidate())
+                return false;
             object value = editor.EditValue;
             try
             {
                 SetRowCellValue(FocusedRowHandle, FocusedColumn, value ?? DBNull.Value);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                editor.ErrorText = e.Message;
                 return false;
             }
             editor.IsModified = false;
@@ -290,6 +294,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (keyData == Keys.Escape)
             {
                 HideEditor();
+                return true;
+            }
+            if (keyData == (Keys.Control | Keys.D0))
+            {
+                // Ctrl+0 sets the cell to null.
+                ActiveEditor.EditValue = null;
+                ActiveEditor.IsModified = true;
+                CloseEditor();
                 return true;
             }
             return false;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Devart.SytaTor.UI.Editors;
 using DevExpress.XtraEditors;
@@ -13,7 +14,7 @@ namespace Devart.SytaTor
 {
     /// <summary>
     /// Editor of a large value: shows its text in one line and opens the whole value in a window
-    /// from its button; the window edits text values and shows bytes.
+    /// from its button, where it is edited; bytes are written in hexadecimal, as they are shown.
     /// </summary>
     public class LobEdit : ButtonEdit
     {
@@ -27,8 +28,6 @@ namespace Devart.SytaTor
 
         public LobEdit()
         {
-            if (Properties.Buttons.Count == 0)
-                Properties.Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis));
             Properties.ButtonClick += (s, e) => ShowLobWindow();
         }
 
@@ -42,15 +41,26 @@ namespace Devart.SytaTor
             get { return (RepositoryItemLobEdit)base.Properties; }
         }
 
+        /// <summary>
+        /// Text of a binary value in hexadecimal ("\x0a0b" or "0x0A0B") is parsed as its bytes; the item's
+        /// handlers turn the value into the provider's.
+        /// </summary>
         protected override object ParseText(string text)
         {
-            return Properties.RaiseParseEditValue(text);
+            string hex = text.StartsWith("\\x") || text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? text.Substring(2) : null;
+            if (hex == null || hex.Length % 2 != 0 || (Properties.DefaultLobData as ILobData)?.IsBinary != true)
+                return Properties.RaiseParseEditValue(text);
+            var bytes = new byte[hex.Length / 2];
+            for (int i = 0; i < bytes.Length; i++)
+                if (!byte.TryParse(hex.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out bytes[i]))
+                    return Properties.RaiseParseEditValue(text);
+            return Properties.RaiseParseEditValue(bytes);
         }
 
         private void ShowLobWindow()
         {
             object value = EditValue;
-            bool readOnly = Properties.ReadOnly || value is byte[];
+            bool readOnly = Properties.ReadOnly;
             using (var form = new Form { Text = Name, Size = new Size(600, 400), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
             {
                 var box = new TextBox { Multiline = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, ReadOnly = readOnly, WordWrap = false, Text = Properties.GetDisplayText(value) };

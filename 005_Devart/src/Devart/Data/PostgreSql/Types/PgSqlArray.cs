@@ -75,6 +75,18 @@ namespace Devart.Data.PostgreSql
     }
 
     /// <summary>
+    /// Reads the PostgreSQL text form, as {1,NULL,"a b"}; the elements are kept as text, which the
+    /// server reads as the column's element type.
+    /// </summary>
+    public static PgSqlArray Parse(string text)
+    {
+      string s = text.Trim();
+      if (!s.EndsWith("}") || !s.StartsWith("{") && !s.StartsWith("["))
+        throw new FormatException("Invalid array: " + text);
+      return (PgSqlArray)PgSqlTextValues.Parse(s, "_text", true);
+    }
+
+    /// <summary>
     /// The PostgreSQL text form, as {1,2,NULL,"a b"}.
     /// </summary>
     public override string ToString()

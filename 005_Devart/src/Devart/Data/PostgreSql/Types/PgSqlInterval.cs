@@ -208,7 +208,8 @@ namespace Devart.Data.PostgreSql
     }
 
     /// <summary>
-    /// The PostgreSQL text form (IntervalStyle postgres), as "1 year 2 mons 3 days 04:05:06".
+    /// The PostgreSQL text form (IntervalStyle postgres), as "1 year 2 mons 3 days 04:05:06"; a
+    /// positive part after a negative one has its sign, as "-1 mons +2 days".
     /// </summary>
     public override string ToString()
     {
@@ -223,7 +224,7 @@ namespace Devart.Data.PostgreSql
       if (mons != 0)
         text.Append(text.Length > 0 ? " " : string.Empty).Append(mons).Append(mons == 1 ? " mon" : " mons");
       if (days != 0)
-        text.Append(text.Length > 0 ? " " : string.Empty).Append(days).Append(days == 1 ? " day" : " days");
+        text.Append(text.Length > 0 ? " " : string.Empty).Append(days > 0 && months < 0 ? "+" : string.Empty).Append(days).Append(days == 1 ? " day" : " days");
       if (microseconds != 0 || text.Length == 0)
       {
         if (text.Length > 0)
@@ -231,7 +232,7 @@ namespace Devart.Data.PostgreSql
         long abs = Math.Abs(microseconds);
         if (microseconds < 0)
           text.Append('-');
-        else if (text.Length > 0 && (months < 0 || days < 0))
+        else if (text.Length > 0 && (days != 0 ? days < 0 : months < 0))
           text.Append('+');
         text.Append((abs / 3600000000L).ToString("00", CultureInfo.InvariantCulture)).Append(':')
           .Append((abs / 60000000L % 60).ToString("00", CultureInfo.InvariantCulture)).Append(':')

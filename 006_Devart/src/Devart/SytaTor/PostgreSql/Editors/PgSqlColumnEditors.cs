@@ -11,8 +11,8 @@ namespace Devart.SytaTor.PostgreSql.Editors
     /// <summary>
     /// Picks the cell editor of a PostgreSQL column by its data type name, as the server names it
     /// ("timestamp with time zone", "timestamptz", "int4[]"...): dates, times and timestamps get
-    /// their masked editors, network, money, interval, uuid, bit and integer array types the text
-    /// editor that reads them, large and geometric types the large-value editors.
+    /// their masked editors, network, money, interval, uuid, bit and array types the text editor
+    /// that reads them, large and geometric types the large-value editors.
     /// </summary>
     public static class PgSqlColumnEditors
     {
@@ -35,7 +35,7 @@ namespace Devart.SytaTor.PostgreSql.Editors
             if (name.EndsWith("[]") || name.StartsWith("_"))
                 return name.StartsWith("int4") || name.StartsWith("_int4") || name.StartsWith("integer")
                     ? new RepositoryItemPgSqlTextEdit(RepositoryEditorType.Custom, typeof(int[]))
-                    : null;
+                    : new RepositoryItemPgSqlTextEdit(RepositoryEditorType.Custom, typeof(PgSqlArray));
 
             switch (name)
             {
@@ -59,6 +59,7 @@ namespace Devart.SytaTor.PostgreSql.Editors
                 case "cidr":
                     return new RepositoryItemPgSqlTextEdit(RepositoryEditorType.Inet, typeof(PgSqlInet));
                 case "macaddr":
+                case "macaddr8":
                     return new RepositoryItemPgSqlTextEdit(RepositoryEditorType.MacAddr, typeof(PgSqlMacAddr));
                 case "money":
                     return new RepositoryItemPgSqlTextEdit(RepositoryEditorType.Money, typeof(decimal));

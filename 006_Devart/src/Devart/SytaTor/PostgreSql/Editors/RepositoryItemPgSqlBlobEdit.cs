@@ -6,6 +6,10 @@ using Devart.SytaTor.UI.Editors;
 
 namespace Devart.SytaTor.PostgreSql.Editors {
   internal class RepositoryItemPgSqlBlobEdit : RepositoryItemBlobEdit, IProviderValueConverter {
+    public RepositoryItemPgSqlBlobEdit() {
+      new ProviderValueConverterHandler(this);
+    }
+
     public override string EditorTypeName => "PgSqlBlobEdit";
 
     protected override EditorClassInfo EditorClassInfo =>

@@ -94,6 +94,8 @@ namespace Devart.SytaTor.PostgreSql.Editors {
         return ParseGuid(text);
       if (valueType == typeof(int[]))
         return ParseArray<int>(text);
+      if (valueType == typeof(PgSqlArray))
+        return PgSqlArray.Parse(text);
       return valueType == typeof(BitArray) ? ParseBitArray(text) : text;
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace Devart.SytaTor.UI.Editors
@@ -9,6 +10,14 @@ namespace Devart.SytaTor.UI.Editors
     /// </summary>
     public class RepositoryItemLobEdit : RepositoryItemButtonEdit
     {
+        /// <summary>
+        /// The editors made from it have the button that opens the whole value.
+        /// </summary>
+        public RepositoryItemLobEdit()
+        {
+            Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis));
+        }
+
         public override string EditorTypeName
         {
             get { return "LobEdit"; }

@@ -347,6 +347,17 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       base.InitializeFromModelInternal(model);
     }
 
+    /// <summary>
+    /// The column's name for a script (COMMENT ON COLUMN): its table's full name, then <paramref name="name"/>.
+    /// </summary>
+    public override string GetFullName(string name, IOptionGroup options, IServerInformation serverInformation)
+    {
+      if (OwnerObject == null)
+        return base.GetFullName(name, options, serverInformation);
+      return OwnerObject.GetFullName(OwnerObject.Name, options, serverInformation) + "."
+        + (NameConverter != null ? NameConverter.Validate(name, ValidateOptions.QuoteReservedWords | ValidateOptions.QuoteSpecialCharacters) : name);
+    }
+
     public override string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
     {
       return PgSqlColumnDdlGenerator.GetActionDescription(action, options, serverInformation);

@@ -39,5 +39,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 return "DdlTrigger";
             }
         }
+
+        /// <summary>
+        /// DROP EVENT TRIGGER name: an event trigger belongs to the database, not to a table.
+        /// </summary>
+        public override string GetDropText(IOptionGroup options, IServerInformation serverInformation)
+        {
+            return "DROP EVENT TRIGGER " + ValidateName(Name, options, NameConverter, serverInformation) + ";";
+        }
     }
 }

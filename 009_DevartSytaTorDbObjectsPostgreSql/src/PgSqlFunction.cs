@@ -853,8 +853,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         else if (token.Type == EndTokenType || token.Type == CloseParenthesisTokenType)
           nestedStatements--;
 
-        // A top-level comma or end of input ends the current default. The text is cut at the EOF
-        // token, so the last default is flushed even without a trailing comma.
+        // A top-level comma (or an end-of-input token) ends the current default.
         if (nestedStatements == 0 && (token.Type == CommaTokenType || token.IsEof))
         {
           defaults.Add(result.ToString());
@@ -865,6 +864,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
         prev = token.Type;
       }
+      // The last default, when the tokens end without an end-of-input token.
+      if (result.Length > 0)
+        defaults.Add(result.ToString());
 
       return defaults;
     }

@@ -167,7 +167,7 @@ namespace Devart.SytaTor.DbObjectsUI
 
         public override string DisplayText
         {
-            get { return Collection.Name ?? Collection.ItemType; }
+            get { return Collection.Name ?? (Collection is DbColumnCollection ? GlossaryRes.Columns : Collection.ItemType); }
         }
 
         protected override string GetClipboardText()

@@ -45,15 +45,16 @@ namespace Devart.SytaTor.DbObjectsUI
             ShowNameOnly = true;
         }
 
-        /// <summary>"integer, not null"; the type alone when the column is nullable.</summary>
+        /// <summary>"integer, not null"; the type (as scripts write it: "text[]", "numeric(10, 2)") alone when the column is nullable.</summary>
         public string Details
         {
             get
             {
-                var column = NodeObject as IDbColumn;
+                var column = NodeObject as DbColumn;
                 if (column == null || column.DataType == null)
                     return null;
-                return column.Nullable ? column.DataType.Name : string.Concat(column.DataType.Name, ", not null");
+                string type = column.DataType.GetTypeString(column.ServerInformation);
+                return column.Nullable ? type : string.Concat(type, ", not null");
             }
         }
     }

@@ -128,13 +128,24 @@ namespace Devart.SytaTor.DbObjectsUI
                 case GenerateScriptAsCreate:
                     return obj.GetDdlText(null, serverInformation);
                 case GenerateScriptAsDrop:
-                    return obj.GetDropText(null, serverInformation);
+                    return GetDropScript(obj, serverInformation);
                 case GenerateScriptAsDropAndCreate:
-                    return string.Concat(obj.GetDropText(null, serverInformation).TrimEnd(), Environment.NewLine, Environment.NewLine,
+                    return string.Concat(GetDropScript(obj, serverInformation).TrimEnd(), Environment.NewLine, Environment.NewLine,
                         obj.GetDdlText(null, serverInformation));
                 default:
                     throw new NotSupportedException(string.Format(CultureInfo.InvariantCulture, "{0} makes no script {1}.", obj.ObjectType, commandId));
             }
+        }
+
+        /// <summary>The object's drop actions as the synchronisation script writes them; else its drop text.</summary>
+        private static string GetDropScript(DbObject obj, IServerInformation serverInformation)
+        {
+            if (!(obj is IScriptActionView))
+                return obj.GetDropText(null, serverInformation);
+            var scripts = new List<string>();
+            foreach (ScriptAction action in obj.GetDropActions(null, null, null, null))
+                scripts.Add(action.ScriptView.GetActionScript(action, null, serverInformation));
+            return string.Join(Environment.NewLine + Environment.NewLine, scripts);
         }
     }
 

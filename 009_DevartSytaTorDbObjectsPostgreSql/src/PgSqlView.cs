@@ -113,6 +113,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       {
         return GetTriggersQuery();
       }
+      // A describe reads the rules as the Rules folder does.
+      if (context.GroupName == "Rule")
+        return GetRulesQuery();
 
       return base.GetObjectsQuery(context, needFullDescribe);
     }
@@ -214,14 +217,14 @@ ORDER BY tgname", ObjectId);
             break;
           case "Rule":
             CreateRules(createParams.DataReader, createParams.List, createParams.CancellationToken);
-            if (createParams.List != rules)
-              defaultCollection = rules;
+            if (createParams.List != Rules)
+              defaultCollection = Rules;
 
             break;
           case "Trigger":
             CreateTriggers(createParams.DataReader, createParams.List, createParams.CancellationToken);
-            if (createParams.List != triggers)
-              defaultCollection = triggers;
+            if (createParams.List != Triggers)
+              defaultCollection = Triggers;
 
             break;
           default:

@@ -198,7 +198,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             get { return constraints; }
         }
 
-        public void ClearChildren()
+        public override void ClearChildren()
         {
             constraints.Clear();
         }
@@ -206,7 +206,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         /// <summary>
         /// Adds the constraints collection itself as the single child node rather than its items.
         /// </summary>
-        public void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType,
+        public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType,
                                    CancellationToken cancellation)
         {
             list.Add(constraints);

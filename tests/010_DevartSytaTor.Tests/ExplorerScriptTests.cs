@@ -41,5 +41,26 @@ namespace Devart.SytaTor.Tests
             Assert.Equal(new[] { "integer, not null", "text[]", "character varying(10)" },
                 columns.Where(c => c.DisplayText == "id" || c.DisplayText == "tags" || c.DisplayText == "code").Select(c => ((IDetailedNode)c).Details));
         }
+
+        [Fact]
+        public void ACompositeTypeShowsItsAttributesAndATriggerItsFunction()
+        {
+            database.Scalar("CREATE TYPE s.pair AS (a integer, b text);"
+                + "CREATE FUNCTION s.touch() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END';"
+                + "CREATE TRIGGER d_touch BEFORE UPDATE ON s.d FOR EACH ROW EXECUTE FUNCTION s.touch()");
+
+            Assert.Equal(new[] { "a", "b" }, Child(Child(Schema(), "User Data Types"), "pair").GetChildren(false).Select(c => c.DisplayText));
+            INode trigger = Child(Child(Child(Child(Schema(), "Tables"), "d"), "Triggers"), "s.d_touch");
+            Assert.Equal(new[] { "touch" }, trigger.GetChildren(false).Select(c => c.DisplayText));
+        }
+
+        [Fact]
+        public void ADomainShowsItsChecks()
+        {
+            database.Scalar("CREATE DOMAIN s.positive AS integer CONSTRAINT positive_check CHECK (VALUE > 0)");
+
+            INode constraints = Child(Child(Child(Schema(), "Domains"), "positive"), "Constraints");
+            Assert.Equal(new[] { "positive_check" }, constraints.GetChildren(false).Select(c => c.DisplayText));
+        }
     }
 }

@@ -121,9 +121,11 @@ namespace Devart.SytaTor.DbObjectsUI
             DbObject dbObject = DbObject;
             if (dbObject == null)
                 return;
+            // Through the interface: kinds that list it again (user types, triggers) give their children there.
+            var container = (IContainerObject)dbObject;
             if (refresh)
-                dbObject.ClearChildren();
-            dbObject.CreateChildren(list, null, refresh, SchemaType.Default, CancellationToken.None);
+                container.ClearChildren();
+            container.CreateChildren(list, null, refresh, SchemaType.Default, CancellationToken.None);
         }
 
         /// <summary>Makes a node of each item the factory has a node for.</summary>

@@ -19,7 +19,8 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 			Add(new[] { "StringCategory", "CharacterTypes" }, "character", "char", "bpchar", "character varying", "varchar", "name", "citext");
 			Add(new[] { "StringCategory", "TextCategory", "CharacterTypes" }, "text");
 			Add(new[] { "BinaryCategory", "BlobCategory" }, "bytea");
-			Add(new[] { "BinaryCategory" }, "bit", "bit varying", "varbit");
+			// Bit strings have a length as character strings do ("bit(3)", "bit varying(5)").
+			Add(new[] { "StringCategory", "BitString" }, "bit", "bit varying", "varbit");
 			Add(new[] { "LogicalCategory" }, "boolean", "bool");
 			Add(new[] { "DateTimeCategory" }, "date", "time", "time without time zone", "time with time zone", "timetz",
 				"timestamp", "timestamp without time zone", "timestamp with time zone", "timestamptz", "interval");

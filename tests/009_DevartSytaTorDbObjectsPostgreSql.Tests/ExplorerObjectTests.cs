@@ -76,5 +76,18 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                     Assert.Equal(0L, command.ExecuteScalar());
             }
         }
+
+        [Fact]
+        public void BitStringColumnsKeepTheirLengthInTheScript()
+        {
+            using (var db = new TestDatabase())
+            {
+                Program.Execute(db.Name, "CREATE TABLE s.b (f bit(3), g bit varying(5))");
+                PgSqlTable table = DescribeTests.DescribeTable(Program.Connect(db.Name), db.Name, "s", "b");
+
+                Assert.Contains("f bit(3),", table.GetDdlText(null, table.ServerInformation));
+                Assert.Contains("g bit varying(5)", table.GetDdlText(null, table.ServerInformation));
+            }
+        }
     }
 }

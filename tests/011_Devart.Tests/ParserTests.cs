@@ -83,6 +83,22 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void KeyWordsAsNamesWhereTheDecisionLooksAheadParse()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("CREATE TABLE t (name text, value int);\nSELECT * FROM t, LATERAL unnest(t.a) u;\nSELECT x::pg_catalog.text FROM t;");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
+    public void AnErrorBeforeAnEmbeddedBodyLeavesTheBodysKeyWordsAlone()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("CREATE FUNCTION trg() RETURNS trigger AS $plpgsql$\nBEGIN\n  NEW.changed := now();\n  IF TG_OP = 'DELETE' THEN RETURN OLD; END IF;\n  RETURN NEW;\nEND\n$plpgsql$ LANGUAGE plpgsql;");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
     public void RedshiftOnlyStatementParsesWithTheRedshiftParserOnly()
     {
       string statement = "CREATE TABLE t (id integer, v text) DISTSTYLE KEY DISTKEY (id) SORTKEY (id);";

@@ -356,6 +356,10 @@ namespace Devart.SytaTor.LanguageService
       set { parseOptions = value ?? new ParseOptions(); }
     }
 
+    /// <summary>Where a decision looking ahead failed: the input index and how far it looked.</summary>
+    private int lookAheadIndex = -1;
+    private int lookAheadDepth;
+
     /// <summary>How many keywords a parse may take for names after the first try.</summary>
     private const int MaxNameRetries = 32;
 
@@ -388,13 +392,21 @@ namespace Devart.SytaTor.LanguageService
         if (errors.Count == 0 || attempt >= MaxNameRetries)
           break;
         bool retyped = false;
+        // the errors after a statement's first come of its recovery (into an embedded body too): only the first counts
+        HashSet<int> statements = new HashSet<int>();
         foreach (SyntaxError error in errors)
         {
           IToken token = error.Token;
           if (token == null || token.TokenIndex < 0 || token.TokenIndex >= lexedTypes.Length || input.Get(token.TokenIndex) != token)
             continue;
+          if (!statements.Add(StatementOf(lexedTypes, token.TokenIndex)))
+            continue;
+          // a decision that failed further on: the key word it looked at is the one to take for a name
+          IToken ahead = error.LookAheadToken;
+          if (ahead != null && ahead.TokenIndex >= 0 && ahead.TokenIndex < lexedTypes.Length && IsRetypable(lexedTypes[ahead.TokenIndex]))
+            token = ahead;
           int lexed = lexedTypes[token.TokenIndex];
-          if (lexed == Identifier || !syntaxSchema.IsIdentifier(lexed, true))
+          if (!IsRetypable(lexed))
             continue;
           retyped |= names.Add(token.TokenIndex);
         }
@@ -408,6 +420,26 @@ namespace Devart.SytaTor.LanguageService
           target.Do(action.Code, action.Arguments);
       }
       targetActions.Clear();
+    }
+
+    private bool IsRetypable(int lexed)
+    {
+      return lexed != Identifier && syntaxSchema.IsIdentifier(lexed, true);
+    }
+
+    /// <summary>The number of the statement the token stands in: the delimiters before it outside embedded code.</summary>
+    private static int StatementOf(int[] lexedTypes, int tokenIndex)
+    {
+      int statement = 0;
+      bool embedded = false;
+      for (int i = 0; i < tokenIndex; i++)
+      {
+        if (lexedTypes[i] == InjectionMarker)
+          embedded = !embedded;
+        else if (!embedded && lexedTypes[i] == StatementDelimiter)
+          statement++;
+      }
+      return statement;
     }
 
     private void ResetParse()
@@ -603,7 +635,9 @@ namespace Devart.SytaTor.LanguageService
       IToken token = e.Token ?? input.LT(1);
       int line = token != null ? token.Line : 1;
       int column = token != null ? token.CharPositionInLine : 0;
-      errors.Add(new SyntaxError(line, column, GetErrorMessage(e, tokenNames), token));
+      IToken ahead = e is NoViableAltException && lookAheadIndex == input.Index() ? input.LT(lookAheadDepth + 1) : null;
+      lookAheadIndex = -1;
+      errors.Add(new SyntaxError(line, column, GetErrorMessage(e, tokenNames), token) { LookAheadToken = ahead });
     }
 
     public override string GetErrorMessage(RecognitionException e, string[] tokenNames)
@@ -682,6 +716,12 @@ namespace Devart.SytaTor.LanguageService
     /// <summary>Completion support: far = false rejects the tokens offered for k (no alternative fits).</summary>
     protected void ConfirmLookAheadTokens(int k = -1, bool far = true, bool doAdjust = true)
     {
+      // a decision that fails on the token at k + 1 says so before its error
+      if (!far && k > 0)
+      {
+        lookAheadIndex = input.Index();
+        lookAheadDepth = k;
+      }
       if (!(far && doAdjust) && AtCaret(k))
         expectedTokens.Clear();
     }

@@ -27,6 +27,9 @@ namespace Devart.SytaTor.LanguageService
 
     public IToken Token { get; }
 
+    /// <summary>The token further on the failed decision looked at, when it looked ahead.</summary>
+    public IToken LookAheadToken { get; set; }
+
     public override string ToString() => $"({Line},{Column + 1}): {Message}";
   }
 

@@ -120,6 +120,12 @@ namespace Devart.Tests.Parsers
       Assert.True(helper.Compare("SELECT a -- x\nFROM t", "select A from T"));
       Assert.False(helper.Compare("SELECT a FROM t", "SELECT b FROM t"));
     }
+
+    [Fact]
+    public void SourceHelperMatchesAQuotedAndAnUnquotedName()
+    {
+      Assert.True(LanguageServiceStart.Service.SourceHelper.Compare("SELECT \"a\" FROM t", "SELECT a FROM t"));
+    }
   }
 
   public class FormattingTests

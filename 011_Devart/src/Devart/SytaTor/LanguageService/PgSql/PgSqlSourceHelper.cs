@@ -79,8 +79,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
         private static bool AreEqual(SqlToken firstToken, SqlToken secondToken, CompareOptions options)
         {
             // Types 15 and 18, and string tokens, are compared with double quotes removed, so a
-            // quoted and an unquoted name can match.
-            if (firstToken.Type == 15 && secondToken.Type == 18 || firstToken.Type == 18 && secondToken.Type == 15 ||
+            // quoted and an unquoted name can match (the lexer gives a quoted name type 15 too).
+            if (firstToken.Type == 15 && secondToken.Type == 15 ||
+                firstToken.Type == 15 && secondToken.Type == 18 || firstToken.Type == 18 && secondToken.Type == 15 ||
                 firstToken.Type == 15 && TokenInfo.IsString(secondToken.Type) ||
                 TokenInfo.IsString(firstToken.Type) && secondToken.Type == 15 ||
                 firstToken.Type == 15 && TokenInfo.IsString(secondToken.Type) ||

@@ -110,6 +110,15 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void RedshiftProceduresBodyIsParsedAsRedshiftPl()
+    {
+      string statement = "CREATE PROCEDURE p() AS $plpgsql$ BEGIN CREATE TEMP TABLE t (id integer) DISTSTYLE EVEN; END; $plpgsql$ LANGUAGE plpgsql;";
+
+      Assert.Empty(Parse<RedShiftSqlParser>(statement).Errors);
+      Assert.NotEmpty(Parse<PgSqlParser>(statement).Errors);
+    }
+
+    [Fact]
     public void ParseForTheCaretOffersTheKeywordsThatMayComeThere()
     {
       string sql = "SELECT a FROM t ";

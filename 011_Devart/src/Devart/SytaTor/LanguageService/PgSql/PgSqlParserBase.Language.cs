@@ -2,7 +2,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 {
   /// <summary>
   /// The PostgreSQL syntax schema for every parser of the family. Code between $plpgsql$ (or $sql$) markers is parsed by the parser of its language over the
-  /// same tokens: PL/pgSQL by PlPgSqlParser, SQL by PgSqlParser.
+  /// same tokens: PL/pgSQL by PlPgSqlParser, SQL by PgSqlParser; inside Redshift code by RedShiftPlParser and RedShiftSqlParser.
   /// </summary>
   public abstract partial class PgSqlParserBase
   {
@@ -14,12 +14,13 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
     protected override SqlParser CreateInjectionParser(string language, SqlTokenStream stream)
     {
+      bool redshift = LanguageName == RedShiftSqlLanguageName || LanguageName == RedShiftPlPgSqlLanguageName;
       switch (language)
       {
         case PlPgSqlLanguageName:
-          return new PlPgSqlParser(stream);
+          return redshift ? (SqlParser)new RedShiftPlParser(stream) : new PlPgSqlParser(stream);
         case PgSqlLanguageName:
-          return new PgSqlParser(stream);
+          return redshift ? (SqlParser)new RedShiftSqlParser(stream) : new PgSqlParser(stream);
         default:
           return null;
       }

@@ -9,12 +9,12 @@ using Devart.SytaTor.LanguageService.PgSql;
 namespace Devart.SytaTor.SqlComplete.Core.Search
 {
     /// <summary>
-    /// The table sources of the statement around the caret: each name after FROM, JOIN, UPDATE, INTO or a comma of
-    /// a FROM list, by its alias (when it has one) and by its own last name part.
+    /// The table sources of the statement around the caret: each name after FROM, JOIN, UPDATE, INTO, USING (of a
+    /// DELETE) or a comma of a FROM list, by its alias (when it has one) and by its own last name part.
     /// </summary>
     public class LocalOwners
     {
-        private static readonly HashSet<string> SourceKeywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "from", "join", "update", "into" };
+        private static readonly HashSet<string> SourceKeywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "from", "join", "update", "into", "using" };
         private static readonly HashSet<string> ListEnd = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
             "where", "group", "order", "having", "limit", "offset", "union", "except", "intersect", "set", "values", "returning",
@@ -50,7 +50,8 @@ namespace Devart.SytaTor.SqlComplete.Core.Search
             {
                 string text = statement[i].Text;
                 if (SourceKeywords.Contains(text))
-                    inFromList = string.Equals(text, "from", StringComparison.OrdinalIgnoreCase) || string.Equals(text, "join", StringComparison.OrdinalIgnoreCase);
+                    inFromList = string.Equals(text, "from", StringComparison.OrdinalIgnoreCase) || string.Equals(text, "join", StringComparison.OrdinalIgnoreCase)
+                        || string.Equals(text, "using", StringComparison.OrdinalIgnoreCase);
                 else if (!(inFromList && text == ","))
                 {
                     if (ListEnd.Contains(text) || text == "(" || text == ")")

@@ -223,6 +223,14 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void AStatementsSemicolonEndsItsLine()
+    {
+      string formatted = Format("DO $plpgsql$ BEGIN IF x THEN NULL; END IF; END $plpgsql$;");
+
+      Assert.Contains("\n    END IF;\n", formatted);
+    }
+
+    [Fact]
     public void CommentsSurvive()
     {
       string formatted = Format("SELECT a -- the key\n, b /* second */ FROM t");

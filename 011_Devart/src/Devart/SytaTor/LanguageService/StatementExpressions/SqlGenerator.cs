@@ -232,17 +232,20 @@ namespace Devart.SytaTor.LanguageService.StatementExpressions
 
       private void WriteToken(IToken token, string text)
       {
+        // a statement's ';' ends its line (unless a line comment does): the break asked for before it comes after it
+        bool delimiter = (token.Type == SqlParser.StatementDelimiter || text == ";") && previous?.Type != SqlParser.Comment;
         if (result.Length > 0)
         {
-          if (newLine)
+          if (newLine && !delimiter)
             WriteBreak();
-          else if (space ?? NeedsSpace(previous, token))
+          else if (!newLine && (space ?? NeedsSpace(previous, token)))
             result.Append(' ');
         }
         result.Append(text);
         previous = token;
         space = null;
-        newLine = emptyLine = false;
+        if (!delimiter)
+          newLine = emptyLine = false;
       }
 
       private void WriteBreak()

@@ -61,6 +61,12 @@ namespace Devart.SytaTor.SqlComplete.Core.PostgreSql.Tests
         }
 
         [Fact]
+        public void AReservedWordAsANameIsQuoted()
+        {
+            Assert.Equal("sales.\"order\"", Generate(false, "sales", "order", QualificationType.Full));
+        }
+
+        [Fact]
         public void TypedDatabaseNameBringsTheSchemaEvenUnqualified()
         {
             Assert.Equal("public.orders", Generate(false, "public", "orders", QualificationType.None, "postgres"));

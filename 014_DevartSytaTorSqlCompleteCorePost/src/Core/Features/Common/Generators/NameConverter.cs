@@ -1,10 +1,12 @@
 using System.Linq;
 using System.Text;
+using Devart.SytaTor.LanguageService.PgSql;
 
 namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Generators
 {
     /// <summary>
-    /// Quotes name parts that are not plain lower-case identifiers and joins parts into a qualified name.
+    /// Quotes name parts that are not plain lower-case identifiers (or are reserved key words) and joins parts into a
+    /// qualified name.
     /// </summary>
     public class NameConverter
     {
@@ -19,7 +21,7 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Generators
 
         /// <summary>
         /// A name that folds to itself (lower-case letters, digits, '_' and '$', not starting with a digit or
-        /// '$') stays as it is; any other is put in double quotes with its quotes doubled.
+        /// '$') and is no reserved key word stays as it is; any other is put in double quotes with its quotes doubled.
         /// </summary>
         public string Quote(string name)
         {
@@ -33,7 +35,10 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Common.Generators
             char first = name[0];
             if (!(first == '_' || (first >= 'a' && first <= 'z')))
                 return false;
-            return name.All(c => c == '_' || c == '$' || (c >= 'a' && c <= 'z') || (c >= '0' && c <= '9'));
+            if (!name.All(c => c == '_' || c == '$' || (c >= 'a' && c <= 'z') || (c >= '0' && c <= '9')))
+                return false;
+            int keyword = PgSqlTokens.GetKeywordType(name);
+            return keyword == 0 || !PgSqlSyntaxSchema.Instance.IsReserved(keyword);
         }
     }
 }

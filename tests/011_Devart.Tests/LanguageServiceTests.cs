@@ -120,6 +120,12 @@ namespace Devart.Tests.Parsers
       Assert.True(helper.Compare("SELECT a -- x\nFROM t", "select A from T"));
       Assert.False(helper.Compare("SELECT a FROM t", "SELECT b FROM t"));
     }
+
+    [Fact]
+    public void SourceHelperMatchesAQuotedAndAnUnquotedName()
+    {
+      Assert.True(LanguageServiceStart.Service.SourceHelper.Compare("SELECT \"a\" FROM t", "SELECT a FROM t"));
+    }
   }
 
   public class FormattingTests
@@ -214,6 +220,14 @@ namespace Devart.Tests.Parsers
       string script = "SELECT a   FROM t;\nSELECT x FROM WHERE;";
 
       Assert.Equal(script, Format(script));
+    }
+
+    [Fact]
+    public void AStatementsSemicolonEndsItsLine()
+    {
+      string formatted = Format("DO $plpgsql$ BEGIN IF x THEN NULL; END IF; END $plpgsql$;");
+
+      Assert.Contains("\n    END IF;\n", formatted);
     }
 
     [Fact]

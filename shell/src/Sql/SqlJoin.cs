@@ -19,9 +19,9 @@ namespace Devart.Shell.Sql
   /// <summary>
   /// Joins the provider's commands to the main window: "Connect…" shows the provider's connect form and makes the
   /// connection it opens the current one, "New SQL" opens a SQL document of the provider's document factory on it,
-  /// "Execute" runs the active document's script through the provider's executor (result sets in grids, errors and
-  /// notices in the document's messages), "Format" formats the document's text with the language service's
-  /// generator under the current format profile.
+  /// "Execute" runs the active document's script through the provider's executor off the window's thread (result
+  /// sets in grids, errors and notices in the document's messages), "Stop Execution" cancels it, "Format" formats
+  /// the document's text with the language service's generator under the current format profile.
   /// </summary>
   public class SqlJoin : ICurrentConnectionService
   {
@@ -46,13 +46,17 @@ namespace Devart.Shell.Sql
       {
         ["Connect"] = join.Connect,
         ["NewSql"] = () => join.NewSql(),
-        ["Execute"] = () => join.Execute(),
+        ["Execute"] = () => join.DocumentOnConnection().StartExecute(),
+        ["StopExecution"] = () => join.ActiveDocument.Executor.Cancel(),
         ["Format"] = join.Format
       };
       foreach (ShellCommand command in commands)
       {
         if (handlers.TryGetValue(command.Name, out Action handler))
+        {
           ServiceManager.Commands.RegisterHandlers(command.Group, command.Name, (ICommand c, ref CommandStatus s, object a) => handler(), join.QueryStatus);
+          join.ShowStatus(command);
+        }
       }
       join.AttachSqlMonitor();
       SavedConnections.Attach(form);
@@ -135,13 +139,24 @@ namespace Devart.Shell.Sql
       }
     }
 
-    /// <summary>Execute and Format need a SQL document.</summary>
+    /// <summary>Execute and Format need a SQL document; Execute is not offered while it runs, Stop Execution only then.</summary>
     void QueryStatus(ICommand command, ref CommandStatus status, object args)
     {
-      bool onDocument = string.Equals(command.Name, "Execute", StringComparison.OrdinalIgnoreCase)
-        || string.Equals(command.Name, "Format", StringComparison.OrdinalIgnoreCase);
+      bool execute = string.Equals(command.Name, "Execute", StringComparison.OrdinalIgnoreCase);
+      bool onDocument = execute || string.Equals(command.Name, "Format", StringComparison.OrdinalIgnoreCase);
       if (onDocument && ActiveDocument == null)
         status &= ~CommandStatus.Enabled;
+      bool executing = ActiveDocument?.IsExecuting == true;
+      if (execute && executing || string.Equals(command.Name, "StopExecution", StringComparison.OrdinalIgnoreCase) && !executing)
+        status &= ~CommandStatus.Enabled;
+    }
+
+    /// <summary>The command's menu item is enabled as the command's status says when its menu opens.</summary>
+    void ShowStatus(ShellCommand command)
+    {
+      foreach (ToolStripMenuItem menu in form.Menu.Items.OfType<ToolStripMenuItem>())
+        if (menu.DropDownItems[command.Name] is ToolStripItem item)
+          menu.DropDownOpening += (s, e) => item.Enabled = (((Core.Interfaces.ICommandTarget)ServiceManager.Commands).QueryStatus(command, null) & CommandStatus.Enabled) != 0;
     }
 
     /// <summary>
@@ -208,13 +223,19 @@ namespace Devart.Shell.Sql
       return document;
     }
 
-    /// <summary>Runs the active document's script; a document opened before the first connect takes the current connection.</summary>
+    /// <summary>Runs the active document's script; returns when it ended (the Execute command starts it off the window's thread).</summary>
     public bool Execute()
+    {
+      return DocumentOnConnection().Execute();
+    }
+
+    /// <summary>The active document; a document opened before the first connect takes the current connection.</summary>
+    SqlDocument DocumentOnConnection()
     {
       SqlDocument document = ActiveDocument;
       if (document.ConnectionSupport == null)
         document.ConnectionSupport = connection;
-      return document.Execute();
+      return document;
     }
 
     /// <summary>

@@ -73,7 +73,10 @@ namespace Devart.SytaTor.Provider.Authentication
 				return cached;
 			}
 			var prompt = _container.Resolve<IConnectForm>();
-			if (!prompt.ShowDialog(connectionSupport))
+			// The prompt opens on the window's thread, also for a script running off it.
+			bool given = false;
+			ServiceManager.SyncInvoke.InvokeIfRequired(() => given = prompt.ShowDialog(connectionSupport), false);
+			if (!given)
 				return null;
 			IDictionary<string, string> credentials = prompt.Credentials;
 			repository.Set(key, credentials);

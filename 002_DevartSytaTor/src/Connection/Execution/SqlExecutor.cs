@@ -141,11 +141,7 @@ namespace Devart.SytaTor
 			}
 			catch (Exception e)
 			{
-				if (_cancelled)
-				{
-					_messages.Add("Execution was cancelled.");
-					return false;
-				}
+				// A cancelled statement's error is the server's ("canceling statement due to user request").
 				IList errors = ProcessErrorParsing(statement, e.Message, e);
 				foreach (IError error in errors)
 				{

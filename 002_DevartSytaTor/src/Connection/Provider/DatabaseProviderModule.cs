@@ -59,6 +59,7 @@ namespace Devart.SytaTor.Provider
 			yield return ("Connect", "Connect...", "Connect to a server");
 			yield return ("NewSql", "New SQL", "Open a new SQL document on the connection");
 			yield return ("Execute", "Execute", "Run the SQL document's script");
+			yield return ("StopExecution", "Stop Execution", "Stop the SQL document's running script");
 			yield return ("NewProject", "New Project", "Create a project");
 		}
 

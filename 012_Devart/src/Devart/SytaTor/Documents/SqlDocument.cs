@@ -91,29 +91,81 @@ namespace Devart.SytaTor
 		/// </summary>
 		public bool Execute()
 		{
+			string script = PrepareExecute();
+			try
+			{
+				return Executor.Execute(script);
+			}
+			finally
+			{
+				ShowExecuted();
+			}
+		}
+
+		/// <summary>Whether the script started by <see cref="StartExecute"/> runs.</summary>
+		public bool IsExecuting { get; private set; }
+
+		/// <summary>
+		/// Runs the script as <see cref="Execute"/> does, the executor off the window's thread: the window answers
+		/// meanwhile and the executor's Cancel stops the run. What it gave (or threw) is shown on the window's thread
+		/// when it ends. A window not on screen has no thread to come back to: the script runs at once.
+		/// </summary>
+		public void StartExecute()
+		{
+			if (!_window.Visible)
+			{
+				Execute();
+				return;
+			}
+			string script = PrepareExecute();
+			ISqlExecutor executor = Executor;
+			IsExecuting = true;
+			_window.ShowExecuting(true);
+			System.Threading.Tasks.Task.Run(() =>
+			{
+				Exception failed = null;
+				try
+				{
+					executor.Execute(script);
+				}
+				catch (Exception e)
+				{
+					failed = e;
+				}
+				_window.BeginInvoke(new Action(() =>
+				{
+					IsExecuting = false;
+					_window.ShowExecuting(false);
+					ShowExecuted();
+					if (failed != null)
+						ServiceManager.HandleException(_window, failed);
+				}));
+			});
+		}
+
+		/// <summary>Gives the executor the document's connection; returns the script to run.</summary>
+		private string PrepareExecute()
+		{
 			if (ConnectionSupport == null)
 				throw new InvalidOperationException("The document has no connection.");
 			var executor = Executor;
 			executor.ConnectionSupport = ConnectionSupport;
 			executor.Moniker = Moniker;
-			string script = _window.Editor.SelectionLength > 0 ? _window.Editor.SelectedText : _window.Editor.Text;
 			_window.ScriptStart = _window.Editor.SelectionLength > 0 ? _window.Editor.SelectionStart : 0;
-			bool succeeded;
-			try
-			{
-				succeeded = executor.Execute(script);
-			}
-			finally
-			{
-				_window.ShowResults(executor.Results, executor.Messages, executor.Errors);
-				// The script may have made or dropped objects: completion reads the database again.
-				if (Container.IsRegistered(typeof(IDeclarationMembersProvider), null))
-					Container.Resolve<IDeclarationMembersProvider>().Reset(ConnectionSupport);
-			}
+			return _window.Editor.SelectionLength > 0 ? _window.Editor.SelectedText : _window.Editor.Text;
+		}
+
+		/// <summary>Shows what the executor's run gave and moves to its first error.</summary>
+		private void ShowExecuted()
+		{
+			var executor = Executor;
+			_window.ShowResults(executor.Results, executor.Messages, executor.Errors);
+			// The script may have made or dropped objects: completion reads the database again.
+			if (Container.IsRegistered(typeof(IDeclarationMembersProvider), null))
+				Container.Resolve<IDeclarationMembersProvider>().Reset(ConnectionSupport);
 			IError error = executor.Errors.FirstOrDefault(e => e.Category == ErrorCategory.Error);
 			if (error != null && (executor as SqlExecutor)?.NavigateToError != false)
 				_window.GoTo(error.Line, error.Column);
-			return succeeded;
 		}
 
 		public void Save(string moniker)
@@ -219,6 +271,7 @@ namespace Devart.SytaTor
 		private readonly SqlDocument _document;
 		private readonly TabControl _results;
 		private readonly ListBox _messages;
+		private readonly ToolStripButton _execute;
 
 		public SqlDocumentWindow(SqlDocument document)
 		{
@@ -239,10 +292,16 @@ namespace Devart.SytaTor
 			};
 			Editor.KeyDown += (s, e) =>
 			{
-				if (e.KeyCode == Keys.F5)
+				if (e.KeyCode == Keys.F5 && !e.Shift)
 				{
 					e.Handled = true;
 					ExecuteAndReport();
+				}
+				// Shift+F5 stops the running script.
+				else if (e.KeyCode == Keys.F5 && _document.IsExecuting)
+				{
+					e.Handled = true;
+					_document.Executor.Cancel();
 				}
 			};
 
@@ -262,7 +321,8 @@ namespace Devart.SytaTor
 			split.Panel2.Controls.Add(_results);
 
 			var toolbar = new ToolStrip();
-			toolbar.Items.Add(new ToolStripButton("Execute (F5)", null, (s, e) => ExecuteAndReport()));
+			_execute = new ToolStripButton("Execute (F5)", null, (s, e) => ExecuteAndReport());
+			toolbar.Items.Add(_execute);
 
 			DocumentView code = Views.Add("Code");
 			code.Controls.Add(split);
@@ -285,12 +345,20 @@ namespace Devart.SytaTor
 		{
 			try
 			{
-				_document.Execute();
+				if (!_document.IsExecuting)
+					_document.StartExecute();
 			}
 			catch (Exception ex)
 			{
 				ServiceManager.HandleException(this, ex);
 			}
+		}
+
+		/// <summary>While the script runs the Execute button says so and is not offered.</summary>
+		public void ShowExecuting(bool executing)
+		{
+			_execute.Enabled = !executing;
+			_execute.Text = executing ? "Executing... (Shift+F5 stops)" : "Execute (F5)";
 		}
 
 		/// <summary>A grid page for each result set, then the messages and errors.</summary>

@@ -27,9 +27,11 @@ namespace Devart.SytaTor.PostgreSql
 
 		protected override bool EditParameters(IDataParameterCollection parameters, IDbConnection connection, ref bool parametersModified)
 		{
-			(DialogResult FormResult, bool IsModified) = ParametersEditorForm.Show(parameters);
-			parametersModified = IsModified;
-			return FormResult == DialogResult.OK;
+			// The prompt opens on the window's thread, also for a script running off it.
+			(DialogResult FormResult, bool IsModified) shown = default;
+			ServiceManager.SyncInvoke.InvokeIfRequired(() => shown = ParametersEditorForm.Show(parameters), false);
+			parametersModified = shown.IsModified;
+			return shown.FormResult == DialogResult.OK;
 		}
 
 		protected override string GetQueryToExecute(string query)
@@ -82,9 +84,10 @@ namespace Devart.SytaTor.PostgreSql
 		protected override void DoCancel()
 		{
 			// Cancel is sent to the server only while a connection is open and attached to the
-			// command.
-			if (ConnectionSupport.IsOpen && command.Connection != null)
-				command.Cancel();
+			// command running now (there is none between statements).
+			IDbCommand running = command;
+			if (ConnectionSupport.IsOpen && running?.Connection != null)
+				running.Cancel();
 			base.DoCancel();
 		}
 

@@ -47,7 +47,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             set { relatedColumn = value; }
         }
 
-        public string Comment
+        public override string Comment
         {
             get { return comment; }
             set { comment = value; }

@@ -293,6 +293,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // Must run after DefaultValue and DataType are set, because it rewrites the default based on
       // both.
       ParseDefaultIdentity();
+      // A PostgreSQL identity column ('a' always, 'd' by default, as Redshift's default_identity).
+      string identity = reader.HasColumn("attidentity") ? reader.GetString(reader.GetOrdinal("attidentity")) : string.Empty;
+      if (!string.IsNullOrEmpty(identity))
+      {
+        IsIdentity = true;
+        IsComputed = identity == "d";
+      }
     }
  
     #region VirtualMembers

@@ -329,7 +329,7 @@ FROM
     }
 
     /// <summary>
-    /// Three columns to match the reader layout used for schemas; the third is always null. Names
+    /// Three columns to match the reader layout used for schemas; the third is the comment. Names
     /// are sorted without regard to case.
     /// </summary>
     private string GetSchemasListQuery()
@@ -338,7 +338,7 @@ FROM
 SELECT
   oid,
   nspname,
-  null
+  obj_description(oid, 'pg_namespace')
 FROM
   pg_namespace
 ORDER

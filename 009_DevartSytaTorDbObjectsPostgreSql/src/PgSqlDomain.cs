@@ -54,7 +54,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             }
         }
 
-        public string Comment
+        public override string Comment
         {
             get { return comment; }
             set

@@ -1,6 +1,7 @@
 namespace Devart.SytaTor.DbObjects.PostgreSql
 {
     using System;
+    using System.Text.RegularExpressions;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
@@ -204,7 +205,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         [Browsable(false)]
         public bool Deferred { get; set; }
 
-        public string Comment { get; set; }
+        public override string Comment { get; set; }
 
         /// <summary>
         /// Gets a value indicating whether object is system-named.
@@ -214,12 +215,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             get
             {
 #pragma warning disable 0612
-                // Treats the key as system-named when its name begins with PostgreSQL's automatic
-                // pattern "<table>_<firstcolumn>_fkey". Using StartsWith also matches numbered
-                // variants such as a trailing digit. A key with no columns, or with a null or
-                // empty name, is never system-named.
+                // Treats the key as system-named when its name is PostgreSQL's automatic
+                // "<table>_<firstcolumn>_fkey", maybe numbered (a trailing number). A key with no
+                // columns, or with a null or empty name, is never system-named.
                 return !string.IsNullOrEmpty(Name) && Columns.Count > 0 &&
-                  Name.StartsWith(string.Format("{0}_{1}_fkey", Owner, columns[0].Name));
+                  Regex.IsMatch(Name, "^" + Regex.Escape(string.Format("{0}_{1}_fkey", Owner, columns[0].Name)) + @"\d*$");
 #pragma warning restore 0612
             }
             // The setter is intentionally empty, because the value is always derived from the name

@@ -78,11 +78,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				stringBuilder.Append(" ").Append("DEFERRABLE");
 			}
 			// INITIALLY IMMEDIATE is added only where the server supports it and the key is not
-			// deferred.
+			// deferred; a deferred key is INITIALLY DEFERRED.
 			if (serverInformation.IsPropertySupported("SupportsInitiallyImmediate") && !fkey.Deferred)
 			{
 				stringBuilder.Append(" ").Append("INITIALLY IMMEDIATE");
 			}
+			stringBuilder.Append(" INITIALLY DEFERRED", fkey.Deferred);
 
 			return stringBuilder.ToString();
 		}
@@ -107,6 +108,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			{
 				stringBuilder.Append(" ").Append("INITIALLY IMMEDIATE");
 			}
+			stringBuilder.Append(" INITIALLY DEFERRED", fkey.Deferred);
 
 			return stringBuilder.ToString();
 		}

@@ -56,7 +56,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                     sb.Append("INOUT ");
                     break;
             }
-            if (!string.IsNullOrEmpty(parameter.Name))
+            // A positional parameter ($1) is declared without a name.
+            if (!string.IsNullOrEmpty(parameter.Name) && !(parameter is PgSqlParameter positional && positional.IsEmptyName))
             {
                 sb.Append(nameConverter != null ? nameConverter.Validate(parameter.Name, serverInformation) : parameter.Name).Append(" ");
             }
@@ -81,7 +82,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
         public string GetDropText(PgSqlFunction function, IOptionGroup options, IServerInformation serverInformation)
         {
-            return "DROP " + GetKeyword(function) + " " + PgSqlCheckExistence.GetIfExists(function.ObjectType, options, serverInformation)
+            // A table function is asked about as a function.
+            return "DROP " + GetKeyword(function) + " " + PgSqlCheckExistence.GetIfExists(function.IsFunction ? "Function" : "Procedure", options, serverInformation)
                 + GetSignature(function, null, options, serverInformation) + ";";
         }
 

@@ -46,7 +46,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
         #region Properties
 
-        public string Comment { get; set; }
+        public override string Comment { get; set; }
 
         [Browsable(false)]
         public bool Deferrable { get; set; }

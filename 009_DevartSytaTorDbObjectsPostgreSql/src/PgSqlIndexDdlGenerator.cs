@@ -131,7 +131,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		internal string GetCreatePrimaryKeyScript(DbIndex value, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columnsForChildObject = null)
 		{
 			IPgSqlIndexOptionsProvider info = (IPgSqlIndexOptionsProvider)value;
-			return new StringBuilder().Append("PRIMARY KEY").Append(" ").AppendFormat("({0})", GetCollumnsList(columnsForChildObject ?? value.Columns, info, nameConverter)).ToString();
+			// A key not named as the server would name it keeps its name.
+			var key = value as PgSqlUniqueKey;
+			return new StringBuilder().Append(key != null && !key.IsSystemNamed ? "CONSTRAINT " + nameConverter.Validate(key.Name) + " " : string.Empty)
+				.Append("PRIMARY KEY").Append(" ").AppendFormat("({0})", GetCollumnsList(columnsForChildObject ?? value.Columns, info, nameConverter))
+				.Append(" DEFERRABLE", key != null && key.Deferrable).Append(" INITIALLY DEFERRED", key != null && key.Deferred).ToString();
 		}
 
 		/// <summary>

@@ -53,12 +53,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			else
 			{
 				// Constraints are dropped first so the table can be replaced; their actions may be
-				// null.
+				// null. They go in the rebuild's category, so they stay before the rename.
 				for (int i = 0; i < tableDifference.Target.Constraints.Count; i++)
 				{
 					var constraintActions = ((DbObject)tableDifference.Target.Constraints[i]).GetDropActions(options, removeDependenciesActions, null, context);
 					if (constraintActions != null)
-						actions.AddRange(constraintActions);					
+						actions.AddRange(SyncHelper.ChangeCategory(constraintActions, ScriptActionCategory.MetadataAndData));
 				}
 
 				// Action code 4 precedes the create actions, and the data copy with code 202 runs

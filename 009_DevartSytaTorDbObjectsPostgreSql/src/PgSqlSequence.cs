@@ -49,7 +49,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         {
         }
 
-        public string Comment
+        public override string Comment
         {
             get { return comment; }
             set

@@ -370,6 +370,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				AppendOwner(sb, sequence, nameConverter);
 			}
 			sb.Append(";");
+			new PgSqlCommentGenerator().AppendComment(sb, "SEQUENCE", sequence.GetFullName(sequence.Name, options, serverInformation), sequence.Comment);
 			return sb.ToString();
 		}
 		#endregion

@@ -86,8 +86,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // partitioned flag).
       string query = string.Format(
         "\r\nSELECT\r\n  c.oid AS id,\r\n  c.relname AS table_name,\r\n  n.nspname AS schema_name,\r\n  c.relpersistence,\r\n" +
-        "  pd.description,\r\n  c.relkind = 'p' AS ispartitioned,\r\n  c.relacl,\r\n  u.usename as owner_name,\r\n  u.usename = CURRENT_USER as is_current_user\r\nFROM pg_inherits pi\r\n" +
-        "  LEFT JOIN pg_class c ON pi.inhrelid = c.oid\r\n  LEFT JOIN pg_user u ON c.relowner = u.usesysid\r\n  LEFT JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n" +
+        "  pd.description,\r\n  c.relkind = 'p' AS ispartitioned,\r\n  c.relacl,\r\n  u.rolname as owner_name,\r\n  u.rolname = CURRENT_USER as is_current_user\r\nFROM pg_inherits pi\r\n" +
+        "  LEFT JOIN pg_class c ON pi.inhrelid = c.oid\r\n  LEFT JOIN pg_roles u ON c.relowner = u.oid\r\n  LEFT JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n" +
         "WHERE pi.inhparent = {0}\r\nORDER BY table_name", ObjectId);
       ReadObjectsInfo(query, command, delegate(IDataReader r)
       {
@@ -106,8 +106,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
     private void CreateStatistics(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
     {
-      // The filter compares relnamespace with this table's ObjectId.
-      string query = string.Format("\r\nSELECT \r\n  s.oid AS statistics_id,\r\n  s.stxname AS satistics_name,\r\n  t.relfilenode AS parent_object_id,\r\n  t.relname AS parent_object_name\r\nFROM \r\n  pg_statistic_ext s\r\nINNER JOIN \r\n  pg_class t\r\n  ON s.stxrelid = t.relfilenode\r\nWHERE t.relnamespace = {0};", ObjectId);
+      // The statistics of this table (its ObjectId).
+      string query = string.Format("\r\nSELECT \r\n  s.oid AS statistics_id,\r\n  s.stxname AS statistics_name,\r\n  t.oid AS parent_object_id,\r\n  t.relname AS parent_object_name\r\nFROM \r\n  pg_statistic_ext s\r\nINNER JOIN \r\n  pg_class t\r\n  ON s.stxrelid = t.oid\r\nWHERE t.oid = {0};", ObjectId);
       ReadObjectsInfo(query, command, delegate(IDataReader r)
       {
         CreateSchemaObjects(r, "Statistics", list, force, cancellation, true, null);

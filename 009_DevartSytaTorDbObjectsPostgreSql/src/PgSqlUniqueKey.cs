@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;
@@ -52,7 +53,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             set { keyLengths = value; }
         }
 
-        public string Comment
+        public override string Comment
         {
             get { return this.comment; }
             set { this.comment = value; }
@@ -60,9 +61,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
         public bool IsSystemNamed
         {
-            // Treated as system-named when the name starts with "<owner>_<first column>_key", e.g.
-            // owner "orders" and column "id" give "orders_id_key"; this needs at least one column.
-            get { return !String.IsNullOrEmpty(Name) && columns.Count > 0 && Name.StartsWith(String.Format("{0}_{1}_key", Owner, columns[0].Name)); }
+            // Treated as system-named when the name is the one the server gives: "<owner>_pkey" for
+            // a primary key, "<owner>_<first column>_key" for a unique key (owner "orders" and column
+            // "id" give "orders_id_key"), each maybe numbered ("orders_id_key1"); this needs at least
+            // one column.
+            get { return !String.IsNullOrEmpty(Name) && columns.Count > 0 && Regex.IsMatch(Name, "^" + Regex.Escape(IsPrimary ? Owner + "_pkey" : String.Format("{0}_{1}_key", Owner, columns[0].Name)) + @"\d*$"); }
             set { }
         }
 
@@ -128,9 +131,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             var actions = base.GetCreateActions(objectActions, invalidDependencies, detachedActions, options, serverInfo, context);
             if (actions != null)
             {
-                // Only non-primary keys with a comment get the extra action with code 400.
+                // Only non-primary keys with a comment get the extra action with code 400, made
+                // after the key as a check constraint's comment is.
                 if (!IsPrimary && !String.IsNullOrEmpty(Comment))
-                    actions.Add(new ScriptAction(400, ScriptActionCategory.MetadataAndData, this));
+                    actions.Add(new ScriptAction(400, ScriptActionCategory.ObjectDetailsChange, this));
             }
 
             return actions;

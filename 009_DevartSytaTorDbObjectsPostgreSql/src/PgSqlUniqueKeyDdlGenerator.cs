@@ -102,6 +102,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       }
       sb.Append("UNIQUE");
       AppendConstraintColumnList(sb, constraint);
+      sb.Append(" DEFERRABLE", constraint.Deferrable).Append(" INITIALLY DEFERRED", constraint.Deferred);
 
       return sb.ToString();
     }

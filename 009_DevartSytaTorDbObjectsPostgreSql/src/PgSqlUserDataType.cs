@@ -37,7 +37,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         }
 
         private string _comment;
-        public string Comment
+        public override string Comment
         {
             get { return _comment; }
             set { _comment = value; }

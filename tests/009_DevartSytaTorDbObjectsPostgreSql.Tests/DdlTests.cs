@@ -103,6 +103,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 
         static T Describe<T>(string database, string kind, string name) where T : DbObject
         {
+            Program.Start();
             IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
             return describer.Describe(Program.Connect(database), kind, database, "s", null, null, CancellationToken.None).OfType<T>().Single(o => o.Name == name);
         }

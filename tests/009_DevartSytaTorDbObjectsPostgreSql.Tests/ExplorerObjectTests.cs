@@ -11,6 +11,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
     {
         static T Describe<T>(string database, string kind, string name) where T : DbObject
         {
+            Program.Start();
             IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
             T found = describer.Describe(Program.Connect(database), kind, database, "s", null, null, CancellationToken.None).OfType<T>().Single(o => o.Name == name);
             found.Describe(null);
@@ -65,6 +66,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
             using (var db = new TestDatabase(empty: true))
             {
                 Program.Execute(db.Name, "CREATE FUNCTION f() RETURNS event_trigger LANGUAGE plpgsql AS 'BEGIN END'; CREATE EVENT TRIGGER et ON ddl_command_end EXECUTE FUNCTION f()");
+                Program.Start();
                 IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
                 var database = (PgSqlDatabase)describer.Describe(Program.Connect(db.Name), "Database", db.Name, null, null, null, CancellationToken.None).Cast<object>().Single();
                 var triggers = new ArrayList();

@@ -7,7 +7,9 @@ namespace Devart.SytaTor
 {
     /// <summary>
     /// Order group of a synchronisation action; the script is emitted category by category in this
-    /// order.
+    /// order: drops (dependents first), column changes, what a change dropped made again, a table
+    /// rebuilt with its data, creates, then what needs the created objects (a constraint's comment
+    /// after its table and key, foreign keys, comments).
     /// </summary>
     public enum ScriptActionCategory
     {
@@ -18,17 +20,17 @@ namespace Devart.SytaTor
         BeforeDependent,
         Removing,
         Drop,
-        DrapRestore,
-        ForeignKey,
         Constraint,
         Alter,
-        AlterRestore,
         Change,
-        ObjectDetailsChange,
-        Object,
         Table,
+        Object,
+        DrapRestore,
+        AlterRestore,
         MetadataAndData,
         Create,
+        ObjectDetailsChange,
+        ForeignKey,
         Programmability,
         Immutable,
         WithDependent,

@@ -49,6 +49,20 @@ namespace Devart.SytaTor.PostgreSql
             return string.Empty;
         }
 
+        /// <summary>
+        /// The roles that own objects, as u joined on <paramref name="ownerColumn"/>: every role
+        /// (one that cannot log in too); Redshift has only its users.
+        /// </summary>
+        private static string Owners(bool redshift, string ownerColumn)
+        {
+            return redshift ? "pg_user u ON u.usesysid = " + ownerColumn : "pg_roles u ON u.oid = " + ownerColumn;
+        }
+
+        private static string OwnerName(bool redshift)
+        {
+            return redshift ? "u.usename" : "u.rolname";
+        }
+
         private static string SchemaFilter(string schema, string schemaColumn)
         {
             return string.IsNullOrEmpty(schema) ? string.Empty : " AND " + schemaColumn + " = " + Literal(schema);
@@ -77,9 +91,9 @@ namespace Devart.SytaTor.PostgreSql
             return "SELECT\r\n  c.oid::integer AS id,\r\n  c.relname AS table_name,\r\n  n.nspname AS schema_name,\r\n  "
                 + (!redshift && version >= 9010000 ? "c.relpersistence" : "'p'::char AS relpersistence") + ",\r\n"
                 + "  COALESCE(pd.description, '') AS description,\r\n  " + (partitions ? "c.relkind = 'p'" : "false") + " AS ispartitioned,\r\n"
-                + "  COALESCE(c.relacl::text, '') AS relacl,\r\n  COALESCE(u.usename, '') AS owner_name,\r\n  u.usename = CURRENT_USER AS is_current_user"
+                + "  COALESCE(c.relacl::text, '') AS relacl,\r\n  COALESCE(" + OwnerName(redshift) + ", '') AS owner_name,\r\n  " + OwnerName(redshift) + " = CURRENT_USER AS is_current_user"
                 + (redshift ? ",\r\n  c.reldiststyle::integer AS reldiststyle,\r\n  true AS is_backup" : string.Empty) + "\r\n"
-                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN pg_user u ON u.usesysid = c.relowner\r\n"
+                + "FROM pg_class c\r\n  JOIN pg_namespace n ON n.oid = c.relnamespace\r\n  LEFT JOIN " + Owners(redshift, "c.relowner") + "\r\n"
                 + "  LEFT JOIN pg_description pd ON pd.objoid = c.oid AND pd.objsubid = 0\r\n"
                 + "WHERE " + (partitions ? "c.relkind IN ('r', 'p') AND NOT c.relispartition" : "c.relkind = 'r'")
                 + SchemaFilter(schema, "n.nspname") + ObjectFilter(criteria, "c.oid", "c.relname") + "\r\nORDER BY c.relname";
@@ -124,9 +138,9 @@ namespace Devart.SytaTor.PostgreSql
         /// Columns of the given relations (objects of the criteria): attrelid, attname, formatted
         /// type, dimensions, not-null, collation, number, whether in the primary key or a unique
         /// key, comment, auto-increment (serial or identity), computed flag, default or generation
-        /// expression (adsrc), local flag, the sequence the column owns (serialsequence, empty when
-        /// none); on Redshift also sort key order, distribution key and encoding. Ordered by
-        /// relation and number.
+        /// expression (adsrc), local flag, identity kind (attidentity: a, d or empty), the sequence
+        /// the column owns (serialsequence, empty when none); on Redshift also sort key order,
+        /// distribution key and encoding. Ordered by relation and number.
         /// </summary>
         public static string GetTableColumnsQuery(IServerInformation serverInformation, object[] criteria)
         {
@@ -202,15 +216,16 @@ namespace Devart.SytaTor.PostgreSql
         private static string BuildRoutinesQuery(IServerInformation serverInformation, string groupName, string filter)
         {
             int version = Version(serverInformation);
+            bool redshift = IsRedshift(serverInformation);
             string groupFilter = RoutineGroupFilter(serverInformation, groupName);
             return "SELECT\r\n  p.oid::integer AS id,\r\n  p.proname AS proc_name,\r\n  n.nspname AS schema_name,\r\n  p.proretset AS is_table,\r\n"
                 + "  pd.description AS comment,\r\n  p.pronargs,\r\n  (count(*) OVER (PARTITION BY p.pronamespace, p.proname))::smallint AS num,\r\n"
                 + "  l.lanname,\r\n  p.prosecdef,\r\n  p.prosrc,\r\n  p.proconfig::text AS proconfig,\r\n  p.provolatile::text AS provolatile,\r\n  p.proisstrict,\r\n"
                 + "  pg_get_function_result(p.oid) AS ret_type,\r\n  p.proacl::text AS proacl,\r\n"
                 + "  " + (version >= 14000000 ? "p.prosqlbody IS NULL" : "true") + " AS is_string_body,\r\n"
-                + "  u.usename = CURRENT_USER AS is_current_user,\r\n  u.usename AS user_name\r\n"
+                + "  " + OwnerName(redshift) + " = CURRENT_USER AS is_current_user,\r\n  " + OwnerName(redshift) + " AS user_name\r\n"
                 + "FROM pg_proc p\r\n  JOIN pg_namespace n ON n.oid = p.pronamespace\r\n  JOIN pg_language l ON l.oid = p.prolang\r\n"
-                + "  LEFT JOIN pg_user u ON u.usesysid = p.proowner\r\n  LEFT JOIN pg_description pd ON pd.objoid = p.oid AND pd.objsubid = 0\r\n"
+                + "  LEFT JOIN " + Owners(redshift, "p.proowner") + "\r\n  LEFT JOIN pg_description pd ON pd.objoid = p.oid AND pd.objsubid = 0\r\n"
                 + "WHERE " + groupFilter + filter + "\r\nORDER BY n.nspname, p.proname, p.oid";
         }
 
@@ -415,6 +430,7 @@ namespace Devart.SytaTor.PostgreSql
                 + "  EXISTS (SELECT 1 FROM pg_constraint k WHERE k.conrelid = a.attrelid AND k.contype = 'u' AND a.attnum = ANY (k.conkey)) AS isuk,\r\n"
                 + "  COALESCE(pd.description, '') AS description,\r\n  (" + identity + " OR COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') LIKE 'nextval(%') AS autoinc,\r\n"
                 + "  " + computed + " AS iscomputed,\r\n  COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') AS adsrc,\r\n  a.attislocal,\r\n"
+                + "  " + (identity == "false" ? "''" : "a.attidentity::text") + " AS attidentity,\r\n"
                 + (redshift ? "  ''" : "  COALESCE((SELECT s.relname FROM pg_depend sd JOIN pg_class s ON s.oid = sd.objid AND s.relkind = 'S' WHERE sd.refobjid = a.attrelid AND sd.refobjsubid = a.attnum AND sd.classid = 'pg_class'::regclass AND sd.deptype = 'a' LIMIT 1), '')") + " AS serialsequence"
                 + (redshift ? ",\r\n  a.attsortkeyord::integer AS attsortkeyord,\r\n  a.attisdistkey,\r\n  format_encoding(a.attencodingtype) AS encodingtype" : string.Empty) + "\r\n"
                 + "FROM pg_attribute a\r\n  JOIN pg_class c ON c.oid = a.attrelid\r\n"

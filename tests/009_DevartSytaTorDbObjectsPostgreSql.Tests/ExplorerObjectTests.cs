@@ -67,7 +67,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
             {
                 Program.Execute(db.Name, "CREATE FUNCTION f() RETURNS event_trigger LANGUAGE plpgsql AS 'BEGIN END'; CREATE EVENT TRIGGER et ON ddl_command_end EXECUTE FUNCTION f()");
                 Program.Start();
-            IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
+                IDbObjectDescriber describer = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDbObjectDescriber>();
                 var database = (PgSqlDatabase)describer.Describe(Program.Connect(db.Name), "Database", db.Name, null, null, null, CancellationToken.None).Cast<object>().Single();
                 var triggers = new ArrayList();
                 ((IContainerObject)database.GetCollection("DdlTrigger")).CreateChildren(triggers, null, false, SchemaType.Default, CancellationToken.None);

@@ -549,7 +549,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		private string AddPrecision(IServerInformation serverInformation, string name, int? precision)
 		{
 			// On Amazon Redshift, or when there is no precision, the name is returned unchanged.
-			if ((bool)serverInformation.GetProperty("IsAmazonRedshift") || precision == null)
+			if (serverInformation != null && (bool)serverInformation.GetProperty("IsAmazonRedshift") || precision == null)
 			{
 				return name;
 			}
@@ -595,7 +595,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
 		private string AddIntervalPrecision(IServerInformation serverInformation, string name, int? precision)
 		{
-			if ((bool)serverInformation.GetProperty("IsAmazonRedshift"))
+			if (serverInformation != null && (bool)serverInformation.GetProperty("IsAmazonRedshift"))
 			{
 				return name;
 			}

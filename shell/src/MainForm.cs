@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using Devart.Shell.Core.Interfaces;
+using Devart.Shell.Core.Interfaces.Services.Command;
 using System.Windows.Forms;
 
 namespace Devart.Shell
@@ -54,6 +55,8 @@ namespace Devart.Shell
         Menu.Items.Add(menu = new ToolStripMenuItem(category));
       var commandItem = new ToolStripMenuItem(command.Text ?? command.Name) { Name = command.Name, ToolTipText = command.ToolTip };
       commandItem.Click += (s, e) => RunCommand(command);
+      // The item is enabled as the command's status says when its menu opens.
+      menu.DropDownOpening += (s, e) => commandItem.Enabled = (((ICommandTarget)ServiceManager.Commands).QueryStatus(command, null) & CommandStatus.Enabled) != 0;
       menu.DropDownItems.Add(commandItem);
     }
 

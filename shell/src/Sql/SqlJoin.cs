@@ -53,10 +53,7 @@ namespace Devart.Shell.Sql
       foreach (ShellCommand command in commands)
       {
         if (handlers.TryGetValue(command.Name, out Action handler))
-        {
           ServiceManager.Commands.RegisterHandlers(command.Group, command.Name, (ICommand c, ref CommandStatus s, object a) => handler(), join.QueryStatus);
-          join.ShowStatus(command);
-        }
       }
       join.AttachSqlMonitor();
       SavedConnections.Attach(form);
@@ -139,7 +136,10 @@ namespace Devart.Shell.Sql
       }
     }
 
-    /// <summary>Execute and Format need a SQL document; Execute is not offered while it runs, Stop Execution only then.</summary>
+    /// <summary>
+    /// Execute and Format need a SQL document, Execute a connection (the document's or the current one); Execute is not
+    /// offered while it runs, Stop Execution only then.
+    /// </summary>
     void QueryStatus(ICommand command, ref CommandStatus status, object args)
     {
       bool execute = string.Equals(command.Name, "Execute", StringComparison.OrdinalIgnoreCase);
@@ -147,16 +147,8 @@ namespace Devart.Shell.Sql
       if (onDocument && ActiveDocument == null)
         status &= ~CommandStatus.Enabled;
       bool executing = ActiveDocument?.IsExecuting == true;
-      if (execute && executing || string.Equals(command.Name, "StopExecution", StringComparison.OrdinalIgnoreCase) && !executing)
+      if (execute && (executing || (ActiveDocument?.ConnectionSupport ?? connection) == null) || string.Equals(command.Name, "StopExecution", StringComparison.OrdinalIgnoreCase) && !executing)
         status &= ~CommandStatus.Enabled;
-    }
-
-    /// <summary>The command's menu item is enabled as the command's status says when its menu opens.</summary>
-    void ShowStatus(ShellCommand command)
-    {
-      foreach (ToolStripMenuItem menu in form.Menu.Items.OfType<ToolStripMenuItem>())
-        if (menu.DropDownItems[command.Name] is ToolStripItem item)
-          menu.DropDownOpening += (s, e) => item.Enabled = (((Core.Interfaces.ICommandTarget)ServiceManager.Commands).QueryStatus(command, null) & CommandStatus.Enabled) != 0;
     }
 
     /// <summary>

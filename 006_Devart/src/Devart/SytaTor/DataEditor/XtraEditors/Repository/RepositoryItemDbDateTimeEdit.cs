@@ -52,9 +52,11 @@ namespace Devart.SytaTor.DataEditor.XtraEditors.Repository
             DbDateTime parsed = ValueParser != null && value != null && !(value is DBNull) ? ValueParser.ToDbDateTime(value) : default(DbDateTime);
             if (!parsed.IsNull)
                 return parsed;
-            // .NET dates the parser does not know are taken as they are.
+            // .NET dates and times the parser does not know are taken as they are.
             if (value is DateTime date)
                 return new DbDateTime(date.Year, date.Month, date.Day, date.TimeOfDay);
+            if (value is TimeSpan time)
+                return new DbDateTime(1, 1, 1, time);
             if (value is DateTimeOffset offsetDate)
             {
                 DateTime local = offsetDate.DateTime;

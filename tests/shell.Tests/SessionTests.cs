@@ -111,5 +111,26 @@ namespace Devart.Shell.Tests
             var view = (DGridView)SqlJoin.ResultGrids(document).Single().MainView;
             Assert.Equal("10:20:30.250000", view.GetRowCellDisplayText(0, view.Columns["t"]));
         }
+
+        [Fact]
+        public void AStatementStoppedWhileItIsPreparedDoesNotRun()
+        {
+            ShellApplication application = Connected();
+            SqlDocument document = application.Sql.NewSql();
+            document.Text = "SELECT :id AS id";
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (ParametersEditorForm prompt in Application.OpenForms.OfType<ParametersEditorForm>().ToList())
+                {
+                    document.Executor.Cancel();
+                    ((Button)prompt.AcceptButton).PerformClick();
+                }
+            };
+            timer.Start();
+            using (timer)
+                Assert.False(application.Sql.Execute());
+            Assert.Empty(document.Executor.Results);
+        }
     }
 }

@@ -135,6 +135,9 @@ namespace Devart.SytaTor
 				{
 					command = cmd;
 					cmd.Connection = connection;
+					// Cancelled while the statement was prepared: it does not run.
+					if (_cancelled)
+						return false;
 					ReadResults(cmd);
 				}
 				return true;

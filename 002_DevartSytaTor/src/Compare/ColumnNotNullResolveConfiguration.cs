@@ -98,10 +98,10 @@ namespace Devart.SytaTor
 
 	public static class DbObjectTextExtensions
 	{
-		/// <summary>The type's SQL text with no server details.</summary>
+		/// <summary>The type's SQL text for the server of its column.</summary>
 		public static string GetTypeString(this IDbColumnType columnType)
 		{
-			return columnType is DbColumnType type ? type.GetTypeString(null) : columnType.ToString();
+			return columnType is DbColumnType type ? type.GetTypeString(type.Column?.ServerInformation) : columnType.ToString();
 		}
 
 		/// <summary>The object's DDL for the given server, as the live object writes it.</summary>

@@ -313,7 +313,14 @@ namespace Devart.Shell.Compare
 
     static string Text(IEnumerable<object> values)
     {
-      return values == null ? null : string.Join(", ", values.Select(v => v == null ? "NULL" : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
+      return values == null ? null : string.Join(", ", values.Select(Text));
+    }
+
+    /// <summary>A value as the reports write it: bytes in hexadecimal, arrays in braces.</summary>
+    static string Text(object value)
+    {
+      return value == null ? "NULL" : value is byte[] bytes ? "0x" + BitConverter.ToString(bytes).Replace("-", string.Empty)
+        : value is Array array ? "{" + string.Join(",", array.Cast<object>().Select(Text)) + "}" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
     }
 
     /// <summary>Opens a document of the rows that differ in a grid, with a "Synchronize" button.</summary>

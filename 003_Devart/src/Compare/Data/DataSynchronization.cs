@@ -108,12 +108,14 @@ namespace Devart.SytaTor.Compare
 				List<string> keyColumns = columns.Take(keyCount).ToList();
 				List<string> valueColumns = columns.Skip(keyCount).ToList();
 				IList<DataRowDifference> rows = Comparison.GetDifferentRows(comparisonObject);
+				// An identity column (generated, with no default) takes the source's values only when told to.
+				bool identity = comparisonObject.CompareColumns.Any(c => c.Target is DbColumn column && column.IsAutoIncrement && string.IsNullOrEmpty(column.DefaultValue));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.TargetOnly))
 					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Delete, generator.GenerateDelete(tableName, keyColumns, row.TargetValues.Take(keyCount).ToList())));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.Different))
 					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Update, generator.GenerateUpdate(tableName, valueColumns, row.SourceValues.Skip(keyCount).ToList(), keyColumns, row.TargetValues.Take(keyCount).ToList())));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.SourceOnly))
-					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Insert, generator.GenerateInsert(tableName, columns, row.SourceValues)));
+					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Insert, generator.GenerateInsert(tableName, columns, row.SourceValues, identity)));
 			}
 			return statements;
 		}

@@ -15,7 +15,8 @@ namespace Devart.SytaTor.Compare
 	{
 		string GenerateSelect(string tableName, IList<DmlColumnInfo> columns, string whereExpression);
 
-		string GenerateInsert(string tableName, IList<string> columns, IList<object> values);
+		/// <summary>With overridingSystemValue the values given go into identity columns too.</summary>
+		string GenerateInsert(string tableName, IList<string> columns, IList<object> values, bool overridingSystemValue = false);
 
 		string GenerateUpdate(string tableName, IList<string> columns, IList<object> values, IList<string> keyColumns, IList<object> keyValues);
 
@@ -47,9 +48,10 @@ namespace Devart.SytaTor.Compare
 			return text.ToString();
 		}
 
-		public string GenerateInsert(string tableName, IList<string> columns, IList<object> values)
+		public string GenerateInsert(string tableName, IList<string> columns, IList<object> values, bool overridingSystemValue = false)
 		{
-			return string.Format(CultureInfo.InvariantCulture, "INSERT INTO {0} ({1}) VALUES ({2});", tableName, string.Join(", ", columns), string.Join(", ", values.Select(FormatValue)));
+			return string.Format(CultureInfo.InvariantCulture, "INSERT INTO {0} ({1}){3} VALUES ({2});", tableName, string.Join(", ", columns), string.Join(", ", values.Select(FormatValue)),
+				overridingSystemValue ? " OVERRIDING SYSTEM VALUE" : string.Empty);
 		}
 
 		public string GenerateUpdate(string tableName, IList<string> columns, IList<object> values, IList<string> keyColumns, IList<object> keyValues)

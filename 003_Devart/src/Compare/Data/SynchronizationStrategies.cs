@@ -65,6 +65,12 @@ namespace Devart.SytaTor.Compare.Data.Synchronization.Strategies
 			return new ProcessedObjectsState(enable);
 		}
 
+		/// <summary>The statements that switch the foreign keys of the tables off or on; none by default.</summary>
+		public virtual ProcessedObjectsState EnableForeignKeys(ICollection<IDbTable> tables, bool enable, IOptionGroup options)
+		{
+			return new ProcessedObjectsState(enable);
+		}
+
 		/// <summary>The name of the object as the script writes it: quoted, with its schema.</summary>
 		public string GetScriptName(IDbObject dbObject)
 		{
@@ -149,12 +155,22 @@ namespace Devart.SytaTor.Compare.Data.Synchronization.Strategies
 		{
 			if (objectType == "Trigger")
 				ProcessDmlTriggers(tableKeyColumnsMap.Keys, false);
+			else if (objectType == "ForeignKey")
+				ProcessForeignKeys(tableKeyColumnsMap.Keys, false);
 		}
 
 		public virtual void EnableObjects(string objectType, IDictionary<IDbTable, IList<IDbColumn>> tableKeyColumnsMap)
 		{
 			if (objectType == "Trigger")
 				ProcessDmlTriggers(tableKeyColumnsMap.Keys, true);
+			else if (objectType == "ForeignKey")
+				ProcessForeignKeys(tableKeyColumnsMap.Keys, true);
+		}
+
+		private void ProcessForeignKeys(ICollection<IDbTable> tables, bool enable)
+		{
+			ProcessedObjectsState state = SynchronizationHelper.EnableForeignKeys(tables, enable, Options);
+			WriteProcessedStatements(state, false, (key, objectName) => string.Format(enable ? CompareSR.ActionPlanEnableForeignKeysFor : CompareSR.ActionPlanDisableForeignKeysFor, objectName));
 		}
 
 		protected virtual void ProcessDmlTriggers(ICollection<IDbTable> tables, bool enable)

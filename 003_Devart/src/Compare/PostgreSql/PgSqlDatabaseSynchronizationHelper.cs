@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Devart.Shell;
 using Devart.SytaTor.Data;
 using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
@@ -8,13 +9,17 @@ using Devart.SytaTor.DbObjects;
 namespace Devart.SytaTor.Compare.PostgreSql
 {
 	/// <summary>
-	/// Switches the user triggers and the rules of PostgreSQL tables off and on
-	/// (ALTER TABLE ... DISABLE/ENABLE TRIGGER USER, ... DISABLE/ENABLE RULE name); the rules of a
-	/// table are read from the target.
+	/// Switches the user triggers, the rules and the foreign keys of PostgreSQL tables off and on
+	/// (ALTER TABLE ... DISABLE/ENABLE TRIGGER USER, ... DISABLE/ENABLE RULE name, ... DROP/ADD
+	/// CONSTRAINT); the rules and keys of a table are read from the target.
 	/// </summary>
 	public class PgSqlDatabaseSynchronizationHelper : DatabaseSynchronizationHelper
 	{
 		private const string RulesSql = "SELECT r.rulename FROM pg_catalog.pg_rules r WHERE r.schemaname = :schema AND r.tablename = :table ORDER BY r.rulename";
+		private const string ForeignKeysSql = "SELECT k.conname, pg_catalog.pg_get_constraintdef(k.oid) FROM pg_catalog.pg_constraint k JOIN pg_catalog.pg_class c ON c.oid = k.conrelid"
+			+ " JOIN pg_catalog.pg_namespace n ON n.oid = c.relnamespace WHERE k.contype = 'f' AND n.nspname = :schema AND c.relname = :table ORDER BY k.conname";
+		// The foreign keys dropped, by table: their names and definitions, to add them again.
+		private readonly Dictionary<IDbTable, IList<string[]>> foreignKeys = new Dictionary<IDbTable, IList<string[]>>();
 
 		public PgSqlDatabaseSynchronizationHelper(IIocContainer container, IDataSynchronizationStrategy strategy)
 			: base(container, strategy)
@@ -33,25 +38,45 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			return state;
 		}
 
+		/// <summary>
+		/// PostgreSQL cannot switch a foreign key off: the keys of the tables (read from the target) are
+		/// dropped before the rows change and added again after them, which checks the rows.
+		/// </summary>
+		public override ProcessedObjectsState EnableForeignKeys(ICollection<IDbTable> tables, bool enable, IOptionGroup options)
+		{
+			var state = new ProcessedObjectsState(enable);
+			foreach (IDbTable table in tables)
+			{
+				if (!enable)
+					foreignKeys[table] = Read(ForeignKeysSql, table);
+				if (foreignKeys.TryGetValue(table, out IList<string[]> keys))
+					state.Add(table, keys.Select(k => enable
+						? string.Format("ALTER TABLE {0} ADD CONSTRAINT {1} {2};", GetScriptName(table), QuoteName(k[0]), k[1])
+						: string.Format("ALTER TABLE {0} DROP CONSTRAINT {1};", GetScriptName(table), QuoteName(k[0]))).ToList());
+			}
+			return state;
+		}
+
 		public ProcessedObjectsState EnableRules(ICollection<IDbTable> tables, bool enable, IOptionGroup options, IServerInformation serverInformation)
 		{
 			var state = new ProcessedObjectsState(enable);
 			foreach (IDbTable table in tables)
 			{
 				var statements = new List<string>();
-				foreach (string rule in ReadRules(table))
-					statements.Add(string.Format("ALTER TABLE {0} {1} RULE {2};", GetScriptName(table), enable ? "ENABLE" : "DISABLE", QuoteName(rule)));
+				foreach (string[] rule in Read(RulesSql, table))
+					statements.Add(string.Format("ALTER TABLE {0} {1} RULE {2};", GetScriptName(table), enable ? "ENABLE" : "DISABLE", QuoteName(rule[0])));
 				state.Add(table, statements);
 			}
 			return state;
 		}
 
-		private IList<string> ReadRules(IDbTable table)
+		/// <summary>The rows the catalog query gives for the table on the target, their values as text.</summary>
+		private IList<string[]> Read(string sql, IDbTable table)
 		{
-			var rules = new List<string>();
+			var rows = new List<string[]>();
 			IDataConnectionSupport connection = Strategy.TargetConnectionSupport;
 			if (connection == null)
-				return rules;
+				return rows;
 			if (!connection.IsOpen)
 				connection.Open();
 			// The provider's script commands bind no parameters; a command of the locked connection does.
@@ -60,13 +85,13 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			{
 				using (IDbCommand command = locked.CreateCommand())
 				{
-					command.CommandText = RulesSql;
+					command.CommandText = sql;
 					AddParameter(command, "schema", string.IsNullOrEmpty(table.SchemaName) ? "public" : table.SchemaName);
 					AddParameter(command, "table", table.Name);
 					using (IDataReader reader = command.ExecuteReader())
 					{
 						while (reader.Read())
-							rules.Add(reader.GetString(0));
+							rows.Add(Enumerable.Range(0, reader.FieldCount).Select(reader.GetString).ToArray());
 					}
 				}
 			}
@@ -74,7 +99,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			{
 				connection.UnlockConnection(locked);
 			}
-			return rules;
+			return rows;
 		}
 
 		private static void AddParameter(IDbCommand command, string name, string value)

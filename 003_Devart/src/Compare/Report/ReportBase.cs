@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Devart.Shell;
 
@@ -108,7 +109,8 @@ namespace Devart.SytaTor.Compare
 
 		protected string Text(object value)
 		{
-			return value == null ? "NULL" : value is byte[] bytes ? "0x" + BitConverter.ToString(bytes).Replace("-", string.Empty) : Convert.ToString(value, cultureInfo);
+			return value == null ? "NULL" : value is byte[] bytes ? "0x" + BitConverter.ToString(bytes).Replace("-", string.Empty)
+				: value is Array array ? "{" + string.Join(",", array.Cast<object>().Select(Text)) + "}" : Convert.ToString(value, cultureInfo);
 		}
 	}
 }

@@ -78,9 +78,10 @@ namespace Devart.SytaTor.Compare.PostgreSql
             optionName = "IgnoreSerialColumns";
             if (Options.GetValue<bool>("IgnoreSerialColumns"))
             {
-                // With IgnoreSerialColumns on, serial columns are excluded from mapping; a column
-                // with no type model is not excluded.
-                if (column.DataType != null && column.DataType.Model != null && ((PgSqlDataTypeModel)column.DataType.Model).IsSerial == true)
+                // With IgnoreSerialColumns on, serial columns (by their type model, or as the
+                // catalog describes the column) are excluded from mapping.
+                if (column.DataType != null && column.DataType.Model != null && ((PgSqlDataTypeModel)column.DataType.Model).IsSerial == true
+                    || column is PgSqlColumn pgColumn && pgColumn.IsSerial)
                     return false;
             }
 

@@ -200,7 +200,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			var convertType = PgSqlDataTypeHelper.ClearDimensions(info.ConvertType);
 			var pgSqlColumnType = (PgSqlColumnType)column.DataType;
 			// Arrays and xml are cast to varchar first so that LENGTH can be applied to them.
-			var columnName = pgSqlColumnType.Dimension > 0 || pgSqlColumnType.IsXml || convertType == "xml" ? string.Format(CastAsTypeColumn, column.Model.ModelName.ValidName, "varchar") : column.Model.ModelName.ValidName;
+			var columnName = pgSqlColumnType.Dimension > 0 || pgSqlColumnType.IsXml || convertType == "xml" ? string.Format(CastAsTypeColumn, info.ColumnName, "varchar") : info.ColumnName;
 
 			var categories = _dataTypeHelper.GetCategories(info.ConvertType);
 			var funct = (categories != null && (categories.Contains("BinaryCategory") || categories.Contains("BitString"))) ? ByteArrayLengthFunction : StringLengthFunction;
@@ -229,8 +229,8 @@ namespace Devart.SytaTor.Compare.PostgreSql
 			{
 				var source = column.Source.DataType;
 				var target = column.Target.DataType;
-				if (source.Model != null && target.Model != null)
-					return !source.Model.Equals(target.Model);
+				if (source.Model is IEquatable<IDataTypeModel> model && target.Model != null)
+					return !model.Equals(target.Model);
 
 				return !((DbColumnType)source).IsEqual((DbColumnType)target);
 			}

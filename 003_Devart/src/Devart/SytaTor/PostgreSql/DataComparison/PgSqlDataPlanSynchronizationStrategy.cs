@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.Cache;
 using Devart.SytaTor.Compare.Data.Synchronization.Strategies;
@@ -27,7 +28,7 @@ namespace Devart.SytaTor.PostgreSql.DataComparison
         public override int GetKeysCount(IDbTable table, IList<IDbColumn> keyColumns)
         {
             int required = 0;
-            foreach (DbIndex key in table.Indexes)
+            foreach (DbIndex key in table.Constraints.OfType<DbIndex>())
             {
                 if (DatabaseSynchronizationHelper.CanDisableKey(key, keyColumns))
                     required++;

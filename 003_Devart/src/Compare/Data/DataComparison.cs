@@ -222,7 +222,8 @@ namespace Devart.SytaTor.Compare
 
 		private static string KeyText(object[] row, int keyCount)
 		{
-			return string.Join("\u0001", row.Take(keyCount).Select(v => v == null ? "\u0000" : Convert.ToString(v, CultureInfo.InvariantCulture)));
+			// Numbers of the same value are the same key whatever their scale (numeric 1.5 and 1.50).
+			return string.Join("\u0001", row.Take(keyCount).Select(v => v == null ? "\u0000" : v is decimal d ? d.ToString("G29", CultureInfo.InvariantCulture) : Convert.ToString(v, CultureInfo.InvariantCulture)));
 		}
 
 		private sealed class DefaultDataComparisonHelper : DataComparisonHelper

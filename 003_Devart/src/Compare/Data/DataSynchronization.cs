@@ -106,16 +106,18 @@ namespace Devart.SytaTor.Compare
 				int keyCount = comparisonObject.KeyColumns.Count;
 				List<string> columns = comparisonObject.CompareColumns.Select(c => QuoteName(c.Target.Name)).ToList();
 				List<string> keyColumns = columns.Take(keyCount).ToList();
-				List<string> valueColumns = columns.Skip(keyCount).ToList();
+				// A generated (computed) column of the target is compared but takes no values.
+				bool[] written = comparisonObject.CompareColumns.Select(c => !(c.Target is DbColumn column && column.IsComputed)).ToArray();
+				List<string> valueColumns = columns.Where((c, i) => i >= keyCount && written[i]).ToList();
 				IList<DataRowDifference> rows = Comparison.GetDifferentRows(comparisonObject);
 				// An identity column (generated, with no default) takes the source's values only when told to.
 				bool identity = comparisonObject.CompareColumns.Any(c => c.Target is DbColumn column && column.IsAutoIncrement && string.IsNullOrEmpty(column.DefaultValue));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.TargetOnly))
 					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Delete, generator.GenerateDelete(tableName, keyColumns, row.TargetValues.Take(keyCount).ToList())));
-				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.Different))
-					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Update, generator.GenerateUpdate(tableName, valueColumns, row.SourceValues.Skip(keyCount).ToList(), keyColumns, row.TargetValues.Take(keyCount).ToList())));
+				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.Different && valueColumns.Count > 0))
+					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Update, generator.GenerateUpdate(tableName, valueColumns, row.SourceValues.Where((v, i) => i >= keyCount && written[i]).ToList(), keyColumns, row.TargetValues.Take(keyCount).ToList())));
 				foreach (DataRowDifference row in rows.Where(r => r.State == ComparisonState.SourceOnly))
-					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Insert, generator.GenerateInsert(tableName, columns, row.SourceValues, identity)));
+					statements.Add(new KeyValuePair<StatementType, string>(StatementType.Insert, generator.GenerateInsert(tableName, columns.Where((c, i) => written[i]).ToList(), row.SourceValues.Where((v, i) => written[i]).ToList(), identity)));
 			}
 			return statements;
 		}

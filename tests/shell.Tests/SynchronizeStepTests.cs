@@ -69,7 +69,7 @@ namespace Devart.Shell.Tests
             string file = Path.Combine(Path.GetTempPath(), source + ".sql");
             using (SynchronizeForm step = DataStep())
             {
-                Assert.Contains(step.Warnings, w => w.Title == CompareSR.DataCompareWarning_NullToNotNull && w.Description.Contains("name"));
+                Assert.Contains(step.Warnings, w => w.Title == CompareSR.DataCompareWarning_NullToNotNull && w.ObjectName == "public.items.name");
                 Assert.Contains(step.Warnings, w => w.Title == CompareSR.DisableRule);
                 Assert.Equal(new[] { "Disable DML triggers", "Enable DML triggers" }, step.Plan.Select(g => g.Title));
                 Assert.Equal("Disable DML triggers for \"public\".\"items\"", step.Plan[0].Entries.Single().Item1);
@@ -115,6 +115,21 @@ namespace Devart.Shell.Tests
         }
 
         [Fact]
+        public void TheSchemaStepsFileRunsOnTheTargetAndTheNextComparisonIsEqual()
+        {
+            string file = Path.Combine(Path.GetTempPath(), source + "_schema.sql");
+            using (var step = new SynchronizeForm(Started.Window.Value.Compare, CompareJoin.CompareSchemas(Connect(source), Connect(target), null)))
+            {
+                step.Chosen = SynchronizeForm.Output.File;
+                step.FileName = file;
+                Assert.Equal(file, step.Synchronize());
+            }
+            Execute(target, File.ReadAllText(file));
+            File.Delete(file);
+            Assert.Empty(CompareJoin.GetDifferences(CompareJoin.CompareSchemas(Connect(source), Connect(target), null)).Rows);
+        }
+
+        [Fact]
         public void BothDocumentsSaveTheirScriptIntoTheOpenProjectChosen()
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "project_" + source)).FullName;
@@ -125,7 +140,7 @@ namespace Devart.Shell.Tests
                 using (SynchronizeForm step = DataStep())
                 using (var schemaStep = new SynchronizeForm(join, CompareJoin.CompareSchemas(Connect(source), Connect(target), null)))
                 {
-                    Assert.Equal(new[] { SynchronizeForm.Output.SqlDocument, SynchronizeForm.Output.Project, SynchronizeForm.Output.Run }, schemaStep.Outputs.ToArray());
+                    schemaStep.FileName = "typed.sql";
                     foreach (SynchronizeForm each in new[] { step, schemaStep })
                     {
                         each.ProjectDestination.SetProperty(DestinationProperty.Project, project);
@@ -136,7 +151,7 @@ namespace Devart.Shell.Tests
                     Assert.Equal(folder, Path.GetDirectoryName(dataScript));
                     Assert.Contains("UPDATE \"public\".\"items\" SET \"name\" = 'new' WHERE \"id\" = 2;", File.ReadAllText(dataScript));
                     string schemaScript = Assert.IsType<string>(schemaStep.Synchronize());
-                    Assert.Equal(folder, Path.GetDirectoryName(schemaScript));
+                    Assert.Equal(Path.Combine(folder, "typed.sql"), schemaScript);
                     Assert.Contains("DROP NOT NULL", File.ReadAllText(schemaScript));
                 }
             }

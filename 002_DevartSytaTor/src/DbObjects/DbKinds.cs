@@ -222,6 +222,14 @@ namespace Devart.SytaTor.DbObjects
             get { return "Column"; }
         }
 
+        /// <summary>
+        /// "schema.table.column", quoted where needed: the owner's name with schema and the column's name.
+        /// </summary>
+        public override string GetNameWithSchema()
+        {
+            return OwnerObject == null ? base.GetNameWithSchema() : OwnerObject.GetNameWithSchema() + "." + ValidName;
+        }
+
         public DbColumnType DataType
         {
             get { return dataType ?? (dataType = CreateColumnType()); }

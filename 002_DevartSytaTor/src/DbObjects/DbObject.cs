@@ -338,7 +338,7 @@ namespace Devart.SytaTor.DbObjects
         /// <summary>
         /// "schema.name" with both parts quoted where needed; the name alone without a schema.
         /// </summary>
-        public string GetNameWithSchema()
+        public virtual string GetNameWithSchema()
         {
             if (string.IsNullOrEmpty(SchemaName))
                 return ValidName;

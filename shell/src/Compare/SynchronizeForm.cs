@@ -17,7 +17,7 @@ namespace Devart.Shell.Compare
   /// script in a SQL document (the script strategy), in a file (the file strategy writes it), in an open project
   /// (the file strategy writes it into the project's folder), or run on the target; the warnings of the
   /// synchronization and its action plan (the plan strategy) are shown before. The schema comparison's: the script
-  /// in a SQL document or in an open project, or run on the target.
+  /// in a SQL document, in a file, in an open project, or run on the target.
   /// </summary>
   public class SynchronizeForm : Form
   {
@@ -58,7 +58,7 @@ namespace Devart.Shell.Compare
 
     /// <summary>The schema comparison's step.</summary>
     public SynchronizeForm(CompareJoin join, SchemaComparison comparison)
-      : this(join, "Schema Synchronization", FileTitle(comparison) + "_schema.sql", Output.SqlDocument, Output.Project, Output.Run)
+      : this(join, "Schema Synchronization", FileTitle(comparison) + "_schema.sql", Output.SqlDocument, Output.File, Output.Project, Output.Run)
     {
       schema = comparison;
     }

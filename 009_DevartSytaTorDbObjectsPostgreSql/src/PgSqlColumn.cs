@@ -87,6 +87,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       }
     }
 
+    /// <summary>
+    /// A PostgreSQL identity column's sequence options that differ from the defaults
+    /// ("START WITH 10 INCREMENT BY 2"), written inside its IDENTITY parentheses.
+    /// </summary>
+    public string IdentityOptions { get; set; }
+
     public override string DefaultValue
     {
       get
@@ -225,6 +231,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
       pgsqlColumn.IsAutoIncrement = this.IsAutoIncrement;
       pgsqlColumn.IsIdentity = this.IsIdentity;
+      pgsqlColumn.IdentityOptions = this.IdentityOptions;
       pgsqlColumn.DefaultValue = this.DefaultValue;
       pgsqlColumn.Privileges = this.Privileges;
       pgsqlColumn.SortKeyOrder = this.SortKeyOrder;
@@ -299,6 +306,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       {
         IsIdentity = true;
         IsComputed = identity == "d";
+        IdentityOptions = reader.GetString(reader.GetOrdinal("identityoptions"));
       }
     }
  

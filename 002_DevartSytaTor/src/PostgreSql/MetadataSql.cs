@@ -417,6 +417,20 @@ namespace Devart.SytaTor.PostgreSql
                 + " AND COALESCE(p.proargmodes[a.ord], 'i') " + (tableColumns ? "=" : "<>") + " 't'\r\nORDER BY a.ord";
         }
 
+        /// <summary>
+        /// The options of an identity column's sequence that differ from PostgreSQL's defaults, as
+        /// written inside IDENTITY ( ... ); empty for other columns.
+        /// </summary>
+        private const string IdentityOptions = "COALESCE((SELECT NULLIF(concat_ws(' ',\r\n"
+            + "    CASE WHEN s.seqstart <> CASE WHEN s.seqincrement > 0 THEN s.seqmin ELSE s.seqmax END THEN 'START WITH ' || s.seqstart END,\r\n"
+            + "    CASE WHEN s.seqincrement <> 1 THEN 'INCREMENT BY ' || s.seqincrement END,\r\n"
+            + "    CASE WHEN s.seqmin <> CASE WHEN s.seqincrement > 0 THEN 1 ELSE -m.max - 1 END THEN 'MINVALUE ' || s.seqmin END,\r\n"
+            + "    CASE WHEN s.seqmax <> CASE WHEN s.seqincrement > 0 THEN m.max ELSE -1 END THEN 'MAXVALUE ' || s.seqmax END,\r\n"
+            + "    CASE WHEN s.seqcache <> 1 THEN 'CACHE ' || s.seqcache END, CASE WHEN s.seqcycle THEN 'CYCLE' END), '')\r\n"
+            + "  FROM pg_depend sd JOIN pg_sequence s ON s.seqrelid = sd.objid,\r\n"
+            + "    LATERAL (SELECT CASE s.seqtypid WHEN 'int2'::regtype THEN 32767 WHEN 'int4'::regtype THEN 2147483647 ELSE 9223372036854775807 END AS max) m\r\n"
+            + "  WHERE sd.refobjid = a.attrelid AND sd.refobjsubid = a.attnum AND sd.classid = 'pg_class'::regclass AND sd.deptype = 'i'), '')";
+
         private static string GetColumnsQuery(IServerInformation serverInformation, string filter)
         {
             bool redshift = IsRedshift(serverInformation);
@@ -431,6 +445,7 @@ namespace Devart.SytaTor.PostgreSql
                 + "  COALESCE(pd.description, '') AS description,\r\n  (" + identity + " OR COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') LIKE 'nextval(%') AS autoinc,\r\n"
                 + "  " + computed + " AS iscomputed,\r\n  COALESCE(pg_get_expr(ad.adbin, ad.adrelid), '') AS adsrc,\r\n  a.attislocal,\r\n"
                 + "  " + (identity == "false" ? "''" : "a.attidentity::text") + " AS attidentity,\r\n"
+                + "  " + (identity == "false" ? "''" : IdentityOptions) + " AS identityoptions,\r\n"
                 + (redshift ? "  ''" : "  COALESCE((SELECT s.relname FROM pg_depend sd JOIN pg_class s ON s.oid = sd.objid AND s.relkind = 'S' WHERE sd.refobjid = a.attrelid AND sd.refobjsubid = a.attnum AND sd.classid = 'pg_class'::regclass AND sd.deptype = 'a' LIMIT 1), '')") + " AS serialsequence"
                 + (redshift ? ",\r\n  a.attsortkeyord::integer AS attsortkeyord,\r\n  a.attisdistkey,\r\n  format_encoding(a.attencodingtype) AS encodingtype" : string.Empty) + "\r\n"
                 + "FROM pg_attribute a\r\n  JOIN pg_class c ON c.oid = a.attrelid\r\n"

@@ -27,6 +27,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 				case "IsIdentity":
 					column.IsIdentity = SnapshotUtils.DeserializeBool(reader, false);
 					break;
+				case "IdentityOptions":
+					column.IdentityOptions = SnapshotUtils.ReadField(reader);
+					break;
 				case "Collation":
 					column.Collation = SnapshotUtils.ReadField(reader);
 					break;

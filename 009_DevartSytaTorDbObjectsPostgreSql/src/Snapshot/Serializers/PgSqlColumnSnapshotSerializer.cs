@@ -21,6 +21,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Serializers
 			base.Serialize(writer, snapshotContext, obj);
 			writer.WriteElementString("IsAutoIncrement", column.IsAutoIncrement.ToString());
 			writer.WriteElementString("IsIdentity", column.IsIdentity.ToString());
+			writer.WriteElementString("IdentityOptions", column.IdentityOptions);
 			// The "Collation" element name here must match the case in the column reader.
 			writer.WriteElementString("Collation", column.Collation);
 			writer.WriteElementString("IsSerial", column.IsSerial.ToString());

@@ -161,6 +161,9 @@ namespace Devart.SytaTor.Snapshot
             writer.WriteElementString("Nullable", column.Nullable.ToString());
             if (column.DefaultValue != null)
                 writer.WriteElementString("DefaultValue", column.DefaultValue);
+            writer.WriteElementString("IsComputed", column.IsComputed.ToString());
+            if (column.ComputeExpression != null)
+                writer.WriteElementString("ComputeExpression", column.ComputeExpression);
             writer.WriteElementString("Position", column.OrdinalPosition.ToString(CultureInfo.InvariantCulture));
         }
     }
@@ -185,6 +188,12 @@ namespace Devart.SytaTor.Snapshot
                     break;
                 case "DefaultValue":
                     column.DefaultValue = SnapshotUtils.ReadField(reader);
+                    break;
+                case "IsComputed":
+                    column.IsComputed = SnapshotUtils.DeserializeBool(reader, false);
+                    break;
+                case "ComputeExpression":
+                    column.ComputeExpression = SnapshotUtils.ReadField(reader);
                     break;
                 case "Position":
                     column.OrdinalPosition = SnapshotUtils.DeserializeInteger(reader, 0);

@@ -32,13 +32,14 @@ namespace Devart.Compare.Tests
 				Server.Execute(connection, "DROP DATABASE IF EXISTS " + name + " WITH (FORCE)");
 		}
 
-		static SchemaComparison Compare(IDataConnectionSupport source, IDataConnectionSupport target)
+		static SchemaComparison Compare(IDataConnectionSupport source, IDataConnectionSupport target, bool mappingIgnoreCase = false)
 		{
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
 			SchemaComparison comparison = container.Resolve<SchemaComparison>();
 			comparison.SourceProvider = new DatabaseMetadataProvider(source);
 			comparison.TargetProvider = new DatabaseMetadataProvider(target);
 			comparison.Options = container.Resolve<PgSqlSchemaComparisonOptionGroup>();
+			comparison.Options.SetValue("MappingIgnoreCase", mappingIgnoreCase);
 			comparison.SyncOptions = container.Resolve<PgSqlSchemaSynchronizationOptionGroup>();
 			comparison.ObjectTypeFilter = new[] { "Table" };
 			comparison.Compare();
@@ -122,6 +123,31 @@ namespace Devart.Compare.Tests
 				Assert.Equal(new[] { "c_changed", "c_old", "i_changed", "i_old" }, Scripted(ActionType.RemoveObject));
 				synchronization.Execute();
 				Assert.All(Compare(source, target).ComparisonObjects, o => Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, o.State));
+			}
+			finally
+			{
+				source?.Close();
+				target?.Close();
+				DropDatabase(sourceName);
+				DropDatabase(targetName);
+			}
+		}
+
+		[Fact]
+		public void UnderMappingIgnoreCaseAnAddedForeignKeyReferencesTheSourceKeysTable()
+		{
+			const string Tables = "CREATE TABLE customer (id int PRIMARY KEY); CREATE TABLE orders (id int PRIMARY KEY, customer_id int";
+			string sourceName = CreateDatabase(Tables + " REFERENCES customer (id));");
+			string targetName = CreateDatabase(Tables + ");");
+			IDataConnectionSupport source = null, target = null;
+			try
+			{
+				source = Program.Connect(sourceName);
+				target = Program.Connect(targetName);
+				var synchronization = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), Compare(source, target, true));
+				Assert.Contains("REFERENCES public.customer(id)", synchronization.GetScript());
+				synchronization.Execute();
+				Assert.All(Compare(source, target, true).ComparisonObjects, o => Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, o.State));
 			}
 			finally
 			{

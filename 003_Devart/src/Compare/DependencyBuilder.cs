@@ -66,10 +66,10 @@ namespace Devart.SytaTor.Compare
 			Position += steps;
 		}
 
-		/// <summary>Takes a connection of the database for the catalog queries.</summary>
+		/// <summary>Takes a connection of the database for the catalog queries; none without a connection (a snapshot).</summary>
 		protected void LockConnection()
 		{
-			connection = ConnectionSupport.LockConnection(new LockConnectionContext(ConnectionSupport.Database));
+			connection = ConnectionSupport?.LockConnection(new LockConnectionContext(ConnectionSupport.Database));
 		}
 
 		protected void UnlockConnection()

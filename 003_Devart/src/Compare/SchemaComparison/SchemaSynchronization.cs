@@ -9,14 +9,14 @@ namespace Devart.SytaTor.Compare
 {
 	/// <summary>
 	/// The state of one schema synchronization as the object kinds see it: the entries of each
-	/// side and their differences.
+	/// side, their dependencies (built through the provider's dependency builder) and their differences.
 	/// </summary>
 	public class SchemaSyncContext : ISchemaSyncContext
 	{
-		public SchemaSyncContext(SchemaComparison comparison)
+		public SchemaSyncContext(IIocContainer container, SchemaComparison comparison)
 		{
-			Source = new Side(comparison, true);
-			Target = new Side(comparison, false);
+			Source = new Side(container, comparison, true);
+			Target = new Side(container, comparison, false);
 		}
 
 		public ISchemaSyncSide Source { get; }
@@ -30,19 +30,35 @@ namespace Devart.SytaTor.Compare
 
 		private sealed class Side : ISchemaSyncSide
 		{
+			private readonly IIocContainer container;
 			private readonly SchemaComparison comparison;
 			private readonly bool isSource;
+			private IDictionary<IDbObject, IList<DependencyInfo>> dependencies;
 
-			public Side(SchemaComparison comparison, bool isSource)
+			public Side(IIocContainer container, SchemaComparison comparison, bool isSource)
 			{
+				this.container = container;
 				this.comparison = comparison;
 				this.isSource = isSource;
 			}
 
-			/// <summary>The comparison reads no dependencies of its own.</summary>
+			/// <summary>
+			/// The dependencies among the objects the comparison described on this side, built once on the first
+			/// call; a snapshot side has no connection, so the builder reads no catalog there.
+			/// </summary>
 			public IList<DependencyInfo> GetDependencies(IDbObject dbObject, bool dependents)
 			{
-				return null;
+				if (dependencies == null)
+				{
+					IMetadataProvider provider = isSource ? comparison.SourceProvider : comparison.TargetProvider;
+					DependencyBuilder builder = container.Resolve<DependencyBuilder>();
+					builder.Initialize(comparison.ObjectTypeFilter, (isSource ? comparison.SourceObjects : comparison.TargetObjects) ?? new Dictionary<string, IList<IDbObject>>(),
+						(provider as DatabaseMetadataProvider)?.ConnectionSupport, provider?.ServerInformation, comparison.Options);
+					dependencies = builder.BuildDependencies(false);
+				}
+				if (dependents)
+					return dependencies.Values.SelectMany(list => list).Where(d => ReferenceEquals(d.DependsOn, dbObject)).ToList();
+				return dependencies.TryGetValue(dbObject, out IList<DependencyInfo> own) ? own : new List<DependencyInfo>();
 			}
 
 			public IComparisonObject GetSyncPair(IDbObject dbObject)
@@ -79,7 +95,7 @@ namespace Devart.SytaTor.Compare
 
 		public IList<ScriptAction> GetActions()
 		{
-			var context = new SchemaSyncContext(Comparison);
+			var context = new SchemaSyncContext(Container, Comparison);
 			var actions = new List<ScriptAction>();
 			var removeDependencies = new List<ScriptAction>();
 			var invalidDependencies = new List<DependencyInfo>();

@@ -285,12 +285,12 @@ namespace Devart.SytaTor.Compare
 
 		/// <summary>
 		/// Reads sequence-to-column ownership from the server catalogs. Nothing runs when there are
-		/// no sequences.
+		/// no sequences or no catalog to read (a snapshot).
 		/// </summary>
 		private void CalculateTableKeyDependencies(IList<IDbObject> tables, DependenciesDictionary dependencies)
 		{
 			IList<IDbObject> list;
-			if (!base.DescribedObjects.TryGetValue("Sequence", out list) || list.Count == 0)
+			if (!base.DescribedObjects.TryGetValue("Sequence", out list) || list.Count == 0 || base.ConnectionSupport == null)
 			{
 				return;
 			}

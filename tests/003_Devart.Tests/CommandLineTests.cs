@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Devart.Shell;
 using Devart.SytaTor;
 using Devart.SytaTor.Compare;
 using Xunit;
@@ -8,20 +9,35 @@ namespace Devart.Compare.Tests
 {
 	public class CommandLineTests
 	{
+		static CompareCommandLineGenerator Generator(CompareCommandLineParameters parameters)
+		{
+			Program.Start();
+			return ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<CompareCommandLineGenerator>(parameters);
+		}
+
+		[Fact]
+		public void GeneratedConnectionStringsComeThroughTheProviderHelper()
+		{
+			var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Schema };
+			parameters.Source.ConnectionString = "Host=a;Pooling=false;Database=x";
+			parameters.Target.ConnectionString = "Host=b";
+
+			Assert.Equal(new[] { "/schemacompare", "/source:Host=a;Database=x", "/target:Host=b" }, Generator(parameters).GetArguments());
+		}
+
 		[Fact]
 		public void GeneratedCommandLineParsesBackToTheSameComparison()
 		{
 			var parameters = new CompareCommandLineParameters { ComparisonType = ComparisonType.Data };
-			parameters.Source = new CompareSource { Type = StorageTypes.Database, ConnectionString = "Host=h1;Port=5432;Database=left db;User Id=u" };
-			parameters.Target = new CompareSource { Type = StorageTypes.Snapshot, FileName = "/tmp/right \"quoted\".snap", Schema = "public" };
+			parameters.Source = new CompareSource { Type = StorageTypes.Database, ConnectionString = "User Id=u;Host=h1;Port=5432;Database=\"left db\"" };
+			parameters.Target = new CompareSource { Type = StorageTypes.Snapshot, FileName = "/tmp/right \"quoted\".snap" };
 			parameters.Tables.Add("public.items");
 			parameters.Options["IgnoreCase"] = "True";
 			parameters.ReportFile = "/tmp/report.csv";
 			parameters.ReportFormat = "csv";
 			parameters.Synchronize = true;
 
-			var generator = new PgSqlServerCompareCommandLineGenerator(null, parameters);
-			IList<string> args = generator.GetArguments();
+			IList<string> args = Generator(parameters).GetArguments();
 			CompareCommandLineParameters parsed = CompareCommandLineParameters.Parse(args);
 
 			Assert.True(CompareCommandLineParameters.IsCompareCommandLine(args));
@@ -44,9 +60,9 @@ namespace Devart.Compare.Tests
 			parameters.Target.ConnectionString = "Host=b";
 			parameters.ScriptFile = "C:\\dir\\ \"s\".sql";
 
-			string line = new PgSqlServerCompareCommandLineGenerator(null, parameters).GetCommandLine();
+			string line = Generator(parameters).GetCommandLine();
 
-			Assert.Equal("/schemacompare \"/source:Host=a;Database=x y\" /target:Host=b \"/script:C:\\dir\\ \\\"s\\\".sql\"", line);
+			Assert.Equal("/schemacompare \"/source:Host=a;Database=\\\"x y\\\"\" /target:Host=b \"/script:C:\\dir\\ \\\"s\\\".sql\"", line);
 		}
 
 		[Fact]

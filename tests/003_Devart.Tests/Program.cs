@@ -35,6 +35,7 @@ namespace Devart.Compare.Tests
 				var provider = (IIocContainerBuilder)ServiceManager.GetContainer(Constants.PgSqlProviderId);
 				provider.Register<PgSqlConnectionStringBuilder, System.Data.Common.DbConnectionStringBuilder>();
 				provider.Register<Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport, IDataConnectionSupport>();
+				provider.Register<Devart.SytaTor.PostgreSql.PgSqlServerConnectableCommandLineHelper, ConnectableCommandLineHelper>();
 				provider.RegisterSingletone<ConnectionLocker, IConnectionLocker>("MetadataConnectionLocker");
 				Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "Devart.SytaTor.PostgreSql.ServerInformation", typeof(IServerInformation), null);
 				Register(provider, typeof(Devart.SytaTor.PostgreSql.PgSqlDataConnectionSupport).Assembly, "PgSqlInternal.PgSqlLockConnectionContext", typeof(LockConnectionContext), "DefaultDatabaseLockContext");

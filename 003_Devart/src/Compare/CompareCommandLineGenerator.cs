@@ -95,12 +95,12 @@ namespace Devart.SytaTor.Compare
 			return text.ToString();
 		}
 
-		static void AddSide(List<string> args, string side, CompareSource source)
+		void AddSide(List<string> args, string side, CompareSource source)
 		{
 			switch (source.Type)
 			{
 				case StorageTypes.Database:
-					args.Add("/" + side + ":" + source.ConnectionString);
+					args.Add("/" + side + ":" + Container.Resolve<ConnectableCommandLineHelper>().AdaptConnectionString(source.ConnectionString, null));
 					break;
 				case StorageTypes.Snapshot:
 					args.Add("/" + side + "snapshot:" + source.FileName);
@@ -109,8 +109,6 @@ namespace Devart.SytaTor.Compare
 					args.Add("/" + side + "project:" + source.FileName);
 					break;
 			}
-			if (!string.IsNullOrEmpty(source.Schema))
-				args.Add("/" + side + "schema:" + source.Schema);
 		}
 	}
 }

@@ -27,13 +27,10 @@ namespace Devart.SytaTor.Compare
 		/// <summary>File of a snapshot side, or name of a project side.</summary>
 		public string FileName { get; set; }
 
-		/// <summary>Schema compared, or null for every schema of the database.</summary>
-		public string Schema { get; set; }
-
 		public override bool Equals(object obj)
 		{
 			return obj is CompareSource other && other.Type == Type && other.ConnectionString == ConnectionString
-				&& other.FileName == FileName && other.Schema == Schema;
+				&& other.FileName == FileName;
 		}
 
 		public override int GetHashCode()
@@ -122,9 +119,6 @@ namespace Devart.SytaTor.Compare
 						parameters.Source.FileName = value;
 						parameters.Source.Type = StorageTypes.Project;
 						break;
-					case "sourceschema":
-						parameters.Source.Schema = value;
-						break;
 					case "target":
 						parameters.Target.ConnectionString = value;
 						parameters.Target.Type = StorageTypes.Database;
@@ -136,9 +130,6 @@ namespace Devart.SytaTor.Compare
 					case "targetproject":
 						parameters.Target.FileName = value;
 						parameters.Target.Type = StorageTypes.Project;
-						break;
-					case "targetschema":
-						parameters.Target.Schema = value;
 						break;
 					case "table":
 						parameters.Tables.Add(value);

@@ -10,7 +10,7 @@ using Devart.SytaTor.Provider;
 namespace Devart.Compare.Tests
 {
 	/// <summary>
-	/// The services the start gives the comparison: the shell's, the registrations of 008, 011, 009, 017 and this part
+	/// The services the start gives the comparison: the shell's, the registrations of 008, 011, 009, 013, 017 and this part
 	/// (003) run as the start runs them, and the connection classes of 012 under the names its registration gives them.
 	/// </summary>
 	static class Program
@@ -41,7 +41,7 @@ namespace Devart.Compare.Tests
 
 				var root = (IIocContainerBuilder)ServiceManager.Container;
 				foreach (Assembly part in new[] { typeof(Devart.SytaTor.DbObjectModels.PostgreSql.PgSqlDataTypeHelper).Assembly, typeof(Devart.SytaTor.LanguageService.PgSql.PgSqlNameConverter).Assembly,
-					typeof(Devart.SytaTor.DbObjects.PostgreSql.PgSqlDatabase).Assembly, typeof(Devart.SytaTor.ScriptSupport.PostgreSql.PgSqlScriptObjectBuilder).Assembly,
+					typeof(Devart.SytaTor.DbObjects.PostgreSql.PgSqlDatabase).Assembly, typeof(Devart.SytaTor.ScriptSupport.PostgreSql.PgSqlScriptObjectBuilder).Assembly, typeof(Devart.SytaTor.Repository.PostgreSql.PgSqlObjectBinder).Assembly,
 					typeof(Devart.SytaTor.Compare.PgSqlSchemaComparison).Assembly })
 				{
 					foreach (Type type in part.GetTypes().Where(t => t.GetCustomAttribute<IocRegistrationAttribute>() != null && typeof(IIocModuleRegistration).IsAssignableFrom(t)))

@@ -91,6 +91,22 @@ namespace Devart.SytaTor.Repository.PostgreSql.Tests
         }
 
         [Fact]
+        public void ARuleIsBoundToItsTable()
+        {
+            var schema = new PgSqlSchemaModel(Name(PartKey.Schema, "public"), null);
+            var orders = Table("public", "orders");
+            var rule = new PgSqlRuleModel(Name(PartKey.Schema, "public", PartKey.Table, "orders", PartKey.Rule, "orders_keep"), null)
+            {
+                Target = Ref("orders", DbObjectType.Table, DbObjectReferenceType.Default, Ref("public", DbObjectType.Schema, DbObjectReferenceType.Default))
+            };
+            orders.Members.Add(rule);
+
+            Assert.Empty(CreateBinder().Bind(new IDbObjectModel[] { schema, orders }));
+            Assert.Same(orders, rule.Target.Object);
+            Assert.Contains(rule, orders.GetDependencies(DbObjectType.Rule));
+        }
+
+        [Fact]
         public void IndexColumnsAreMarkedUniqueAndPrimary()
         {
             var schema = new PgSqlSchemaModel(Name(PartKey.Schema, "public"), null);

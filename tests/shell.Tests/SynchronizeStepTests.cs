@@ -93,6 +93,16 @@ namespace Devart.Shell.Tests
         }
 
         [Fact]
+        public void TheDataStepPlanListsTheRulesOfTheTargetTable()
+        {
+            Execute(target, "CREATE TABLE log (v text); CREATE RULE items_log AS ON UPDATE TO items DO ALSO INSERT INTO log VALUES (NEW.name);"
+                + "CREATE RULE items_keep AS ON INSERT TO items DO INSTEAD NOTHING");
+            using (SynchronizeForm step = DataStep())
+                Assert.Equal(new[] { "Disable rules for \"public\".\"items\" (2)", "Enable rules for \"public\".\"items\" (2)" },
+                    step.Plan.Where(g => g.Title.EndsWith("rules")).Select(g => g.Entries.Single()).Select(e => e.Item1 + " (" + e.Item3 + ")"));
+        }
+
+        [Fact]
         public void TheRunLeavesTheNextComparisonEqual()
         {
             using (SynchronizeForm step = DataStep())

@@ -4,7 +4,8 @@ using Devart.Shell;
 namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
 {
   /// <summary>
-  /// A rule only binds its Target reference; every other unbound reference stays unresolved.
+  /// A rule only binds its Target reference (kept under the Table slot); every other unbound
+  /// reference stays unresolved.
   /// </summary>
   internal class PgSqlRuleModelResolver : PgObjectResolver
   {
@@ -21,7 +22,7 @@ namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
       IDbObjectReference reference)
     {
       // The target records the rule as a dependency.
-      return reference.Object != null || reference.ReferenceType == DbObjectReferenceType.Target && this.ResolveTarget(context, modelInfo.Model, reference);
+      return reference.Object != null || reference.ReferenceType == DbObjectReferenceType.Table && this.ResolveTarget(context, modelInfo.Model, reference);
     }
   }
 }

@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using Devart.SytaTor.Compare;
 using Devart.SytaTor.Compare.CustomQuery;
+using Devart.SytaTor.DbObjectModels;
 using Devart.SytaTor.DbObjectModels.PostgreSql;
 using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
+using Devart.SytaTor.Repository.Interfaces;
 using Devart.Shell;
 
 namespace Devart.SytaTor.Compare.PostgreSql
@@ -92,6 +96,8 @@ namespace Devart.SytaTor.Compare.PostgreSql
 
         protected override void PerformMapping(IList<IDbObject> sourceObjects, IList<IDbObject> targetObjects, bool markIncluded)
         {
+            ReadModels(sourceObjects);
+            ReadModels(targetObjects);
             IDictionary<string, string> sourcesTargetsMap = new Dictionary<string, string>();
             // Only the first entry of each schema map is read, and only if it is included. A
             // repeated source schema keeps the last target assigned to it.
@@ -143,6 +149,53 @@ namespace Devart.SytaTor.Compare.PostgreSql
                 base.PerformMapping(mappedobjSource, mappedobjTar, markIncluded);
             }
 
+        }
+
+        /// <summary>
+        /// Gives the tables of a side their models, read from the side's catalog (the schema, table and
+        /// rule queries of PgMetadataSql), their UIDs made by the registered generator and bound by the
+        /// registered binder: a table's model is a member of its schema's and holds its rules.
+        /// </summary>
+        private void ReadModels(IList<IDbObject> tables)
+        {
+            PgSqlTable first = tables.OfType<PgSqlTable>().FirstOrDefault();
+            if (first == null)
+                return;
+            IDataConnectionSupport connection = first.ConnectionSupport;
+            var location = new ServerLocation(connection.Database, connection);
+            var converter = Container.Resolve<ISchemaObjectNameConverter>();
+            var uidGenerator = Container.Resolve<IDbObjectUIDGenerator>();
+            var models = new List<DbObjectModel>();
+            Action<string, Func<IDataReader, DbObjectModel>> read = (query, create) =>
+            {
+                IDbCommandExtension command = MetadataConnection.CreateCommand(connection, null, query);
+                try
+                {
+                    using (IDataReader reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            DbObjectModel model = create(reader);
+                            model.UID = uidGenerator.Generate(model);
+                            models.Add(model);
+                        }
+                    }
+                }
+                finally
+                {
+                    MetadataConnection.Release(connection, command);
+                }
+            };
+            read(PgMetadataSql.GetQuerySchema(first.ServerInformation), r => CreateObjectModelHelper.CreateSchema(r, location, connection.Database, converter));
+            read(PgMetadataSql.GetTablesText(first.ServerInformation), r => CreateObjectModelHelper.CreateTable(r, location, connection.Database, converter));
+            read(PgMetadataSql.GetRulesText(first.ServerInformation), r => CreateObjectModelHelper.CreateRule(r, location, connection.Database, converter));
+            Container.Resolve<IDbObjectBinder>().Bind(models);
+            foreach (PgSqlTable table in tables.OfType<PgSqlTable>())
+            {
+                DbObjectModel model = models.FirstOrDefault(m => m.Type == DbObjectType.Table && m.ObjectId == table.ObjectId);
+                if (model != null)
+                    table.InitializeFromModel(model);
+            }
         }
 
         /// <summary>

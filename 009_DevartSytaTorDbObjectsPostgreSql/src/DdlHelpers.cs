@@ -33,12 +33,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         }
 
         /// <summary>
-        /// The name of the table the object of the action belongs to (for ALTER TABLE ...).
+        /// The name of the table the object of the action belongs to (for ALTER TABLE ...): the one
+        /// a table difference gave its action (its target table's), else the object's owner's.
         /// </summary>
         public static string GetValidOwnerName(ScriptAction action, DbObject dbObject, IOptionGroup options)
         {
             DbObject owner = dbObject.OwnerObject ?? dbObject;
-            return GetName(owner, options);
+            return action.Data as string ?? GetName(owner, options);
         }
     }
 

@@ -59,7 +59,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 case DdlActions.Comment:
                     // Comment actions discard the ALTER TABLE header built above and return a
                     // standalone COMMENT ON statement.
-                    return GetCommentText(action.ScriptView, options, serverInformation, nameConverter);
+                    return GetCommentText(action, action.ScriptView, options, serverInformation, nameConverter);
                 default:
                     throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, "Invalid action type {0}", action.Type));
             }
@@ -218,7 +218,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             return condition;
         }
 
-        private string GetCommentText(IScriptActionView constraint, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
+        private string GetCommentText(ScriptAction action, IScriptActionView constraint, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
         {
             string comment, constraintName, tableName;
             var modifiedConstraint = constraint as PgSqlCheckConstraintDifference;
@@ -236,8 +236,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 var cns = constraint as PgSqlCheckConstraint;
                 comment = cns.Comment;
                 constraintName = (cns).Name;
-                var table = (cns).OwnerObject;
-                tableName = table.GetFullName(table.Name, options, serverInformation);
+                tableName = DdlHelper.GetValidOwnerName(action, cns, options);
             }
 
             // The table full name is passed through the name converter as a whole, after

@@ -34,7 +34,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         {
             if (action.Type == DdlActions.Comment)
             {
-                return GetCommentText(action.ScriptView, options, serverInformation, nameConverter);
+                return GetCommentText(action, action.ScriptView, options, serverInformation, nameConverter);
             }
             var sbldr = new StringBuilder(64);
             var columnDiff = action.ScriptView as PgSqlColumnDifference;
@@ -375,7 +375,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             sbldr.AppendFormat(format, token, data);
         }
 
-        private static string GetCommentText(IScriptActionView column, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
+        private static string GetCommentText(ScriptAction action, IScriptActionView column, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
         {
             string comment, tableName;
             var modifiedColumn = column as PgSqlColumnDifference;
@@ -390,7 +390,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             {
                 var col = column as PgSqlColumn;
                 comment = col.Comment;
-                tableName = col.GetFullName(col.Name, options, serverInformation);
+                tableName = DdlHelper.GetValidOwnerName(action, col, options) + "." + col.ValidName;
             }
 
             return new PgSqlCommentGenerator().CreateCommentOn(

@@ -43,7 +43,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					return stringBuilder.Append("  ").Append(" ").Append(GetDropScript(pgSqlForeignKey, nameConverter)).Append(";")
 						.ToString();
 				case 400:
-					return GetCommentsScript(action.ScriptView, options, serverInformation, nameConverter);
+					return GetCommentsScript(action, action.ScriptView, options, serverInformation, nameConverter);
 				default:
 					// Any action type other than create (1), alter (3), drop (2) or comment (400)
 					// is rejected.
@@ -174,7 +174,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		/// Comment text and constraint name come from the Source side of a difference, while the
 		/// owner table name comes from the Target side.
 		/// </summary>
-		private string GetCommentsScript(IScriptActionView action, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
+		private string GetCommentsScript(ScriptAction scriptAction, IScriptActionView action, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
 		{
 			string comment;
 			string referencingConstraintName;
@@ -191,8 +191,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				PgSqlForeignKey pgSqlForeignKey = action as PgSqlForeignKey;
 				comment = pgSqlForeignKey.Comment;
 				referencingConstraintName = pgSqlForeignKey.Name;
-				DbObject ownerObject2 = pgSqlForeignKey.OwnerObject;
-				referencedTableName = ownerObject2.GetFullName(ownerObject2.Name, options, serverInformation);
+				referencedTableName = DdlHelper.GetValidOwnerName(scriptAction, pgSqlForeignKey, options);
 			}
 
 			return new ForeignKeyScriptGenerator().GetForeignKeyComment(nameConverter.Validate(referencingConstraintName, null), nameConverter.Validate(referencedTableName, null), comment);

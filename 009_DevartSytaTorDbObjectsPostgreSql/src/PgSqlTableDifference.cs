@@ -211,6 +211,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // The stable sort keeps the insertion order among actions that have the same priority.
       RestoreInternalDependenies(actions, context);
 
+      // What the source's columns, keys, indexes and checks add is written on the target table.
+      foreach (ScriptAction action in actions.Where(a => a.Data == null && (a.ScriptView as DbObject)?.OwnerObject == (object)Source))
+        action.Data = GetCorrectOwnerName();
+
       // Orders actions by TableSyncActionComparer priority; the stable sort keeps the
       // drop-then-create order for actions that share a priority.
       Algorithms.StableSortInPlace(actions, TableSyncActionComparer.Instance);

@@ -19,16 +19,16 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         case ScriptAction.Types.Create:
           var constraint = (PgSqlUniqueKey)action.ScriptView;
           // The preamble ends with a line break, so the ADD or DROP clause goes on its own line.
-          StringBuilder sb = GetSqlPreamble(constraint, options, serverInformation);
+          StringBuilder sb = GetSqlPreamble(action, constraint, options, serverInformation);
           sb.Append("  ").AppendFormat("ADD {0}", GetConstraintDeclarationDdlString(constraint, options, serverInformation, nameConverter));
           return sb.Append(";").ToString();
         case ScriptAction.Types.Drop:
           var constraint2 = (PgSqlUniqueKey)action.ScriptView;
-          return GetSqlPreamble(constraint2, options, serverInformation)
+          return GetSqlPreamble(action, constraint2, options, serverInformation)
             .Append(GetDropConstraintDdlString(constraint2, options, serverInformation, nameConverter))
             .Append(";").ToString();
         case ScriptAction.Types.AddComment:
-          return GetDdlScriptForAlterTableComment(action.ScriptView, options, serverInformation, nameConverter);
+          return GetDdlScriptForAlterTableComment(action, action.ScriptView, options, serverInformation, nameConverter);
         default:
           throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, "Invalid action type {0}", action.Type));
       }
@@ -107,10 +107,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       return sb.ToString();
     }
 
-    private StringBuilder GetSqlPreamble(PgSqlUniqueKey constraint, IOptionGroup options, IServerInformation serverInformation)
+    private StringBuilder GetSqlPreamble(ScriptAction action, PgSqlUniqueKey constraint, IOptionGroup options, IServerInformation serverInformation)
     {
       var sb = new StringBuilder(256);
-      sb.AppendFormat("ALTER TABLE {0} ", constraint.OwnerObject.GetFullName(constraint.OwnerObject.Name, options, serverInformation))
+      sb.AppendFormat("ALTER TABLE {0} ", DdlHelper.GetValidOwnerName(action, constraint, options))
         .AppendLine();
       return sb;
     }
@@ -123,7 +123,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       sb.Append("(").Append(string.Join(", ", constraint.Columns.Cast<DbColumn>().Select(p => p.ValidName))).Append(")");
     }
     
-    private string GetDdlScriptForAlterTableComment(IScriptActionView scriptView, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
+    private string GetDdlScriptForAlterTableComment(ScriptAction action, IScriptActionView scriptView, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
     {
       string indexComment;
       string ownerFullName;
@@ -143,8 +143,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         PgSqlUniqueKey index = scriptView as PgSqlUniqueKey;
         indexComment = index.Comment;
         name = index.Name;
-        var ownerObject = index.OwnerObject;
-        ownerFullName = ownerObject.GetFullName(ownerObject.Name, options, serverInformation);
+        ownerFullName = DdlHelper.GetValidOwnerName(action, index, options);
       }
       return new PgSqlDdlCommandsTemplate().AlterConstraintComment(nameConverter.Validate(name), nameConverter.Validate(ownerFullName), indexComment);
     }

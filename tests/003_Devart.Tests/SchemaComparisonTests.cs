@@ -134,18 +134,20 @@ namespace Devart.Compare.Tests
 		}
 
 		[Fact]
-		public void UnderMappingIgnoreCaseAnAddedForeignKeyReferencesTheSourceKeysTable()
+		public void UnderMappingIgnoreCaseTheScriptAltersAndReferencesTheTargetsTables()
 		{
-			const string Tables = "CREATE TABLE customer (id int PRIMARY KEY); CREATE TABLE orders (id int PRIMARY KEY, customer_id int";
-			string sourceName = CreateDatabase(Tables + " REFERENCES customer (id));");
-			string targetName = CreateDatabase(Tables + ");");
+			string sourceName = CreateDatabase("CREATE TABLE \"Customer\" (id int PRIMARY KEY, name text); CREATE TABLE \"Orders\" (id int PRIMARY KEY, customer_id int REFERENCES \"Customer\" (id), qty int);");
+			string targetName = CreateDatabase("CREATE TABLE customer (id int PRIMARY KEY); CREATE TABLE orders (id int PRIMARY KEY, customer_id int);");
 			IDataConnectionSupport source = null, target = null;
 			try
 			{
 				source = Program.Connect(sourceName);
 				target = Program.Connect(targetName);
 				var synchronization = new SchemaSynchronization(ServiceManager.GetContainer(Constants.PgSqlProviderId), Compare(source, target, true));
-				Assert.Contains("REFERENCES public.customer(id)", synchronization.GetScript());
+				string script = synchronization.GetScript();
+				Assert.Contains("ALTER TABLE public.customer", script);
+				Assert.Contains("REFERENCES public.customer(id)", script);
+				Assert.DoesNotContain("\"", script);
 				synchronization.Execute();
 				Assert.All(Compare(source, target, true).ComparisonObjects, o => Assert.Equal(Devart.SytaTor.Compare.ComparisonState.Equal, o.State));
 			}

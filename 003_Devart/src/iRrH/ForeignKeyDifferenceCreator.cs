@@ -29,7 +29,7 @@ namespace iRrH
             // columns; otherwise null is passed.
             IList<IDbDifference> subdiffs = GetIfSupported<IList<IDbDifference>>(context.Difference.Details, ((IPropertyProvider) targetObject.ServerInformation).IsPropertySupported("SupportsRenameColumn"));
             bool ignoreForeignKeyActions = SytaTorUtils.GetOptionValue(options, "IgnoreForeignKeyActions", false);
-            NameComparer nameComparer = new NameComparer(NameConverter, options);
+            NameComparer nameComparer = new NameComparer(NameConverter, options) { ValidateOptions = SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false) ? ValidateOptions.IgnoreCase : ValidateOptions.None };
             return StartVisiting<PgSqlForeignKey>(sourceObject, targetObject, 12)
                 .Visit(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name), null)
                 .Visit(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, ((IDbColumnsContainer)x).Columns, ((IDbColumnsContainer)y).Columns, subdiffs, NameConverter, options), null)
@@ -38,9 +38,9 @@ namespace iRrH
                 .Visit(7, x => x.Deferrable, null)
                 .Visit(8, x => x.Deferred, null)
                 .Visit(10, x => x.Comment, null)
-                .Visit(2, x => x.ReferencedTableName, NameConverter, null)
+                .Visit(2, (x, y) => nameComparer.AreNamesEqual(x.ReferencedTableName, y.ReferencedTableName), null)
                 .Visit(11, x => x.ReferencedTableSchema, NameConverter, null)
-                .Visit(3, x => x.ReferencedConstraint, NameConverter, null)
+                .Visit(3, (x, y) => nameComparer.AreNamesEqual(x.ReferencedConstraint, y.ReferencedConstraint), null)
                 .Visit(5, x => x.DeleteRule, () => ignoreForeignKeyActions)
                 .Visit(6, x => x.UpdateRule, () => ignoreForeignKeyActions)
                 .Create((x, y, props) => new PgSqlForeignKeyDifference(x, y, props, options, NameConverter));

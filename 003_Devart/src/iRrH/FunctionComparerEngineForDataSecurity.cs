@@ -176,7 +176,7 @@ namespace iRrH {
       var sourceCb = (PgSqlSchema) source;
       var targetCb = (PgSqlSchema) target;
       var diffs = new DifferencePropertyStates[2];
-      if (!new NameComparer (this.NameConverter, this.options).AreNamesEqual (source.Name, target.Name)) diffs [0] = DifferencePropertyStates.NotEquals;
+      if (!new NameComparer (this.NameConverter, this.options) { ValidateOptions = SytaTorUtils.GetOptionValue (options, "MappingIgnoreCase", false) ? ValidateOptions.IgnoreCase : ValidateOptions.None }.AreNamesEqual (source.Name, target.Name)) diffs [0] = DifferencePropertyStates.NotEquals;
       if (string.CompareOrdinal (sourceCb.Comment, targetCb.Comment) != 0) diffs [1] = DifferencePropertyStates.NotEquals;
       return new PgSqlSchemaDifference (sourceCb, targetCb, diffs, this.options, this.NameConverter);
     }
@@ -212,7 +212,7 @@ namespace iRrH {
       var sourceView = (PgSqlView) source;
       var targetView = (PgSqlView) target;
       var diffs = new DifferencePropertyStates[9];
-      if (!new NameComparer (this.NameConverter, this.options).AreNamesEqual (source.Name, target.Name)) diffs [0] = DifferencePropertyStates.NotEquals;
+      if (!new NameComparer (this.NameConverter, this.options) { ValidateOptions = SytaTorUtils.GetOptionValue (options, "MappingIgnoreCase", false) ? ValidateOptions.IgnoreCase : ValidateOptions.None }.AreNamesEqual (source.Name, target.Name)) diffs [0] = DifferencePropertyStates.NotEquals;
       // Cascaded is only checked when CheckOption matches, so at most one of slots 3 and 4 is
       // flagged.
       if (sourceView.CheckOption != targetView.CheckOption) diffs [3] = DifferencePropertyStates.NotEquals;

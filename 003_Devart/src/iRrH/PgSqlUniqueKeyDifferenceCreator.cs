@@ -33,7 +33,7 @@ namespace iRrH
 			}
 
 			var columnDifferences = this.IfTrue<IList<IDbDifference>>(context.Difference.Details, targetObject.ServerInformation.IsPropertySupported("SupportsRenameColumn"));
-			var nameComparer = new NameComparer(this.NameConverter, this.options);
+			var nameComparer = new NameComparer(this.NameConverter, this.options) { ValidateOptions = SytaTorUtils.GetOptionValue(this.options, "MappingIgnoreCase", false) ? ValidateOptions.IgnoreCase : ValidateOptions.None };
 
 			DifferenceStatesVisitor<PgSqlUniqueKey> builder = this.StartVisiting<PgSqlUniqueKey>(sourceObject, targetObject, 6);
 			// For a primary key the trailing condition is also passed; the same is done for the

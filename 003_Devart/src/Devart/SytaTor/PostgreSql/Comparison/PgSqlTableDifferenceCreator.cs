@@ -118,8 +118,8 @@ namespace Devart.SytaTor.PostgreSql.Comparison
 					relatedObjects.AddRange(droppedKeys);
 			}
 
-			bool validateCase = true;
-			if (!new NameComparer(NameConverter, options) { ValidateOptions = validateCase ? ValidateOptions.CaseSensitive : ValidateOptions.None }.AreNamesEqual(source.Name, target.Name))
+			bool validateCase = !SytaTorUtils.GetOptionValue(options, "MappingIgnoreCase", false);
+			if (!new NameComparer(NameConverter, options) { ValidateOptions = validateCase ? ValidateOptions.CaseSensitive : ValidateOptions.IgnoreCase }.AreNamesEqual(source.Name, target.Name))
 				states[PgSqlTableDifference.NameState] = DifferencePropertyStates.PropertyChanged;
 			var ignoreCommentsOptions = SytaTorUtils.GetOptionValue(options, "IgnoreCommentsOptions", false);
 			// Comments are compared without regard to case, and a null comment counts as an empty

@@ -153,7 +153,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       }
     }
 
-    public int OrdinalPosition
+    public override int OrdinalPosition
     {
       get
       {

@@ -196,11 +196,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         {
             try
             {
-                // In indkey, 0 marks an expression column, and those are skipped. A value i maps
-                // to table column i-1, so indkey {2,0,1} yields columns 1 and 0.
+                // In indkey, 0 marks an expression column, and those are skipped. A value i is the
+                // attribute number of a table column (its OrdinalPosition; dropped columns leave gaps).
                 short[] columnOrdinals = (short[])reader.GetValue(reader.GetOrdinal("indkey"));
                 IDbTable Table = (IDbTable)OwnerObject;
-                foreach (IDbColumn column in columnOrdinals.Where(i => i > 0).Select(i => Table.Columns[i - 1]))
+                foreach (IDbColumn column in columnOrdinals.Where(i => i > 0).Select(i => Table.Columns.Cast<DbColumn>().Single(c => c.OrdinalPosition == i)))
                 {
                     list.Add(column);
                     // Members of a unique index are flagged as unique on the table column itself,
@@ -209,9 +209,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                         ((DbColumn)column).IsUnique = true;
                 }
             }
-            catch (ArgumentOutOfRangeException)
+            catch (InvalidOperationException)
             {
-                // If a column number falls outside the loaded table columns, the partial list is
+                // If a column number matches none of the loaded table columns, the partial list is
                 // dropped and the index is left with no columns. Columns already marked unique
                 // stay marked.
                 list.Clear();

@@ -25,11 +25,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
         {
             using (var db = new TestDatabase())
             {
+                Program.Execute(db.Name, "ALTER TABLE s.t ADD gone int, ADD late int; ALTER TABLE s.t DROP gone; CREATE INDEX t_late_idx ON s.t (late)");
                 IDataConnectionSupport connection = Program.Connect(db.Name);
                 PgSqlTable table = DescribeTable(connection, db.Name, "s", "t");
 
                 Assert.Equal("s", table.SchemaName);
-                Assert.Equal(new[] { "id", "name", "qty", "code", "parent" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
+                Assert.Equal(new[] { "id", "name", "qty", "code", "parent", "late" }, table.Columns.Cast<PgSqlColumn>().Select(c => c.Name));
                 Assert.Equal("the items", table.Comment);
                 PgSqlColumn name = (PgSqlColumn)table.Columns["name"];
                 Assert.False(name.Nullable);
@@ -50,6 +51,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
                 var index = table.Indexes.Cast<PgSqlIndex>().Single(i => i.Name == "t_qty_idx");
                 Assert.False(index.Unique);
                 Assert.False(index.Deferrable);
+                Assert.Equal(new[] { "late" }, table.Indexes.Cast<PgSqlIndex>().Single(i => i.Name == "t_late_idx").Columns.Cast<IDbObject>().Select(c => c.Name));
             }
         }
 

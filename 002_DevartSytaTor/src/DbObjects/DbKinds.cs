@@ -283,7 +283,7 @@ namespace Devart.SytaTor.DbObjects
         /// <summary>
         /// Position of the column in its owner, from 1.
         /// </summary>
-        public int OrdinalPosition { get; set; }
+        public virtual int OrdinalPosition { get; set; }
 
         /// <summary>
         /// A column made for scripting only, not read from a server.

@@ -19,9 +19,8 @@ namespace Devart.ComponentModel.Data
             get => this._parent;
             set
             {
-                // The threadSafe flag selects the unlocked branch and a false flag takes the lock,
-                // so the flag's meaning is reversed from its name.
-                if (this._threadSafe)
+                // A false threadSafe flag selects the unlocked branch and a true flag takes the lock.
+                if (!this._threadSafe)
                     this.ParentCore(value);
                 else
                 {
@@ -62,7 +61,7 @@ namespace Devart.ComponentModel.Data
             IReadOnlyCollection<T> collection;
             if (depth == TraversalDepth.Single)
             {
-                if (this._threadSafe)
+                if (!this._threadSafe)
                     return this._children.ToList();
                 lock (this._children)
                     collection = (IReadOnlyCollection<T>)this._children.ToList();
@@ -85,7 +84,7 @@ namespace Devart.ComponentModel.Data
 
         public IEnumerator<T> GetEnumerator()
         {
-            if (this._threadSafe)
+            if (!this._threadSafe)
                 return this._children.GetEnumerator();
             lock (this._children)
                 return (IEnumerator<T>)this._children.ToList().GetEnumerator();
@@ -106,7 +105,7 @@ namespace Devart.ComponentModel.Data
 
         public void CopyTo(T[] array, int arrayIndex)
         {
-            if (this._threadSafe)
+            if (!this._threadSafe)
                 this._children.CopyTo(array, arrayIndex);
             else
             {
@@ -132,7 +131,7 @@ namespace Devart.ComponentModel.Data
 
         private void AddCore(T child)
         {
-            if (this._threadSafe)
+            if (!this._threadSafe)
                 this.AddCoreCore(child);
             else
             {
@@ -149,7 +148,7 @@ namespace Devart.ComponentModel.Data
 
         private void RemoveCore(T child)
         {
-            if (this._threadSafe)
+            if (!this._threadSafe)
                 this.RemoveCoreCore(child);
             else
             {

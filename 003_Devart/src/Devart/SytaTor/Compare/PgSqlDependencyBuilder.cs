@@ -424,7 +424,7 @@ namespace Devart.SytaTor.Compare
 			foreach (KeyValuePair<string, IList<IDbObject>> current in base.DescribedObjects)
 			{
 				string key = current.Key;
-				if (key == "Table" || key == "View" || key == "Procedure" || key == "Function" || key == "Trigger" || key == "Event" || key == "User" || key == "Sequence")
+				if (key == "Table" || key == "View" || key == "MaterializedView" || key == "Procedure" || key == "Function" || key == "Trigger" || key == "Event" || key == "User" || key == "Sequence")
 				{
 					foreach (DbObject current2 in current.Value)
 					{

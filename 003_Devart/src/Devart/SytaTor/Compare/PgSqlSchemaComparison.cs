@@ -129,7 +129,7 @@ namespace Devart.SytaTor.Compare
             base.CopyTo(comp);
             PgSqlSchemaComparison pgSqlComp = comp as PgSqlSchemaComparison;
             if (schemaMapping != null) {
-                schemaMapping.CopyTo(pgSqlComp.schemaMapping);
+                schemaMapping.CopyTo(pgSqlComp.SchemaMapping);
                 schemaMapping.DatabaseComparison = pgSqlComp;
                 if (schemaMapping.DescribeInProgress) {
                     pgSqlComp.schemaMappingDoneEvent = schemaMappingDoneEvent;

@@ -191,13 +191,16 @@ namespace Devart.SytaTor.Compare
             var comparer = new NameComparer(NameConverter, Options) {
                 ValidateOptions = options
             };
-            // Every key hashes through GetHashCode, which is case-sensitive. With IgnoreCase,
-            // names differing only in case can therefore land in different groups.
+            // With IgnoreCase, keys hash case-insensitively, so names differing only in case land
+            // in the same group and match on lookup.
+            var keyComparer = EqualityComparerBuilder.Create<string>((x, y) => comparer.AreNamesEqual(x, y),
+                obj => (options & ValidateOptions.IgnoreCase) != 0 ? StringComparer.OrdinalIgnoreCase.GetHashCode(obj) : obj.GetHashCode());
             return objects
-                   .GroupBy(func, EqualityComparerBuilder.Create<string>((x, y) => comparer.AreNamesEqual(x, y), obj => obj.GetHashCode()))
+                   .GroupBy(func, keyComparer)
                    .ToDictionary(
                        g => g.Key,
-                       g => g.ToList());
+                       g => g.ToList(),
+                       keyComparer);
         }
 
         private bool HasSameParameters(IDbObject sourceObject, IDbObject targetObject)

@@ -61,7 +61,7 @@ namespace Devart.Compare.Tests
 			second.DropKeys = true;
 			Assert.False(first.Equals(second));
 
-			Assert.Throws<ArgumentException>(() => first.Equals("not options"));
+			Assert.False(first.Equals("not options"));
 		}
 
 		[Fact]

@@ -192,9 +192,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
         }
 
         /// <summary>
-        /// Throws instead of returning false for null or another type, so this instance must not be
-        /// compared against other objects, for example through collections or general equality
-        /// checks.
+        /// Returns false for null or another type.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -205,7 +203,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
                     opt.DisableRules == DisableRules;
             }
             else
-                throw new System.ArgumentException("Invalid object type");
+                return false;
         }
     }
 }

@@ -109,6 +109,13 @@ namespace DataTableSupport
         }
         catch (Exception ex)
         {
+          try
+          {
+            transport.Disconnect();
+          }
+          catch
+          {
+          }
           // Any SSL setup failure, including a refused SSL request, surfaces as a PgSqlException
           // that keeps the original as its inner exception.
           throw new PgSqlException(ex.Message, ex);

@@ -91,6 +91,7 @@ namespace Devart.SytaTor.PostgreSql.Editors {
       if (format != LobFormat.Undefined && format != LobFormat.BitField) {
         DetectedFormat = format;
         Content = blob;
+        OnValueChanged();
         return;
       }
 
@@ -103,6 +104,7 @@ namespace Devart.SytaTor.PostgreSql.Editors {
         // bytes.
         Size = blob.Length;
         DetectedFormat = LobFormat.Geometry;
+        OnValueChanged();
       } catch (FormatException) {
         // Bytes that are not geometry are shown through the blob's string form and marked as a bit
         // field.

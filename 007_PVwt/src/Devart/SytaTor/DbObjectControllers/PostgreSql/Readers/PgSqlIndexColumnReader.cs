@@ -73,6 +73,9 @@ ORDER BY k.indexrelid, k.n;";
           throw new BindServerModelsException(string.Format("Index {0} has more expression positions than expressions.", index.Name));
         column = expressionColumns.Dequeue();
         column.ReferenceType = DbObjectReferenceType.IndexColumn;
+        // Moved behind the columns read so far, so that the index columns keep the key order.
+        ((ModelReferences)index.References).Remove(column);
+        index.AddReference(column);
       }
       else
       {

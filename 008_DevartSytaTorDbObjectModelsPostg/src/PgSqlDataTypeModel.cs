@@ -69,6 +69,7 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 			// VARCHAR
 			if (Name.Equals("text", StringComparison.OrdinalIgnoreCase) ||
 				Name.Equals("varchar", StringComparison.OrdinalIgnoreCase) ||
+				Name.Equals("character varying", StringComparison.OrdinalIgnoreCase) ||
 				Name.Equals("bit varying", StringComparison.OrdinalIgnoreCase)) {
 				// -1 counts as unset, so varchar equals varchar(-1) and both mean no length limit.
 				if ((Length == null || Length.GetValueOrDefault() == -1) && (other.Length == null || other.Length.GetValueOrDefault() == -1))

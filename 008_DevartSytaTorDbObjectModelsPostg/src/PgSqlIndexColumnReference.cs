@@ -17,7 +17,8 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 
 		public PgSqlIndexColumnReference(PgSqlIndexColumnReference reference)
 			: base(reference) {
-			// The copy omits Collation, so a copied reference starts with a null collation.
+			// The copy includes Collation, so a copied reference keeps the source collation.
+			collation = reference.Collation;
 			isExpression = reference.IsExpression;
 			operatorClass = reference.OperatorClass;
 			nullsOrder = reference.NullsOrder;

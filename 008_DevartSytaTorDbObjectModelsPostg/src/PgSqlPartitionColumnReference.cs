@@ -13,11 +13,12 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 		}
 
 		/// <summary>
-		/// Copy constructor; Collation is not copied, so a copy starts with a null collation.
+		/// Copy constructor; Collation and OperatorClass are copied from the source reference.
 		/// </summary>
 		public PgSqlPartitionColumnReference(PgSqlPartitionColumnReference reference)
 			: base(reference) {
 			IsExpression = reference.IsExpression;
+			Collation = reference.Collation;
 			OperatorClass = reference.OperatorClass;
 		}
 

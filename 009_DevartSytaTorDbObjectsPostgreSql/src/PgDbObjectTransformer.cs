@@ -29,10 +29,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             {
                 case "CustomQuery":
                 case "Table":
-                    TransformTable(container, dbObject, model);
+                    TransformTable(container, obj, model);
                     break;
                 case "View":
-                    TransformView(container, dbObject, model);
+                    TransformView(container, obj, model);
                     break;
                 default:
                     throw new ArgumentException(String.Format("Unknown object type:{0}", obj.ObjectType));
@@ -106,9 +106,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 {
                     ((PgSqlColumnType)column.DataType).Dimension = data.Count(i => i.Item1 == DataTypeModelProperty.ArrayDimensions);
 
-                    // The raw data is cleared after use, so a repeated transform of the same model
-                    // does not count the dimensions again.
-                    cm.DataType.Data = null;
+                    // The raw data is kept, so a repeated transform of the same model gets the
+                    // same dimensions.
                 }
             }
             else

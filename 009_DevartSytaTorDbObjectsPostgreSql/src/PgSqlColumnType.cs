@@ -190,16 +190,15 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		{
 			get
             {
-				return Name == "real";
+				return Name == "real" || Name == "double precision";
 			}
 		}
 		public bool IsExactNumeric
 		{
 			get 
             {
-				// The exact and approximate numeric flags compare names case-sensitively, and
-				// "double precision" is counted as exact here.
-				return Name == "numeric" || Name == "double precision";
+				// The exact and approximate numeric flags compare names case-sensitively.
+				return Name == "numeric";
 			}
 		}
 		public bool IsCharacterBased

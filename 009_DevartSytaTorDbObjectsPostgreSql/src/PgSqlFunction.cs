@@ -533,7 +533,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
           throw new DbObjectDescribeException(this, string.Format(PgSqlDbObjectSR.UnknownParamType, this.Name, paramName, paramTypes[(i - 1)]), null);
         }
 
-        if (!paramModes.IsNull && paramModes.Length > 0)
+        if (paramModes != null && !paramModes.IsNull && paramModes.Length > 0)
         {
           param.Direction = PgSqlDbObjectUtils.ConvertTextToParamDirection(paramModes[i] as string);
         }

@@ -115,24 +115,6 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             }
         }
 
-        /// <summary>
-        /// Recreate starts from the base action list and may append an owner action (310) for the
-        /// recreated function.
-        /// </summary>
-        protected override List<ScriptAction> GetRecreateActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
-        {
-            List<ScriptAction> list = base.GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context);
-
-            // The option defaults to true when it is absent, so the owner action is appended
-            // unless the option is set to false.
-            if (SytaTorUtils.GetOptionValue(options, "IgnoreDatabaseObjectOwners", true))
-            {
-                list.Add(new ScriptAction(310, 0, false, null, ScriptActionCategory.Programmability, this));
-            }
-
-            return list;
-        }
-
         public override string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
         {
             // A new generator is created per call from the PostgreSQL provider container; no

@@ -196,8 +196,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				((PgSqlSequenceDifference)action.ScriptView).Target : action.ScriptView as PgSqlSequence;
 			Argument.VerifyNotNull(sequence, "sequence");
 
-			string temporary = sequence.IsTemporary ? " TEMPORARY " : string.Empty;
-			return $"DROP SEQUENCE{temporary} {PgSqlCheckExistence.GetIfExists(sequence.ObjectType, options, serverInformation)}{sequence.GetFullName(sequence.Name, options, serverInformation)};";
+			return $"DROP SEQUENCE {PgSqlCheckExistence.GetIfExists(sequence.ObjectType, options, serverInformation)}{sequence.GetFullName(sequence.Name, options, serverInformation)};";
 		}
 
 		private string AlterActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)

@@ -70,9 +70,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 actions.Add(new ScriptAction(4, this));
             }
 
-            // OwnedState is not in this list, so an ownership difference alone produces no alter
+            // OwnedState is in this list, so an ownership difference alone produces an alter
             // action.
-            if (ArePropertiesDifferent(IncrementByState, MinValueState, MaxValueState, StartWithState, CacheState, IsCycleState, DataType, IsTemporaryState, SchemaNameState, CommentState))
+            if (ArePropertiesDifferent(IncrementByState, MinValueState, MaxValueState, StartWithState, CacheState, IsCycleState, DataType, IsTemporaryState, SchemaNameState, CommentState, OwnedState))
             {
                 actions.Add(new ScriptAction(3, this));
             }

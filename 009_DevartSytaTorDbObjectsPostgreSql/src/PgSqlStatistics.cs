@@ -175,8 +175,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					Columns.Clear(true);
 				}
 
-				// Here the routine adds to Columns directly, so with a temporary list the entries
-				// may reach Columns through both paths.
+				// The routine adds to the given list, so a temporary list reaches Columns through
+				// the refill below.
 				SchemaObjectCreateRoutine(createParams.DataReader, createParams.List, createParams.CancellationToken);
 
                 if (createParams.List != Columns)
@@ -231,7 +231,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 						col.IsVirtual = true;
 					}
 
-					Columns.Add(col);
+					list.Add(col);
 
 				} while (reader.Read());
 			}

@@ -108,9 +108,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
 		private string DropActionScript(PgSqlStatistics statisticsGroup, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
 		{
-			// The statistics name is qualified with the owner object's schema-qualified name, and
-			// the two parts are joined by the converter.
-			return string.Format(CultureInfo.InvariantCulture, "DROP STATISTICS {0}", nameConverter.Build(new[] { statisticsGroup.OwnerObject.GetNameWithSchema(options), nameConverter.Validate(statisticsGroup.Name) }));
+			// The statistics name is qualified with the owner object's schema, where the statistics live.
+			return string.Format(CultureInfo.InvariantCulture, "DROP STATISTICS {0}", statisticsGroup.OwnerObject.GetFullName(statisticsGroup.Name, options, serverInformation));
 		}
 		#endregion
 	}

@@ -84,13 +84,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
     {
       string viewName = difference.Target.GetFullName(difference.Target.Name, options, serverInformation);
 
-      // If property 8 differs, only a comment statement is produced and the body is not rewritten.
-      if (difference.ArePropertiesDifferent(new[] { 8 }))
-      {
-        return new PgSqlDdlCommandsTemplate().AlterTableComment("VIEW", viewName, difference.Source.Comment);
-      }
-
-      // The source body is written under the target's name.
+      // The source body is written under the target's name; a changed comment has its own
+      // action.
       return GetViewDDLString(difference.Source, viewName, options, serverInformation, useReplaceClause);
     }
 
@@ -122,13 +117,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       result.Append(view.Sql);
       result.Replace(Environment.NewLine, Environment.NewLine + "\t", sqlBeginIndex, result.Length - sqlBeginIndex);
 
-      // Trailing spaces and semicolons are removed so the statement ends with exactly one ';'
+      // Trailing whitespace and semicolons are removed so the statement ends with exactly one ';'
       // after any WITH clause. For example, "SELECT 1 ;" becomes "SELECT 1". The loop relies on
       // "AS" always being there, so the text never runs out.
       while (true)
       {
         char last = result[result.Length - 1];
-        if (last != ' ' && last != ';')
+        if (!char.IsWhiteSpace(last) && last != ';')
         {
           break;
         }

@@ -53,7 +53,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 						break;
 					default:
 						// On servers that are not Redshift, the deferral flags are read here. The
-						// base reader is still called afterwards for every name that fell through
+						// base reader is called afterwards for every other name that fell through
 						// to this branch.
 						if (!(bool)index.ServerInformation.GetProperty("IsAmazonRedshift", Array.Empty<object>()))
 						{
@@ -61,10 +61,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Readers
 							{
 								case "Deferrable":
 									index.Deferrable = SnapshotUtils.DeserializeBool(reader, false);
-									break;
+									return;
 								case "Deferred":
 									index.Deferred = SnapshotUtils.DeserializeBool(reader, false);
-									break;
+									return;
 							}
 						}
 

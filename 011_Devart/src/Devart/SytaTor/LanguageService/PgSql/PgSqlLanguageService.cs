@@ -103,6 +103,12 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         parserState.Clear();
                     }
                 }
+                else if (parserState.Count > 0)
+                {
+                    // A dot followed by something other than an identifier also closes the name.
+                    findRefDelegate(parserState.NameParts, parserState.NamespaceSpan);
+                    parserState.Clear();
+                }
             }
             if (parserState.Count > 0)
             {

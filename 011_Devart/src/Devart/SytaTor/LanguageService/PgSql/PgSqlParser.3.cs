@@ -558,10 +558,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
 			  	{ 
 			  		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.HandledByChecksumsOnly) synpredHelper.Clear(backtracking); 
 				
-			  		// This close runs even while backtracking, whereas the open required
-			  		// backtracking == 0, so under speculation a close can be issued without a
+			  		// Like the open, this close runs only when not backtracking, so under
+			  		// speculation no close is issued without a
 			  		// matching open.
-			  		if (t != null) { Do(262151u, ScriptScopeType.Recursive); } 
+			  		if (backtracking == 0 && t != null) { Do(262151u, ScriptScopeType.Recursive); } 
 			  	} 
 			  	catch (SourceChangedException) {}
 

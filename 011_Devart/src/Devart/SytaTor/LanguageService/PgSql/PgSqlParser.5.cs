@@ -499,7 +499,7 @@ public partial class PgSqlParser : PgSqlParserBase
 
 
 	// $ANTLR start "alterPrivilegeActionBody"
-	// PostgreSQL.g:12852:1: alterPrivilegeActionBody : ( ALL ( PRIVILEGES )? ON alterPrivilegeActionTarget | abbreviatedPrivilege ( COMMA abbreviatedPrivilege )? ON alterPrivilegeActionTargetBase | EXECUTE ON FUNCTIONS );
+	// PostgreSQL.g:12852:1: alterPrivilegeActionBody : ( ALL ( PRIVILEGES )? ON alterPrivilegeActionTarget | abbreviatedPrivilege ( COMMA abbreviatedPrivilege )* ON alterPrivilegeActionTargetBase | EXECUTE ON FUNCTIONS );
 	public void alterPrivilegeActionBody() 
 	{
 		try 
@@ -584,13 +584,13 @@ public partial class PgSqlParser : PgSqlParserBase
 			        	EmanateFollowTokens(-1, FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody2810, PHRASE_FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody2810);
 			        	followingStackPointer_--;
 			        	if (failed) return ;
+			        	do
+			        	{
 			        	int alt85 = 2;
 			        	int LA85_0 = input.LA(1);
 			        	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_113, true, suppressEmanateTokens ? null : PHRASE_ARRAY_45);
-			        	// Here the comma is optional rather than a loop, so at most two privileges
-			        	// are accepted. For example, "SELECT, INSERT ON TABLES" parses, but with a
-			        	// third privilege the parser expects ON and the match fails at the second
-			        	// comma.
+			        	// Named privileges are separated by commas, and the list repeats until no
+			        	// comma follows. For example, "SELECT, INSERT, UPDATE ON TABLES" parses.
 			        	if ((LA85_0 == COMMA))
 			        	{
 			        		alt85 = 1;
@@ -610,6 +610,9 @@ public partial class PgSqlParser : PgSqlParserBase
 			        	    
 			        	    }
 			        	}
+			        	else
+			        	    break;
+			        	} while (true);
 			        	// After named privileges, only SEQUENCES, TABLES or TYPES may follow ON.
 			        	Match(input, ON, FOLLOW_ON_in_alterPrivilegeActionBody2819, PHRASE_FOLLOW_ON_in_alterPrivilegeActionBody2819); if (failed) return ;
 			        	PushFollow(FOLLOW_alterPrivilegeActionTargetBase_in_alterPrivilegeActionBody2821);

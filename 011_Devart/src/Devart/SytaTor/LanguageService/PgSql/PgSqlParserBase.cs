@@ -327,9 +327,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
           case 665:
             str = GetCreateEmptyLineOption(num2);
             break;
-          // Any other first token returns null straight away and never reaches the base option.
+          // Any other first token goes straight to the base option.
           default:
-            return null;
+            return base.GetEmptyLineAroundOption();
         }
         if (str != null)
           return str;

@@ -565,12 +565,14 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				        break;
 				}
 
+				do
+				{
 				int alt954 = 2;
 				int LA954_0 = input.LA(1);
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1409, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				// One token is enough at this point because the attribute case has already been
-				// taken. Only a single comma plus expression is accepted. A second comma is left
-				// for the closing Match to reject.
+				// taken. Each comma plus expression is consumed in turn, and the loop ends at the
+				// first token that is not a comma.
 				if ( LA954_0 == 78 )
 				{
 					alt954 = 1;
@@ -593,6 +595,11 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				        }
 				        break;
 				}
+				if ( alt954 != 1 )
+				{
+					break;
+				}
+				} while (true);
 
 				// Spacing is requested before the closing token even when both optional parts were
 				// absent.

@@ -679,9 +679,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
 						synpredHelper.Clear(backtracking);
 					}
 					// The closing Do runs in finally, so the scope opened above is closed even
-					// when namedQueries fails or throws. The backtracking check is left out here,
-					// so the opening and closing calls are not guarded in the same way.
-					if ( recursiveTok != null ) Do(262151u, ScriptScopeType.Recursive);
+					// when namedQueries fails or throws. The backtracking check matches the one
+					// on the opening call, so both calls are guarded in the same way.
+					if ( backtracking == 0 && recursiveTok != null ) Do(262151u, ScriptScopeType.Recursive);
 				}
 				catch (SourceChangedException)
 				{

@@ -141,9 +141,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	public  void triggerTarget()
 	{
 		// The qualification context is saved with the first lookahead token before ON is matched.
-		// It must come first so that completion offers procedure names at the target position even
+		// It must come first so that completion offers table names at the target position even
 		// when the rest of the clause is missing.
-		Do((UInt32)ParserActionType.SaveRoutineQualificationContext                         /* lh:1       */, CodeContexts.Context_ProcNames, TE(1));
+		Do((UInt32)ParserActionType.SaveRoutineQualificationContext                         /* lh:1       */, CodeContexts.Context_TableNames, TE(1));
 		// The formatter is told about the ON clause twice: once before matching, with false, and
 		// again with true once ON has really been matched. A missing ON still leaves a consistent
 		// formatter state.

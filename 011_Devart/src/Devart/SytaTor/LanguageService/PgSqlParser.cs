@@ -729,7 +729,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                 // 6 is chosen by its first token.
                                 if (backtracking == 0)
                                 {
-                                    Do((uint)Events.EnableDcSQEvents, new Object[] { Devart.SytaTor.SqlComplete.CodeContexts.PgSql_DropPolicy, TE(-1) });
+                                    Do((uint)Events.EnableDcSQEvents, new Object[] { Devart.SytaTor.SqlComplete.CodeContexts.PgSql_DropView, TE(-1) });
                                 }
                                 PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements11583);
                                 multipleDropSchemaObjects();

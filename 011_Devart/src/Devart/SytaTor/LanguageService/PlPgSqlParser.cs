@@ -239,11 +239,11 @@ if ( (backtracking==0) ) {
                             synpredHelper.Clear(backtracking);
                         }
                         // The readonly CTE scope opens only when the optional keyword was matched
-                        // during a non-backtracking pass, but it closes here whenever that keyword
-                        // token was read. Every exit path reaches this finally block, so a scope
+                        // during a non-backtracking pass, and it closes here under the same
+                        // condition. Every exit path reaches this finally block, so a scope
                         // opened above is closed even after a failed match or a
                         // SourceChangedException.
-                        if (readOnlyKeyword != null) {
+                        if (backtracking == 0 && readOnlyKeyword != null) {
                             Do((uint)Operation.FinishScope, ScriptScopeType.ReadonlyCte);
                         }
                     }

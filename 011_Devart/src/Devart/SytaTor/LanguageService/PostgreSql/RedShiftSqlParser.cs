@@ -540,7 +540,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 }
                 // The restore sits in finally so that the scope set above is undone even when
                 // namedQueries fails or returns early.
-                if (kw != null)
+                if (backtracking == 0 && kw != null)
                 {
                     Do((int)Commands.RestoreScriptScopeType, new Object[]{ScriptScopeType.CommonTableExpression});
                 }
@@ -898,7 +898,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     
     /// <summary>
     /// The main statement is parsed in the Common scope, which keeps the CTE scope from applying to
-    /// it. The restore below runs only on the success path, not in finally.
+    /// it. The restore runs in finally, so it also runs when the statement fails or returns early.
     /// </summary>
     public void cteMainStatement()
     {
@@ -960,12 +960,6 @@ namespace Devart.SytaTor.LanguageService.PgSql
                     break;
             }
 
-
-            if (backtracking == 0)
-            {
-               Do((int)Commands.RestoreScriptScopeType, new Object[]{ScriptScopeType.Common, true}); 
-            }
-
         } 
         catch (RecognitionException re) 
         {
@@ -979,6 +973,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CustomRecoveryInExpressions)
                 {
                     synpredHelper.Clear(backtracking);
+                }
+                if (backtracking == 0)
+                {
+                   Do((int)Commands.RestoreScriptScopeType, new Object[]{ScriptScopeType.Common, true}); 
                 }
             }
             catch (SourceChangedException) 

@@ -699,9 +699,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
         		{
         			{
         			Match(input,1225,FOLLOW_1225_in_havingClause16634, PHRASE_FOLLOW_1225_in_havingClause16634); if (failed) return ;
-        			// Sets the MonetaryValue code context at TE(-1), right after the HAVING
+        			// Sets the HAVING code context at TE(-1), right after the HAVING
         			// keyword (token 1225) is matched.
-        			Do(CodeContexts.MonetaryValue, TE(-1));
+        			Do(CodeContexts.Having, TE(-1));
         			PushFollow(FOLLOW_havingCondition_in_havingClause16638);
         			havingCondition();
         			EmanateFollowTokens( -1, FOLLOW_havingCondition_in_havingClause16638,

@@ -299,7 +299,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 			    synpredHelper.Clear(backtracking);
 			}
-			if ((object)Recursive13 != null)
+			if (backtracking == 0 && (object)Recursive13 != null)
 			{
 				Do(DeclarationRepositoryContext.ACTION_EXIT_SCOPE, ScriptScopeType.CommonTable);
 			}

@@ -62,11 +62,10 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
 			switch (alt2) 
 			{
 				case 1 :
-					// Both operands of this test are the same call, so the branch is taken only
-					// when the current token equals what MetaIdentifier returns for the empty
-					// check array; otherwise it falls to a MismatchedSetException even though the
-					// outer decision picked this alternative.
-					if (input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_EMPTY) || input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_EMPTY)) 
+					// This test uses the same check arrays as the outer decision, so a token that
+					// selected this alternative is consumed here; any other token falls to a
+					// MismatchedSetException.
+					if (input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_466) || input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_467)) 
 					{
 						EmanateFollowTokens(1, FOLLOW_set_in_routineParameterDefinition9186, PHRASE_FOLLOW_set_in_routineParameterDefinition9186);
 

@@ -656,15 +656,17 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
             	    EmanateFollowTokens(-1, FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody6146, PHRASE_FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody6146); 
             	    followingStackPointer_--;
             	    if (failed) return ;
+            	    do 
+            	    {
             	    int alt158 = 2;
             	    int LA158_0 = input.LA(1);
 
             	    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_215, true, suppressEmanateTokens ? null : PHRASE_ARRAY_78);
 
-            	    // A single optional comma and a second privilege are checked with an if, not a
-            	    // loop. This branch therefore accepts one or two privileges. For example,
-            	    // "SELECT, INSERT ON TABLES" parses, and a third privilege leaves a comma
-            	    // where ON is expected.
+            	    // Each further privilege must follow a comma, and the loop runs once per
+            	    // comma. This branch therefore accepts one or more privileges. For example,
+            	    // "SELECT, INSERT, UPDATE ON TABLES" parses, and the loop ends where ON
+            	    // is expected.
             	    if ( (LA158_0 == Comma) )
             	    {
             	        alt158 = 1;
@@ -687,6 +689,12 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
             	    	}
             	    
             	    }
+            	    
+            	    else
+            	    {
+            	        break;
+            	    }
+            	    } while (true);
             	    
             	    Match(input,ON,FOLLOW_ON_in_alterPrivilegeActionBody6155, PHRASE_FOLLOW_ON_in_alterPrivilegeActionBody6155); if (failed) return ;
             	    PushFollow(FOLLOW_alterPrivilegeActionTargetBase_in_alterPrivilegeActionBody6157);

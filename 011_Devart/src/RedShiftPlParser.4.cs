@@ -443,10 +443,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				synpredHelper.Clear(backtracking);
 			}
-			// This close is not guarded by the backtracking check, unlike the open, so it also
-			// runs during backtracking, where no scope was opened; it runs whenever the RECURSIVE
-			// token was matched, including when namedQueries failed.
-			if ( (object) recursive != null ) 
+			// This close is guarded by the backtracking check, like the open; it runs whenever the
+			// RECURSIVE token was matched outside backtracking, including when namedQueries failed.
+			if ( backtracking == 0 && (object) recursive != null ) 
 			{
 			Do(262151, ScriptScopeType.NS_PGSQL_RECURSIVE_CTE_DECLS);
 			}

@@ -775,15 +775,15 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     followingStackPointer_--;
                     if( failed ) return ;
 
+                    while (true)
                     {
                         int alt107 = 2;
                         int LA107_0 = input.LA( 1 );
                         EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_137, true,
                             suppressEmanateTokens ? null : PHRASE_ARRAY_62 );
 
-                        // The token-78 branch is a single optional step, not a loop. It allows at
-                        // most two abbreviated privileges, so a third item separated by token 78
-                        // ends up as a mismatch at token 1825.
+                        // Further abbreviated privileges are read while token 78 is next, so
+                        // any number of items separated by token 78 may precede token 1825.
                         if( LA107_0 == 78 )
                         {
                             alt107 = 1;
@@ -815,7 +815,8 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
                         }
 
-
+                        if( alt107 != 1 )
+                            break;
                     }
 
                     Match( input, 1825, FOLLOW_1825_in_alterPrivilegeActionBody3443,

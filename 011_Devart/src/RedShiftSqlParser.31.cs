@@ -56,9 +56,9 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 		new int[]{19},
 		new int[]{74},
 		new int[]{115}};
-	public static readonly BitSet FOLLOW_referencePart_in_charOperandPart19358 = new BitSet( new ulong[]{ 0x0000000000020000UL});
+	public static readonly BitSet FOLLOW_referencePart_in_charOperandPart19358 = new BitSet( new ulong[]{ 0x0000000000000002UL});
 	public static readonly int[][] PHRASE_FOLLOW_referencePart_in_charOperandPart19358 = new int[][]{
-		new int[]{17}};
+		new int[]{-1}};
 	public static readonly BitSet FOLLOW_typePrecision_in_charOperandPart19363 = new BitSet( new ulong[]{ 0x0000000000020000UL});
 	public static readonly int[][] PHRASE_FOLLOW_typePrecision_in_charOperandPart19363 = new int[][]{
 		new int[]{17}};

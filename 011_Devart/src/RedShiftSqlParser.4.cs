@@ -92,9 +92,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		    }
 		}
 		// The closing scope action runs in finally so it pairs with the opening action even when
-		// the WITH list fails or throws; keying it on name rather than backtracking means it fires
-		// only when RECURSIVE was matched.
-		if ( name!=null  ) 
+		// the WITH list fails or throws; keying it on name and backtracking means it fires
+		// only when RECURSIVE was matched outside speculation.
+		if ( backtracking == 0 && name!=null  ) 
 		{
 		Do(262151, new Object[] { ScriptScopeType.CreateCTE });
 		}

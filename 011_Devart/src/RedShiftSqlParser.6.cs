@@ -636,10 +636,9 @@ public void alterPrivilegeActionBody()
 							ConfirmLookAheadTokens(-1, true);
 						}
 					}
-					// This is an if, not a loop, so at most two abbreviated privileges are
-					// accepted. A second token 78 is left for the following Match on token 1825 to
-					// reject.
-					if (alt51 == 1) 
+					// Each further abbreviated privilege must be preceded by token 78. The loop
+					// ends at any other token, which is left for the following Match on token 1825.
+					while (alt51 == 1) 
 					{
 						Match(input,78,FOLLOW_78_in_alterPrivilegeActionBody3483, PHRASE_FOLLOW_78_in_alterPrivilegeActionBody3483); if (failed) return ;
 						PushFollow(FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody3485);
@@ -647,6 +646,8 @@ public void alterPrivilegeActionBody()
 						EmanateFollowTokens(-1, FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody3485, PHRASE_FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody3485);
 						followingStackPointer_--;
 						if (failed) return ;
+						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_140, true, suppressEmanateTokens ? null : PHRASE_ARRAY_63);
+						alt51 = (input.LA(1) == 78) ? 1 : 2;
 
 					}
 

@@ -44,8 +44,8 @@ namespace Devart.SytaTor.PostgreSql
           commandName.StartsWith("GenerateDDL"))
         return false;
 
-      // The base check receives the CommandGroup member rather than the commandGroup parameter.
-      return base.IsCommandAllowed(commandName, CommandGroup);
+      // The base check receives the commandGroup parameter supplied by the caller.
+      return base.IsCommandAllowed(commandName, commandGroup);
     }
 
     protected override void RegisterHelpKeywords()

@@ -88,7 +88,7 @@ namespace PgSqlInternal
             // For these errors loading continues: first only the constraint named in the error
             // message is dropped, and if none matches, all constraints and null and auto-increment
             // rules are lifted.
-            if (e.Errors is ConstraintException || e.Errors is NoNullAllowedException || e.Errors is OverflowException)
+            if (e.Errors is ConstraintException || e.Errors is NoNullAllowedException)
             {
                 e.Continue = true;
 

@@ -48,7 +48,7 @@ namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
                 // "interval" and tried again once, and the shortened name cannot reach this branch
                 // a second time. The result of that retry is dropped, so this call still returns
                 // false.
-                if (reference.ObjectType == DbObjectType.SystemDataType && reference.Name.StartsWith("interval", StringComparison.OrdinalIgnoreCase))
+                if (reference.ObjectType == DbObjectType.SystemDataType && reference.Name.StartsWith("interval", StringComparison.OrdinalIgnoreCase) && !reference.Name.Equals("interval", StringComparison.OrdinalIgnoreCase))
                 {
                     reference.Name = "interval";
                     this.ResolveReference(context, modelInfo, reference);

@@ -140,6 +140,14 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void DefaultPrivilegesTakeAListOfMoreThanTwoPrivileges()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO bob;");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

@@ -148,6 +148,16 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void DropViewMarksTheViewContextForCompletion()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("DROP VIEW v;");
+
+      Assert.Empty(parser.Errors);
+      Assert.Contains(parser.CodeContextList, c => c.Context == Devart.SytaTor.SqlComplete.CodeContexts.PgSql_DropView);
+      Assert.DoesNotContain(parser.CodeContextList, c => c.Context == Devart.SytaTor.SqlComplete.CodeContexts.PgSql_DropPolicy);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

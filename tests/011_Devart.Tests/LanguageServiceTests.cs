@@ -113,6 +113,18 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void FindDbObjectsReferencesEndsANameAtADotAndAStar()
+    {
+      var asked = new List<string>();
+      LanguageServiceStart.Service.FindDbObjectsReferences<string>(
+        "SELECT s.* FROM t",
+        null,
+        parts => { asked.Add(string.Join(".", parts)); return new List<string>(); });
+
+      Assert.Equal(new[] { "\"S\"", "\"T\"" }, asked);
+    }
+
+    [Fact]
     public void SourceHelperOfTheServiceComparesScripts()
     {
       ISourceHelper helper = LanguageServiceStart.Service.SourceHelper;

@@ -95,9 +95,8 @@ public partial class RedShiftPlParser : PgSqlParserBase
         			synpredHelper.Clear(backtracking);
         		}
         	// This runs even after a failure or a recognition error, so the scope opened after the
-        	// optional token is always closed. The open side also requires backtracking == 0, so a
-        	// trial parse that consumed the token can close a scope it never opened.
-        	if (recursiveToken != null) {
+        	// optional token is always closed. Like the open side it requires backtracking == 0.
+        	if ( backtracking == 0 && recursiveToken != null ) {
         	  Do(262151u, ScriptScopeType.GlobalScope);
         	}
         	} catch (Devart.Shell.SourceChangedException){}

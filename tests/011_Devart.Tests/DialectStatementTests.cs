@@ -44,5 +44,10 @@ namespace Devart.Tests.Parsers
     [InlineData("BEGIN\n UPDATE t SET a = 1;\n RETURN;\nEND;")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n n := 2;\n IF n > 0 THEN RAISE INFO 'rows %', n; END IF;\nEND;")]
     public void RedshiftPlBodiesParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
+
+    [Theory]
+    [InlineData("BEGIN\n ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO u;\nEND;")]
+    [InlineData("BEGIN\n ALTER DEFAULT PRIVILEGES REVOKE SELECT, INSERT, UPDATE, DELETE ON TABLES FROM u;\nEND;")]
+    public void RedshiftPlDefaultPrivilegeListsParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
   }
 }

@@ -49,5 +49,17 @@ namespace Devart.Tests.Parsers
     [InlineData("BEGIN\n ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO u;\nEND;")]
     [InlineData("BEGIN\n ALTER DEFAULT PRIVILEGES REVOKE SELECT, INSERT, UPDATE, DELETE ON TABLES FROM u;\nEND;")]
     public void RedshiftPlDefaultPrivilegeListsParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
+
+    [Fact]
+    public void RedshiftPlMarksTheHavingConditionForCompletion()
+    {
+      string sql = "BEGIN\n n := (SELECT a FROM t GROUP BY a HAVING count(*) > 1);\nEND;";
+      var p = new RedShiftPlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      p.Parse(StartParseRule.ParseScript);
+      Assert.Empty(p.Errors);
+      int having = sql.Split('\n')[1].IndexOf("HAVING");
+      var context = p.CodeContextList.Where(c => c.Start.Y == 2 && c.Start.X > having).OrderBy(c => c.Start.X).First();
+      Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.Having, context.Context);
+    }
   }
 }

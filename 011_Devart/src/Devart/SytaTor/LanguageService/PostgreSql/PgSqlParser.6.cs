@@ -31,10 +31,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
 				// sub-rule call is followed by a failed check that returns early, skipping the
 				// closing Do call.
 				Match(input,1225,FOLLOW_1225_in_havingClause16010,PHRASE_FOLLOW_1225_in_havingClause16010); if (failed) return ;
-				// Opens a code completion context with the MonetaryValue value cast to
-				// CodeContexts; the matching Do(131077u) at the end of the rule closes it, so both
-				// calls must stay paired on the success path.
-				Do(131075u, (CodeContexts)MonetaryValue, TE(-1));
+				// Opens the HAVING code completion context; the matching Do(131077u) at the end of
+				// the rule closes it, so both calls must stay paired on the success path.
+				Do(131075u, CodeContexts.Having, TE(-1));
 				// PushFollow records the tokens that may follow the sub-rule for error recovery;
 				// the decrement of followingStackPointer_ after the call pops that entry, and the
 				// two must stay balanced.

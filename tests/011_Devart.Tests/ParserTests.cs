@@ -158,6 +158,15 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void HavingMarksTheHavingContextForCompletion()
+    {
+      PgSqlParser parser = Parse<PgSqlParser>("SELECT a FROM t GROUP BY a HAVING count(*) > 1;");
+
+      Assert.Empty(parser.Errors);
+      Assert.Contains(parser.CodeContextList, c => c.Context == Devart.SytaTor.SqlComplete.CodeContexts.Having);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

@@ -159,5 +159,28 @@ namespace Devart.Compare.Tests
 				DropDatabase(targetName);
 			}
 		}
+
+		[Fact]
+		public void UnderMappingIgnoreCaseTablesInSchemasDifferingInCaseArePaired()
+		{
+			string sourceName = CreateDatabase("CREATE SCHEMA \"Sales\"; CREATE TABLE \"Sales\".items (id integer NOT NULL, name varchar(20));");
+			string targetName = CreateDatabase("CREATE SCHEMA sales; CREATE TABLE sales.items (id integer NOT NULL, name varchar(20));");
+			IDataConnectionSupport source = null, target = null;
+			try
+			{
+				source = Program.Connect(sourceName);
+				target = Program.Connect(targetName);
+				SchemaComparisonObject items = Assert.Single(Compare(source, target, true).ComparisonObjects.OfType<SchemaComparisonObject>());
+				Assert.Equal("Sales", items.Source.SchemaName);
+				Assert.Equal("sales", items.Target.SchemaName);
+			}
+			finally
+			{
+				source?.Close();
+				target?.Close();
+				DropDatabase(sourceName);
+				DropDatabase(targetName);
+			}
+		}
 	}
 }

@@ -91,6 +91,20 @@ namespace Devart.SytaTor.Repository.PostgreSql.Tests
         }
 
         [Fact]
+        public void AnIntervalColumnWithoutTheIntervalTypeStaysUnresolved()
+        {
+            var schema = new PgSqlSchemaModel(Name(PartKey.Schema, "public"), null);
+            var spans = Table("public", "spans", "span");
+            var span = (PgSqlColumnModel)spans.Columns.First();
+            span.DataType = Ref("interval day to second", DbObjectType.SystemDataType, DbObjectReferenceType.TableColumnType);
+
+            var unresolved = CreateBinder().Bind(new IDbObjectModel[] { schema, spans });
+
+            Assert.Contains(span, unresolved);
+            Assert.Null(span.DataType.Object);
+        }
+
+        [Fact]
         public void ARuleIsBoundToItsTable()
         {
             var schema = new PgSqlSchemaModel(Name(PartKey.Schema, "public"), null);

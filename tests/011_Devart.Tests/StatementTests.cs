@@ -44,6 +44,7 @@ namespace Devart.Tests.Parsers
     [InlineData("CREATE TYPE mood AS ENUM ('sad', 'ok')")]
     [InlineData("COPY t (a, b) FROM STDIN")]
     [InlineData("DO $plpgsql$\nBEGIN\n  PERFORM xmlelement(name foo, xmlattributes('x' AS bar), 'a', 'b');\nEND\n$plpgsql$;")]
+    [InlineData("DO $plpgsql$\nBEGIN\n  ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO bob;\nEND\n$plpgsql$;")]
     public void CommonPostgreSqlStatementParseWithoutErrors(string sql)
     {
       var p = new PgSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());

@@ -813,7 +813,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
                         break;
                 }
-                int alt778 = 2;
+                int alt778;
+                do
+                {
+                alt778 = 2;
                 try
                 {
                     DebugEnterSubRule(778);
@@ -861,6 +864,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 {
                     DebugExitSubRule(778);
                 }
+                } while (alt778 == 1);
 
                 DebugLocation(5264, 3);
                 if (backtracking == 0)

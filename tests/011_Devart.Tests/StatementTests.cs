@@ -43,6 +43,7 @@ namespace Devart.Tests.Parsers
     [InlineData("SELECT DISTINCT ON (a) a, b FROM t ORDER BY a, b DESC NULLS LAST")]
     [InlineData("CREATE TYPE mood AS ENUM ('sad', 'ok')")]
     [InlineData("COPY t (a, b) FROM STDIN")]
+    [InlineData("SELECT xmlelement(name foo, xmlattributes('x' AS bar), 'a', 'b')")]
     [InlineData("DO $plpgsql$\nBEGIN\n  PERFORM xmlelement(name foo, xmlattributes('x' AS bar), 'a', 'b');\nEND\n$plpgsql$;")]
     [InlineData("DO $plpgsql$\nBEGIN\n  ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO bob;\nEND\n$plpgsql$;")]
     public void CommonPostgreSqlStatementParseWithoutErrors(string sql)

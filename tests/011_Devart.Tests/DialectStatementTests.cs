@@ -15,6 +15,11 @@ namespace Devart.Tests.Parsers
       Assert.True(p.Errors.Count == 0, sql + " => " + string.Join(" | ", p.Errors));
     }
     [Theory]
+    [InlineData("ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO u")]
+    [InlineData("ALTER DEFAULT PRIVILEGES IN SCHEMA s REVOKE SELECT, INSERT, UPDATE, DELETE ON TABLES FROM GROUP g")]
+    public void RedshiftDefaultPrivilegesOfThreeOrMoreParseWithoutErrors(string sql) { Check<RedShiftSqlParser>(sql); }
+
+    [Theory]
     [InlineData("BEGIN\n FOR r IN SELECT * FROM t LOOP\n  RAISE NOTICE 'x %', r.id;\n END LOOP;\nEND")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n SELECT count(*) INTO n FROM t;\n IF n = 0 THEN RETURN; END IF;\nEXCEPTION WHEN others THEN\n RAISE;\nEND")]
     [InlineData("BEGIN\n WHILE true LOOP\n  EXIT;\n END LOOP;\n PERFORM f(1);\n EXECUTE 'SELECT 1';\n RETURN QUERY SELECT 1;\nEND")]

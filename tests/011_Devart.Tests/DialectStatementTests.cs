@@ -19,6 +19,20 @@ namespace Devart.Tests.Parsers
     [InlineData("ALTER DEFAULT PRIVILEGES IN SCHEMA s REVOKE SELECT, INSERT, UPDATE, DELETE ON TABLES FROM GROUP g")]
     public void RedshiftDefaultPrivilegesOfThreeOrMoreParseWithoutErrors(string sql) { Check<RedShiftSqlParser>(sql); }
 
+    [Fact]
+    public void RedshiftPlTriggerTableIsATableNameContext()
+    {
+      string sql = "BEGIN\n CREATE TRIGGER trg AFTER INSERT ON t FOR EACH ROW EXECUTE PROCEDURE f();\nEND;";
+      var p = new RedShiftPlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      p.Parse(StartParseRule.ParseScript);
+      Assert.Empty(p.Errors);
+      // the last context marked at or before the trigger's table, as completion there takes it
+      int column = sql.Split('\n')[1].IndexOf(" t ") + 1;
+      var context = p.CodeContextList.Where(c => c.Context != Devart.SytaTor.SqlComplete.CodeContexts.None && c.Start.Y == 2 && c.Start.X <= column)
+        .OrderBy(c => c.Start.X).Last();
+      Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.Context_TableNames, context.Context);
+    }
+
     [Theory]
     [InlineData("BEGIN\n FOR r IN SELECT * FROM t LOOP\n  RAISE NOTICE 'x %', r.id;\n END LOOP;\nEND")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n SELECT count(*) INTO n FROM t;\n IF n = 0 THEN RETURN; END IF;\nEXCEPTION WHEN others THEN\n RAISE;\nEND")]

@@ -171,7 +171,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
         {
             // Marks the start of the trigger target so code completion knows a table name is
             // expected after ON.
-            Do(131075u, (CodeContexts) 98, TE(1));
+            Do(131075u, CodeContexts.TriggerOn, TE(1));
 
 
             // The ON clause formatting is opened with false before the keyword and with true after

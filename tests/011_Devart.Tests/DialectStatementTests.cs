@@ -33,6 +33,19 @@ namespace Devart.Tests.Parsers
       Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.Context_TableNames, context.Context);
     }
 
+    [Fact]
+    public void RedshiftTriggerTableIsATriggerOnContext()
+    {
+      string sql = "CREATE TRIGGER trg AFTER INSERT ON t FOR EACH ROW EXECUTE PROCEDURE f()";
+      var p = new RedShiftSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      p.Parse(StartParseRule.ParseScript);
+      Assert.Empty(p.Errors);
+      int column = sql.IndexOf(" t ") + 1;
+      var context = p.CodeContextList.Where(c => c.Context != Devart.SytaTor.SqlComplete.CodeContexts.None && c.Start.Y == 1 && c.Start.X <= column)
+        .OrderBy(c => c.Start.X).Last();
+      Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.TriggerOn, context.Context);
+    }
+
     [Theory]
     [InlineData("BEGIN\n FOR r IN SELECT * FROM t LOOP\n  RAISE NOTICE 'x %', r.id;\n END LOOP;\nEND")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n SELECT count(*) INTO n FROM t;\n IF n = 0 THEN RETURN; END IF;\nEXCEPTION WHEN others THEN\n RAISE;\nEND")]

@@ -224,8 +224,8 @@ namespace Devart.SytaTor.LanguageService.PgSql
         // ../../Parsers/PostgreSQL/RedShiftSqlParser.g:445:1: triggerRefTable : F_FROM schemaObjectName ;
         public void triggerRefTable() 
         {
-            // Same scheme as triggerTarget, but with context 99 for the table named after FROM.
-            Do(131075u, (CodeContexts) 99, TE(1));
+            // Same scheme as triggerTarget, with the TriggerFrom context for the table named after FROM.
+            Do(131075u, CodeContexts.TriggerFrom, TE(1));
 
 
             // Opened with false before FROM and with true after it, mirroring the ON clause.
@@ -666,9 +666,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
             	if ( backtracking == 0 ) 
             	{
-            	   // Context 105 is set for the routine name; unlike the ON and FROM clauses it is
-            	   // inside the backtracking check and uses TE(-1) instead of TE(1).
-            	   Do(131075u, (CodeContexts) 105, TE(-1));
+            	   // The RoutineCall context is set for the routine name; unlike the ON and FROM clauses
+            	   // it is inside the backtracking check and uses TE(-1) instead of TE(1).
+            	   Do(131075u, CodeContexts.RoutineCall, TE(-1));
 
             	   StartFormatTriggerRoutine(true);
             	}

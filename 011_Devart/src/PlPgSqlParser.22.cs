@@ -229,7 +229,7 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
 	public void triggerTarget() {
 		// Sets the completion context before the keyword is read, so suggestions at this position
 		// use it.
-		Do(131075u, (CodeContexts)98, TE(1));
+		Do(131075u, CodeContexts.TriggerOn, TE(1));
 		StartFormatTriggerOnClause(false);
 		try {
 			Match(input, 1825, FOLLOW_1825_in_triggerTarget13776, PHRASE_FOLLOW_1825_in_triggerTarget13776); if (failed) return ;
@@ -262,7 +262,7 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
 	/// Same shape as triggerTarget, with its own context value and formatter pair.
 	/// </summary>
 	public void triggerRefTable() {
-		Do(131075u, (CodeContexts)99, TE(1));
+		Do(131075u, CodeContexts.TriggerFrom, TE(1));
 		StartFormatTriggerFromClause(false);
 		try {
 			Match(input, 1075, FOLLOW_1075_in_triggerRefTable13809, PHRASE_FOLLOW_1075_in_triggerRefTable13809); if (failed) return ;
@@ -556,7 +556,7 @@ public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlP
 				return;
 
 			}
-			if (backtracking == 0) { Do(131075u, (CodeContexts)105, TE(-1)); StartFormatTriggerRoutine(true); }
+			if (backtracking == 0) { Do(131075u, CodeContexts.RoutineCall, TE(-1)); StartFormatTriggerRoutine(true); }
 			PushFollow(FOLLOW_schemaObjectName_in_triggerProcedure14015);
 			schemaObjectName();
 			EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_triggerProcedure14015, PHRASE_FOLLOW_schemaObjectName_in_triggerProcedure14015);

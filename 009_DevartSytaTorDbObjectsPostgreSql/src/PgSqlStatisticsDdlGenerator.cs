@@ -96,10 +96,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		{
 			var sb = new StringBuilder(256);
 			// The statement has no terminating semicolon, unlike the schema and sequence scripts.
-			// It lists the columns comma-separated with names converted, and takes FROM from the
-			// owner object's full name.
+			// It names the statistics in the owner object's schema, lists the columns
+			// comma-separated with names converted, and takes FROM from the owner object's full name.
 			sb.Append(string.Format(CultureInfo.InvariantCulture, "CREATE STATISTICS {0} ON {1} FROM {2}",
-				nameConverter.Validate(statisticsGroup.Name),
+				statisticsGroup.OwnerObject.GetFullName(statisticsGroup.Name, options, serverInformation),
 				DbObjectCollection.Format(statisticsGroup.Columns, ", ", true, options, null, nameConverter),
 				statisticsGroup.OwnerObject.GetFullName(statisticsGroup.OwnerObject.Name, options, serverInformation)));
 

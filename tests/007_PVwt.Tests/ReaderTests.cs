@@ -66,6 +66,26 @@ namespace Devart.PVwt.Tests
         }
 
         [Fact]
+        public void IndexColumnsKeepTheKeyOrderOfColumnsAndExpressions()
+        {
+            db.Execute(string.Format("CREATE INDEX item_mixed_idx ON {0}.item (qty, lower(name), id)", db.Schema));
+            try
+            {
+                ServerReaderContext context = Run(
+                    new PgSqlTableReader(new List<long> { db.RelationOid("item") }),
+                    new PgSqlTableIndexReader(),
+                    new PgSqlIndexColumnReader());
+
+                PgSqlIndexModel index = Model<PgSqlIndexModel>(context, "item_mixed_idx");
+                Assert.Equal(new[] { "qty", "lower(name::text)", "id" }, index.Columns.Select(c => c.Name).ToArray());
+            }
+            finally
+            {
+                db.Execute(string.Format("DROP INDEX {0}.item_mixed_idx", db.Schema));
+            }
+        }
+
+        [Fact]
         public void ViewAndMaterializedViewReadersReadTheirDefinitions()
         {
             ServerReaderContext context = Run(

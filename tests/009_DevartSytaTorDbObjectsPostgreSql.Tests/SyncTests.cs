@@ -292,6 +292,23 @@ FROM pg_attribute WHERE attrelid = 'app.items'::regclass AND attname = 'name'", 
             }
         }
 
+        [Theory]
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        public void RecreatedFunctionGetsTheSourceOwnerOnceOnlyWhenOwnersAreNotIgnored(bool ignoreOwners, bool ownerSet)
+        {
+            var options = new SyncOptions { IgnoreDatabaseObjectOwners = ignoreOwners };
+            var source = new PgSqlFunction(Container(), "f", string.Empty, "s", true, null, new PgServer()) { Language = "plpgsql", OwnerUser = "someone" };
+            var target = new PgSqlFunction(Container(), "f", string.Empty, "s", true, null, new PgServer());
+            var states = new DifferencePropertyStates[PgSqlFunctionDifference.PropertiesCount];
+            states[PgSqlFunctionDifference.LanguageState] = DifferencePropertyStates.Different;
+            var difference = new PgSqlFunctionDifference(source, target, states, options, Container().Resolve<ISchemaObjectNameConverter>());
+
+            IList<ScriptAction> actions = difference.GetSyncActions(new List<ScriptAction>(), new List<DependencyInfo>(), new Dictionary<DependencyInfo, IList<ScriptAction>>(), null);
+
+            Assert.Equal(ownerSet ? 1 : 0, actions.Count(a => a.Type == 310));
+        }
+
         [Fact]
         public void ChangedCommentAloneIsScripted()
         {

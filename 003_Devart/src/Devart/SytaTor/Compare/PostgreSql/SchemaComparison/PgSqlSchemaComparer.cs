@@ -8,7 +8,7 @@ using Devart.SytaTor.Compare.PostgreSql.SchemaComparison;
 using Devart.SytaTor.PostgreSql.Security;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
-using iRrH;
+using Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators;
 
 namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison
 {

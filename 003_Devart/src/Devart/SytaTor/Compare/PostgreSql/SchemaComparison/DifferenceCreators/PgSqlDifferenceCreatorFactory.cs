@@ -1,6 +1,5 @@
 using Devart.Shell;
 using Devart.SytaTor.PostgreSql.Comparison;
-using iRrH;
 
 namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {

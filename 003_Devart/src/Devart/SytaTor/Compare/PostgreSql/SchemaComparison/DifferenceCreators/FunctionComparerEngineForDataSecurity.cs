@@ -12,7 +12,7 @@ using Devart.SytaTor.Security;
 using Devart.SytaTor.Security.PostgreSql;
 using Devart.Shell;
 
-namespace iRrH {
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators {
   internal class FunctionDifferenceCreator : PgSqlBaseDifferenceCreator {
     internal FunctionDifferenceCreator (IOptionGroup optionGroup) : base (optionGroup) {
     }

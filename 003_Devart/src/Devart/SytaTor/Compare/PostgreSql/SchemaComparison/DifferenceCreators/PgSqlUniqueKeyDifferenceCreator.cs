@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace iRrH
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {
 	internal class PgSqlUniqueKeyDifferenceCreator : PgSqlBaseDifferenceCreator
 	{

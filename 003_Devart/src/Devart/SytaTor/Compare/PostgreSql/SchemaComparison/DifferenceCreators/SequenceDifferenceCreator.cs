@@ -6,7 +6,7 @@ using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
 
-namespace iRrH
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {
     /// <summary>
     /// Builds the difference record for a sequence; most property mismatches can be downgraded to

@@ -8,7 +8,7 @@ using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.SytaTor.PostgreSql;
 using Devart.Shell;
 
-namespace iRrH
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {
     /// <summary>
     /// Builds the difference record for a materialized view; each slot of the nine-entry state

@@ -8,7 +8,7 @@ using Devart.Shell;
 using Devart.Shell.Integration;
 using System;
 
-namespace iRrH
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {
 	internal class PgSqlColumnDifferenceCreator : PgSqlBaseDifferenceCreator
 	{

@@ -7,7 +7,7 @@ using Devart.SytaTor.Interfaces;
 using Devart.Shell;
 using Devart.Shell.Integration;
 
-namespace iRrH
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {
 	/// <summary>
 	/// Database objects are compared entirely by the base class; this type only makes it

@@ -5,7 +5,7 @@ using Devart.SytaTor.DbObjects;
 using Devart.SytaTor.DbObjects.PostgreSql;
 using Devart.Shell;
 
-namespace iRrH
+namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 {
     /// <summary>
     /// Builds the difference record for extended statistics, comparing only name and column set.

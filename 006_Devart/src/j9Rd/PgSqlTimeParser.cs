@@ -17,7 +17,7 @@ namespace j9Rd
             
         public bool TryParseValue(string s, string format, out DbDateTime v)
         {
-            if (I9Gz.E99U(s, format, out PgSqlTime time))
+            if (PgSqlTimeFormat.TryParseTime(s, format, out PgSqlTime time))
             {
                 v = PgSqlTimeExtensions.ToDbDateTime(time);
                 return true;

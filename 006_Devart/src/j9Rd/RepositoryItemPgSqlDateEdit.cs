@@ -36,7 +36,7 @@ namespace j9Rd
         internal static void RegisterDateEdit()
         {
             var editors = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors;
-            var editorType = typeof(t9GX);
+            var editorType = typeof(PgSqlDateEdit);
             editors.Add(new EditorClassInfo("PgSqlDateEdit", editorType, typeof(RepositoryItemPgSqlDateEdit), typeof(DbDateTimeEditViewInfo), 
                 new ButtonEditPainter(), true, EditImageIndexes.SpinEdit, typeof(BaseSpinEditAccessible)));
         }

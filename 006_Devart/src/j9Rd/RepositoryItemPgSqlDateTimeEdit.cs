@@ -96,7 +96,7 @@ namespace j9Rd
         internal static void RegisterDateTimeEdit()
         {
             var editors = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors;
-            var editorType = typeof(l9Gu);
+            var editorType = typeof(PgSqlDateTimeEdit);
             editors.Add(new EditorClassInfo("PgSqlDateTimeEdit", editorType, typeof(RepositoryItemPgSqlDateTimeEdit), typeof(DbDateTimeEditViewInfo), 
                 new ButtonEditPainter(), true, EditImageIndexes.SpinEdit, typeof(BaseSpinEditAccessible)));
         }

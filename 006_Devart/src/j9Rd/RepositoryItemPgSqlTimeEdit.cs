@@ -44,7 +44,7 @@ namespace j9Rd
 			// This name must match EditorTypeName so DevExpress can link the repository item to
 			// its editor class.
 			var editors = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors;
-            var editorType = typeof(f9G5);
+            var editorType = typeof(PgSqlTimeEdit);
 		    editors.Add(new EditorClassInfo("PgSqlTimeEdit", editorType, typeof(RepositoryItemPgSqlTimeEdit), typeof(DbDateTimeEditViewInfo),
 			     new ButtonEditPainter(), true, EditImageIndexes.SpinEdit, typeof(BaseSpinEditAccessible)));
         }

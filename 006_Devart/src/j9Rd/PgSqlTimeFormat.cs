@@ -9,12 +9,12 @@ namespace j9Rd
     /// timestamp parser does: the format is turned into a PostgreSQL template with the invariant
     /// culture's separators.
     /// </summary>
-    internal static class I9Gz
+    internal static class PgSqlTimeFormat
     {
         /// <summary>
         /// False instead of an exception for text that does not match the format.
         /// </summary>
-        public static bool E99U(string s, string format, out PgSqlTime time)
+        public static bool TryParseTime(string s, string format, out PgSqlTime time)
         {
             PgSqlTimeStamp timeStamp;
             if (!PgSqlDateTimeFormat.TryParseTimeStamp(s, format, CultureInfo.InvariantCulture, out timeStamp) || timeStamp.IsNull || !timeStamp.IsFinite)

@@ -6,7 +6,7 @@ namespace j9Rd
     /// Editor of PostgreSQL timestamps (registered as "PgSqlDateTimeEdit" with
     /// RepositoryItemPgSqlDateTimeEdit).
     /// </summary>
-    internal class l9Gu : DbDateTimeEdit
+    internal class PgSqlDateTimeEdit : DbDateTimeEdit
     {
         public override string EditorTypeName
         {
@@ -17,7 +17,7 @@ namespace j9Rd
     /// <summary>
     /// Editor of PostgreSQL dates (registered as "PgSqlDateEdit" with RepositoryItemPgSqlDateEdit).
     /// </summary>
-    internal class t9GX : l9Gu
+    internal class PgSqlDateEdit : PgSqlDateTimeEdit
     {
         public override string EditorTypeName
         {
@@ -28,7 +28,7 @@ namespace j9Rd
     /// <summary>
     /// Editor of PostgreSQL times (registered as "PgSqlTimeEdit" with RepositoryItemPgSqlTimeEdit).
     /// </summary>
-    internal class f9G5 : l9Gu
+    internal class PgSqlTimeEdit : PgSqlDateTimeEdit
     {
         public override string EditorTypeName
         {

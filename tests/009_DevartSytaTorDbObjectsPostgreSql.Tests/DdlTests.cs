@@ -6,7 +6,7 @@ using Xunit;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 {
     /// <summary>
-    /// J14: the CREATE scripts of a described table and view make the same table and view on an empty database.
+    /// The CREATE scripts of a described table and view make the same table and view on an empty database.
     /// </summary>
     public class DdlTests
     {

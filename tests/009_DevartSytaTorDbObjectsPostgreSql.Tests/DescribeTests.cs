@@ -8,7 +8,7 @@ using Xunit;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 {
     /// <summary>
-    /// J13: the objects of a live database, described through the describer and the navigation root the part
+    /// The objects of a live database, described through the describer and the navigation root the part
     /// registers.
     /// </summary>
     public class DescribeTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 {
-    /// <summary>J13/J29: what the explorer's objects read of the catalog and the scripts of their menus.</summary>
+    /// <summary>What the explorer's objects read of the catalog and the scripts of their menus.</summary>
     public class ExplorerObjectTests
     {
         static T Describe<T>(string database, string kind, string name) where T : DbObject

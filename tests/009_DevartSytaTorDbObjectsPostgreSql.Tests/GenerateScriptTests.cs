@@ -8,7 +8,7 @@ using Xunit;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 {
     /// <summary>
-    /// J14: what Generate Script As writes of a table's columns and constraints, of sequences, schemas and functions,
+    /// What Generate Script As writes of a table's columns and constraints, of sequences, schemas and functions,
     /// each script run on an empty database after the schemas it names.
     /// </summary>
     public class GenerateScriptTests

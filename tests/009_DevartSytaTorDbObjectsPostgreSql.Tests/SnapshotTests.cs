@@ -8,7 +8,7 @@ using Xunit;
 namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
 {
     /// <summary>
-    /// J15: a described table saved to a snapshot file and loaded back is the same table (same columns, keys, check
+    /// A described table saved to a snapshot file and loaded back is the same table (same columns, keys, check
     /// and CREATE script, generated and identity columns included).
     /// </summary>
     public class SnapshotTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace Devart.Shell.Tests
 {
     /// <summary>
-    /// J15 with J19: a database's schema saved to a snapshot file, the database changed, and the snapshot compared
+    /// A database's schema saved to a snapshot file, the database changed, and the snapshot compared
     /// with the database through the start's command line (a database the test makes and drops after).
     /// </summary>
     public class SnapshotCompareTests : IDisposable

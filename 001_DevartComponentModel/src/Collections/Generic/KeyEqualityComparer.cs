@@ -24,7 +24,7 @@ namespace Devart.ComponentModel.Collections.Generic
         {
             T2 t2 = this._keyGetter(obj);
             // A null key hashes to 0, in line with object.Equals treating two null keys as equal.
-            if ((object)t2 == null)
+            if (t2 == null)
                 return 0;
 
             return t2.GetHashCode();

@@ -719,7 +719,7 @@ namespace Devart.SytaTor.DbObjects
 
         protected virtual string GetOwnerPath()
         {
-            DbObject owner = OwnerObject as DbObject;
+            DbObject owner = OwnerObject;
             return owner != null ? owner.GetPath(SchemaType.Default) : Owner;
         }
 
@@ -740,7 +740,7 @@ namespace Devart.SytaTor.DbObjects
         public virtual IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context)
         {
             var actions = new List<ScriptAction>();
-            IScriptActionView view = this as IScriptActionView;
+            IScriptActionView view = this;
             if (view != null)
                 actions.Add(new ScriptAction(ScriptAction.Types.Create, ScriptActionCategory.Create, view));
             return actions;
@@ -752,7 +752,7 @@ namespace Devart.SytaTor.DbObjects
         public virtual IList<ScriptAction> GetDropActions(IOptionGroup options, IList<ScriptAction> objectActions, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
             var actions = new List<ScriptAction>();
-            IScriptActionView view = this as IScriptActionView;
+            IScriptActionView view = this;
             if (view != null)
                 actions.Add(new ScriptAction(ScriptAction.Types.Drop, ScriptActionCategory.Drop, view));
             return actions;

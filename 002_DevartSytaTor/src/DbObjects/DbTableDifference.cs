@@ -158,7 +158,7 @@ namespace Devart.SytaTor.DbObjects
         public override IList<ScriptAction> GetSyncActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
         {
             var actions = new List<ScriptAction>();
-            if ((object)Source == null || (object)Target == null || GetRebuildType(removeDependenciesActions) != RebuildType.None)
+            if (Source == null || Target == null || GetRebuildType(removeDependenciesActions) != RebuildType.None)
             {
                 base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
                 return actions;
@@ -186,14 +186,14 @@ namespace Devart.SytaTor.DbObjects
         /// </summary>
         protected void RestoreInternalDependenies(List<ScriptAction> actions, ISchemaSyncContext context)
         {
-            if ((object)Target == null)
+            if (Target == null)
                 return;
             foreach (ScriptAction action in actions.ToList())
             {
                 if (action.Type != ActionType.RemoveObject)
                     continue;
                 var dbObject = action.ScriptView as DbObject;
-                if (dbObject == null || dbObject.OwnerObject != (object)Target)
+                if (dbObject == null || dbObject.OwnerObject != Target)
                     continue;
                 if (addDropLists.Any(list => list.Contains(dbObject)) || !NeedRestoreDependency(action.ScriptView))
                     continue;

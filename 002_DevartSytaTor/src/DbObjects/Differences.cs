@@ -324,9 +324,9 @@ namespace Devart.SytaTor.DbObjects
         {
             get
             {
-                if ((object)target == null)
+                if (target == null)
                     return ComparisonState.New;
-                if ((object)source == null)
+                if (source == null)
                     return ComparisonState.Deleted;
                 return propertyStates.Any(IsDifferent) || Details.Count > 0 ? ComparisonState.Different : ComparisonState.Equal;
             }
@@ -424,7 +424,7 @@ namespace Devart.SytaTor.DbObjects
         {
             var actions = new List<ScriptAction>();
             // A recreated object is dropped and created again; the kinds' own alter actions are not added then.
-            if ((object)source != null && (object)target != null && RebuildType == RebuildType.Recreate)
+            if (source != null && target != null && RebuildType == RebuildType.Recreate)
             {
                 actions.AddRange(GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context));
                 if (CommonDifference != null)
@@ -439,9 +439,9 @@ namespace Devart.SytaTor.DbObjects
         {
             var sourceObject = (object)source as ISynchronizableDbObject;
             var targetObject = (object)target as ISynchronizableDbObject;
-            if ((object)source == null && targetObject != null)
+            if (source == null && targetObject != null)
                 actions.AddRange(targetObject.GetDropActions(options, removeDependenciesActions, detachedActions, context));
-            else if ((object)target == null && sourceObject != null)
+            else if (target == null && sourceObject != null)
                 actions.AddRange(sourceObject.GetCreateActions(removeDependenciesActions, invalidDependencies, detachedActions, options, (sourceObject).ServerInformation, context));
             else
             {

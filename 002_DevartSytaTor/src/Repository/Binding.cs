@@ -150,7 +150,7 @@ namespace Devart.SytaTor.Repository
 
         private static bool IsOfType(IDbObjectModel model, DbObjectType type)
         {
-            if (type == (DbObjectType)null || type.IsUnknown)
+            if (type == null || type.IsUnknown)
                 return true;
             return type.Contains(model.Type);
         }
@@ -258,7 +258,7 @@ namespace Devart.SytaTor.Repository
         private IModelResolver GetResolver(DbObjectType type)
         {
             IModelResolver resolver;
-            if (type != (DbObjectType)null && resolvers.TryGetValue(type, out resolver))
+            if (type != null && resolvers.TryGetValue(type, out resolver))
                 return resolver;
             return defaultResolver ?? (defaultResolver = CreateDefaultResolver());
         }

@@ -216,7 +216,7 @@ namespace Devart.SytaTor.Provider
 					connection = CreateDatabaseConnection(GetConnectionString(database));
 					_connections.Add(connection);
 				}
-				_locked[(IDbConnection)connection.InnerConnection] = connection;
+				_locked[connection.InnerConnection] = connection;
 			}
 			try
 			{
@@ -243,7 +243,7 @@ namespace Devart.SytaTor.Provider
 			{
 				lock (_connections)
 				{
-					_locked.Remove((IDbConnection)connection.InnerConnection);
+					_locked.Remove(connection.InnerConnection);
 					_connections.Remove(connection);
 				}
 				connection.Dispose();

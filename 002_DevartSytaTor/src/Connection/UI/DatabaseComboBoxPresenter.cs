@@ -55,7 +55,7 @@ namespace Devart.SytaTor.UI.Presenters
 			{
 				support.Open();
 				token.ThrowIfCancellationRequested();
-				return (IEnumerable<string>)Devart.SytaTor.Utils.QueryHelper.GetDatabaseNames(support);
+				return Devart.SytaTor.Utils.QueryHelper.GetDatabaseNames(support);
 			}, token);
 		}
 	}

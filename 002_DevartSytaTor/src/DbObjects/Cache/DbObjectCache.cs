@@ -123,7 +123,7 @@ namespace Devart.SytaTor.DbObjects
                 createParams.CancellationToken.ThrowIfCancellationRequested();
                 if (Convert.ToInt64(reader.GetValue(0)) != objectId)
                     break;
-                IDbColumn column = table.Columns[reader.GetString(1)] as IDbColumn;
+                IDbColumn column = table.Columns[reader.GetString(1)];
                 if (column != null && !createParams.List.Contains(column))
                     createParams.List.Add(column);
                 if (onRow != null)

@@ -71,7 +71,7 @@ namespace Devart.SytaTor.Compare
 				{
 					ISnapshotSerializer serializer = factory.GetSerializer(kind.Key);
 					if (serializer != null)
-						SnapshotUtils.SerializeList(writer, context, (IEnumerable)kind.Value, kind.Key, SerializationType.Element, serializer);
+						SnapshotUtils.SerializeList(writer, context, kind.Value, kind.Key, SerializationType.Element, serializer);
 				}
 				writer.WriteEndElement();
 			}

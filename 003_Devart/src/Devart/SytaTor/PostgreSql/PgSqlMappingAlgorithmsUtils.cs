@@ -74,7 +74,7 @@ namespace Devart.SytaTor.PostgreSql
 				{
 					for (int j = 0; j < dbColumnsContainer2.Columns.Count; j++)
 					{
-						IRenamable renamable = (differences == null) ? null : differences.FirstOrDefault<IDbDifference>((IDbDifference x) => (object)x.Source == (object)dbColumnsContainer.Columns[i] && (object)x.Target == (object)dbColumnsContainer2.Columns[j]) as IRenamable;
+						IRenamable renamable = (differences == null) ? null : differences.FirstOrDefault<IDbDifference>((IDbDifference x) => x.Source == dbColumnsContainer.Columns[i] && x.Target == dbColumnsContainer2.Columns[j]) as IRenamable;
 						if ((renamable != null && renamable.IsRenamed) || PgSqlMappingAlgorithmsUtils.MappingColumnsAlgorithm((PgSqlColumn)dbColumnsContainer.Columns[i], (PgSqlColumn)dbColumnsContainer2.Columns[j], null, options, nameConverter))
 						{
 							num++;

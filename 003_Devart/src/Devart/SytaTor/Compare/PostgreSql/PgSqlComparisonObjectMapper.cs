@@ -119,9 +119,9 @@ namespace Devart.SytaTor.Compare.PostgreSql
             foreach (var dbSchema in sourcesTargetsMap)
             {
                 var mappedobjSource = new List<IDbObject>();
-                sourceObjectBuckets.TryGetValue((string)dbSchema.Key, out mappedobjSource);
+                sourceObjectBuckets.TryGetValue(dbSchema.Key, out mappedobjSource);
                 var mappedobjTar = new List<IDbObject>();
-                targetObjectBuckets.TryGetValue((string)dbSchema.Value, out mappedobjTar);
+                targetObjectBuckets.TryGetValue(dbSchema.Value, out mappedobjTar);
 
 
                 if (mappedobjSource == null)

@@ -140,7 +140,7 @@ namespace Devart.SytaTor.Compare.PostgreSql
 		{
 			// The property keyed by IsMySqlProperty selects the bare type name instead of the full
 			// type string.
-			var typeName = ((IDbObjectModel)dataType.Model).Properties.GetProperty<bool>(IsMySqlProperty) ? dataType.Name : dataType.GetTypeString();
+			var typeName = dataType.Model.Properties.GetProperty<bool>(IsMySqlProperty) ? dataType.Name : dataType.GetTypeString();
 
 			// The cast wraps any expression already set, so the rounding or trimming applied
 			// earlier happens before the cast.

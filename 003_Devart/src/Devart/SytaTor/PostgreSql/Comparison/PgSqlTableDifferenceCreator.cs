@@ -211,11 +211,11 @@ namespace Devart.SytaTor.PostgreSql.Comparison
 			for (int i = addedColumns.Count - 1; i >= 0; i--)
 			{
 				var newColumn = addedColumns[i];
-				var index1 = ((DbColumnCollection)((DbTable)newColumn.OwnerObject).Columns).IndexOf(newColumn);
+				var index1 = ((DbTable)newColumn.OwnerObject).Columns.IndexOf(newColumn);
 				for (var j = droppedColumns.Count - 1; j >= 0; j--)
 				{
 					var oldColumn = droppedColumns[j];
-					var index2 = ((DbColumnCollection)((DbTable)oldColumn.OwnerObject).Columns).IndexOf(oldColumn);
+					var index2 = ((DbTable)oldColumn.OwnerObject).Columns.IndexOf(oldColumn);
 					if(index1 != index2)
 						continue;
 					// The new column is passed as the source and the old one as the target, so the

@@ -94,7 +94,7 @@ namespace Devart.SytaTor.PostgreSql.DataComparison
             int total = 0;
             foreach (IDbTable table in tables)
             {
-                var tableModel = ((IDbObject)table).Model as PgSqlTableModel;
+                var tableModel = table.Model as PgSqlTableModel;
                 if (tableModel != null)
                 {
                     int realCount = tableModel.Rules.Count;

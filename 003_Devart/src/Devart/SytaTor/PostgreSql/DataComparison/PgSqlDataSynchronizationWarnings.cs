@@ -34,7 +34,7 @@ namespace Devart.SytaTor.PostgreSql.DataComparison
                     SytaTorUtils.GetImageByType(tColumn.ObjectType),
                     tColumn.GetNameWithSchema())
                 {
-                    ResolveConfiguration = new PgSqlColumnNotNullResolveConfiguration((DbColumn)tColumn)
+                    ResolveConfiguration = new PgSqlColumnNotNullResolveConfiguration(tColumn)
                 };
 				warnings.Add(warning);
 			}

@@ -25,7 +25,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
             if (sourceObject is PgSqlUniqueKey)
                 return DifferenceCreatorFactory.GetDifferenceCreator("UniqueKey", options).GetDifference(sourceObject, targetObject, context);
             // Only foreign keys and unique keys are handled; any other constraint type throws.
-            throw new NotImplementedException(string.Format("Constraint type {0} hasn't been supported yet", (object) sourceObject.GetType()));
+            throw new NotImplementedException(string.Format("Constraint type {0} hasn't been supported yet", sourceObject.GetType()));
         }
     }
 }

@@ -26,14 +26,14 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 			var source = (PgSqlCheckConstraint)sourceObject;
 			var target = (PgSqlCheckConstraint)targetObject;
 			var states = new DifferencePropertyStates[4];
-			if (((DbObject)source).GetIgnoreOptionValue(this.options, "IgnoreCheckConstraints"))
+			if (source.GetIgnoreOptionValue(this.options, "IgnoreCheckConstraints"))
 			{
 				return new PgSqlCheckConstraintDifference(source, target, states, this.options, this.NameConverter);
 			}
 			var ddlGenerator = new PgSqlCheckConstraintDdlGenerator();
 			var ignoredState = DifferencePropertyStates.Unchanged;
 			bool compareNames = !SytaTorUtils.GetOptionValue<bool>(this.options, "IgnoreConstraintsNames", false);
-			if (!new NameComparer(this.NameConverter, this.options).AreNamesEqual(((DbObject)source).Name, ((DbObject)target).Name))
+			if (!new NameComparer(this.NameConverter, this.options).AreNamesEqual(source.Name, target.Name))
 			{
 				states[0] = compareNames ? DifferencePropertyStates.Different : ignoredState;
 			}
@@ -53,7 +53,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 			{
 				states[2] = DifferencePropertyStates.Different;
 			}
-			if ((object)source.RelatedColumn != null && (object)target.RelatedColumn != null)
+			if (source.RelatedColumn != null && target.RelatedColumn != null)
 			{
 				var columnDifference = (PgSqlColumnDifference)base.DifferenceCreatorFactory.GetDifferenceCreator("Column", this.options).GetDifference(source.RelatedColumn, target.RelatedColumn, context);
 				// The related column counts only when the column comparison is not an ignored
@@ -65,7 +65,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 					states[1] = compareNames || columnDifference.ArePropertiesDifferent(true, 0) ? DifferencePropertyStates.Different : ignoredState;
 				}
 			}
-			else if ((object)source.RelatedColumn != null || (object)target.RelatedColumn != null)
+			else if (source.RelatedColumn != null || target.RelatedColumn != null)
 			{
 				// Only one side has a related column; this is treated like a name difference and
 				// follows the same ignore option.

@@ -38,7 +38,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 
 			#region Name
 
-			if (!new NameComparer(this.NameConverter, this.options).AreNamesEqual(((DbObject)source).Name, ((DbObject)target).Name))
+			if (!new NameComparer(this.NameConverter, this.options).AreNamesEqual(source.Name, target.Name))
 				states[0] = DifferencePropertyStates.Different;
 
 			#endregion
@@ -46,7 +46,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 			#region Nullable
 
 			bool isIgnoreNotNullConstraints = false;
-			if (((DbColumn)source).Nullable != ((DbColumn)target).Nullable)
+			if (source.Nullable != target.Nullable)
 			{
 				// A nullability difference is hidden only when the option is on and the utility
 				// also allows it for this table and column.
@@ -95,7 +95,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 			#endregion ColumnComment
 
 			if (!source.DataType.IsEqual(target.DataType))
-				states[2] = ((DbObject)source).GetIgnoreOptionValue(options, "IgnoreDataTypesInColumn") ? unchangedState : DifferencePropertyStates.Different;
+				states[2] = source.GetIgnoreOptionValue(options, "IgnoreDataTypesInColumn") ? unchangedState : DifferencePropertyStates.Different;
 
 			if (source.IsIdentity != target.IsIdentity)
 				states[7] = DifferencePropertyStates.Different;

@@ -27,7 +27,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 		{
 			var source = (PgSqlUniqueKey)sourceObject;
 			var target = (PgSqlUniqueKey)targetObject;
-			if (target.IsPrimary && ((DbObject)source).GetIgnoreOptionValue(this.options, "IgnorePrimaryKeys"))
+			if (target.IsPrimary && source.GetIgnoreOptionValue(this.options, "IgnorePrimaryKeys"))
 			{
 				return new PgSqlUniqueKeyDifference(source, target, new DifferencePropertyStates[6], this.options, this.NameConverter);
 			}

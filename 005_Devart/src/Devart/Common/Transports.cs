@@ -338,7 +338,7 @@ namespace Devart.Common
 
     public override Stream GetStream()
     {
-      return sslStream != null ? (Stream)sslStream : Transport.GetStream();
+      return sslStream != null ? sslStream : Transport.GetStream();
     }
   }
 

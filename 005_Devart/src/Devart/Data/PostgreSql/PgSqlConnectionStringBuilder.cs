@@ -301,7 +301,7 @@ public partial class PgSqlConnectionStringBuilder : DbConnectionStringBuilder
   /// <summary>
   /// Initializes a new instance of the PgSqlConnectionStringBuilder class.
   /// </summary>
-  public PgSqlConnectionStringBuilder() : this((string)null)
+  public PgSqlConnectionStringBuilder() : this(null)
   {
   }
 

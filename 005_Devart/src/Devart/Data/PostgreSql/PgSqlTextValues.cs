@@ -184,7 +184,7 @@ namespace Devart.Data.PostgreSql
           return new Guid(text);
         case "bytea":
           byte[] bytes = ParseBytea(text);
-          return providerSpecific ? (object)new PgSqlBlob(bytes) : bytes;
+          return providerSpecific ? new PgSqlBlob(bytes) : bytes;
         case "date":
         case "timestamp":
         case "timestamptz":
@@ -199,7 +199,7 @@ namespace Devart.Data.PostgreSql
           return new DateTimeOffset(1, 1, 2, 0, 0, 0, time.TimeZone).Add(time.Value);
         case "interval":
           PgSqlInterval interval = PgSqlInterval.Parse(text);
-          return providerSpecific ? (object)interval : interval.Value;
+          return providerSpecific ? interval : interval.Value;
         case "bit":
         case "varbit":
           BitArray bits = new BitArray(text.Length);
@@ -258,7 +258,7 @@ namespace Devart.Data.PostgreSql
       T[] items = new T[parts.Length];
       for (int i = 0; i < parts.Length; i++)
         items[i] = parse(parts[i]);
-      return providerSpecific ? (object)new PgSqlArray(items, 0) : items;
+      return providerSpecific ? new PgSqlArray(items, 0) : items;
     }
 
     /// <summary>

@@ -14,18 +14,18 @@ namespace Devart.SytaTor.PostgreSql {
       BaseEditPainter painter,
       bool designTimeVisible,
       Image image)
-      : base(name, editorType, repositoryType, viewInfoType, painter, designTimeVisible, image, (System.Func<ILobData>) null) {
+      : base(name, editorType, repositoryType, viewInfoType, painter, designTimeVisible, image, null) {
       // Only PgSqlGeometryEdit gets a creator here; other editor types keep the null creator
       // passed to the base.
       if (!(this.EditorType == typeof (PgSqlGeometryEdit)))
         return;
-      this.LobDataCreator = (System.Func<ILobData>) (() =>
-        (ILobData) new PgSqlLob(false));
+      this.LobDataCreator = () =>
+        new PgSqlLob(false);
     }
 
     protected override ILobData CreateLobData(System.Type editorType) {
       // The lob is binary only for BlobEdit.
-      return (ILobData) new PgSqlLob(editorType == typeof (BlobEdit));
+      return new PgSqlLob(editorType == typeof (BlobEdit));
     }
   }
 }

@@ -20,15 +20,15 @@ namespace Devart.SytaTor.PostgreSql {
     /// </summary>
     static PgSqlLobEditInfo() {
       Image image1 = ServiceManager.Images.GetImage(2209);
-      PgSqlLobEditInfo.BlobInfo = (EditorClassInfo) new PgSqlLobEditorClassInfo("PgSqlBlobEdit", typeof (BlobEdit), typeof (RepositoryItemPgSqlBlobEdit), typeof (BlobEditViewInfo),
-        (BaseEditPainter) new LobEditPainter(image1), false, image1);
+      PgSqlLobEditInfo.BlobInfo = new PgSqlLobEditorClassInfo("PgSqlBlobEdit", typeof (BlobEdit), typeof (RepositoryItemPgSqlBlobEdit), typeof (BlobEditViewInfo),
+        new LobEditPainter(image1), false, image1);
       Image image2 = ServiceManager.Images.GetImage(2208);
-      PgSqlLobEditInfo.ClobInfo = (EditorClassInfo) new PgSqlLobEditorClassInfo("PgSqlClobEdit", typeof (PgSqlClobEdit), typeof (RepositoryItemPgSqlClobEdit), typeof (PgSqlClobEditViewInfo),
-        (BaseEditPainter) new ClobEditPainter(image2), false, image2);
-      PgSqlLobEditInfo.GeometryInfo = (EditorClassInfo) new PgSqlLobEditorClassInfo("PgTextEdit", typeof (PgSqlClobEdit), typeof (RepositoryItemPgSqlGeometryEdit), typeof (PgSqlClobEditViewInfo),
-        (BaseEditPainter) new ClobEditPainter(image2), false, image2);
+      PgSqlLobEditInfo.ClobInfo = new PgSqlLobEditorClassInfo("PgSqlClobEdit", typeof (PgSqlClobEdit), typeof (RepositoryItemPgSqlClobEdit), typeof (PgSqlClobEditViewInfo),
+        new ClobEditPainter(image2), false, image2);
+      PgSqlLobEditInfo.GeometryInfo = new PgSqlLobEditorClassInfo("PgTextEdit", typeof (PgSqlClobEdit), typeof (RepositoryItemPgSqlGeometryEdit), typeof (PgSqlClobEditViewInfo),
+        new ClobEditPainter(image2), false, image2);
       PgSqlLobEditInfo.PgTextInfo = new EditorClassInfo("PgTextEdit", typeof (DevExpress.XtraEditors.TextEdit), typeof (RepositoryItemPgSqlTextEdit), typeof (TextEditViewInfo),
-        (BaseEditPainter) new TextEditPainter(), false);
+        new TextEditPainter(), false);
     }
   }
 }

@@ -14,7 +14,7 @@ namespace Devart.SytaTor.PostgreSql {
       BaseEditPainter painter,
       bool designTimeVisible,
       Image image)
-      : base(name, editorType, repositoryType, viewInfoType, painter, designTimeVisible, image, (System.Func<ILobData>) null) {
+      : base(name, editorType, repositoryType, viewInfoType, painter, designTimeVisible, image, null) {
       // The lob is binary only when the editor type is BlobEdit; every other editor gets text lob
       // data.
       this.LobDataCreator = () => new PgSqlLob(editorType == typeof(BlobEdit));

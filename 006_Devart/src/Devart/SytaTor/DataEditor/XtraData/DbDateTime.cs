@@ -38,7 +38,7 @@ namespace Devart.SytaTor.DataEditor.XtraData
         }
 
         public DbDateTime(int year, int month, int day, int hour, int minute, int second, int nanosecond)
-            : this(year, month, day, hour, minute, second, nanosecond, (TimeSpan?)null)
+            : this(year, month, day, hour, minute, second, nanosecond, null)
         {
         }
 

@@ -92,11 +92,11 @@ namespace Devart.SytaTor.PostgreSql.Editors {
     /// unchanged.
     /// </summary>
     private string ApplyFractionalSeconds(string pattern, short digits) {
-      if (digits <= (short) 0)
+      if (digits <= 0)
         return pattern;
       StringBuilder stringBuilder = new StringBuilder(10);
       stringBuilder.Append("ss.");
-      for (int i = 0; i < (int) digits; ++i)
+      for (int i = 0; i < digits; ++i)
         stringBuilder.Append('f');
       return pattern.Replace("ss", stringBuilder.ToString());
     }
@@ -111,12 +111,12 @@ namespace Devart.SytaTor.PostgreSql.Editors {
         return mask;
       StringBuilder stringBuilder = new StringBuilder(mask.Substring(0, index));
       ++index;
-      if (digits > (short) 0) {
+      if (digits > 0) {
         stringBuilder.Append('.');
         int num = 0;
         // Copies at most digits placeholders; surplus '#' characters are removed by the loop
         // below.
-        while (num < (int) digits && index < mask.Length && mask[index] == '#') {
+        while (num < digits && index < mask.Length && mask[index] == '#') {
           stringBuilder.Append('f');
           ++num;
           ++index;

@@ -43,7 +43,7 @@ namespace Devart.SytaTor.PostgreSql.Editors {
       else {
         bytes = value as byte[];
         obj = bytes != null
-          ? (object) new PgSqlText(Encoding.GetString(bytes))
+          ? new PgSqlText(Encoding.GetString(bytes))
           : value;
       }
 

@@ -83,9 +83,9 @@ namespace PVwt
 				Comment = reader.GetString("description")
 			};
 			PgSqlSequenceModel sequenceModel = pgSqlSequenceModel;
-			string ownerSchema = ((IDataReader)reader).SafeGetValue<string>("owner_schema", null);
-			string ownerTable = ((IDataReader)reader).SafeGetValue<string>("owner_table", null);
-			string ownerColumn = ((IDataReader)reader).SafeGetValue<string>("owner_column", null);
+			string ownerSchema = reader.SafeGetValue<string>("owner_schema", null);
+			string ownerTable = reader.SafeGetValue<string>("owner_table", null);
+			string ownerColumn = reader.SafeGetValue<string>("owner_column", null);
 			// An owner column is set only when the dependency join found a table and a column;
 			// sequences that no column owns keep OwnerColumn unset.
 			if (ownerColumn != null && ownerTable != null && ownerColumn != null)

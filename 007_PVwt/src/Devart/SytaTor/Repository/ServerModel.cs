@@ -8,7 +8,7 @@ namespace Devart.SytaTor.Repository
     public class ServerModel : DbObjectModel
     {
         public ServerModel(ILocation location)
-            : base(new ObjectModelName((ISchemaObjectNameConverter)null), DbObjectType.Server, location)
+            : base(new ObjectModelName(null), DbObjectType.Server, location)
         {
         }
     }

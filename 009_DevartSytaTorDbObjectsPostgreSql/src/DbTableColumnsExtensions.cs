@@ -28,7 +28,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                     if (reader.GetInt64(0) != objectId)
                         break;
 
-                    IDbColumn column = ((IDbColumnsContainer)table).Columns[reader.GetString(1)];
+                    IDbColumn column = table.Columns[reader.GetString(1)];
                     // A name that the table does not have is skipped rather than failing.
                     if (column != null)
                         createParams.List.Add(column);

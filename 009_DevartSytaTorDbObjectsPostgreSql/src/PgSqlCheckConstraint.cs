@@ -26,7 +26,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         {
             // The column list stores references to the owning table's columns, so OwnerObject must
             // already be set by the base constructor.
-            columns = new DbColumnCollection(OwnerObject as IContainerObject) { StoreReferences = true};
+            columns = new DbColumnCollection(OwnerObject) { StoreReferences = true};
         }
 
         public PgSqlCheckConstraint(Shell.IIocContainer container, IDataReader reader, IDbTable table)

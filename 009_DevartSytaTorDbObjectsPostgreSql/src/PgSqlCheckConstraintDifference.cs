@@ -84,7 +84,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 						PgSqlCheckConstraint pgSqlCheckConstraint = action.ScriptView as PgSqlCheckConstraint;
 						if (pgSqlCheckConstraint != null && pgSqlCheckConstraint.DefinedByColumn && base.Source.DefinedByColumn)
 						{
-							PgSqlColumn relatedColumn = (PgSqlColumn)((DbObject)base.Source.RelatedColumn).CloneTo((IDbObject)(object)((DbObject)base.Source.RelatedColumn).OwnerObject);
+							PgSqlColumn relatedColumn = (PgSqlColumn)Source.RelatedColumn.CloneTo((IDbObject)(object)Source.RelatedColumn.OwnerObject);
 							relatedColumn.IsVirtual = true;
 							pgSqlCheckConstraint.RelatedColumn = relatedColumn;
 						}
@@ -99,9 +99,9 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					}
 					// A case-insensitive owner mismatch means the constraint moves to another
 					// schema, so the source schema is passed along.
-					if (string.Compare(((DbObject)base.Source).Owner, ((DbObject)base.Target).Owner, StringComparison.OrdinalIgnoreCase) != 0)
+					if (string.Compare(Source.Owner, Target.Owner, StringComparison.OrdinalIgnoreCase) != 0)
 					{
-						schema = ((DbObject)base.Source).OwnerObject;
+						schema = Source.OwnerObject;
 					}
 					if ((firstChildAction != null && firstChildAction.Data != null) || schema != null)
 					{

@@ -469,7 +469,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // A comment is emitted as its own cosmetic action after the create, and only when the text
       // is non-empty.
       if (!string.IsNullOrEmpty(Comment) )
-        list.Add(new ScriptAction(ScriptActionType.Comment, ScriptActionCategory.Cosmetic, (IScriptActionView) this));
+        list.Add(new ScriptAction(ScriptActionType.Comment, ScriptActionCategory.Cosmetic, this));
       return list;
     }
     #endregion

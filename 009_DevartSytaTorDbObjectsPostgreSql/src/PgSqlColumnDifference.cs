@@ -53,14 +53,14 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					return RebuildType.RecreateOwner;
 				}
 				// On Amazon Redshift a varchar-only length change stays an alter.
-				if (IsRenamed || ((bool)((DbObject)base.Target).ServerInformation.GetProperty("IsAmazonRedshift") && IsRedShiftAlterConditionMet))
+				if (IsRenamed || ((bool)Target.ServerInformation.GetProperty("IsAmazonRedshift") && IsRedShiftAlterConditionMet))
 				{
 					return RebuildType.AlterOnly;
 				}
 				RebuildType result = RebuildType.AlterOnly;
 				// Servers without ALTER COLUMN support rebuild the owner when anything besides the
 				// comment differs.
-				if (!((IPropertyProvider)((DbObject)base.Target).ServerInformation).IsPropertySupported("SupportsAlterColumn") && ArePropertiesDifferent(input: true, 3))
+				if (!((IPropertyProvider)Target.ServerInformation).IsPropertySupported("SupportsAlterColumn") && ArePropertiesDifferent(input: true, 3))
 				{
 					result = RebuildType.RecreateOwner;
 				}
@@ -140,7 +140,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				return list;
 			}
 			// Source is passed only when the owners differ, ignoring case; otherwise null.
-			PgSqlColumn sourceSchema = ((string.Compare(((DbObject)base.Source).Owner, ((DbObject)base.Target).Owner, StringComparison.OrdinalIgnoreCase) != 0) ? base.Source : null);
+			PgSqlColumn sourceSchema = ((string.Compare(Source.Owner, Target.Owner, StringComparison.OrdinalIgnoreCase) != 0) ? base.Source : null);
 			// Starts at index 1, so the first action (the drop) keeps its own data and only the
 			// following actions get the schema.
 			for (int i = 1; i < recreateActions.Count; i++)
@@ -188,7 +188,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				// Warns only when the target length exceeds the source length.
 				if (IsRedShiftAlterConditionMet && base.Target.DataType.Length > base.Source.DataType.Length)
 				{
-					scriptAction.AddWarning(GetWarning(CompareSR.SchemaCompareWarning_PossibleDataLoss, string.Format(CompareSR.SchemaCompareWarning_PossibleDataLossDescription, ((DbObject)base.Target).Name, base.Source.DataType.GetTypeString(((DbObject)base.Source).ServerInformation, null), base.Target.DataType.GetTypeString(((DbObject)base.Target).ServerInformation, null)), base.Target, ErrorCategory.ObjectExist));
+					scriptAction.AddWarning(GetWarning(CompareSR.SchemaCompareWarning_PossibleDataLoss, string.Format(CompareSR.SchemaCompareWarning_PossibleDataLossDescription, Target.Name, base.Source.DataType.GetTypeString(Source.ServerInformation, null), base.Target.DataType.GetTypeString(Target.ServerInformation, null)), base.Target, ErrorCategory.ObjectExist));
 				}
 				actions.Add(scriptAction);
 			}

@@ -360,7 +360,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             if (createActions != null && !string.IsNullOrEmpty(this.Comment))
                 createActions.Add(new ScriptAction((int) ForeignKeyDdlActions.Comment, ScriptActionCategory.Comment, this));
             return DbObject.ProcessDetachedActions(SyncHelper.ChangeCategory(createActions, ScriptActionCategory.WithDependent),
-              detachedActions, (DbObject)this);
+              detachedActions, this);
         }
 
         /// <inheritdoc />
@@ -440,7 +440,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
             {
                 // The comparison is by reference, not by equality, so only this exact instance
                 // matches.
-                if ((object)info.SubObject == this)
+                if (info.SubObject == this)
                     return info;
             }
 

@@ -106,7 +106,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					action.Category = ((action.Type == ScriptActionType.DropObject) ? ScriptActionCategory.Constraint : ScriptActionCategory.ForeignKey);
 				}
 				// For a schema move the created key gets the source as its data.
-				if (action.Type == ScriptActionType.CreateObject && string.Compare(((DbObject)base.Source).Owner, ((DbObject)base.Target).Owner, StringComparison.OrdinalIgnoreCase) != 0)
+				if (action.Type == ScriptActionType.CreateObject && string.Compare(Source.Owner, Target.Owner, StringComparison.OrdinalIgnoreCase) != 0)
 				{
 					action.Data = base.Source;
 				}
@@ -140,7 +140,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			for (int i = 0; i < pgSqlTable.Constraints.Count; i++)
 			{
 				object item = pgSqlTable.Constraints[i];
-				if (item is PgSqlForeignKey pgSqlForeignKey && ((DbObject)base.Source).Name == ((DbObject)pgSqlForeignKey).Name)
+				if (item is PgSqlForeignKey pgSqlForeignKey && Source.Name == pgSqlForeignKey.Name)
 				{
 					return pgSqlForeignKey;
 				}

@@ -134,7 +134,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         {
             return base.IsEqual(parameter)
                 && (!ServerInformation.IsPropertySupported("SupportsProcedureParametersDefaults")
-                || !((DbObject)parameter).ServerInformation.IsPropertySupported("SupportsProcedureParametersDefaults")
+                || !parameter.ServerInformation.IsPropertySupported("SupportsProcedureParametersDefaults")
                 || string.Compare(DefaultValue, ((PgSqlParameter)parameter).DefaultValue) == 0);
         }
 

@@ -155,8 +155,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		/// </summary>
 		public override IDbObject CloneTo(IDbObject destinationObject)
 		{
-			PgSqlSchema pgSqlSchema = new PgSqlSchema((IIocContainer)base.Container, this.Name, this.Owner, base.ConnectionSupport, base.ServerInformation);
-			this.CopyTo((DbObject)pgSqlSchema, true);
+			PgSqlSchema pgSqlSchema = new PgSqlSchema(Container, this.Name, this.Owner, base.ConnectionSupport, base.ServerInformation);
+			this.CopyTo(pgSqlSchema, true);
 			return pgSqlSchema;
 		}
 
@@ -177,7 +177,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		public override void InitializeFromReader(IDataReader reader)
 		{
 			base.InitializeFromReader(reader);
-			base.ObjectId = (long)reader.GetInt32(0);
+			base.ObjectId = reader.GetInt32(0);
 			this.Name = reader.GetString(1);
 			this.Comment = reader.GetString(2);
 			// IsSystem is recomputed from the server property here, replacing the name check made

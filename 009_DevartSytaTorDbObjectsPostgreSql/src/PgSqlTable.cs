@@ -900,7 +900,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       // For a changed column the target side of the difference is the removed one; a plain column
       // is swapped for this table's column of the same name when present.
       if (columnDifference != null)
-        return (PgSqlColumn)columnDifference.Target;
+        return columnDifference.Target;
 
       PgSqlColumn c = action.ScriptView as PgSqlColumn;
       if (c != null) {
@@ -1042,7 +1042,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       ScriptAction ownerAction;
       // The owner is changed only when an owner other than the current user was read and the
       // ignore-owners option, true by default, is off.
-      if (!string.IsNullOrEmpty(OwnerUser) && !SytaTorUtils.GetOptionValue<bool>(options, "IgnoreDatabaseObjectOwners", true) && DbObject.CreateAction(objectActions, ActionType.ChangeObjectOwner, ScriptActionCategory.Description, this, (object)null, out ownerAction)) {
+      if (!string.IsNullOrEmpty(OwnerUser) && !SytaTorUtils.GetOptionValue<bool>(options, "IgnoreDatabaseObjectOwners", true) && DbObject.CreateAction(objectActions, ActionType.ChangeObjectOwner, ScriptActionCategory.Description, this, null, out ownerAction)) {
         actions.Add(ownerAction);
       }
 
@@ -1113,7 +1113,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       foreach (object index in Indexes) {
         PgSqlIndex pgSqlIndex = index as PgSqlIndex;
         if (pgSqlIndex != null) {
-          IList<ScriptAction> objectActionsT = ((DbObject)pgSqlIndex).GetCreateActions(detachedActions, null, detachedDependenciesActions, options, source.ServerInformation, context);
+          IList<ScriptAction> objectActionsT = pgSqlIndex.GetCreateActions(detachedActions, null, detachedDependenciesActions, options, source.ServerInformation, context);
           if (objectActionsT != null)
             detachedActions.AddRange(objectActionsT);
         }

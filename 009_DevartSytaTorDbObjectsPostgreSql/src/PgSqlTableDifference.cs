@@ -212,7 +212,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       RestoreInternalDependenies(actions, context);
 
       // What the source's columns, keys, indexes and checks add is written on the target table.
-      foreach (ScriptAction action in actions.Where(a => a.Data == null && (a.ScriptView as DbObject)?.OwnerObject == (object)Source))
+      foreach (ScriptAction action in actions.Where(a => a.Data == null && (a.ScriptView as DbObject)?.OwnerObject == Source))
         action.Data = GetCorrectOwnerName();
 
       // Orders actions by TableSyncActionComparer priority; the stable sort keeps the
@@ -404,7 +404,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
           if (detail.State == ComparisonState.Deleted && detail.IsIgnored)
             continue;
 
-          IList<ScriptAction> detailActions = (IList<ScriptAction>)detail.GetSyncActions(actions, null, detachedActions, context);
+          IList<ScriptAction> detailActions = detail.GetSyncActions(actions, null, detachedActions, context);
 
           if (detailActions != null)
           {

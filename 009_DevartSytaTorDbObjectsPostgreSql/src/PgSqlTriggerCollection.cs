@@ -46,7 +46,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         /// </summary>
         private void SetChildren(IDbObjectCollection schemas)
         {
-            System.Collections.Generic.List<IDbObjectCollection> children = new System.Collections.Generic.List<IDbObjectCollection>(((ICollection)schemas).Count);
+            System.Collections.Generic.List<IDbObjectCollection> children = new System.Collections.Generic.List<IDbObjectCollection>(schemas.Count);
             foreach (PgSqlSchema schema in schemas)
             {
                 IDbObjectCollection child = schema.GetCollection(collection);
@@ -58,7 +58,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
             foreach (IDbObjectCollection child in children)
             {
-                AddRange((IList)child);
+                AddRange(child);
             }
         }
     }

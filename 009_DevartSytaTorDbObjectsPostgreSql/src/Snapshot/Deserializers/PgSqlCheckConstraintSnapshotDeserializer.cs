@@ -82,7 +82,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Snapshot.Deserializers
         protected override object CreateObject(ISnapshotContext snapshotContext, IDbObject parent)
         {
             // As with the other table sub-objects, a non-table parent makes the cast throw.
-            return new PgSqlUniqueKey(container, string.Empty, false, (DbObject)(PgSqlTable)(object)parent);
+            return new PgSqlUniqueKey(container, string.Empty, false, (PgSqlTable)(object)parent);
         }
     }
 }

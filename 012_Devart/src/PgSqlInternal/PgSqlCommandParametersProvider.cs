@@ -51,7 +51,7 @@ namespace PgSqlInternal
 				.OrderByDescending(p => p.Item1))
 			{
 				int index = item.Item1;
-				DynamicSqlParameter pgsqlParameter = (DynamicSqlParameter)item.Item2;
+				DynamicSqlParameter pgsqlParameter = item.Item2;
 				// Each replacement is confined to the span starting at the entry offset with the
 				// parameter's Size, so identical text elsewhere is left alone.
 				result = result.Replace(pgsqlParameter.Placeholder, pgsqlParameter.Text, index, pgsqlParameter.Size);

@@ -77,7 +77,7 @@ namespace Devart.SytaTor.PostgreSql
     /// <returns>Db script instance.</returns>
     public override IDbScript CreateScript(string scriptText)
     {
-      return new PgSqlScript(scriptText, (PgSqlConnection) null);
+      return new PgSqlScript(scriptText, null);
     }
 
     /// <summary>

@@ -445,15 +445,15 @@ namespace Devart.SytaTor.PostgreSql {
 			try {
 				if (postGISSupportNeededWay) {
           var cmd = (_dataConnectionSupport.CreateCommand("SELECT postgis_full_version()")) as IDbCommand;
-          ((IDbCommand) cmd).Connection = (IDbConnection) locked;
-          var rv = (((IDbCommand) cmd).ExecuteScalar());
+          cmd.Connection = locked;
+          var rv = cmd.ExecuteScalar();
           // On success the function result decides support; a missing function throws
           // PgSqlException, which is handled below.
           this._wasPostGISSupported = rv != DBNull.Value;
           return true;
         }
         var mode = (_dataConnectionSupport.CreateCommand("SELECT installed FROM pg_available_extension_versions WHERE name = 'postgis'")) as IDbCommand;
-        ((IDbCommand) mode).Connection = (IDbConnection) locked;
+        mode.Connection = locked;
         using (IDataReader reader = mode.ExecuteReader(System.Data.CommandBehavior.Default))
 				{
 		      // Several installed versions may be listed; any installed one is enough.

@@ -23,7 +23,7 @@ namespace Devart.SytaTor.PostgreSql.Native
 		{
 			// The casts select the ISqlCompleteEnvironmentDescriptor implementation of members
 			// that the Ex interface also declares.
-			get { return ((ISqlCompleteEnvironmentDescriptor)descriptor).ActiveScope; }
+			get { return descriptor.ActiveScope; }
 		}
 
 		public IDataConnectionSupport ConnectionSupport
@@ -33,22 +33,22 @@ namespace Devart.SytaTor.PostgreSql.Native
 
 		public Guid FactoryId
 		{
-			get { return ((ISqlCompleteEnvironmentDescriptor)descriptor).FactoryId; }
+			get { return descriptor.FactoryId; }
 		}
 
 		public IList<string> LegalScopes
 		{
-			get { return ((ISqlCompleteEnvironmentDescriptor)descriptor).LegalScopes; }
+			get { return descriptor.LegalScopes; }
 		}
 
 		public IDefaultNameMap GetDefaultOwners(Point position)
 		{
-			return ((ISqlCompleteEnvironmentDescriptor)descriptor).GetDefaultOwners(position);
+			return descriptor.GetDefaultOwners(position);
 		}
 
 		public ISqlScriptState GetScriptState(Point position)
 		{
-			return ((ISqlCompleteEnvironmentDescriptor)descriptor).GetScriptState(position);
+			return descriptor.GetScriptState(position);
 		}
 	}
 }

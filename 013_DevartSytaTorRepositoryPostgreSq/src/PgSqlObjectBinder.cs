@@ -20,14 +20,14 @@ namespace Devart.SytaTor.Repository.PostgreSql
             // One resolver per model type; each reports its type through ModelType.
             base.RegisterModelResolvers(new IModelResolver[8]
             {
-            (IModelResolver) new PgSqlColumnModelResolver(container),
-            (IModelResolver) new PgSqlTriggerModelResolver(container),
-            (IModelResolver) new PgSqlRuleModelResolver(container),
-            (IModelResolver) new PgSqlIndexModelResolver(container),
-            (IModelResolver) new PgSqlUniqueKeyModelResolver(container),
-            (IModelResolver) new PgSqlForeignKeyModelResolver(container),
-            (IModelResolver) new PgSqlExclusionConstraintModelResolver(container),
-            (IModelResolver) new PgSqlCheckConstraintModelResolver(container)
+            new PgSqlColumnModelResolver(container),
+            new PgSqlTriggerModelResolver(container),
+            new PgSqlRuleModelResolver(container),
+            new PgSqlIndexModelResolver(container),
+            new PgSqlUniqueKeyModelResolver(container),
+            new PgSqlForeignKeyModelResolver(container),
+            new PgSqlExclusionConstraintModelResolver(container),
+            new PgSqlCheckConstraintModelResolver(container)
             });
         }
 
@@ -36,7 +36,7 @@ namespace Devart.SytaTor.Repository.PostgreSql
         /// </summary>
         public override bool IsRoot(DbObjectType type) => base.IsRoot(type) || type == DbObjectType.Schema;
 
-        protected override IModelResolver CreateDefaultResolver() => (IModelResolver)new PgObjectResolver(this.Container);
+        protected override IModelResolver CreateDefaultResolver() => new PgObjectResolver(this.Container);
 
         /// <summary>
         /// For a column whose user data type stayed unresolved, finds or creates that type under
@@ -47,7 +47,7 @@ namespace Devart.SytaTor.Repository.PostgreSql
         {
             if (modelInfo.Model.Type != DbObjectType.Column)
                 return;
-            IDbObjectReference dependedType = modelInfo.References.Where<IDbObjectReference>((Func<IDbObjectReference, bool>)(r => r.ObjectType == DbObjectType.UserDataType)).FirstOrDefault<IDbObjectReference>();
+            IDbObjectReference dependedType = modelInfo.References.Where<IDbObjectReference>(r => r.ObjectType == DbObjectType.UserDataType).FirstOrDefault<IDbObjectReference>();
             if (dependedType == null)
                 return;
             // If the type's schema cannot be resolved, nothing is created and the column stays
@@ -61,7 +61,7 @@ namespace Devart.SytaTor.Repository.PostgreSql
             if (dependedType.Object == null)
             {
                 bindReentData = new PgSqlDataTypeModel(this.CreateDependedTypeName(dependedType), dependedType.ObjectType, dependedType.Location);
-                parentSchema.Members.Add((IDbObjectModel)bindReentData);
+                parentSchema.Members.Add(bindReentData);
             }
             else
                 bindReentData = (PgSqlDataTypeModel)dependedType.Object;
@@ -69,13 +69,13 @@ namespace Devart.SytaTor.Repository.PostgreSql
             // type, which is the same database and schema.
             if (!this.RebindReentData(modelInfo.ParentReference, bindReentData))
                 return;
-            modelInfo.ParentReference.Object = (IDbObjectModel)bindReentData;
-            ((DbObjectModel)bindReentData).Members.Add(modelInfo.Model);
+            modelInfo.ParentReference.Object = bindReentData;
+            bindReentData.Members.Add(modelInfo.Model);
             // OR keeps any status flags that were already set.
             modelInfo.Status |= BindStatus.Completed;
         }
 
-        private bool RebindReentData(IDbObjectReference reference, PgSqlDataTypeModel bindReentData) => reference != null && string.Equals(this.CreateDependedTypeName(reference).ParentUID, ((DbObjectModel)bindReentData).ParentUID, StringComparison.Ordinal);
+        private bool RebindReentData(IDbObjectReference reference, PgSqlDataTypeModel bindReentData) => reference != null && string.Equals(this.CreateDependedTypeName(reference).ParentUID, bindReentData.ParentUID, StringComparison.Ordinal);
 
         /// <summary>
         /// Builds a name from the nearest Database ancestor, the nearest Schema ancestor and the
@@ -83,7 +83,7 @@ namespace Devart.SytaTor.Repository.PostgreSql
         /// </summary>
         private ObjectModelName CreateDependedTypeName(IDbObjectReference dependedType)
         {
-            ObjectModelName dependedTypeName = new ObjectModelName(this.Container.Resolve<ISchemaObjectNameConverter>(), (IServerInformation)null);
+            ObjectModelName dependedTypeName = new ObjectModelName(this.Container.Resolve<ISchemaObjectNameConverter>(), null);
             // Database is added before Schema, so the name parts stay in that order whatever order
             // the ancestors appear in.
             for (IDbObjectReference parent = dependedType.Parent; parent != null; parent = parent.Parent)

@@ -19,9 +19,9 @@ namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
         {
             if (reference.Object != null)
                 return true;
-            if (reference.ObjectType == (DbObjectType)null)
+            if (reference.ObjectType == null)
                 return false;
-            if (reference.ObjectType != (DbObjectType)null && reference.ObjectType.Contains(DbObjectType.Column) && reference.ReferenceType == DbObjectReferenceType.Column)
+            if (reference.ObjectType != null && reference.ObjectType.Contains(DbObjectType.Column) && reference.ReferenceType == DbObjectReferenceType.Column)
                 return this.ResolveColumnReferences(reference);
             if (reference.ObjectType == DbObjectType.Index)
                 return this.ResolveTargetIndex(context, modelInfo.Model, reference);

@@ -23,7 +23,7 @@ namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
         {
             if (reference.Object != null)
                 return true;
-            if (reference.ObjectType == (DbObjectType)null)
+            if (reference.ObjectType == null)
                 return false;
             // The ReferencedColumn check comes before the Target check, so a column reference is
             // never treated as the target.

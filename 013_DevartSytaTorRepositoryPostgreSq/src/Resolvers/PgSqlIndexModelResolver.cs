@@ -27,7 +27,7 @@ namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
             // A Parent reference waits until the index's own parent is bound.
             if (reference.ReferenceType == DbObjectReferenceType.Parent && modelInfo.Model.Parent.Object == null)
                 return false;
-            if (reference.ObjectType != (DbObjectType)null && reference.ObjectType.Contains(DbObjectType.Column) && reference.ReferenceType == DbObjectReferenceType.Column)
+            if (reference.ObjectType != null && reference.ObjectType.Contains(DbObjectType.Column) && reference.ReferenceType == DbObjectReferenceType.Column)
             {
                 // Column flags are set after each column reference binds. Columns not yet bound
                 // are picked up on later calls.

@@ -22,7 +22,7 @@ namespace Devart.SytaTor.Repository.PostgreSql.Resolvers
         {
             if (reference.Object != null)
                 return true;
-            if (reference.ObjectType == (DbObjectType)null)
+            if (reference.ObjectType == null)
                 return false;
             if (reference.ObjectType.Contains(DbObjectType.Column) && reference.ReferenceType == DbObjectReferenceType.Column)
                 return this.ResolveColumnReferences(reference);

@@ -59,7 +59,7 @@ namespace Devart.SytaTor.DeclarationRepository
 
 		public IList<string> GetDefaultOwners(DeclarationType ownerType)
 		{
-			return _owners.TryGetValue(ownerType, out List<string> list) ? list.AsReadOnly() : (IList<string>)new string[0];
+			return _owners.TryGetValue(ownerType, out List<string> list) ? list.AsReadOnly() : new string[0];
 		}
 	}
 }

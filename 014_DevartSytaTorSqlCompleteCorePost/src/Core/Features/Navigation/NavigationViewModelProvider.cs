@@ -24,7 +24,7 @@ namespace Devart.SytaTor.SqlComplete.Core.Features.Navigation
                 return null;
             IDictionary<string, int> positions = container.Resolve<LocalOwners>().GetOwnerPositions(helper.Tokens, request.CaretOffset);
             int position;
-            return positions.TryGetValue(helper.Prefix, out position) ? (object)position : null;
+            return positions.TryGetValue(helper.Prefix, out position) ? position : null;
         }
     }
 }

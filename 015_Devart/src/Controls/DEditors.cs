@@ -31,7 +31,7 @@ namespace Devart.Windows.Forms.XtraEditors
 			Properties.EndInit();
 		}
 
-		public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+		public new RepositoryItemTextEdit Properties => base.Properties;
 	}
 
 	/// <summary>

@@ -353,7 +353,7 @@ namespace Devart.Windows.Forms.XtraGrid.Views.Grid
         GridColumn column = hitInfo.Column;
         var toolTip = this.toolTipProviderValue.GetToolTip(model, this, column);
         if (toolTip != null)
-          args.Info = new ToolTipControlInfo { Object = this.toolTipProviderValue.IsRowOriented ? (object)model : new CellToolTipInfo(rowHandle, column, GetRowCellValue(rowHandle, column)), ToolTipType = ToolTipType.SuperTip, SuperTip = new DSuperToolTip(toolTip) };
+          args.Info = new ToolTipControlInfo { Object = this.toolTipProviderValue.IsRowOriented ? model : new CellToolTipInfo(rowHandle, column, GetRowCellValue(rowHandle, column)), ToolTipType = ToolTipType.SuperTip, SuperTip = new DSuperToolTip(toolTip) };
       }
     }
 
@@ -431,7 +431,7 @@ namespace Devart.Windows.Forms.XtraGrid.Views.Grid
     protected override DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm CreateCustomizationForm()
     {
       return this.IsAdvancedCustomization
-        ? (DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm)new AdvancedCustomizationFormHost(this)
+        ? new AdvancedCustomizationFormHost(this)
         : new CustomizationFormHost(this);
     }
 

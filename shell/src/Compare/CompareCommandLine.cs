@@ -99,7 +99,7 @@ namespace Devart.Shell.Compare
     /// <summary>The side's provider; a snapshot's objects are bound to the other side's connection.</summary>
     static IMetadataProvider Side(CompareSource side, IDataConnectionSupport connection, IDataConnectionSupport other)
     {
-      return side.Type == StorageTypes.Snapshot ? new SnapshotMetadataProvider(side.FileName, other) : (IMetadataProvider)new DatabaseMetadataProvider(connection);
+      return side.Type == StorageTypes.Snapshot ? new SnapshotMetadataProvider(side.FileName, other) : new DatabaseMetadataProvider(connection);
     }
 
     static void RunData(CompareCommandLineParameters parameters, IDataConnectionSupport source, IDataConnectionSupport target, TextWriter output)

@@ -429,7 +429,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             using (Graphics graphics = GridControl != null && GridControl.IsHandleCreated ? GridControl.CreateGraphics() : Graphics.FromHwnd(IntPtr.Zero))
             {
-                var info = (GridViewInfo)ViewInfo;
+                var info = ViewInfo;
                 info.Calc(graphics, viewRect);
                 int height = info.RowsTop - viewRect.Top + info.RowHeight * ScrollRowCount + 2;
                 info.IsReady = false;

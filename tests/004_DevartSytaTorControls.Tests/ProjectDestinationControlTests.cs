@@ -53,9 +53,9 @@ namespace Devart.Tests004
             using (var target = new ProjectDestinationControl())
             {
                 source.SetProperty(DestinationProperty.Project, b);
-                Assert.False(target.Equals((IDestination)source));
+                Assert.False(target.Equals(source));
                 target.CopyFrom(source);
-                Assert.True(target.Equals((IDestination)source));
+                Assert.True(target.Equals(source));
                 Assert.Throws<System.NotSupportedException>(() => target.GetProperty(DestinationProperty.FileName));
             }
         }

@@ -81,7 +81,7 @@ namespace Devart.Tests006
             ILobData lob = info.CreateLobData();
 
             Assert.False(lob.IsBinary);
-            Assert.True(((ILobData)((PgSqlLobEditorClassInfo)PgSqlLobEditInfo.BlobInfo).CreateLobData()).IsBinary);
+            Assert.True(((PgSqlLobEditorClassInfo)PgSqlLobEditInfo.BlobInfo).CreateLobData().IsBinary);
         }
     }
 }

@@ -79,11 +79,10 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
 
             // The state array must be filled before this point, because it is handed over when the
             // difference is created.
-            PgSqlMaterializedViewDifference pgSqlMaterializedViewDifference = new PgSqlMaterializedViewDifference(sourceView, targetView, propertyStates, options, NameConverter)
+            return new PgSqlMaterializedViewDifference(sourceView, targetView, propertyStates, options, NameConverter)
             {
                 Details = subdiffs
             };
-            return pgSqlMaterializedViewDifference;
         }
     }
 }

@@ -51,11 +51,10 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
             // strings.
             if (sourceSeq.OwnedByColumn != targetSeq.OwnedByColumn || sourceSeq.OwnedByTable != targetSeq.OwnedByTable || sourceSeq.OwnedBySchema != targetSeq.OwnedBySchema)
                 propertyStates[11] = DifferencePropertyStates.ValueDifference;
-            PgSqlSequenceDifference sequenceDifference = new PgSqlSequenceDifference(sourceSeq, targetSeq, options, NameConverter)
+            return new PgSqlSequenceDifference(sourceSeq, targetSeq, options, NameConverter)
             {
                 PropertyStates = propertyStates
             };
-            return sequenceDifference;
         }
     }
 }

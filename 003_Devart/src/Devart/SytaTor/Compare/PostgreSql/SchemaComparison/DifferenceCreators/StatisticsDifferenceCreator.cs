@@ -33,8 +33,7 @@ namespace Devart.SytaTor.Compare.PostgreSql.SchemaComparison.DifferenceCreators
                 if (sourceIndex.GetIgnoreOptionValue(options, "IgnoreColumnOrderInIndexes"))
                     propertyStates[1] = propertyStates[1] | DifferencePropertyStates.Ignore;
             }
-            PgSqlStatisticsDifference indexDifference = new PgSqlStatisticsDifference(sourceIndex, targetIndex, propertyStates, options, NameConverter);
-            return indexDifference;
+            return new PgSqlStatisticsDifference(sourceIndex, targetIndex, propertyStates, options, NameConverter);
         }
     }
 }

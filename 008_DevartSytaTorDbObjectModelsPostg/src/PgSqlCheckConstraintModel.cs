@@ -41,10 +41,9 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 		/// </summary>
 		public PgSqlCheckConstraintModel Ancestor {
 			get {
-				var result = ((PgSqlTableModel)Parent.Object).Ancestors.Where(a => a.Object != null)
+				return ((PgSqlTableModel)Parent.Object).Ancestors.Where(a => a.Object != null)
 					.SelectMany(a => a.Object.Members.GetMembersByMask(DbObjectType.CheckConstraint), (a, c) => new { a, c })
 					.Where(r => r.c.Name == Name).Select(e => e.c).FirstOrDefault() as PgSqlCheckConstraintModel;
-				return result;
 			}
 		}
 	}

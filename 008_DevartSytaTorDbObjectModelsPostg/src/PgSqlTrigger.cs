@@ -72,8 +72,7 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql {
 		}
 
 		public static PgSqlTriggerEvent operator |(PgSqlTriggerEvent op1, PgSqlTriggerEvent op2) {
-			PgSqlTriggerEvent result = new PgSqlTriggerEvent(op1.val | op2.val);
-			return result;
+			return new PgSqlTriggerEvent(op1.val | op2.val);
 		}
 
 		/// <summary>

@@ -312,8 +312,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 return original;
             }
 
-            string identity = match.Groups["identValue"].Value;
-            return identity;
+            return match.Groups["identValue"].Value;
         }
 
         private static readonly Regex _identityRegex = new Regex(@"'(?<identValue>-?\d+,-?\d+)'::text", RegexOptions.Compiled);

@@ -278,8 +278,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
                 if (referencedTable != null && referencedTable.State == ComparisonState.Deleted)
                 {
                     // no action needed - dropped with Table
-                    var actions = new List<ScriptAction>();
-                    return actions;
+                    return new List<ScriptAction>();
                 }
             }
 

@@ -126,8 +126,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         }
       }
 
-      int index = _actionsPriority.IndexOf(priorityIndex);
-      return index;
+      return _actionsPriority.IndexOf(priorityIndex);
     }
     #endregion
   }

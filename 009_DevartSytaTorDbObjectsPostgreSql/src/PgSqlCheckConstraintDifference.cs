@@ -30,7 +30,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			get
 			{
 				// Renamed means the name differs while every other tracked property matches.
-				if (ArePropertiesDifferent(input: false, 0) && !ArePropertiesDifferent(input: true, 0))
+				if (ArePropertiesDifferent(input: false, NameState) && !ArePropertiesDifferent(input: true, NameState))
 				{
 					return true;
 				}
@@ -79,7 +79,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					// When the related column changed, the constraint is bound to a virtual clone
 					// of the source column, so the created constraint points at the source
 					// definition and not the live target column.
-					if (ArePropertiesDifferent(1))
+					if (ArePropertiesDifferent(RelatedColumnState))
 					{
 						PgSqlCheckConstraint pgSqlCheckConstraint = action.ScriptView as PgSqlCheckConstraint;
 						if (pgSqlCheckConstraint != null && pgSqlCheckConstraint.DefinedByColumn && base.Source.DefinedByColumn)

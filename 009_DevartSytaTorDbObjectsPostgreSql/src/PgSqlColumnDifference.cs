@@ -48,7 +48,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			{
 				// A sort key order change always rebuilds the owning table, taking precedence over
 				// every other rule.
-				if (ArePropertiesDifferent(9))
+				if (ArePropertiesDifferent(SortKeyOrderState))
 				{
 					return RebuildType.RecreateOwner;
 				}
@@ -60,7 +60,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				RebuildType result = RebuildType.AlterOnly;
 				// Servers without ALTER COLUMN support rebuild the owner when anything besides the
 				// comment differs.
-				if (!((IPropertyProvider)Target.ServerInformation).IsPropertySupported("SupportsAlterColumn") && ArePropertiesDifferent(input: true, 3))
+				if (!((IPropertyProvider)Target.ServerInformation).IsPropertySupported("SupportsAlterColumn") && ArePropertiesDifferent(input: true, CommentState))
 				{
 					result = RebuildType.RecreateOwner;
 				}
@@ -75,12 +75,12 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				// For two serial columns the default value is ignored when detecting a rename.
 				if (base.Source.IsSerial && base.Target.IsSerial)
 				{
-					if (ArePropertiesDifferent(input: false, 0) && !ArePropertiesDifferent(input: true, 0, 1))
+					if (ArePropertiesDifferent(input: false, NameState) && !ArePropertiesDifferent(input: true, NameState, DefaultValueState))
 					{
 						return true;
 					}
 				}
-				else if (ArePropertiesDifferent(input: false, 0) && !ArePropertiesDifferent(input: true, 0))
+				else if (ArePropertiesDifferent(input: false, NameState) && !ArePropertiesDifferent(input: true, NameState))
 				{
 					return true;
 				}
@@ -88,11 +88,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			}
 		}
 
-		public bool IsOnlyDefaultValueChanged => ArePropertiesDifferent(input: false, 1) && !ArePropertiesDifferent(input: true, 1);
+		public bool IsOnlyDefaultValueChanged => ArePropertiesDifferent(input: false, DefaultValueState) && !ArePropertiesDifferent(input: true, DefaultValueState);
 
-		public bool IsOnlyNullableChanged => ArePropertiesDifferent(input: false, 4) && !ArePropertiesDifferent(input: true, 4);
+		public bool IsOnlyNullableChanged => ArePropertiesDifferent(input: false, NullableState) && !ArePropertiesDifferent(input: true, NullableState);
 
-		public bool IsOnlyDataTypeChanged => ArePropertiesDifferent(input: false, 2) && !ArePropertiesDifferent(input: true, 2);
+		public bool IsOnlyDataTypeChanged => ArePropertiesDifferent(input: false, DataTypeState) && !ArePropertiesDifferent(input: true, DataTypeState);
 
 		public bool IsRedShiftAlterConditionMet
 		{
@@ -156,7 +156,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			// Default value actions are added before the nullable, rename, type and comment
 			// actions, so they come first in the script.
 			SetDefaultValuesForAlterSync(actions, removeDependenciesActions);
-			if (ArePropertiesDifferent(input: false, 4))
+			if (ArePropertiesDifferent(input: false, NullableState))
 			{
 				// Source not nullable and target nullable selects action 208; every other nullable
 				// change selects 207.
@@ -179,7 +179,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 					OmitIgnoreOptions = true
 				});
 			}
-			if (ArePropertiesDifferent(2))
+			if (ArePropertiesDifferent(DataTypeState))
 			{
 				ScriptAction scriptAction = new ScriptAction(3, ScriptActionCategory.Table, this)
 				{
@@ -192,7 +192,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				}
 				actions.Add(scriptAction);
 			}
-			if (ArePropertiesDifferent(3))
+			if (ArePropertiesDifferent(CommentState))
 			{
 				actions.Add(new ScriptAction(400, ScriptActionCategory.Table, this));
 			}
@@ -205,7 +205,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			// column.
 			bool flag = removeDependenciesActions.Any((ScriptAction c) => c.Type == 206 && c.ScriptView == this || c.ScriptView == base.Target);
 			// Serial columns are skipped because their defaults come from the sequence.
-			if (!num && (flag || ArePropertiesDifferent(input: false, 1)))
+			if (!num && (flag || ArePropertiesDifferent(input: false, DefaultValueState)))
 			{
 				if (base.Source.DefaultValue == null && base.Target.DefaultValue != null)
 				{

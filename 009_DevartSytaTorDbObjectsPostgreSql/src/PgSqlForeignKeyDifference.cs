@@ -56,7 +56,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		{
 			get
 			{
-				if (ArePropertiesDifferent(input: false, 0) && !ArePropertiesDifferent(input: true, 0))
+				if (ArePropertiesDifferent(input: false, NameState) && !ArePropertiesDifferent(input: true, NameState))
 				{
 					return true;
 				}
@@ -89,7 +89,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		protected override void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
 		{
 			base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
-			if (ArePropertiesDifferent(10))
+			if (ArePropertiesDifferent(CommentState))
 			{
 				actions.Add(new ScriptAction(400, ScriptActionCategory.Table, this));
 			}

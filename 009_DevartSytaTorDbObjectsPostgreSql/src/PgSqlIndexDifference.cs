@@ -38,7 +38,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		/// <summary>
 		/// True also when no property differs, so an index with no differences reports Recreate.
 		/// </summary>
-		public bool IsRenamed => !ArePropertiesDifferent(input: true, 0);
+		public bool IsRenamed => !ArePropertiesDifferent(input: true, NameState);
 
 		public PgSqlIndexDifference(DbIndex source, DbIndex target, DifferencePropertyStates[] properties, IOptionGroup syncOptions, ISchemaObjectNameConverter nameConverter)
 			: base(source, target, syncOptions)

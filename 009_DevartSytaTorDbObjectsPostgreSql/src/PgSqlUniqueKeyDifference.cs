@@ -29,7 +29,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		{
 			get
 			{
-				if (!ArePropertiesDifferent(1, 2, 3, 4))
+				if (!ArePropertiesDifferent(ColumnsState, DeferrableState, DeferredState, KeyLengthState))
 				{
 					return RebuildType.AlterOnly;
 				}
@@ -40,7 +40,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		/// <summary>
 		/// True when nothing other than the name differs, including when nothing differs at all.
 		/// </summary>
-		public bool IsRenamed => !ArePropertiesDifferent(input: true, 0);
+		public bool IsRenamed => !ArePropertiesDifferent(input: true, NameState);
 
 		public PgSqlUniqueKeyDifference(PgSqlUniqueKey source, PgSqlUniqueKey target, DifferencePropertyStates[] properties, IOptionGroup syncOptions, ISchemaObjectNameConverter nameConverter)
 			: base(source, target, syncOptions)
@@ -53,7 +53,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		{
 			base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
 			// A comment change adds an extra action (400) after the base sync actions.
-			if (ArePropertiesDifferent(5))
+			if (ArePropertiesDifferent(CommentState))
 			{
 				actions.Add(new ScriptAction(400, ScriptActionCategory.Table, this));
 			}

@@ -200,18 +200,18 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
 		private void SetDefaultValuesForAlterSync(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions)
 		{
-			bool num = base.Source.IsSerial && base.Target.IsSerial;
+			bool bothSerial = base.Source.IsSerial && base.Target.IsSerial;
 			// Checks whether a dependency removal already drops the default or touches the target
 			// column.
-			bool flag = removeDependenciesActions.Any((ScriptAction c) => c.Type == 206 && c.ScriptView == this || c.ScriptView == base.Target);
+			bool droppedByDependency = removeDependenciesActions.Any((ScriptAction c) => c.Type == 206 && c.ScriptView == this || c.ScriptView == base.Target);
 			// Serial columns are skipped because their defaults come from the sequence.
-			if (!num && (flag || ArePropertiesDifferent(input: false, DefaultValueState)))
+			if (!bothSerial && (droppedByDependency || ArePropertiesDifferent(input: false, DefaultValueState)))
 			{
 				if (base.Source.DefaultValue == null && base.Target.DefaultValue != null)
 				{
 					// When the default is dropped by a dependency action, a second drop is not
 					// added.
-					if (!flag)
+					if (!droppedByDependency)
 					{
 						actions.Add(new ScriptAction(206, ScriptActionCategory.Table, this));
 					}

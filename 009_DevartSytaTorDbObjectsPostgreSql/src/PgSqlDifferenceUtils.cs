@@ -8,13 +8,13 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 		/// </summary>
 		internal static int CompareColumnDifferencesFirst(IDbDifference x, IDbDifference y)
 		{
-			bool flag = x is PgSqlColumnDifference;
-			bool flag2 = y is PgSqlColumnDifference;
-			if (flag == flag2)
+			bool xIsColumn = x is PgSqlColumnDifference;
+			bool yIsColumn = y is PgSqlColumnDifference;
+			if (xIsColumn == yIsColumn)
 			{
 				return 0;
 			}
-			if (!flag)
+			if (!xIsColumn)
 			{
 				return 1;
 			}

@@ -162,16 +162,16 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 
 		public static string GetSchemaLevelPath([NotNull] IDbObject schemaLevelObject, [NotNull] string objectFolder, SchemaType schemaType)
 		{
-			string text = schemaLevelObject.Name;
-			string text2 = schemaLevelObject.SchemaName;
+			string name = schemaLevelObject.Name;
+			string schemaName = schemaLevelObject.SchemaName;
 			// For single-object DDL the owner part is null, so the path starts with an empty
 			// segment.
-			string text3 = ((schemaType == SchemaType.SingleObjectDdl) ? null : schemaLevelObject.Owner);
-			if (!(bool)schemaLevelObject.ServerInformation.GetProperty("IsSystemDatabase", text2))
+			string owner = ((schemaType == SchemaType.SingleObjectDdl) ? null : schemaLevelObject.Owner);
+			if (!(bool)schemaLevelObject.ServerInformation.GetProperty("IsSystemDatabase", schemaName))
 			{
-				return string.Join<string>('\u0001'.ToString(), new string[] { text3, text2, objectFolder, text });
+				return string.Join<string>('\u0001'.ToString(), new string[] { owner, schemaName, objectFolder, name });
 			}
-			return string.Join<string>('\u0001'.ToString(), new string[] { text3, PgSqlDbObjectSR.SystemSchemas, text2, objectFolder, text });
+			return string.Join<string>('\u0001'.ToString(), new string[] { owner, PgSqlDbObjectSR.SystemSchemas, schemaName, objectFolder, name });
 		}
 		
 		public override void InitializeFromReader(IDataReader reader)

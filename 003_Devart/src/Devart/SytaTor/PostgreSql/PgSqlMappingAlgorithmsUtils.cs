@@ -69,7 +69,7 @@ namespace Devart.SytaTor.PostgreSql
 			IDbColumnsContainer dbColumnsContainer2 = object2 as IDbColumnsContainer;
 			if (dbColumnsContainer2 != null && dbColumnsContainer.Columns.Count == dbColumnsContainer2.Columns.Count)
 			{
-				int num = 0;
+				int matchedColumns = 0;
 				for (int i = 0; i < dbColumnsContainer.Columns.Count; i++)
 				{
 					for (int j = 0; j < dbColumnsContainer2.Columns.Count; j++)
@@ -77,12 +77,12 @@ namespace Devart.SytaTor.PostgreSql
 						IRenamable renamable = (differences == null) ? null : differences.FirstOrDefault<IDbDifference>((IDbDifference x) => x.Source == dbColumnsContainer.Columns[i] && x.Target == dbColumnsContainer2.Columns[j]) as IRenamable;
 						if ((renamable != null && renamable.IsRenamed) || PgSqlMappingAlgorithmsUtils.MappingColumnsAlgorithm((PgSqlColumn)dbColumnsContainer.Columns[i], (PgSqlColumn)dbColumnsContainer2.Columns[j], null, options, nameConverter))
 						{
-							num++;
+							matchedColumns++;
 							break;
 						}
 					}
 				}
-				return dbColumnsContainer.Columns.Count == num;
+				return dbColumnsContainer.Columns.Count == matchedColumns;
 			}
 			return false;
 		}

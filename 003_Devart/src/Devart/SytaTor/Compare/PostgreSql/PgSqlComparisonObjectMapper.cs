@@ -205,8 +205,8 @@ namespace Devart.SytaTor.Compare.PostgreSql
         private Dictionary<string, List<IDbObject>> MakeBuckets(IList<IDbObject> dbObjects, ICollection<string> schemaNames, IList<IDbObject> unMappedObjects)
         {
             var objectBuckets = new Dictionary<string, List<IDbObject>>();
-            int num = dbObjects.Count;
-            for (int i = 0; i < num; i++)
+            int count = dbObjects.Count;
+            for (int i = 0; i < count; i++)
             {
                 var dbo = (DbObject)dbObjects[i];
                 if (schemaNames.Contains(dbo.SchemaName))

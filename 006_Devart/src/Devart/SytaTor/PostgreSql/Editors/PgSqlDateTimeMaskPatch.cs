@@ -113,12 +113,12 @@ namespace Devart.SytaTor.PostgreSql.Editors {
       ++index;
       if (digits > 0) {
         stringBuilder.Append('.');
-        int num = 0;
+        int copied = 0;
         // Copies at most digits placeholders; surplus '#' characters are removed by the loop
         // below.
-        while (num < digits && index < mask.Length && mask[index] == '#') {
+        while (copied < digits && index < mask.Length && mask[index] == '#') {
           stringBuilder.Append('f');
-          ++num;
+          ++copied;
           ++index;
         }
       }
@@ -163,12 +163,12 @@ namespace Devart.SytaTor.PostgreSql.Editors {
     /// </summary>
     private string ExpandYear(string pattern) {
       StringBuilder stringBuilder = new StringBuilder(pattern.Length);
-      bool flag = false;
+      bool yearWritten = false;
       foreach (char ch in pattern) {
         switch (ch) {
           case 'y':
-            if (!flag) {
-              flag = true;
+            if (!yearWritten) {
+              yearWritten = true;
               stringBuilder.Append(new string('y', YearDigits));
               continue;
             }

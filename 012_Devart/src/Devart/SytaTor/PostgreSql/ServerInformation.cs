@@ -109,26 +109,26 @@ namespace Devart.SytaTor.PostgreSql {
 
         try
         {
-          var num = 0;
+          var versionNumber = 0;
           if (split.Length > 0)
           {
             // Example: "9.6.3" gives 9*1000000 + 6*10000 + 3 = 9060003, and "14.5" gives 14050000.
-            num += int.Parse(split[0], System.Globalization.CultureInfo.InvariantCulture) * 1000000;
+            versionNumber += int.Parse(split[0], System.Globalization.CultureInfo.InvariantCulture) * 1000000;
           }
 
           if (split.Length > 1)
           {
-            num += int.Parse(split[1], System.Globalization.CultureInfo.InvariantCulture) * 10000;
+            versionNumber += int.Parse(split[1], System.Globalization.CultureInfo.InvariantCulture) * 10000;
           }
 
           if (split.Length > 2)
           {
-            num += int.Parse(split[2], System.Globalization.CultureInfo.InvariantCulture);
+            versionNumber += int.Parse(split[2], System.Globalization.CultureInfo.InvariantCulture);
           }
 
           // Any part that does not parse ("14beta1") or overflows is traced and gives 0 instead of
           // throwing.
-          return num;
+          return versionNumber;
         }
         catch (ArgumentNullException ante)
         {

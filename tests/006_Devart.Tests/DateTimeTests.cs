@@ -6,7 +6,6 @@ using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.XtraData;
 using Devart.SytaTor.DataEditor.XtraEditors.Repository;
 using Devart.SytaTor.PostgreSql.Editors;
-using j9Rd;
 using Xunit;
 
 namespace Devart.Tests006

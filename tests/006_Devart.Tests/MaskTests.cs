@@ -1,7 +1,7 @@
 using System.Globalization;
 using System.Threading;
 using DevExpress.XtraEditors.Repository;
-using j9Rd;
+using Devart.SytaTor.PostgreSql.Editors;
 using Xunit;
 
 namespace Devart.Tests006

@@ -4,7 +4,6 @@ using Devart.Data.PostgreSql;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using j9Rd;
 
 namespace Devart.SytaTor.PostgreSql.Editors
 {

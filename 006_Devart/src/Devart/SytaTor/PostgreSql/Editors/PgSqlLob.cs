@@ -5,7 +5,6 @@ using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.LobData;
 using Microsoft.SqlServer.Types;
-using j9Rd;
 
 namespace Devart.SytaTor.PostgreSql.Editors {
   /// <summary>
@@ -45,33 +44,33 @@ namespace Devart.SytaTor.PostgreSql.Editors {
             SetBlobValue(blob);
           } else if (value is PgSqlCircle) {
             circle = (PgSqlCircle) value;
-            // Geometric values are wrapped in V9GL and the change is raised explicitly, since
+            // Geometric values are wrapped in PgSqlGeometricValue and the change is raised explicitly, since
             // base.SetValue is not called on this path.
-            Content = new V9GL(circle);
+            Content = new PgSqlGeometricValue(circle);
             OnValueChanged();
           } else if (value is PgSqlBox) {
             box = (PgSqlBox) value;
-            Content = new V9GL(box);
+            Content = new PgSqlGeometricValue(box);
             OnValueChanged();
           } else if (value is PgSqlPoint) {
             point = (PgSqlPoint) value;
-            Content = new V9GL(point);
+            Content = new PgSqlGeometricValue(point);
             OnValueChanged();
           } else if (value is PgSqlLine) {
             line = (PgSqlLine) value;
-            Content = new V9GL(line);
+            Content = new PgSqlGeometricValue(line);
             OnValueChanged();
           } else if (value is PgSqlPath) {
             path = (PgSqlPath) value;
-            Content = new V9GL(path);
+            Content = new PgSqlGeometricValue(path);
             OnValueChanged();
           } else if (value is PgSqlLSeg) {
             segment = (PgSqlLSeg) value;
-            Content = new V9GL(segment);
+            Content = new PgSqlGeometricValue(segment);
             OnValueChanged();
           } else if (value is PgSqlPolygon) {
             polygon = (PgSqlPolygon) value;
-            Content = new V9GL(polygon);
+            Content = new PgSqlGeometricValue(polygon);
             OnValueChanged();
           } else
             base.SetValue(value);
@@ -125,7 +124,7 @@ namespace Devart.SytaTor.PostgreSql.Editors {
 
     private bool IsGeometry(object value) {
       // Null and DBNull are never treated as geometry.
-      return value != null && !Convert.IsDBNull(value) && (value is SqlGeometry || V9GL.f9Gp(value));
+      return value != null && !Convert.IsDBNull(value) && (value is SqlGeometry || PgSqlGeometricValue.IsGeometric(value));
     }
   }
 }

@@ -3,7 +3,7 @@ using Devart.SytaTor.PostgreSql.Editors;
 using Devart.Shell;
 using DevExpress.XtraEditors.Repository;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Controller for a precision-only editor. CreateMaskPatcher fixes which parts the mask shows,

@@ -3,7 +3,7 @@ using Devart.SytaTor.PostgreSql.Editors;
 using Devart.Shell;
 using DevExpress.XtraEditors.Repository;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Mask controller shared by the PostgreSQL date, time and timestamp editors. Each setter

@@ -3,7 +3,7 @@ using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.XtraData;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Validator for timestamps from 4713 BC to year 294276. Offsets are limited to ±15:59.

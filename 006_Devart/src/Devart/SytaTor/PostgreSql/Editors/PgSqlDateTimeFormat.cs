@@ -1,7 +1,7 @@
 using System;
 using Devart.Data.PostgreSql;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     internal class PgSqlDateTimeFormat
     {

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using Devart.Data.PostgreSql;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Parses a PostgreSQL time (with or without time zone) written in a .NET time format, as the

@@ -1,6 +1,6 @@
 using Devart.SytaTor.DataEditor.XtraEditors;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Editor of PostgreSQL timestamps (registered as "PgSqlDateTimeEdit" with

@@ -3,7 +3,7 @@ using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.XtraData;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Validator for PostgreSQL date values. Dates carry no offset, so both offset bounds are zero.

@@ -3,7 +3,7 @@ using System.Reflection;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor.DataEditor.XtraData;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     internal static class PgSqlTimeStampExtensions
     {

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Registrator;
 using Devart.SytaTor.DataEditor.XtraEditors.ViewInfo;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Base PostgreSQL timestamp editor. Subclasses change the controller, the parse format and the

@@ -1,16 +1,16 @@
 using Devart.Data.PostgreSql;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// A PostgreSQL geometric value (point, line, segment, box, path, polygon, circle) as the
     /// content of a large-value cell; shown in the provider's text form.
     /// </summary>
-    internal class V9GL
+    internal class PgSqlGeometricValue
     {
         private readonly object value;
 
-        public V9GL(object value)
+        public PgSqlGeometricValue(object value)
         {
             this.value = value;
         }
@@ -23,9 +23,9 @@ namespace j9Rd
         /// <summary>
         /// Whether the value is one of the geometric types, or already wrapped.
         /// </summary>
-        public static bool f9Gp(object value)
+        public static bool IsGeometric(object value)
         {
-            return value is V9GL || value is PgSqlPoint || value is PgSqlLine || value is PgSqlLSeg || value is PgSqlBox
+            return value is PgSqlGeometricValue || value is PgSqlPoint || value is PgSqlLine || value is PgSqlLSeg || value is PgSqlBox
                 || value is PgSqlPath || value is PgSqlPolygon || value is PgSqlCircle;
         }
 

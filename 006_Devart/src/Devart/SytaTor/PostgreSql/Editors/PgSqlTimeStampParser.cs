@@ -4,7 +4,7 @@ using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.XtraData;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     internal class PgSqlTimeStampParser : Singleton<PgSqlTimeStampParser>, IValueParser
     {

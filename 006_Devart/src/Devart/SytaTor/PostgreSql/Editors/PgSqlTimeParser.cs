@@ -3,7 +3,7 @@ using Devart.Data.PostgreSql;
 using Devart.SytaTor;
 using Devart.SytaTor.DataEditor.XtraData;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     internal class PgSqlTimeParser : Singleton<PgSqlTimeParser>, IValueParser
     {

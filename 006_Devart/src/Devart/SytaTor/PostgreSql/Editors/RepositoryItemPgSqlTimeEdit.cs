@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Registrator;
 using Devart.SytaTor.DataEditor.XtraEditors.ViewInfo;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
 	/// <summary>
 	/// Time-only editor. It reuses the timestamp editor but swaps in the time validator and parser

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Registrator;
 using Devart.SytaTor.DataEditor.XtraEditors.ViewInfo;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     /// <summary>
     /// Date-only editor. It keeps the timestamp parser but uses the date validator and hides time

@@ -2,7 +2,7 @@ using System;
 using Devart.Data.PostgreSql;
 using Devart.SytaTor.DataEditor.XtraData;
 
-namespace j9Rd
+namespace Devart.SytaTor.PostgreSql.Editors
 {
     internal static class PgSqlTimeExtensions
     {

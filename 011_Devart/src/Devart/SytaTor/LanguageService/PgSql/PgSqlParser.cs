@@ -1,1034 +1,1012 @@
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.Shell;
-
-using Antlr.Runtime;
-using Stack = System.Collections.Generic.Stack<object>;
-using List = System.Collections.IList;
-using ArrayList = System.Collections.Generic.List<object>;
-using System.Linq;
-
-namespace Devart.SytaTor.LanguageService.PgSql
+namespace  Devart.SytaTor.LanguageService.PgSql 
 {
-	using System.Collections.Generic;
+	using System;
+	using Antlr.Runtime;
+	using Stack = Antlr.Runtime.Collections.StackList;
+	using IList 		= System.Collections.IList;
+	using ArrayList 	= System.Collections.ArrayList;
+    using DictionaryEntry = System.Collections.DictionaryEntry;
+    using SqlParserException = System.ApplicationException;
+    using SourceChangedException = Devart.Shell.SourceChangedException;
+    using Devart.SytaTor.SqlComplete;
+
+using System.Runtime.InteropServices;
 
 
-	public partial class PgSqlParser : PgSqlParserBase
+public partial class PgSqlParser : PgSqlParserBase 
+{
+	public const int EOF=-1;
+	public const int UnknownToken=4;
+	public const int BackSlash=5;
+	public const int DecimalNumber=6;
+	public const int HexadecimalNumber=7;
+	public const int BinaryNumber=8;
+	public const int IntegerDecimalNumber=9;
+	public const int MonetaryValue=10;
+	public const int Comment=11;
+	public const int BlockComment=12;
+	public const int Whitespace=13;
+	public const int NationalString=14;
+	public const int Identifier=15;
+	public const int Delimiter=16;
+	public const int SingleQuotedString=17;
+	public const int DoubleQuotedString=18;
+	public const int CustomQuotedString=19;
+	public const int AtIdentifier=20;
+	public const int DoubleAtIdentifier=21;
+	public const int ProgramLabel=22;
+	public const int RegionStart=23;
+	public const int RegionEnd=24;
+	public const int StatementDelimiter=25;
+	public const int ProgramDelimiter=26;
+	public const int Parameter=27;
+	public const int MemoryCapacity=28;
+	public const int EOL=29;
+	public const int OraProgramLabelBegin=30;
+	public const int OraProgramLabelEnd=31;
+	public const int OraWrapped=32;
+	public const int OraRemark=33;
+	public const int MacrosDirective=34;
+	public const int MySqlControlCommentBegin=35;
+	public const int MySqlControlCommentEnd=36;
+	public const int MySqlHintCommentBegin=37;
+	public const int MySqlHintCommentEnd=38;
+	public const int MySqlCharsetIntroducer=39;
+	public const int MySqlIdentifierQuotedAtIdentifier=40;
+	public const int MySqlSingleQuotedAtIdentifier=41;
+	public const int MySqlDoubleQuotedAtIdentifier=42;
+	public const int Sql92MultiLineTokenPart=43;
+	public const int PostgreCustomOperator=44;
+	public const int InjectionMarker=45;
+	public const int Keyword=46;
+	public const int Function=47;
+	public const int Procedure=48;
+	public const int Schema=49;
+	public const int SqlOperator=50;
+	public const int DataType=51;
+	public const int Declaration=52;
+	public const int TodoInLine=53;
+	public const int TodoMultiLine=54;
+	public const int PredefinedIdentifier=55;
+	public const int Count=56;
+	
+    public override string LanguageName
+    {
+        get { return PgSqlLanguageName; }
+    }
+    
+    /// <summary>
+    /// Recovery inside procedural blocks gets an empty follow set, so it resynchronizes on nothing
+    /// beyond the defaults of the base class.
+    /// </summary>
+    protected override BitSet PlRecoverySet { get { return emptySet; } }
+
+   
+    /// <summary>
+    /// Each start rule maps to an entry method, so fragments such as a lone expression or table
+    /// alias can be parsed on their own. Unlisted rules are handled by the base class.
+    /// </summary>
+    protected override Action GetParseRule(Devart.SytaTor.StartParseRule startRule)
+    {
+        switch (startRule)
+        {
+            case Devart.SytaTor.StartParseRule.ParseScript: return new Action(this.parseScript);
+            case Devart.SytaTor.StartParseRule.Expression: return new Action(this.expression);
+            case Devart.SytaTor.StartParseRule.DSchemaObjectName: return new Action(this.dSchemaObjectName);
+            case Devart.SytaTor.StartParseRule.InsertStatementBody: return new Action(this.insertStatementBody);
+            case Devart.SytaTor.StartParseRule.DTableAlias: return new Action(this.dTableAlias);
+            case Devart.SytaTor.StartParseRule.FromListItems: return new Action(this.fromListItems);
+            case Devart.SytaTor.StartParseRule.DataType: return new Action(this.dataType);
+            default: return base.GetParseRule(startRule);
+        }
+    }
+    
+	/// <summary>
+	/// SelectListScope_stack holds one scope per nested select list that is being parsed.
+	/// </summary>
+	protected Stack SelectListScope_stack = new Stack();
+    
+    public PgSqlParser(  ITokenStream input )
+    	: base(input)
 	{
-		// $ANTLR start "routineDefinition"
-		// Parser/Grammar/grammarPgSql.g:2011:1: routineDefinition : ( routineDefinition_PgSqlBase | returnStatement | atomicBlock );
-		public void routineDefinition()
-		{
-			try
-			{
-				int alt249 = 3;
-				// Follow tokens are emitted before the decision so that code completion can offer
-				// every possible start of a routine body. They are suppressed while
-				// suppressEmanateTokens is set.
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_16, true, suppressEmanateTokens ? null : PHRASE_ARRAY_6);
-				int LA249_1 = input.LA(1);
-				// The three bodies are told apart by their first token alone: the base definition,
-				// the token returnStatement matches first, and the token atomicBlock matches
-				// first.
-				if (LA249_1 == 235)
-				{
-					alt249 = 1;
-				}
-				else if (LA249_1 == 2077)
-				{
-					alt249 = 2;
-				}
-				else if (LA249_1 == 275)
-				{
-					alt249 = 3;
-				}
-				else
-				{
-					// When no start token fits, the error is reported and the method returns
-					// without consuming input, which leaves recovery to the caller.
-					NoViableAltException nvae_d249s0 = new NoViableAltException("", 249, 0, input);
-					ConfirmLookAheadTokens(-1, false);
-					ProcessSyntaxError(nvae_d249s0);
-					return ;
-				}
-				switch (alt249)
-				{
-					case 1:
-						// Parser/Grammar/grammarPgSql.g:2012:5: routineDefinition_PgSqlBase
-						{
-						PushFollow(FOLLOW_routineDefinition_PgSqlBase_in_routineDefinition503);
-						routineDefinition_PgSqlBase();
-						// The follow-stack pointer is decremented after each sub-rule, balancing
-						// PushFollow. A sub-rule that fails still gets its pop before the failed
-						// check returns.
-						EmanateFollowTokens(-1, FOLLOW_routineDefinition_PgSqlBase_in_routineDefinition503, PHRASE_FOLLOW_routineDefinition_PgSqlBase_in_routineDefinition503);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-					case 2:
-						// Parser/Grammar/grammarPgSql.g:2015:5: returnStatement
-						{
-						PushFollow(FOLLOW_returnStatement_in_routineDefinition508);
-						returnStatement();
-						EmanateFollowTokens(-1, FOLLOW_returnStatement_in_routineDefinition508, PHRASE_FOLLOW_returnStatement_in_routineDefinition508);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-					case 3:
-						// Parser/Grammar/grammarPgSql.g:2016:5: atomicBlock
-						{
-						PushFollow(FOLLOW_atomicBlock_in_routineDefinition513);
-						atomicBlock();
-						EmanateFollowTokens(-1, FOLLOW_atomicBlock_in_routineDefinition513, PHRASE_FOLLOW_atomicBlock_in_routineDefinition513);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-
-				}
-			}
-			catch (RecognitionException re)
-			{
-				// Recover resynchronizes the input after the error is reported, so parsing of
-				// later statements can go on.
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					// Errors from a changed source while the cache is being cleared are ignored,
-					// because the parse is about to be abandoned anyway.
-					if (backtracking == 0)
-					{
-						try
-						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-							{
-								synpredHelper.Clear(backtracking);
-							}
-						}
-						catch (SourceChangedException)
-						{
-						}
-					}
-			}
-
-			return ;
-		}
-		// $ANTLR end "routineDefinition"
-
-		// $ANTLR start "procedureAttributes"
-		// Parser/Grammar/grammarPgSql.g:2032:1: procedureAttributes : ( procedureAttributes_PgSqlBase | returnStatement | atomicBlock );
-		public void procedureAttributes()
-		{
-			try
-			{
-				int alt250 = 3;
-				// Here the choice needs only one token of lookahead, so follow tokens are emitted
-				// at position -1 only.
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_17, true, suppressEmanateTokens ? null : PHRASE_ARRAY_7);
-				// This rule accepts more start tokens for the base alternative than
-				// routineDefinition does. The RETURN and atomic-block alternatives are shared with
-				// it.
-				switch (input.LA(1))
-				{
-				case 235:
-				case 929:
-				case 1647:
-				case 2114:
-				case 2128:
-				case 2269:
-					{
-					alt250 = 1;
-					}
-					break;
-				case 2077:
-					{
-					alt250 = 2;
-					}
-					break;
-				case 275:
-					{
-					alt250 = 3;
-					}
-					break;
-				default:
-					{
-						NoViableAltException nvae_d250s0 =
-							new NoViableAltException("", 250, 0, input);
-
-						ConfirmLookAheadTokens(-1, false);
-						ProcessSyntaxError(nvae_d250s0);
-						return ;
-					}
-				}
-
-				switch (alt250)
-				{
-					case 1:
-						// Parser/Grammar/grammarPgSql.g:2033:5: procedureAttributes_PgSqlBase
-						{
-						PushFollow(FOLLOW_procedureAttributes_PgSqlBase_in_procedureAttributes524);
-						procedureAttributes_PgSqlBase();
-						EmanateFollowTokens(-1, FOLLOW_procedureAttributes_PgSqlBase_in_procedureAttributes524, PHRASE_FOLLOW_procedureAttributes_PgSqlBase_in_procedureAttributes524);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-					case 2:
-						// Parser/Grammar/grammarPgSql.g:2036:5: returnStatement
-						{
-						PushFollow(FOLLOW_returnStatement_in_procedureAttributes529);
-						returnStatement();
-						EmanateFollowTokens(-1, FOLLOW_returnStatement_in_procedureAttributes529, PHRASE_FOLLOW_returnStatement_in_procedureAttributes529);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-					case 3:
-						// Parser/Grammar/grammarPgSql.g:2037:5: atomicBlock
-						{
-						PushFollow(FOLLOW_atomicBlock_in_procedureAttributes534);
-						atomicBlock();
-						EmanateFollowTokens(-1, FOLLOW_atomicBlock_in_procedureAttributes534, PHRASE_FOLLOW_atomicBlock_in_procedureAttributes534);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-
-				}
-			}
-			catch (RecognitionException re)
-			{
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					if (backtracking == 0)
-					{
-						try
-						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-							{
-								synpredHelper.Clear(backtracking);
-							}
-						}
-						catch (SourceChangedException)
-						{
-						}
-					}
-			}
-
-			return ;
-		}
-		// $ANTLR end "procedureAttributes"
-
-		// $ANTLR start "returnScriptItem"
-		// Parser/Grammar/grammarPgSql.g:2053:1: returnScriptItem : returnStatement statementDelimiter ;
-		public void returnScriptItem()
-		{
-			// ScriptItemInit pairs with ScriptItemFinally at 245. That call sits in finally, so it
-			// runs on success, on early return and after recovery, at any backtracking level.
-			this.ScriptItemInit();
-			try
-			{
-				// Parser/Grammar/grammarPgSql.g:2057:3: ( returnStatement statementDelimiter )
-				// Parser/Grammar/grammarPgSql.g:2057:8: returnStatement statementDelimiter
-				{
-				PushFollow(FOLLOW_returnStatement_in_returnScriptItem551);
-				returnStatement();
-				EmanateFollowTokens(-1, FOLLOW_returnStatement_in_returnScriptItem551, PHRASE_FOLLOW_returnStatement_in_returnScriptItem551);followingStackPointer_--;
-				if (failed) return ;
-				// The delimiter is required, so a RETURN item inside a block must end with a
-				// statement delimiter.
-				PushFollow(FOLLOW_statementDelimiter_in_returnScriptItem553);
-				statementDelimiter();
-				EmanateFollowTokens(-1, FOLLOW_statementDelimiter_in_returnScriptItem553, PHRASE_FOLLOW_statementDelimiter_in_returnScriptItem553);followingStackPointer_--;
-				if (failed) return ;
-
-				}
-
-			}
-			catch (RecognitionException re)
-			{
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					try
-					{
-						// The synpred cache is cleared only at the outermost level. Clearing it
-						// while backtracking would discard memoized results that an enclosing
-						// speculative parse still needs.
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-						{
-							synpredHelper.Clear(backtracking);
-						}
-						this.ScriptItemFinally();
-					}
-					catch (SourceChangedException)
-					{
-					}
-			}
-
-			return ;
-		}
-		// $ANTLR end "returnScriptItem"
-
-		// $ANTLR start "returnStatement"
-		// Parser/Grammar/grammarPgSql.g:2061:1: returnStatement : ( NL <Formatting=ProcedureFunction_Body_LineBreakBeforeRoutineBody> (|<Tokenizer=ProcedureFunction_Body_IndentCode> ) ) RETURN ( expression )? ;
-		public void returnStatement()
-		{
-			// The line break, indent and node are opened before any token is matched, even while
-			// backtracking. They are closed at 595 only after a successful parse at backtracking
-			// level 0.
-			NL("ProcedureFunction_Body_LineBreakBeforeRoutineBody", FormatActionPriority.NL);
-			BeginIndent("ProcedureFunction_Body_IndentCode", null);
-			CreateNode(2, false, VisibilityState.Formatting);
-			// The statement start is recorded before RETURN is matched. The finally block clears
-			// it on every exit path, including a failed match and recovery.
-			this.statementStartPosition = this.input.Index();
-			try
-			{
-				// Parser/Grammar/grammarPgSql.g:2063:13: ( ( NL <Formatting=ProcedureFunction_Body_LineBreakBeforeRoutineBody> (|<Tokenizer=ProcedureFunction_Body_IndentCode> ) ) RETURN ( expression )? )
-				// Parser/Grammar/grammarPgSql.g:2063:15: ( NL <Formatting=ProcedureFunction_Body_LineBreakBeforeRoutineBody> (|<Tokenizer=ProcedureFunction_Body_IndentCode> ) ) RETURN ( expression )?
-				{
-				Match(input,2077,FOLLOW_2077_in_returnStatement581, PHRASE_FOLLOW_2077_in_returnStatement581); if (failed) return ;
-				// Parser/Grammar/grammarPgSql.g:2063:82: ( expression )?
-				int alt259 = 2;
-				int LA259_3 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_18, true, suppressEmanateTokens ? null : PHRASE_ARRAY_8);
-				// One token of lookahead cannot decide on this token, so the second token settles
-				// it. The same token is therefore missing from the single-token list in the else
-				// branch.
-				if (LA259_3 == 1791)
-				{
-				int LA259_1 = input.LA(2);
-				EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_19, true, suppressEmanateTokens ? null : PHRASE_ARRAY_9);
-					// With two-token lookahead, an optional expression is entered only when the
-					// token after the first one is in this range, matches the identifier check at
-					// position 2, or is listed in the switch below. Otherwise RETURN stands alone
-					// and the expression is skipped.
-					if ((LA259_1 >= 6 && LA259_1 <= 9) || LA259_1 == MetaIdentifier(2, CHECK_ARRAY_20))
-					{
-						alt259 = 1;
-					}
-					else
-					{
-					switch (LA259_1)
-					{
-					case SingleQuotedString:
-					case CustomQuotedString:
-					case Parameter:
-					case PostgreCustomOperator:
-					case 58:
-					case 62:
-					case 74:
-					case 77:
-					case 79:
-					case 85:
-					case 106:
-					case 108:
-					case 110:
-					case 111:
-					case 113:
-					case 193:
-					case 194:
-					case 267:
-					case 281:
-					case 297:
-					case 300:
-					case 324:
-					case 326:
-					case 328:
-					case 495:
-					case 524:
-					case 533:
-					case 535:
-					case 608:
-					case 612:
-					case 653:
-					case 661:
-					case 662:
-					case 663:
-					case 676:
-					case 679:
-					case 681:
-					case 683:
-					case 684:
-					case 687:
-					case 688:
-					case 689:
-					case 770:
-					case 783:
-					case 836:
-					case 916:
-					case 923:
-					case 932:
-					case 934:
-					case 974:
-					case 975:
-					case 1148:
-					case 1317:
-					case 1501:
-					case 1514:
-					case 1602:
-					case 1613:
-					case 1621:
-					case 1632:
-					case 1646:
-					case 1651:
-					case 1656:
-					case 1659:
-					case 1660:
-					case 1678:
-					case 1679:
-					case 1703:
-					case 1719:
-					case 1727:
-					case 1765:
-					case 1767:
-					case 1791:
-					case 1801:
-					case 1802:
-					case 1803:
-					case 1807:
-					case 1809:
-					case 1830:
-					case 1845:
-					case 1861:
-					case 1862:
-					case 1863:
-					case 1981:
-					case 2020:
-					case 2025:
-					case 2046:
-					case 2047:
-					case 2048:
-					case 2049:
-					case 2050:
-					case 2051:
-					case 2052:
-					case 2053:
-					case 2054:
-					case 2083:
-					case 2090:
-					case 2092:
-					case 2127:
-					case 2149:
-					case 2179:
-					case 2180:
-					case 2181:
-					case 2185:
-					case 2194:
-					case 2200:
-					case 2231:
-					case 2233:
-					case 2280:
-					case 2282:
-					case 2344:
-					case 2353:
-					case 2354:
-					case 2358:
-					case 2361:
-					case 2393:
-					case 2396:
-					case 2397:
-					case 2398:
-					case 2399:
-					case 2400:
-					case 2401:
-					case 2402:
-					case 2403:
-					case 2416:
-					case 2419:
-					case 2420:
-					{
-						alt259 = 1;
-					}
-					break;
-					default:
-					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-						{
-							// Lookahead reached position 1 here, one deeper than the plain branch,
-							// so the confirmation index differs from the one at 571. Nothing is
-							// consumed, and the optional expression is skipped.
-							ConfirmLookAheadTokens(1, true);
-						}
-					}
-					break;
-
-				}
-					}
-				}
-				else
-				{
-					// Any token outside this range, the identifier check and the list below means
-					// no expression follows, so a bare RETURN is accepted.
-					if ((LA259_3 >= 6 && LA259_3 <= 9) || LA259_3 == MetaIdentifier(1, CHECK_ARRAY_21))
-					{
-						alt259 = 1;
-					}
-					else
-					{
-					switch (LA259_3)
-					{
-					case SingleQuotedString:
-					case CustomQuotedString:
-					case Parameter:
-					case PostgreCustomOperator:
-					case 58:
-					case 62:
-					case 74:
-					case 77:
-					case 79:
-					case 85:
-					case 106:
-					case 108:
-					case 110:
-					case 111:
-					case 113:
-					case 193:
-					case 194:
-					case 267:
-					case 281:
-					case 297:
-					case 300:
-					case 324:
-					case 326:
-					case 328:
-					case 495:
-					case 524:
-					case 533:
-					case 535:
-					case 608:
-					case 612:
-					case 653:
-					case 661:
-					case 662:
-					case 663:
-					case 676:
-					case 679:
-					case 681:
-					case 683:
-					case 684:
-					case 687:
-					case 688:
-					case 689:
-					case 770:
-					case 783:
-					case 836:
-					case 916:
-					case 923:
-					case 932:
-					case 934:
-					case 974:
-					case 975:
-					case 1148:
-					case 1317:
-					case 1501:
-					case 1514:
-					case 1602:
-					case 1613:
-					case 1621:
-					case 1632:
-					case 1646:
-					case 1651:
-					case 1656:
-					case 1659:
-					case 1660:
-					case 1678:
-					case 1679:
-					case 1703:
-					case 1719:
-					case 1727:
-					case 1765:
-					case 1767:
-					case 1801:
-					case 1802:
-					case 1803:
-					case 1807:
-					case 1809:
-					case 1830:
-					case 1845:
-					case 1861:
-					case 1862:
-					case 1863:
-					case 1981:
-					case 2020:
-					case 2025:
-					case 2046:
-					case 2047:
-					case 2048:
-					case 2049:
-					case 2050:
-					case 2051:
-					case 2052:
-					case 2053:
-					case 2054:
-					case 2083:
-					case 2090:
-					case 2092:
-					case 2127:
-					case 2149:
-					case 2179:
-					case 2180:
-					case 2181:
-					case 2185:
-					case 2194:
-					case 2200:
-					case 2231:
-					case 2233:
-					case 2280:
-					case 2282:
-					case 2344:
-					case 2353:
-					case 2354:
-					case 2358:
-					case 2361:
-					case 2393:
-					case 2396:
-					case 2397:
-					case 2398:
-					case 2399:
-					case 2400:
-					case 2401:
-					case 2402:
-					case 2403:
-					case 2416:
-					case 2419:
-					case 2420:
-					{
-						alt259 = 1;
-					}
-					break;
-					default:
-					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-						{
-							ConfirmLookAheadTokens(-1, true);
-						}
-					}
-					break;
-
-				}
-					}
-				}
-				switch (alt259)
-				{
-					case 1:
-						// Parser/Grammar/grammarPgSql.g:2063:82: expression
-						{
-						PushFollow(FOLLOW_expression_in_returnStatement583);
-						expression();
-						EmanateFollowTokens(-1, FOLLOW_expression_in_returnStatement583, PHRASE_FOLLOW_expression_in_returnStatement583);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-
-				}
-
-				}
-				// An early return on failure skips this block, so CloseNode and EndIndent run only
-				// after RETURN and any expression have fully matched.
-				if (backtracking == 0)
-				{
-				{
-				    // The node is closed before the indent ends, which reverses the opening order
-				    // (indent, then node).
-				    this.CloseNode(false);
-				    EndIndent("ProcedureFunction_Body_IndentCode");
-				}
-				}
-			}
-
-			catch (RecognitionException re)
-			{
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					if (backtracking == 0)
-					{
-						try
-						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-							{
-								synpredHelper.Clear(backtracking);
-							}
-						}
-						catch (SourceChangedException)
-						{
-						}
-					}
-					// The field is reset outside the backtracking check, so a speculative parse
-					// never leaves a stale start position behind.
-					statementStartPosition = null;
-			}
-
-			return ;
-		}
-		// $ANTLR end "returnStatement"
-
-		// $ANTLR start "atomicBlock"
-		// Parser/Grammar/grammarPgSql.g:2067:1: atomicBlock : ( NL <Formatting=ProcedureFunction_Body_LineBreakBeforeRoutineBody> (|<Tokenizer=ProcedureFunction_Body_IndentCode> ) ) BEGIN ATOMIC codeBlock NL END ;
-		public void atomicBlock()
-		{
-			NL("ProcedureFunction_Body_LineBreakBeforeRoutineBody", FormatActionPriority.NL);
-			BeginIndent("ProcedureFunction_Body_IndentCode", null);
-			CreateNode(3, false, VisibilityState.Formatting);
-			try
-			{
-				// Parser/Grammar/grammarPgSql.g:2069:13: ( ( NL <Formatting=ProcedureFunction_Body_LineBreakBeforeRoutineBody> (|<Tokenizer=ProcedureFunction_Body_IndentCode> ) ) BEGIN ATOMIC codeBlock NL END )
-				// Parser/Grammar/grammarPgSql.g:2069:15: ( NL <Formatting=ProcedureFunction_Body_LineBreakBeforeRoutineBody> (|<Tokenizer=ProcedureFunction_Body_IndentCode> ) ) BEGIN ATOMIC codeBlock NL END
-				{
-				// The two opening tokens must appear in this order, and a failure on either one
-				// returns before codeBlock runs.
-				Match(input,275,FOLLOW_275_in_atomicBlock612, PHRASE_FOLLOW_275_in_atomicBlock612); if (failed) return ;
-				Match(input,250,FOLLOW_250_in_atomicBlock614, PHRASE_FOLLOW_250_in_atomicBlock614); if (failed) return ;
-				PushFollow(FOLLOW_codeBlock_in_atomicBlock616);
-				codeBlock();
-				EmanateFollowTokens(-1, FOLLOW_codeBlock_in_atomicBlock616, PHRASE_FOLLOW_codeBlock_in_atomicBlock616);followingStackPointer_--;
-				if (failed) return ;
-				// This runs before the closing token is matched, so that token always gets its own
-				// line after the last statement of the block. It is skipped while backtracking,
-				// because layout actions apply only to the real parse.
-				if (backtracking == 0) PlaceOnSeparateLine();
-				Match(input,871,FOLLOW_871_in_atomicBlock620, PHRASE_FOLLOW_871_in_atomicBlock620); if (failed) return ;
-
-				}
-
-				// The node and the indent opened at the top are closed only when the closing token
-				// matched and the parser is not backtracking.
-				if (backtracking == 0)
-				{
-				{
-				    this.CloseNode(false);
-				    this.EndIndent("ProcedureFunction_Body_IndentCode");
-				}
-				}
-			}
-
-			catch (RecognitionException re)
-			{
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					if (backtracking == 0)
-					{
-						try
-						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-							{
-								synpredHelper.Clear(backtracking);
-							}
-						}
-						catch (SourceChangedException)
-						{
-						}
-					}
-			}
-
-			return ;
-		}
-		// $ANTLR end "atomicBlock"
-
-		// $ANTLR start "codeBlock"
-		// Parser/Grammar/grammarPgSql.g:2074:1: codeBlock : <StartFormatPoint=OraWrapped> (|<Tokenizer=Code_PlPgSql_IndentCode> ) ( scriptItem | returnScriptItem )* <EndFormatPoint>;
-		public void codeBlock()
-		{
-			// The format point and indent are opened before the loop, so they cover every item in
-			// the block, including an empty body.
-			StartFormatPoint(OraWrapped);
-			BeginIndent("Code_PlPgSql_IndentCode", null);
-			
-			try
-			{
-				// Parser/Grammar/grammarPgSql.g:2076:13: ( <StartFormatPoint=OraWrapped> (|<Tokenizer=Code_PlPgSql_IndentCode> ) ( scriptItem | returnScriptItem )* <EndFormatPoint>)
-				// Parser/Grammar/grammarPgSql.g:2076:15: <StartFormatPoint=OraWrapped> (|<Tokenizer=Code_PlPgSql_IndentCode> ) ( scriptItem | returnScriptItem )* <EndFormatPoint>
-				{
-				// The loop accepts zero or more items, so an empty block between the opening and
-				// closing tokens is valid.
-				do 
-				{
-					int alt260 = 3;
-					int LA260_0 = input.LA(1);
-					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_22, true, suppressEmanateTokens ? null : PHRASE_ARRAY_10);
-					// RETURN-style statements take a separate path so that each one is parsed with
-					// its own statement delimiter, rather than through the general script item.
-					switch (LA260_0)
-					{
-					case 74:
-					case 148:
-					case 156:
-					case 275:
-					case 485:
-					case 598:
-					case 617:
-					case 619:
-					case 652:
-					case 665:
-					case 760:
-					case 771:
-					case 779:
-					case 831:
-					case 840:
-					case 922:
-					case 926:
-					case 969:
-					case 1147:
-					case 1313:
-					case 1737:
-					case 1796:
-					case 1988:
-					case 2033:
-					case 2058:
-					case 2082:
-					case 2085:
-					case 2116:
-					case 2128:
-					case 2173:
-					case 2212:
-					case 2284:
-					case 2336:
-					case 2348:
-					case 2352:
-					case 2379:
-						{
-						alt260 = 1;
-						}
-						break;
-					case 2077:
-						{
-						alt260 = 2;
-						}
-						break;
-					// Any other token ends the loop, and it is not treated as an error here. The
-					// enclosing rule then checks the token that follows.
-					default:
-						{
-						if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-						{
-							ConfirmLookAheadTokens(-1, true);
-						}
-						}
-						break;
-
-					}
-
-					switch (alt260)
-					{
-					case 1:
-						// Parser/Grammar/grammarPgSql.g:2077:5: scriptItem
-						{
-						PushFollow(FOLLOW_scriptItem_in_codeBlock644);
-						scriptItem();
-						EmanateFollowTokens(-1, FOLLOW_scriptItem_in_codeBlock644, PHRASE_FOLLOW_scriptItem_in_codeBlock644);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-					case 2:
-						// Parser/Grammar/grammarPgSql.g:2077:18: returnScriptItem
-						{
-						PushFollow(FOLLOW_returnScriptItem_in_codeBlock648);
-						returnScriptItem();
-						EmanateFollowTokens(-1, FOLLOW_returnScriptItem_in_codeBlock648, PHRASE_FOLLOW_returnScriptItem_in_codeBlock648);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-
-					default:
-					// alt260 stays 3 when no alternative matched, and the default case leaves the
-					// loop.
-					goto loop260;
-					}
-
-				} while (true);
-
-				loop260:
-					;	// Stops C# compiler whinging that label 'loop260' has no statements
-
-				// The indent and format point are closed in the reverse of their opening order at
-				// 689-690, and only outside backtracking.
-				if (backtracking == 0)
-				{
-				    EndIndent("Code_PlPgSql_IndentCode");
-				    EndFormatPoint();
-				}
-
-				}
-
-			}
-			catch (RecognitionException re)
-			{
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					if (backtracking == 0)
-					{
-						try
-						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-							{
-								synpredHelper.Clear(backtracking);
-							}
-						}
-						catch (SourceChangedException)
-						{
-						}
-					}
-			}
-
-			return ;
-		}
-		// $ANTLR end "codeBlock"
-
-		// $ANTLR start "aggregateFunctions"
-		// Parser/Grammar/grammarPgSql.g:2480:1: aggregateFunctions : ( aggregateFunctions_PgSqlBase | 1602 | 1621 | 1613 | 1632 );
-		public void aggregateFunctions()
-		{
-			try
-			{
-				int alt275 = 5;
-				// No phrase hints are offered at this decision, only check tokens, hence the empty
-				// phrase array.
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_23, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-				// Tokens in the first group are handed to the base rule. The four tokens after it
-				// are matched directly, each one as a complete aggregate name.
-				switch (input.LA(1))
-				{
-				case 194:
-				case 267:
-				case 297:
-				case 300:
-				case 324:
-				case 326:
-				case 653:
-				case 662:
-				case 663:
-				case 916:
-				case 1703:
-				case 1719:
-				case 2046:
-				case 2047:
-				case 2048:
-				case 2049:
-				case 2050:
-				case 2051:
-				case 2052:
-				case 2053:
-				case 2054:
-				case 2179:
-				case 2180:
-				case 2181:
-				case 2185:
-				case 2200:
-				case 2353:
-				case 2354:
-				case 2361:
-				case 2393:
-					{
-					alt275 = 1;
-					}
-					break;
-				case 1602:
-					{
-					alt275 = 2;
-					}
-					break;
-				case 1621:
-					{
-					alt275 = 3;
-					}
-					break;
-				case 1613:
-					{
-					alt275 = 4;
-					}
-					break;
-				case 1632:
-					{
-					alt275 = 5;
-					}
-					break;
-				default:
-					{
-						NoViableAltException nvae_d275s0 =
-							new NoViableAltException("", 275, 0, input);
-
-						// The lookahead is confirmed before the syntax error is processed, so
-						// completion sees the token that failed.
-						ConfirmLookAheadTokens(-1, false);
-						ProcessSyntaxError(nvae_d275s0);
-						return ;
-					}
-				}
-
-				switch (alt275)
-				{
-					case 1:
-						// Parser/Grammar/grammarPgSql.g:2481:5: aggregateFunctions_PgSqlBase
-						{
-						PushFollow(FOLLOW_aggregateFunctions_PgSqlBase_in_aggregateFunctions661);
-						aggregateFunctions_PgSqlBase();
-						EmanateFollowTokens(-1, FOLLOW_aggregateFunctions_PgSqlBase_in_aggregateFunctions661, PHRASE_FOLLOW_aggregateFunctions_PgSqlBase_in_aggregateFunctions661);followingStackPointer_--;
-						if (failed) return ;
-
-						}
-						break;
-					case 2:
-						// Parser/Grammar/grammarPgSql.g:2495:5: 1602
-						{
-						Match(input,1602,FOLLOW_1602_in_aggregateFunctions666, PHRASE_FOLLOW_1602_in_aggregateFunctions666); if (failed) return ;
-						}
-						break;
-					case 3:
-						// Parser/Grammar/grammarPgSql.g:2496:5: 1621
-						{
-						Match(input,1621,FOLLOW_1621_in_aggregateFunctions671, PHRASE_FOLLOW_1621_in_aggregateFunctions671); if (failed) return ;
-						}
-						break;
-					case 4:
-						// Parser/Grammar/grammarPgSql.g:2497:5: 1613
-						{
-						Match(input,1613,FOLLOW_1613_in_aggregateFunctions676, PHRASE_FOLLOW_1613_in_aggregateFunctions676); if (failed) return ;
-						}
-						break;
-					case 5:
-						// Parser/Grammar/grammarPgSql.g:2498:5: 1632
-						{
-						Match(input,1632,FOLLOW_1632_in_aggregateFunctions681, PHRASE_FOLLOW_1632_in_aggregateFunctions681); if (failed) return ;
-						}
-						break;
-
-				}
-			}
-			catch (RecognitionException re)
-			{
-				this.ReportError(re); this.Recover(input,re);}
-			finally 
-			{
-					if (backtracking == 0)
-					{
-						try
-						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.AntlrStyle)
-							{
-								synpredHelper.Clear(backtracking);
-							}
-						}
-						catch (SourceChangedException)
-						{
-						}
-					}
-			}
-
-			return ;
-		}
-		// $ANTLR end "aggregateFunctions"
+		InitParser();
+		
+		// The memo table needs one slot per rule index. The size must track the rule count of the
+		// grammar, or memoized lookups for higher rule indexes would fall outside the array.
+		ruleMemo = new System.Collections.IDictionary[4272];
+		
 	}
+    
+
+    public override string[] TokenNames {
+		get { return tokenNames; }
+    }
+
+    public override string GrammarFileName {
+		get { return ".\\GeneratedGrammar\\PgSql.g"; }
+    }
+    
+    protected override BitSet SqlRecoverySet 
+    { 
+        // Script-level recovery resynchronizes on whatever may follow a scriptItem, so a bad
+        // statement is skipped up to the next statement boundary.
+        get { return FOLLOW_scriptItem_in_parseScript292; } 
+    }
+
+    protected override int[][] SqlRecoveryPhraseSet 
+    { 
+        get { return PHRASE_FOLLOW_scriptItem_in_parseScript292; } 
+    }
+	
+	protected override BitSet FromQuerySet 
+	{ 
+	    // Subquery recovery uses the follow set of token 74 inside enclosedSubQueryInner.
+	    get { return FOLLOW_74_in_enclosedSubQueryInner12576; } 
+	}
+
+
+
+
+
+
+// $ANTLR start parseScript
+	// public parseScript : ( scriptItem )* EOF ;
+	public void parseScript()
+	{   
+
+	    try 
+    	{
+    	    for ( ; ; ) 
+    	    {
+    	        int alt1 = 2;
+    	        int LA1_0 = input.LA(1);
+    	        // The expected tokens are emitted before the decision, so completion sees them
+    	        // even when the input stops at this position. When suppressEmanateTokens is set,
+    	        // null is passed instead of the arrays.
+    	        EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_1, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_1);
+    	        
+    	        // This start-token set must stay in step with the set tested in scriptStatements.
+    	        // That set is the same list with 771 handled on its own. A token added in one
+    	        // place but not the other would either end the loop early or reach a
+    	        // NoViableAltException there.
+    	        if ( ( LA1_0 == 74 || LA1_0 == 148 || LA1_0 == 156 || LA1_0 == 275 || LA1_0 == 485 || LA1_0 == 598 ||
+    	               LA1_0 == 617 || LA1_0 == 619 || LA1_0 == 652 || LA1_0 == 665 || LA1_0 == 760 || LA1_0 == 771 ||
+    	               LA1_0 == 779 || LA1_0 == 831 || LA1_0 == 840 || LA1_0 == 922 || LA1_0 == 926 || LA1_0 == 969 ||
+    	               LA1_0 == 1147 || LA1_0 == 1313 || LA1_0 == 1737 || LA1_0 == 1796 || LA1_0 == 1988 || LA1_0 == 2033 ||
+    	               LA1_0 == 2058 || LA1_0 == 2082 || LA1_0 == 2085 || LA1_0 == 2116 || LA1_0 == 2128 || LA1_0 == 2173 ||
+    	               LA1_0 == 2212 || LA1_0 == 2284 || LA1_0 == 2336 || LA1_0 == 2348 || LA1_0 == 2352 || LA1_0 == 2379 ) ) {
+    	            alt1 = 1;
+    	        }
+    	        else
+    	        {
+    	            // When no statement can start here, IntelliSense mode records the tokens that
+    	            // were allowed at this point before the loop exits. This lets completion offer
+    	            // statement keywords at the script level.
+    	            if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+
+    	        }
+    	        if (alt1 != 1) break;
+
+    	        PushFollow(FOLLOW_scriptItem_in_parseScript292);
+    	        scriptItem();
+    	        EmanateFollowTokens(-1, FOLLOW_scriptItem_in_parseScript292, PHRASE_FOLLOW_scriptItem_in_parseScript292);
+    	        // Each PushFollow is paired with this decrement after the sub-rule returns.
+    	        // Skipping it on a path would leave stale follow sets for the error recovery that
+    	        // comes later.
+    	        followingStackPointer_--;
+    	        // failed is checked after every sub-rule and match, so a failure during
+    	        // backtracking unwinds without consuming more input.
+    	        if (failed) return ;
+
+    	        // Outside backtracking, BreakParsing lets the caller stop a long script between
+    	        // statements. The trailing EOF is not matched in that case.
+    	        if (backtracking == 0 && BreakParsing) return ;
+    	    }
+
+    	    Match(input,EOF,FOLLOW_EOF_in_parseScript303, PHRASE_FOLLOW_EOF_in_parseScript303); if (failed) return ;
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end parseScript
+
+
+
+
+
+
+
+
+
+// $ANTLR start scriptItem
+	// public scriptItem : ( scriptStatements ( statementDelimiter | EOF ) ) ;
+	public void scriptItem()
+	{   
+         ScriptItemInit(); 
+
+	    try 
+    	{
+    	    PushFollow(FOLLOW_scriptStatements_in_scriptItem320);
+    	    scriptStatements();
+    	    EmanateFollowTokens(-1, FOLLOW_scriptStatements_in_scriptItem320, PHRASE_FOLLOW_scriptStatements_in_scriptItem320);
+    	    followingStackPointer_--;
+    	    if (failed) return ;
+
+    	    int alt3 = 2;
+    	    int LA3_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_2, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    
+    	    // A statement must end with a statement delimiter or at end of input. Any other token
+    	    // is reported through ProcessSyntaxError, and the rule returns without consuming that
+    	    // token.
+    	    if ( LA3_0 == StatementDelimiter ) {
+    	        alt3 = 1;
+    	    }
+    	    else if ( LA3_0 == EOF ) {
+    	        alt3 = 2;
+    	    }
+    	    else 
+    	    {
+    	        NoViableAltException nvae_d3 = new NoViableAltException("", 2, 0, input);
+    	        // The false argument marks these lookahead tokens as a failed decision rather than
+    	        // an optional one that was skipped.
+    	        ConfirmLookAheadTokens(-1, false);  
+    	        ProcessSyntaxError(nvae_d3);    return ;
+
+    	    }
+    	    switch (alt3) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_statementDelimiter_in_scriptItem323);
+    	            	statementDelimiter();
+    	            	EmanateFollowTokens(-1, FOLLOW_statementDelimiter_in_scriptItem323, PHRASE_FOLLOW_statementDelimiter_in_scriptItem323);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+    	        case 2 :
+    	            {
+    	            	Match(input,EOF,FOLLOW_EOF_in_scriptItem327, PHRASE_FOLLOW_EOF_in_scriptItem327); if (failed) return ;
+
+    	            }
+    	            break;
+    	    
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+    	        // ScriptItemFinally runs inside the finally block, so it is paired with
+    	        // ScriptItemInit on every exit path. This includes the early returns after a
+    	        // failed sub-rule and the return after ProcessSyntaxError.
+    	        ScriptItemFinally();
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end scriptItem
+
+
+
+
+
+
+
+
+
+// $ANTLR start scriptStatements
+	// public scriptStatements : ( declareCursorStatement | scriptStatements_PgSqlBase ) ;
+	public void scriptStatements()
+	{   
+
+	    			// This records the token index where the current statement begins. It stays
+	    			// valid only while scriptStatements is on the call stack, because the finally
+	    			// block clears it.
+	    			statementStartPosition = input.Index(); 
+
+	    try 
+    	{
+    	    int alt2 = 2;
+    	    int LA2_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_3, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_2);
+
+    	    // Token 771 is the only lookahead that selects declareCursorStatement. Every other
+    	    // start token listed in the next test is passed to scriptStatements_PgSqlBase.
+    	    if ( LA2_0 == 771 ) 
+    	    {
+    	        alt2 = 1;
+    	    }
+    	    else if ( ( LA2_0 == 74 || LA2_0 == 148 || LA2_0 == 156 || LA2_0 == 275 || LA2_0 == 485 || LA2_0 == 598 ||
+    	                LA2_0 == 617 || LA2_0 == 619 || LA2_0 == 652 || LA2_0 == 665 || LA2_0 == 760 ||
+    	                LA2_0 == 779 || LA2_0 == 831 || LA2_0 == 840 || LA2_0 == 922 || LA2_0 == 926 || LA2_0 == 969 ||
+    	                LA2_0 == 1147 || LA2_0 == 1313 || LA2_0 == 1737 || LA2_0 == 1796 || LA2_0 == 1988 || LA2_0 == 2033 ||
+    	                LA2_0 == 2058 || LA2_0 == 2082 || LA2_0 == 2085 || LA2_0 == 2116 || LA2_0 == 2128 || LA2_0 == 2173 ||
+    	                LA2_0 == 2212 || LA2_0 == 2284 || LA2_0 == 2336 || LA2_0 == 2348 || LA2_0 == 2352 || LA2_0 == 2379 ) ) 
+    	    {
+    	        alt2 = 2;
+    	    }
+    	    else 
+    	    {
+    	        NoViableAltException nvae_d2 = new NoViableAltException("", 3, 0, input);
+    	        ConfirmLookAheadTokens(-1, false);  
+    	        ProcessSyntaxError(nvae_d2);    return ;
+    	    }
+    	    switch (alt2) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_declareCursorStatement_in_scriptStatements350);
+    	            	declareCursorStatement();
+    	            	EmanateFollowTokens(-1, FOLLOW_declareCursorStatement_in_scriptStatements350, PHRASE_FOLLOW_declareCursorStatement_in_scriptStatements350);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+    	        case 2 :
+    	            {
+    	            	PushFollow(FOLLOW_scriptStatements_PgSqlBase_in_scriptStatements355);
+    	            	scriptStatements_PgSqlBase();
+    	            	EmanateFollowTokens(-1, FOLLOW_scriptStatements_PgSqlBase_in_scriptStatements355, PHRASE_FOLLOW_scriptStatements_PgSqlBase_in_scriptStatements355);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+    	        			// statementStartPosition is reset in finally, so after any exit it
+    	        			// refers to no statement. Code that reads it outside scriptStatements
+    	        			// must expect null.
+    	        			statementStartPosition = null; 
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end scriptStatements
+
+
+
+
+
+
+
+
+
+// $ANTLR start alterMaterializedViewAction
+	// public alterMaterializedViewAction : ( setTableAccessMethod | alterMaterializedViewAction_PgSqlBase );
+	public void alterMaterializedViewAction()
+	{   
+	    try 
+    	{
+    	    int alt19 = 2;
+    	    int LA19_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_4, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_3);
+    	    switch ( LA19_0 ) 
+    	    {
+    	    case 2128:
+    	    	{
+    	        // SET needs a second token of lookahead. If 122 follows, SET ACCESS METHOD is
+    	        // handled here. The followers 74, 2103 and 2382 fall back to the base rule.
+    	        int LA19_1 = input.LA(2);
+    	        // The first argument of 1 ties these expected tokens to the second lookahead
+    	        // position, the one after SET.
+    	        EmanateFollowTokens(1, (suppressEmanateTokens) ? null : CHECK_ARRAY_5, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_4);
+    	        switch ( LA19_1 ) 
+    	        {
+    	        case 122:
+    	        	{
+    	            alt19 = 1;
+    	        	}
+    	        	break;
+    	        case 74:
+    	        case 2103:
+    	        case 2382:
+    	        	{
+    	            alt19 = 2;
+    	        	}
+    	        	break;
+    	        default:
+    	        	    NoViableAltException nvae_d19s1 =
+    	        	        new NoViableAltException("", 4, 1, input);
+    	        	    // The error is confirmed at offset 1 because SET itself was acceptable and
+    	        	    // only the token after it failed.
+    	        	    ConfirmLookAheadTokens(1, false);  
+
+    	        	    ProcessSyntaxError(nvae_d19s1);    return ;
+    	        }
+    	        
+    	        }
+    	        break;
+    	    case 148:
+    	    case 607:
+    	    case 1848:
+    	    case 2064:
+    	    case 2071:
+    	    	{
+    	        alt19 = 2;
+    	        }
+    	        break;
+    	    default:
+    	        {
+    	            NoViableAltException nvae_d19s0 =
+    	                new NoViableAltException("", 4, 0, input);
+    	            ConfirmLookAheadTokens(-1, false);  
+
+    	            ProcessSyntaxError(nvae_d19s0);    return ;
+    	        }
+    	    }
+    	    
+    	    switch (alt19) 
+    	    {
+    	    	case 1 :
+    	    	    {
+    	    	    	PushFollow(FOLLOW_setTableAccessMethod_in_alterMaterializedViewAction371);
+    	    	    	setTableAccessMethod();
+    	    	    	EmanateFollowTokens(-1, FOLLOW_setTableAccessMethod_in_alterMaterializedViewAction371, PHRASE_FOLLOW_setTableAccessMethod_in_alterMaterializedViewAction371);
+    	    	    	followingStackPointer_--;
+    	    	    	if (failed) return ;
+
+    	    	    }
+    	    	    break;
+    	    	case 2 :
+    	    	    {
+    	    	    	PushFollow(FOLLOW_alterMaterializedViewAction_PgSqlBase_in_alterMaterializedViewAction376);
+    	    	    	alterMaterializedViewAction_PgSqlBase();
+    	    	    	EmanateFollowTokens(-1, FOLLOW_alterMaterializedViewAction_PgSqlBase_in_alterMaterializedViewAction376, PHRASE_FOLLOW_alterMaterializedViewAction_PgSqlBase_in_alterMaterializedViewAction376);
+    	    	    	followingStackPointer_--;
+    	    	    	if (failed) return ;
+
+    	    	    }
+    	    	    break;
+    	    
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end alterMaterializedViewAction
+
+
+
+
+
+
+
+
+
+// $ANTLR start setTableAccessMethod
+	// setTableAccessMethod : SET ACCESS METHOD tableAccessMethods ;
+	public void setTableAccessMethod()
+	{   
+	     // Access-method formatting starts before SET is matched. EndFormatAccessMethod runs only
+	     // after a complete clause when not backtracking, so a failed or speculative parse leaves
+	     // the End call out.
+	     StartFormatAccessMethod(true); 
+	    try 
+    	{
+    	    Match(input,2128,FOLLOW_2128_in_setTableAccessMethod399, PHRASE_FOLLOW_2128_in_setTableAccessMethod399); if (failed) return ;
+    	    Match(input,122,FOLLOW_122_in_setTableAccessMethod401, PHRASE_FOLLOW_122_in_setTableAccessMethod401); if (failed) return ;
+    	    Match(input,1710,FOLLOW_1710_in_setTableAccessMethod403, PHRASE_FOLLOW_1710_in_setTableAccessMethod403); if (failed) return ;
+    	    PushFollow(FOLLOW_tableAccessMethods_in_setTableAccessMethod405);
+    	    tableAccessMethods();
+    	    EmanateFollowTokens(-1, FOLLOW_tableAccessMethods_in_setTableAccessMethod405, PHRASE_FOLLOW_tableAccessMethods_in_setTableAccessMethod405);
+    	    followingStackPointer_--;
+    	    if (failed) return ;
+
+    	    if ( backtracking == 0 ) 
+    	    {
+    	    	EndFormatAccessMethod();
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end setTableAccessMethod
+
+
+
+
+
+
+
+
+
+// $ANTLR start materializedViewDefinition
+	// materializedViewDefinition : ( columnAliases )? ( tableAccessMethod )? ( tableStorageBase )? ( tablespace )? viewDefinition ( withData )? ;
+	public void materializedViewDefinition()
+	{   
+	    // Each optional clause below is tested in grammar order by its single start token. The
+	    // order is columnAliases, tableAccessMethod, storage, tablespace, the view body and then
+	    // WITH DATA. Reordering the clauses would change which inputs are accepted.
+	    try 
+    	{
+    	    int alt20 = 2;
+    	    int LA20_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_6, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    if ( (LA20_0 == 74) ) 
+    	    {
+    	        alt20 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt20) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_columnAliases_in_materializedViewDefinition416);
+    	            	columnAliases();
+    	            	EmanateFollowTokens(-1, FOLLOW_columnAliases_in_materializedViewDefinition416, PHRASE_FOLLOW_columnAliases_in_materializedViewDefinition416);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+
+    	    int alt21 = 2;
+    	    int LA21_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_7, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    if ( (LA21_0 == 2346) ) 
+    	    {
+    	        alt21 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt21) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_tableAccessMethod_in_materializedViewDefinition419);
+    	            	tableAccessMethod();
+    	            	EmanateFollowTokens(-1, FOLLOW_tableAccessMethod_in_materializedViewDefinition419, PHRASE_FOLLOW_tableAccessMethod_in_materializedViewDefinition419);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+
+    	    int alt22 = 2;
+    	    int LA22_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_8, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    // Token 2379 starts both tableStorageBase here and withData after viewDefinition. Only
+    	    // the position relative to viewDefinition tells the two apart.
+    	    if ( (LA22_0 == 2379) ) 
+    	    {
+    	        alt22 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt22) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_tableStorageBase_in_materializedViewDefinition422);
+    	            	tableStorageBase();
+    	            	EmanateFollowTokens(-1, FOLLOW_tableStorageBase_in_materializedViewDefinition422, PHRASE_FOLLOW_tableStorageBase_in_materializedViewDefinition422);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+
+    	    int alt23 = 2;
+    	    int LA23_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_9, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    if ( (LA23_0 == 2220) ) 
+    	    {
+    	        alt23 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt23) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_tablespace_in_materializedViewDefinition425);
+    	            	tablespace();
+    	            	EmanateFollowTokens(-1, FOLLOW_tablespace_in_materializedViewDefinition425, PHRASE_FOLLOW_tablespace_in_materializedViewDefinition425);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+
+    	    PushFollow(FOLLOW_viewDefinition_in_materializedViewDefinition428);
+    	    viewDefinition();
+    	    EmanateFollowTokens(-1, FOLLOW_viewDefinition_in_materializedViewDefinition428, PHRASE_FOLLOW_viewDefinition_in_materializedViewDefinition428);
+    	    followingStackPointer_--;
+    	    if (failed) return ;
+
+    	    int alt24 = 2;
+    	    int LA24_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_10, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_5);
+    	    
+    	    if ( (LA24_0 == 2379) ) 
+    	    {
+    	        alt24 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt24) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_withData_in_materializedViewDefinition430);
+    	            	withData();
+    	            	EmanateFollowTokens(-1, FOLLOW_withData_in_materializedViewDefinition430, PHRASE_FOLLOW_withData_in_materializedViewDefinition430);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end materializedViewDefinition
+
+
+
+
+
+
+
+
+
+// $ANTLR start cursorToClose
+	// cursorToClose : ( cursorToClose_PgSqlBase | ALL );
+	public void cursorToClose()
+	{   
+	    try 
+    	{
+    	    int alt31 = 2;
+    	    int LA31_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_11, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    
+    	    // MetaIdentifier compares the lookahead against the identifier-like tokens in
+    	    // CHECK_ARRAY_12, so a cursor name is recognized before the ALL keyword, token 145, is
+    	    // checked.
+    	    if ( (LA31_0 == MetaIdentifier(1, CHECK_ARRAY_12)) ) 
+    	    {
+    	        alt31 = 1;
+    	    }
+    	    else if ( (LA31_0 == 145) ) 
+    	    {
+    	        alt31 = 2;
+    	    }
+    	    else 
+    	    {
+    	        NoViableAltException nvae_d31 = new NoViableAltException("", 10, 0, input);
+    	        ConfirmLookAheadTokens(-1, false);  
+    	        ProcessSyntaxError(nvae_d31);    return ;
+
+    	    }
+    	    switch (alt31) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_cursorToClose_PgSqlBase_in_cursorToClose442);
+    	            	cursorToClose_PgSqlBase();
+    	            	EmanateFollowTokens(-1, FOLLOW_cursorToClose_PgSqlBase_in_cursorToClose442, PHRASE_FOLLOW_cursorToClose_PgSqlBase_in_cursorToClose442);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+    	        case 2 :
+    	            {
+    	            	Match(input,145,FOLLOW_145_in_cursorToClose447, PHRASE_FOLLOW_145_in_cursorToClose447); if (failed) return ;
+
+    	            }
+    	            break;
+    	    
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end cursorToClose
+
+
+
+
+
+
+
+
+
+// $ANTLR start queryStartBody
+	// queryStartBody : queryStartBody_PgSqlBase ( intoClause )? ;
+	public void queryStartBody()
+	{   
+	    try 
+    	{
+    	    PushFollow(FOLLOW_queryStartBody_PgSqlBase_in_queryStartBody458);
+    	    queryStartBody_PgSqlBase();
+    	    EmanateFollowTokens(-1, FOLLOW_queryStartBody_PgSqlBase_in_queryStartBody458, PHRASE_FOLLOW_queryStartBody_PgSqlBase_in_queryStartBody458);
+    	    followingStackPointer_--;
+    	    if (failed) return ;
+
+    	    int alt32 = 2;
+    	    int LA32_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_13, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    // The optional INTO clause is tried only after the base query start has been parsed,
+    	    // so SELECT ... INTO is recognized at this point.
+    	    if ( (LA32_0 == 1530) ) 
+    	    {
+    	        alt32 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt32) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_intoClause_in_queryStartBody460);
+    	            	intoClause();
+    	            	EmanateFollowTokens(-1, FOLLOW_intoClause_in_queryStartBody460, PHRASE_FOLLOW_intoClause_in_queryStartBody460);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end queryStartBody
+
+
+
+
+
+
+
+
+
+// $ANTLR start intoClause
+	// intoClause : INTO ( temporaryObject | UNLOGGED )? ( TABLE )? schemaObjectName ;
+	public void intoClause()
+	{
+	    		// The completion context is set to column proposition before INTO is matched, so
+	    		// completion inside this clause starts from that context.
+	    		this.Do(131075u, CodeContexts.ColumnProposition, TE(1));
+	    try 
+    	{
+    	    Match(input,1530,FOLLOW_1530_in_intoClause478, PHRASE_FOLLOW_1530_in_intoClause478); if (failed) return ;
+
+    	    int alt33 = 3;
+    	    int LA33_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_14, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    
+    	    // Tokens 2222 and 2224 both start temporaryObject, and 2329 is the other prefix. When
+    	    // none of them is present, the prefix is optional and the parse goes on to TABLE and
+    	    // then the object name.
+    	    if ( (LA33_0 == 2222 || LA33_0 == 2224) ) 
+    	    {
+    	        alt33 = 1;
+    	    }
+    	    else if ( (LA33_0 == 2329) ) 
+    	    {
+    	        alt33 = 2;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt33) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	PushFollow(FOLLOW_temporaryObject_in_intoClause481);
+    	            	temporaryObject();
+    	            	EmanateFollowTokens(-1, FOLLOW_temporaryObject_in_intoClause481, PHRASE_FOLLOW_temporaryObject_in_intoClause481);
+    	            	followingStackPointer_--;
+    	            	if (failed) return ;
+
+    	            }
+    	            break;
+    	        case 2 :
+    	            {
+    	            	Match(input,2329,FOLLOW_2329_in_intoClause485, PHRASE_FOLLOW_2329_in_intoClause485); if (failed) return ;
+
+    	            }
+    	            break;
+    	    
+    	    }
+
+    	    int alt34 = 2;
+    	    int LA34_0 = input.LA(1);
+    	    EmanateFollowTokens(-1, (suppressEmanateTokens) ? null : CHECK_ARRAY_15, true, (suppressEmanateTokens) ? null : PHRASE_ARRAY_EMPTY);
+    	    if ( (LA34_0 == 2212) ) 
+    	    {
+    	        alt34 = 1;
+    	    }
+    	    else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) ConfirmLookAheadTokens(-1, true);  
+    	    switch (alt34) 
+    	    {
+    	        case 1 :
+    	            {
+    	            	Match(input,2212,FOLLOW_2212_in_intoClause489, PHRASE_FOLLOW_2212_in_intoClause489); if (failed) return ;
+
+    	            }
+    	            break;
+
+    	    }
+
+    	    PushFollow(FOLLOW_schemaObjectName_in_intoClause492);
+    	    schemaObjectName();
+    	    EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_intoClause492, PHRASE_FOLLOW_schemaObjectName_in_intoClause492);
+    	    followingStackPointer_--;
+    	    if (failed) return ;
+    	}
+ 
+         catch(RecognitionException re) 
+        {
+            this.ReportError(re);
+            this.Recover(input, re);
+        }
+		finally 
+		{
+		    try
+		    {
+		        if (backtracking == 0) {
+    	            if(recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.IntelliSense) 
+    	                synpredHelper.Clear(backtracking);
+    	        }
+		    }
+		    catch (SourceChangedException)
+		    {
+		    }
+		}
+		return ;
+	}
+	// $ANTLR end intoClause
+
+}
 }

@@ -1,1026 +1,1162 @@
-namespace Devart.SytaTor.LanguageService.PgSql
+// The variable 'variable' is assigned but its value is never used.
+#pragma warning disable 219
+// Unreachable code detected.
+#pragma warning disable 162
+
+using System;
+using Antlr.Runtime;
+using Antlr.Runtime.Collections;
+using System.Collections.Generic;
+using System.Collections;
+using IToken = Antlr.Runtime.IToken;
+
+using Devart.Shell;
+using Devart.SytaTor;
+using Devart.SytaTor.LanguageService;
+using Devart.SytaTor.LanguageService.PgSql;
+
+namespace Devart.SytaTor.LanguageService.PgSql;
+public partial class PlPgSqlParser : PgSqlParserBase
 {
-    using Antlr.Runtime;
-    using Devart.SytaTor;
-    using Devart.SytaTor.LanguageService;
-    using Devart.Shell;
-    using System.Runtime.Versioning;
+    #region Exported Constants
+    public const int SqlOperator = 50;
+    public const int Schema = 49;
+    public const int CustomQuotedString = 19;
+    public const int MySqlControlCommentEnd = 36;
+    public const int Count = 56;
+    public const int OraRemark = 33;
+    public const int DecimalNumber = 6;
+    public const int Identifier = 15;
+    public const int Procedure = 48;
+    public const int StatementDelimiter = 25;
+    public const int OraWrapped = 32;
+    public const int OraProgramLabelEnd = 31;
+    public const int BlockComment = 12;
+    public const int Sql92MultiLineTokenPart = 43;
+    public const int MySqlCharsetIntroducer = 39;
+    public const int DoubleAtIdentifier = 21;
+    public const int BinaryNumber = 8;
+    public const int MySqlHintCommentBegin = 37;
+    public const int HexadecimalNumber = 7;
+    public const int MySqlIdentifierQuotedAtIdentifier = 40;
+    public const int PredefinedIdentifier = 55;
+    public const int IntegerDecimalNumber = 9;
+    public const int TodoMultiLine = 54;
+    public const int PostgreCustomOperator = 44;
+    public const int ProgramDelimiter = 26;
+    public const int MacrosDirective = 34;
+    public const int RegionStart = 23;
+    public const int DoubleQuotedString = 18;
+    public const int RegionEnd = 24;
+    public const int MySqlDoubleQuotedAtIdentifier = 42;
+    public const int AtIdentifier = 20;
+    public const int Whitespace = 13;
+    public const int MySqlSingleQuotedAtIdentifier = 41;
+    public const int InjectionMarker = 45;
+    public const int Function = 47;
+    public const int MySqlHintCommentEnd = 38;
+    public const int DataType = 51;
+    public const int Declaration = 52;
+    public const int EOF = -1;
+    public const int Comment = 11;
+    public const int EOL = 29;
+    public const int UnknownToken = 4;
+    public const int Keyword = 46;
+    public const int Delimiter = 16;
+    public const int SingleQuotedString = 17;
+    public const int MonetaryValue = 10;
+    public const int MemoryCapacity = 28;
+    public const int ProgramLabel = 22;
+    public const int BackSlash = 5;
+    public const int TodoInLine = 53;
+    public const int OraProgramLabelBegin = 30;
+    public const int NationalString = 14;
+    public const int MySqlControlCommentBegin = 35;
+    public const int Parameter = 27;
 
-    public partial class PlPgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
+    #endregion
+
+    #region Constructor and Initializers
+    /// <summary>
+    /// Stack of select-list scopes; each nested select pushes and pops its own entry, so pushes and
+    /// pops must stay paired.
+    /// </summary>
+    protected StackList SelectListScope_stack = new StackList();
+
+    public PlPgSqlParser( ITokenStream input )
+    	:base( input )
     {
-        public void getDiagnosticsStatement()
+        InitializeCyclicDFAs();
+        // One memo slot per rule index, used while backtracking so a rule already tried at a
+        // position is not parsed again; the size must cover every rule index in this parser.
+        ruleMemo = new IDictionary[4732];
+    }
+
+
+    #endregion
+
+    #region Properties
+
+    public override string[] TokenNames {
+    	get { return PlPgSqlParser.tokenNames; }
+    }
+
+    public override string GrammarFileName {
+    	get { return ".\\GeneratedGrammar\\PlPgSql.g"; }
+    }
+
+    /// <summary>
+    /// Tokens that may follow the variable-conflict directive at script start; they mark where
+    /// SQL-level error recovery may resume.
+    /// </summary>
+    protected override Antlr.Runtime.BitSet SqlRecoverySet
+    {
+        get
         {
-            // Opens a node in the syntax tree for the whole statement. It is closed only on the
-            // success path, and only when not backtracking.
-            base.CreateNode(2, false, VisibilityState.Strong);
+            return FOLLOW_variableConflictDirective_in_parseScript297;
+        }
+    }
+
+    protected override int[][] SqlRecoveryPhraseSet
+    {
+        get
+        {
+            return PHRASE_FOLLOW_variableConflictDirective_in_parseScript297;
+        }
+    }
+
+    /// <summary>
+    /// Tokens that may follow one script item inside a code block; recovery inside procedural code
+    /// skips ahead to one of these.
+    /// </summary>
+    protected override Antlr.Runtime.BitSet PlRecoverySet
+    {
+        get
+        {
+            return FOLLOW_scriptItem_in_codeBlock2322;
+        }
+    }
+    
+    protected override Antlr.Runtime.BitSet FromQuerySet
+    {
+        get
+        {
+            return FOLLOW_74_in_enclosedSubQueryInner15912;
+        }
+    }
+
+    #endregion
+    
+    public override string LanguageName
+    {
+    	get
+    	{
+    		return PlPgSqlLanguageName;
+    	}
+    }
+
+    /// <summary>
+    /// Parsing is anchored by default, so a start rule is expected to begin at the first token of
+    /// the input rather than search for a match.
+    /// </summary>
+    protected override bool DefaultAnchored
+    {
+    	get
+    	{
+    		return true;
+    	}
+    }
+
+    /// <summary>
+    /// Maps a start rule to the method that parses it; any rule not listed falls through to the
+    /// base parser, so a new PL-specific entry point must be added here or the base version will be
+    /// used.
+    /// </summary>
+    protected override Action GetParseRule( StartParseRule startRule )
+    {
+    	switch( startRule )
+    	{
+    		case StartParseRule.parseScript :
+    			return parseScript;
+    		case StartParseRule.scriptItem :
+    			return scriptItem;
+    		case StartParseRule.expression :
+    			return expression;
+    		case StartParseRule.selectItem :
+    			return selectItem;
+    		case StartParseRule.insertStatementBody :
+    			return insertStatementBody;
+    		case StartParseRule.ddlStatementBody :
+    			return ddlStatementBody;
+    		case StartParseRule.fromListItems :
+    			return fromListItems;
+    	}
+    	return base.GetParseRule( startRule );
+    }
+    
+    /// <summary>
+    /// Entry rule for a whole script: an optional variable-conflict directive, then one labelled or
+    /// unlabelled root block, then an optional statement delimiter.
+    /// </summary>
+    public void parseScript()
+    {
+    	// Opens format point 1 for the whole script; the finally block closes it, so the pair
+    	// holds even when parsing returns early on failure.
+    	StartFormatPoint( 1 );
+    	try
+    	{
+            int alt1 = 2;
+            int LA1_1 = input.LA( 1 );
+            // Publishes the tokens allowed here so completion can offer them; when
+            // suppressEmanateTokens is set, null lists are passed and no hints are produced.
+            EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_1, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
+
+            // Token 67 starts the directive; it is optional, so any other token skips it without
+            // an error.
+            if ( (LA1_1 == 67) )
+            {
+                alt1 = 1;
+            }
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
+                ConfirmLookAheadTokens( -1, true );
+            switch ( alt1 )
+            {
+        	    case 1 :
+        	        // .\\GeneratedGrammar\\PlPgSql.g:161:2: variableConflictDirective
+        	        {
+        	        	PushFollow(FOLLOW_variableConflictDirective_in_parseScript297);
+        	        	variableConflictDirective();
+        	        	EmanateFollowTokens( -1, FOLLOW_variableConflictDirective_in_parseScript297, PHRASE_FOLLOW_variableConflictDirective_in_parseScript297 );
+        	        	// Pops the follow set pushed just before the call; each PushFollow must be
+        	        	// matched by one decrement, or later recovery uses the wrong follow set.
+        	        	followingStackPointer_--;
+        	        	// After a failed match during backtracking, stop at once and leave the
+        	        	// result to the caller.
+        	        	if (failed) return ;
+
+
+        	        }
+        	        break;
+
+            }
+
+            int alt2 = 2;
+            int LA2_1 = input.LA( 1 );
+            EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_2, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
+
+            // Token 90 opens a label, so the block is named; tokens 275 and 771 start an unnamed
+            // block. Any other token has no valid choice and is reported as a syntax error.
+            if ( (LA2_1 == 90) )
+            {
+                alt2 = 1;
+            }
+            else if ( (LA2_1 == 275 || LA2_1 == 771) )
+            {
+                alt2 = 2;
+            }
+            else 
+            {
+                NoViableAltException nvae_d2s0 =
+                    new NoViableAltException("", 2, 0, input);
+                // Marks the lookahead as rejected before reporting, so the error position and
+                // hints refer to this token.
+                ConfirmLookAheadTokens( -1, false );
+                ProcessSyntaxError( nvae_d2s0 );
+            	return ;
+            }
+            switch (alt2) 
+            {
+        	    case 1 :
+        	        // .\\GeneratedGrammar\\PlPgSql.g:162:2: namedRootBlock
+        	        {
+        	        	PushFollow(FOLLOW_namedRootBlock_in_parseScript301);
+        	        	namedRootBlock();
+        	        	EmanateFollowTokens( -1, FOLLOW_namedRootBlock_in_parseScript301, PHRASE_FOLLOW_namedRootBlock_in_parseScript301 );
+        	        	followingStackPointer_--;
+        	        	if (failed) return ;
+
+
+        	        }
+        	        break;
+        	    case 2 :
+        	        // .\\GeneratedGrammar\\PlPgSql.g:163:4: unnamedBlock
+        	        {
+        	        	PushFollow(FOLLOW_unnamedBlock_in_parseScript305);
+        	        	unnamedBlock();
+        	        	EmanateFollowTokens( -1, FOLLOW_unnamedBlock_in_parseScript305, PHRASE_FOLLOW_unnamedBlock_in_parseScript305 );
+        	        	followingStackPointer_--;
+        	        	if (failed) return ;
+
+
+        	        }
+        	        break;
+
+            }
+
+
+            int alt3 = 2;
+            int LA3_1 = input.LA( 1 );
+            EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_3, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
+
+            // Token 25 is the statement delimiter; a trailing one after the root block is allowed
+            // but not required.
+            if ( (LA3_1 == 25) )
+            {
+                alt3 = 1;
+            }
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
+                ConfirmLookAheadTokens( -1, true );
+            switch ( alt3 )
+            {
+        	    case 1 :
+        	        // .\\GeneratedGrammar\\PlPgSql.g:164:3: statementDelimiter
+        	        {
+        	        	PushFollow(FOLLOW_statementDelimiter_in_parseScript308);
+        	        	statementDelimiter();
+        	        	EmanateFollowTokens( -1, FOLLOW_statementDelimiter_in_parseScript308, PHRASE_FOLLOW_statementDelimiter_in_parseScript308 );
+        	        	followingStackPointer_--;
+        	        	if (failed) return ;
+
+
+        	        }
+        	        break;
+
+            }
+
+        
+        }
+        catch (RecognitionException re)
+        {
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
+            // Cleanup runs on every exit, including early returns and recovered errors, so format
+            // points and variables never leak into the next parse.
             try
             {
+                // Memoized predicate results are cleared only at the outermost level; clearing
+                // them inside backtracking would drop results still needed by the enclosing
+                // attempt.
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    // The default of 2 is never used, because both failing lookahead paths return
-                    // before the switch.
-                    int alt59 = 2;
-                    // A single token cannot decide the form here, because both forms begin with
-                    // token 1099. The second token has to be checked too.
-                    int LA59_35 = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                    this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_34, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_10);
-                    // Any other first token is reported as a syntax error with decision state 0,
-                    // and the method returns without consuming input.
-                    if (LA59_35 == 1099)
-                    {
-                        int LA59_36 = ((Antlr.Runtime.IIntStream)this.input).LA(2);
-                        this.EmanateFollowTokens(1, base.suppressEmanateTokens ? null : CHECK_ARRAY_35, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_11);
-                        // Token 2170 selects the stacked form. Tokens 678 and 793 select the plain
-                        // form, where 678 is optional before 793.
-                        if (LA59_36 == 2170)
-                        {
-                            alt59 = 2;
-                        }
-                        else if (LA59_36 == 678 || LA59_36 == 793)
-                        {
-                            alt59 = 1;
-                        }
-                        else
-                        {
-                            // Decision state 1 marks the failure at the second token.
-                            // ConfirmLookAheadTokens is passed 1 here, while the first-token
-                            // failure passes -1.
-                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Parameter, 1, this.input);
-                            this.ConfirmLookAheadTokens(1, false);
-                            this.ProcessSyntaxError(nvae);
-                            return;
-                        }
-
-                    }
-                    else
-                    {
-                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Parameter, 0, this.input);
-                        this.ConfirmLookAheadTokens(-1, false);
-                        this.ProcessSyntaxError(nvae);
-                        return;
-                    }
-
-                    switch (alt59)
-                    {
-                        case 1:
-                            {
-                                this.Match(this.input, 1099, FOLLOW_1099_in_getDiagnosticsStatement1037, PHRASE_FOLLOW_1099_in_getDiagnosticsStatement1037);
-
-                                // After a failed match the method returns at once. Nothing is
-                                // consumed after that point, and the node stays open.
-                                if (this.failed)
-                                    return;
-
-                                int alt57 = 2;
-                                int LA57_j = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                                this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_36, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_12);
-                                // Token 678 is optional. If it is absent in Intellisense mode, the
-                                // lookahead is still confirmed so that completion can offer the
-                                // optional token.
-                                if (LA57_j == 678)
-                                {
-                                    alt57 = 1;
-                                }
-                                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                                {
-                                    this.ConfirmLookAheadTokens(-1, true);
-                                }
-
-                                switch (alt57)
-                                {
-                                    case 1:
-                                        {
-                                            this.Match(this.input, 678, FOLLOW_678_in_getDiagnosticsStatement1039, PHRASE_FOLLOW_678_in_getDiagnosticsStatement1039);
-
-                                            if (this.failed)
-                                                return;
-
-                                        }
-                                        break;
-                                }
-
-                                this.Match(this.input, 793, FOLLOW_793_in_getDiagnosticsStatement1042, PHRASE_FOLLOW_793_in_getDiagnosticsStatement1042);
-
-                                if (this.failed)
-                                    return;
-
-                                // Every PushFollow is paired with the followingStackPointer_
-                                // decrement below. That decrement must happen before the failed
-                                // check, or the follow stack drifts when a rule fails.
-                                this.PushFollow(FOLLOW_assignDiagnostic_in_getDiagnosticsStatement1044);
-                                this.assignDiagnostic();
-                                this.EmanateFollowTokens(-1, FOLLOW_assignDiagnostic_in_getDiagnosticsStatement1044, PHRASE_FOLLOW_assignDiagnostic_in_getDiagnosticsStatement1044);
-
-                                this.followingStackPointer_--;
-                                if (this.failed)
-                                    return;
-
-                                int alt58;
-                                // Further assignments are parsed while each is introduced by token
-                                // 78. Zero extra items is valid, and the loop exits on the first
-                                // other token.
-                                do
-                                {
-                                    alt58 = 2;
-                                    int LA58_j = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                                    this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_37, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                                    if (LA58_j == 78)
-                                    {
-                                        alt58 = 1;
-                                    }
-                                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                                    {
-                                        this.ConfirmLookAheadTokens(-1, true);
-                                    }
-
-                                    switch (alt58)
-                                    {
-                                        case 1:
-                                            {
-                                                this.Match(this.input, 78, FOLLOW_78_in_getDiagnosticsStatement1047, PHRASE_FOLLOW_78_in_getDiagnosticsStatement1047);
-
-                                                if (this.failed)
-                                                    return;
-
-                                                this.PushFollow(FOLLOW_assignDiagnostic_in_getDiagnosticsStatement1049);
-                                                this.assignDiagnostic();
-                                                this.EmanateFollowTokens(-1, FOLLOW_assignDiagnostic_in_getDiagnosticsStatement1049, PHRASE_FOLLOW_assignDiagnostic_in_getDiagnosticsStatement1049);
-
-                                                this.followingStackPointer_--;
-                                                if (this.failed)
-                                                    return;
-
-                                            }
-                                            break;
-                                    }
-                                }
-                                while (alt58 == 1);
-
-                            }
-                            break;
-                        case 2:
-                            {
-                                // The stacked form matches its three leading tokens in a fixed
-                                // order: 1099, 2170, 793.
-                                this.Match(this.input, 1099, FOLLOW_1099_in_getDiagnosticsStatement1056, PHRASE_FOLLOW_1099_in_getDiagnosticsStatement1056);
-
-                                if (this.failed)
-                                    return;
-
-                                this.Match(this.input, 2170, FOLLOW_2170_in_getDiagnosticsStatement1058, PHRASE_FOLLOW_2170_in_getDiagnosticsStatement1058);
-
-                                if (this.failed)
-                                    return;
-
-                                this.Match(this.input, 793, FOLLOW_793_in_getDiagnosticsStatement1060, PHRASE_FOLLOW_793_in_getDiagnosticsStatement1060);
-
-                                if (this.failed)
-                                    return;
-
-                                this.PushFollow(FOLLOW_assignStackedDiagnostic_in_getDiagnosticsStatement1062);
-                                this.assignStackedDiagnostic();
-                                this.EmanateFollowTokens(-1, FOLLOW_assignStackedDiagnostic_in_getDiagnosticsStatement1062, PHRASE_FOLLOW_assignStackedDiagnostic_in_getDiagnosticsStatement1062);
-
-                                this.followingStackPointer_--;
-                                if (this.failed)
-                                    return;
-
-                                int alt60;
-                                // This loop mirrors the plain-form loop, but each item is a
-                                // stacked assignment. It also stops on the first token that is not
-                                // 78.
-                                do
-                                {
-                                    alt60 = 2;
-                                    int LA60_j = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                                    this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_38, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                                    if (LA60_j == 78)
-                                    {
-                                        alt60 = 1;
-                                    }
-                                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                                    {
-                                        this.ConfirmLookAheadTokens(-1, true);
-                                    }
-
-                                    switch (alt60)
-                                    {
-                                        case 1:
-                                            {
-                                                this.Match(this.input, 78, FOLLOW_78_in_getDiagnosticsStatement1065, PHRASE_FOLLOW_78_in_getDiagnosticsStatement1065);
-
-                                                if (this.failed)
-                                                    return;
-
-                                                this.PushFollow(FOLLOW_assignStackedDiagnostic_in_getDiagnosticsStatement1067);
-                                                this.assignStackedDiagnostic();
-                                                this.EmanateFollowTokens(-1, FOLLOW_assignStackedDiagnostic_in_getDiagnosticsStatement1067, PHRASE_FOLLOW_assignStackedDiagnostic_in_getDiagnosticsStatement1067);
-
-                                                this.followingStackPointer_--;
-                                                if (this.failed)
-                                                    return;
-
-                                            }
-                                            break;
-                                    }
-                                }
-                                while (alt60 == 1);
-
-                            }
-                            break;
-                    }
-
-                    // The node is closed only outside backtracking, so speculative parses leave
-                    // the tree unchanged.
-                    if (this.backtracking == 0)
-                    {
-                        this.CloseNode(false);
-                    }
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
+                ClearVariables();
+                EndFormatPoint();
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
+    	}
+        return ;
+    }
+
+    /// <summary>
+    /// Parses the directive that sets how name clashes between variables and columns are resolved:
+    /// token 67 followed by one of three options.
+    /// </summary>
+    public void variableConflictDirective()
+    {
+
+    	// The node is created only when CreateNode reports success, and only then is the action
+    	// for it run.
+    	if ( CreateNode( 2, false, VisibilityState.Visible ) ) Do( 458775u );
+
+    	// The directive always stands on a line of its own, both before it and after it.
+    	PlaceOnSeparateLine();
+
+        try 
+    	{
+            // .\\GeneratedGrammar\\PlPgSql.g:172:2: T_CHECK_CONFLICT (opt= K_ERROR | opt= K_USE_COLUMN | opt= K_USE_VARIABLE )
             {
-                try
+            	Match(input,67,FOLLOW_67_in_variableConflictDirective337,PHRASE_FOLLOW_67_in_variableConflictDirective337); if (failed) return ;
+
+            	// Accepts the option token 893 or either of the adjacent tokens 2342 and 2343;
+            	// anything else is a mismatched set.
+            	if ( input.LA(1) == 893 || (input.LA(1) >= 2342 && input.LA(1) <= 2343) ) 
+            	{
+            	    EmanateFollowTokens( 1, FOLLOW_set_in_variableConflictDirective339, PHRASE_FOLLOW_set_in_variableConflictDirective339 );
+
+            	    NextToken( CHECK_ARRAY_4 );
+            	    // A matched option ends any error recovery in progress, so later errors are
+            	    // reported again.
+            	    errorRecovery = false;
+            	    failed = false;
+            	}
+            	else 
+            	{
+            	    MismatchedSetException mse = new MismatchedSetException(null,input);
+            	    ProcessSyntaxError( mse );
+            	    return ;
+            	}
+
+                // Tree and layout changes are made only outside backtracking, because a
+                // speculative parse may be rolled back.
+                if ( backtracking == 0 )
                 {
-                    // The syntactic-predicate cache is cleared only at top level in Intellisense
-                    // mode. A SourceChangedException raised while clearing is swallowed so it
-                    // cannot mask the parse result.
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
+                	CloseNode( false );
+                	PlaceOnSeparateLine();
                 }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
+            
             }
-            return;
+        
         }
-
-        /// <summary>
-        /// Parses a single assignment of the form target, operator, diagnostic item. The three
-        /// parts must appear in this order.
-        /// </summary>
-        public void assignDiagnostic()
+        catch (RecognitionException re)
         {
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    this.PushFollow(FOLLOW_schemaObjectName_in_assignDiagnostic1080);
-                    this.schemaObjectName();
-                    this.EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_assignDiagnostic1080, PHRASE_FOLLOW_schemaObjectName_in_assignDiagnostic1080);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_assignmentOperator_in_assignDiagnostic1082);
-                    this.assignmentOperator();
-                    this.EmanateFollowTokens(-1, FOLLOW_assignmentOperator_in_assignDiagnostic1082, PHRASE_FOLLOW_assignmentOperator_in_assignDiagnostic1082);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_availableDiagnostics_in_assignDiagnostic1084);
-                    this.availableDiagnostics();
-                    this.EmanateFollowTokens(-1, FOLLOW_availableDiagnostics_in_assignDiagnostic1084, PHRASE_FOLLOW_availableDiagnostics_in_assignDiagnostic1084);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
+        return ;
+    }
 
-        /// <summary>
-        /// Accepts exactly one token from the set {1878, 2076, 2091}. Any other token is a
-        /// mismatched-set error and nothing is consumed.
-        /// </summary>
-        public void availableDiagnostics()
+    /// <summary>
+    /// A root block with a label in front: the label, then the block body. The label is checked
+    /// again after the body so a closing label can be compared with the opening one.
+    /// </summary>
+    public void namedRootBlock() // throws RecognitionException [1]
+    {   
+
+    	CreateNode( 3, false, VisibilityState.Visible );
+
+    	try 
+    	{
+            // .\\GeneratedGrammar\\PlPgSql.g:182:2: programLabel unnamedBlock
+            {
+            	PushFollow(FOLLOW_programLabel_in_namedRootBlock372);
+            	programLabel();
+            	EmanateFollowTokens( -1, FOLLOW_programLabel_in_namedRootBlock372, PHRASE_FOLLOW_programLabel_in_namedRootBlock372 );
+            	followingStackPointer_--;
+            	if (failed) return ;
+
+            	PushFollow(FOLLOW_unnamedBlock_in_namedRootBlock374);
+            	unnamedBlock();
+            	EmanateFollowTokens( -1, FOLLOW_unnamedBlock_in_namedRootBlock374, PHRASE_FOLLOW_unnamedBlock_in_namedRootBlock374 );
+            	followingStackPointer_--;
+            	if (failed) return ;
+
+
+                if ( backtracking == 0 )
+                {
+                	// Runs after the body so the label that may follow the block end is matched
+                	// against the one read at the start; 25 names the delimiter token that ends
+                	// this check.
+                	MatchProgramLabel( false, 25 );
+                }
+
+                if ( backtracking == 0 )
+                {
+                	CloseNode( false );
+                }
+            
+            }
+        
+        }
+        catch (RecognitionException re)
         {
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    if (((Antlr.Runtime.IIntStream)this.input).LA(1) == 1878 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 2076 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 2091)
-                    {
-                        // Follow tokens are emanated before the token is consumed, so that
-                        // suggestions reflect the position of the set member.
-                        this.EmanateFollowTokens(1, FOLLOW_set_in_availableDiagnostics0, PHRASE_FOLLOW_set_in_availableDiagnostics0);
-                        this.NextToken(CHECK_ARRAY_39);
-                        // Clears the error-recovery and failure state after a successful set
-                        // match, so that an earlier recovery does not leak into later rules.
-                        this.errorRecovery = false;
-                        this.failed = false;
-                    }
-                    else
-                    {
-                        MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, this.input);
-                        this.ProcessSyntaxError(mse);
-                        return;
-                    }
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
+        return ;
+    }
 
-        /// <summary>
-        /// Same shape as assignDiagnostic, but the item on the right is drawn from the
-        /// stacked-diagnostics set.
-        /// </summary>
-        public void assignStackedDiagnostic()
+    /// <summary>
+    /// Parses a label between double angle brackets (tokens 90 and 100) and indents it by the label
+    /// indent setting.
+    /// </summary>
+    public void programLabel() // throws RecognitionException [1]
+    {   
+
+    	BeginIndent( "Labels_IndentLabel", null );
+
+        try 
+    	{
+            // .\\GeneratedGrammar\\PlPgSql.g:194:2: DOUBLE_OPENED_ANGLED_BRACKETS IDENTIFIER DOUBLE_CLOSED_ANGLED_BRACKETS
+            {
+            	Match(input,90,FOLLOW_90_in_programLabel399,PHRASE_FOLLOW_90_in_programLabel399); if (failed) return ;
+            	if ( backtracking == 0 )
+            	{
+            		// No whitespace is placed after the opening brackets or before the closing
+            		// ones, so the label is written tight, with no space inside the brackets.
+            		NoWS();
+            		
+            	   	    // Reads the label text; an empty or missing name triggers no action, so a
+            	   	    // bare pair of brackets adds no label to the tree.
+            	   	    string programLabel = MatchProgramLabel( true );
+            		if ( !string.IsNullOrEmpty( programLabel ) )
+            			Do( 458763u, programLabel );
+
+            		NoWS();
+            	
+            	}
+
+            	Match(input,100,FOLLOW_100_in_programLabel407,PHRASE_FOLLOW_100_in_programLabel407); if (failed) return ;
+            	if ( backtracking == 0 )
+            	{
+            		// Ends the indent opened at entry; it is reached only on success, so a label
+            		// that fails to parse leaves its indent to be handled by recovery.
+            		EndIndent( "Labels_IndentLabel" );
+            		PlaceOnSeparateLine();
+            	}
+            
+            }
+        
+        }
+        catch (RecognitionException re)
         {
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    this.PushFollow(FOLLOW_schemaObjectName_in_assignStackedDiagnostic1116);
-                    this.schemaObjectName();
-                    this.EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_assignStackedDiagnostic1116, PHRASE_FOLLOW_schemaObjectName_in_assignStackedDiagnostic1116);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_assignmentOperator_in_assignStackedDiagnostic1118);
-                    this.assignmentOperator();
-                    this.EmanateFollowTokens(-1, FOLLOW_assignmentOperator_in_assignStackedDiagnostic1118, PHRASE_FOLLOW_assignmentOperator_in_assignStackedDiagnostic1118);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_availableStackedDiagnostics_in_assignStackedDiagnostic1120);
-                    this.availableStackedDiagnostics();
-                    this.EmanateFollowTokens(-1, FOLLOW_availableStackedDiagnostics_in_assignStackedDiagnostic1120, PHRASE_FOLLOW_availableStackedDiagnostics_in_assignStackedDiagnostic1120);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
+        return ;
+    }
 
-        /// <summary>
-        /// Accepts one token from a larger set that includes the range 1886–1888. For example, 1887
-        /// matches and 1885 does not.
-        /// </summary>
-        public void availableStackedDiagnostics()
+    /// <summary>
+    /// One statement followed by its delimiter; the init and finally hooks bracket every item so
+    /// per-item state is reset even on error.
+    /// </summary>
+    public void scriptItem() // throws RecognitionException [1]
+    {
+
+        ScriptItemInit();
+
+    	PlaceOnSeparateLine();
+        try 
+    	{
+            // .\\GeneratedGrammar\\PlPgSql.g:211:2: scriptStatements statementDelimiter
+            {
+            	PushFollow(FOLLOW_scriptStatements_in_scriptItem424);
+            	scriptStatements();
+            	EmanateFollowTokens( -1, FOLLOW_scriptStatements_in_scriptItem424, PHRASE_FOLLOW_scriptStatements_in_scriptItem424 );
+            	followingStackPointer_--;
+            	if (failed) return ;
+
+            	PushFollow(FOLLOW_statementDelimiter_in_scriptItem426);
+            	statementDelimiter();
+            	EmanateFollowTokens( -1, FOLLOW_statementDelimiter_in_scriptItem426, PHRASE_FOLLOW_statementDelimiter_in_scriptItem426 );
+            	followingStackPointer_--;
+            	if (failed) return ;
+
+
+            }
+        
+        }
+        catch (RecognitionException re)
         {
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    if (((Antlr.Runtime.IIntStream)this.input).LA(1) == 615 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 641 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 1709 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 1884 || (((Antlr.Runtime.IIntStream)this.input).LA(1) >= 1886 && ((Antlr.Runtime.IIntStream)this.input).LA(1) <= 1888) || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 2078 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 2105 || ((Antlr.Runtime.IIntStream)this.input).LA(1) == 2213)
-                    {
-                        this.EmanateFollowTokens(1, FOLLOW_set_in_availableStackedDiagnostics0, PHRASE_FOLLOW_set_in_availableStackedDiagnostics0);
-                        this.NextToken(CHECK_ARRAY_40);
-                        this.errorRecovery = false;
-                        this.failed = false;
-                    }
-                    else
-                    {
-                        MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, this.input);
-                        this.ProcessSyntaxError(mse);
-                        return;
-                    }
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
+                ScriptItemFinally();
+                // Whatever happened, offers token 918 as an expected keyword at the next position
+                // for completion.
+                AddExpectedKeywords( 1, 918 );
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
+        return ;
+    }
 
-        /// <summary>
-        /// Parses a full IF statement: the condition, THEN, zero or more ELSIF parts, an optional
-        /// ELSE, and then the closing pair 871 1249.
-        /// </summary>
-        public void ifBlock()
+    /// <summary>
+    /// Chooses one statement kind from the first token, using a second token only when the first is
+    /// 275.
+    /// </summary>
+    public void scriptStatements() // throws RecognitionException [1]
+    {
+    	// Remembers where the statement begins; it is reset to null in finally, so it is non-null
+    	// only while a statement is being parsed.
+    	statementStartPosition = input.Index();
+    	
+        try 
+    	{
+            int alt4 = 14;
+            EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_5, true, suppressEmanateTokens ? null : PHRASE_ARRAY_1 );
+
+            // The first token is checked as a possible identifier against both lists, so a keyword
+            // used as a name can still choose the right statement kind.
+            int LA4_1 = CheckIdentifier( 1, CHECK_ARRAY_6, CHECK_ARRAY_7 );
+            switch ( LA4_1 )
+            {
+            // Token 275 can start either a block or a plain SQL statement, so the second token
+            // decides: the first set chooses a block, while a delimiter or one of the second set
+            // chooses SQL.
+            case 275:
+                {
+                	int LA4_2 = input.LA( 2 );
+                	EmanateFollowTokens( 1, suppressEmanateTokens ? null : CHECK_ARRAY_8, true, suppressEmanateTokens ? null : PHRASE_ARRAY_2 );
+                	
+                	// MetaIdentifier at position 2 is compared with the same lookahead, so an
+                	// identifier-like second token also chooses the block path.
+                	if ( (LA4_2 == MetaIdentifier( 2, CHECK_ARRAY_9 ) || LA4_2 == 74 || LA4_2 == 90 || LA4_2 == 148 || LA4_2 == 156 || LA4_2 == 241 || LA4_2 == 275 || LA4_2 == 485 || LA4_2 == 495 || LA4_2 == 598 || LA4_2 == 617 || LA4_2 == 619 || LA4_2 == 645 || LA4_2 == 652 || LA4_2 == 665 || LA4_2 == 760 || LA4_2 == 771 || LA4_2 == 779 || LA4_2 == 831 || LA4_2 == 840 || LA4_2 == 871 || LA4_2 == 918 || LA4_2 == 922 || LA4_2 == 924 || LA4_2 == 926 || LA4_2 == 969 || LA4_2 == 1065 || LA4_2 == 1067 || LA4_2 == 1099 || LA4_2 == 1147 || LA4_2 == 1249 || LA4_2 == 1313 || LA4_2 == 1689 || LA4_2 == 1737 || LA4_2 == 1796 || LA4_2 == 1803 || LA4_2 == 1828 || LA4_2 == 1864 || LA4_2 == 1988 || LA4_2 == 2016 || LA4_2 == 2033 || LA4_2 == 2058 || LA4_2 == 2077 || LA4_2 == 2082 || LA4_2 == 2085 || LA4_2 == 2116 || LA4_2 == 2128 || LA4_2 == 2173 || LA4_2 == 2212 || LA4_2 == 2284 || LA4_2 == 2336 || LA4_2 == 2348 || LA4_2 == 2352 || LA4_2 == 2373 || LA4_2 == 2379) )
+                	{
+                	    alt4 = 13;
+                	}
+                	else if ( (LA4_2 == 25 || LA4_2 == 775 || LA4_2 == 1596 || LA4_2 == 1791 || LA4_2 == 2022 || LA4_2 == 2264 || LA4_2 == 2383) )
+                	{
+                	    alt4 = 1;
+                	}
+                	else 
+                	{
+                	    NoViableAltException nvae_d4s1 =
+                	        new NoViableAltException("", 4, 1, input);
+
+                	    ConfirmLookAheadTokens( 1, false );
+                	    ProcessSyntaxError( nvae_d4s1 );
+                	    return ;
+                	}
+                    break; 
+                }
+            // These first tokens all begin statements shared with the base SQL grammar.
+            case 74:
+            case 148:
+            case 156:
+            case 485:
+            case 598:
+            case 617:
+            case 619:
+            case 652:
+            case 665:
+            case 760:
+            case 779:
+            case 831:
+            case 840:
+            case 922:
+            case 926:
+            case 969:
+            case 1147:
+            case 1313:
+            case 1737:
+            case 1796:
+            case 1864:
+            case 1988:
+            case 2033:
+            case 2058:
+            case 2082:
+            case 2085:
+            case 2116:
+            case 2128:
+            case 2173:
+            case 2212:
+            case 2284:
+            case 2336:
+            case 2348:
+            case 2352:
+            case 2379:
+                {
+                alt4 = 1;
+                }
+                break;
+            case 241:
+                {
+                alt4 = 2;
+                }
+                break;
+            case 495:
+                {
+                alt4 = 3;
+                }
+                break;
+            case 645:
+                {
+                alt4 = 4;
+                }
+                break;
+            case 924:
+                {
+                alt4 = 5;
+                }
+                break;
+            case 1099:
+                {
+                alt4 = 6;
+                }
+                break;
+            case 1249:
+                {
+                alt4 = 7;
+                }
+                break;
+            case 90:
+                {
+                alt4 = 8;
+                }
+                break;
+            case 1803:
+                {
+                alt4 = 9;
+                }
+                break;
+            case 1828:
+                {
+                alt4 = 10;
+                }
+                break;
+            case 2016:
+                {
+                alt4 = 11;
+                }
+                break;
+            case 2077:
+                {
+                alt4 = 12;
+                }
+                break;
+            case 771:
+            case 1065:
+            case 1067:
+            case 1689:
+            case 2373:
+                {
+                alt4 = 13;
+                }
+                break;
+            // Token 15 is a plain identifier; here it can only start a variable assignment.
+            case 15:
+                {
+                alt4 = 14;
+                }
+                break;
+            // A first token outside every set has no valid choice; it is reported, and the method
+            // returns without consuming it.
+            default:
+            	{
+            	NoViableAltException nvae_d4s0 =
+            	    new NoViableAltException("", 4, 0, input);
+
+            	ConfirmLookAheadTokens( -1, false );
+            	ProcessSyntaxError( nvae_d4s0 );
+            	return ;
+            	}
+            }
+
+            switch (alt4) 
+            {
+                case 1 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:213:4: scriptStatements_PgSqlBase
+                    {
+                    	PushFollow(FOLLOW_scriptStatements_PgSqlBase_in_scriptStatements448);
+                    	scriptStatements_PgSqlBase();
+                    	EmanateFollowTokens( -1, FOLLOW_scriptStatements_PgSqlBase_in_scriptStatements448, PHRASE_FOLLOW_scriptStatements_PgSqlBase_in_scriptStatements448 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 2 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:214:4: assertStatement
+                    {
+                    	PushFollow(FOLLOW_assertStatement_in_scriptStatements453);
+                    	assertStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_assertStatement_in_scriptStatements453, PHRASE_FOLLOW_assertStatement_in_scriptStatements453 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 3 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:215:4: caseBlock
+                    {
+                    	PushFollow(FOLLOW_caseBlock_in_scriptStatements458);
+                    	caseBlock();
+                    	EmanateFollowTokens( -1, FOLLOW_caseBlock_in_scriptStatements458, PHRASE_FOLLOW_caseBlock_in_scriptStatements458 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 4 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:216:4: continueStatement
+                    {
+                    	PushFollow(FOLLOW_continueStatement_in_scriptStatements463);
+                    	continueStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_continueStatement_in_scriptStatements463, PHRASE_FOLLOW_continueStatement_in_scriptStatements463 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 5 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:217:4: exitStatement
+                    {
+                    	PushFollow(FOLLOW_exitStatement_in_scriptStatements468);
+                    	exitStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_exitStatement_in_scriptStatements468, PHRASE_FOLLOW_exitStatement_in_scriptStatements468 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 6 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:218:4: getDiagnosticsStatement
+                    {
+                    	PushFollow(FOLLOW_getDiagnosticsStatement_in_scriptStatements473);
+                    	getDiagnosticsStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_getDiagnosticsStatement_in_scriptStatements473, PHRASE_FOLLOW_getDiagnosticsStatement_in_scriptStatements473 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 7 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:219:4: ifBlock
+                    {
+                    	PushFollow(FOLLOW_ifBlock_in_scriptStatements478);
+                    	ifBlock();
+                    	EmanateFollowTokens( -1, FOLLOW_ifBlock_in_scriptStatements478, PHRASE_FOLLOW_ifBlock_in_scriptStatements478 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 8 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:220:4: namedBlock
+                    {
+                    	PushFollow(FOLLOW_namedBlock_in_scriptStatements483);
+                    	namedBlock();
+                    	EmanateFollowTokens( -1, FOLLOW_namedBlock_in_scriptStatements483, PHRASE_FOLLOW_namedBlock_in_scriptStatements483 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 9 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:221:4: nullStatement
+                    {
+                    	PushFollow(FOLLOW_nullStatement_in_scriptStatements488);
+                    	nullStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_nullStatement_in_scriptStatements488, PHRASE_FOLLOW_nullStatement_in_scriptStatements488 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 10 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:222:4: openStatement
+                    {
+                    	PushFollow(FOLLOW_openStatement_in_scriptStatements493);
+                    	openStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_openStatement_in_scriptStatements493, PHRASE_FOLLOW_openStatement_in_scriptStatements493 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 11 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:223:4: raiseStatement
+                    {
+                    	PushFollow(FOLLOW_raiseStatement_in_scriptStatements498);
+                    	raiseStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_raiseStatement_in_scriptStatements498, PHRASE_FOLLOW_raiseStatement_in_scriptStatements498 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 12 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:224:4: returnStatement
+                    {
+                    	PushFollow(FOLLOW_returnStatement_in_scriptStatements503);
+                    	returnStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_returnStatement_in_scriptStatements503, PHRASE_FOLLOW_returnStatement_in_scriptStatements503 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 13 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:225:4: unnamedBlocks
+                    {
+                    	PushFollow(FOLLOW_unnamedBlocks_in_scriptStatements508);
+                    	unnamedBlocks();
+                    	EmanateFollowTokens( -1, FOLLOW_unnamedBlocks_in_scriptStatements508, PHRASE_FOLLOW_unnamedBlocks_in_scriptStatements508 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+                case 14 :
+                    // .\\GeneratedGrammar\\PlPgSql.g:226:4: variableAssignmentStatement
+                    {
+                    	PushFollow(FOLLOW_variableAssignmentStatement_in_scriptStatements513);
+                    	variableAssignmentStatement();
+                    	EmanateFollowTokens( -1, FOLLOW_variableAssignmentStatement_in_scriptStatements513, PHRASE_FOLLOW_variableAssignmentStatement_in_scriptStatements513 );
+                    	followingStackPointer_--;
+                    	if (failed) return ;
+
+
+                    }
+                    break;
+
+            }
+
+        
+        }
+        catch (RecognitionException re)
         {
-            // A format point is opened here. It is always ended in the finally block, including on
-            // early returns and errors.
-            this.StartFormatPoint(4);
-            this.CreateNode(3, false, VisibilityState.Strong);
-            // The empty-line rule is applied both before and after the statement, so that blank
-            // lines surround it on both sides.
-            this.EL("Code_PlPgSql_If_AddEmptyLinesAroundIfStatement");
-
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    this.Match(this.input, 1249, FOLLOW_1249_in_ifBlock1199, PHRASE_FOLLOW_1249_in_ifBlock1199);
-
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_ifCondition_in_ifBlock1201);
-                    this.ifCondition();
-                    this.EmanateFollowTokens(-1, FOLLOW_ifCondition_in_ifBlock1201, PHRASE_FOLLOW_ifCondition_in_ifBlock1201);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_thenBlock_in_ifBlock1203);
-                    this.thenBlock();
-                    this.EmanateFollowTokens(-1, FOLLOW_thenBlock_in_ifBlock1203, PHRASE_FOLLOW_thenBlock_in_ifBlock1203);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    int alt76;
-                    do
-                    {
-                        alt76 = 2;
-                        int LA76_j = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                        this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_41, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_13);
-                        // Tokens 865 and 866 both start an ELSIF branch, so the range check covers
-                        // both spellings.
-                        if (LA76_j >= 865 && LA76_j <= 866)
-                        {
-                            alt76 = 1;
-                        }
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                        {
-                            this.ConfirmLookAheadTokens(-1, true);
-                        }
-
-                        switch (alt76)
-                        {
-                            case 1:
-                                {
-                                    this.PushFollow(FOLLOW_elsifBlock_in_ifBlock1205);
-                                    this.elsifBlock();
-                                    this.EmanateFollowTokens(-1, FOLLOW_elsifBlock_in_ifBlock1205, PHRASE_FOLLOW_elsifBlock_in_ifBlock1205);
-
-                                    this.followingStackPointer_--;
-                                    if (this.failed)
-                                        return;
-
-                                }
-                                break;
-                        }
-                    }
-                    while (alt76 == 1);
-
-                    // At most one ELSE branch is parsed. It must come after every ELSIF branch.
-                    int alt77 = 2;
-                    int LA77_j = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                    this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_42, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_14);
-                    if (LA77_j == 864)
-                    {
-                        alt77 = 1;
-                    }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.ConfirmLookAheadTokens(-1, true);
-                    }
-
-                    switch (alt77)
-                    {
-                        case 1:
-                            {
-                                this.PushFollow(FOLLOW_elseBlock_in_ifBlock1208);
-                                this.elseBlock();
-                                this.EmanateFollowTokens(-1, FOLLOW_elseBlock_in_ifBlock1208, PHRASE_FOLLOW_elseBlock_in_ifBlock1208);
-
-                                this.followingStackPointer_--;
-                                if (this.failed)
-                                    return;
-
-                            }
-                            break;
-
-                    }
-
-                    // The closing keywords are placed on their own line before they are matched,
-                    // so the break comes before token 871.
-                    if (this.backtracking == 0)
-                    {
-                        this.PlaceOnSeparateLine();
-                    }
-
-                    this.Match(this.input, 871, FOLLOW_871_in_ifBlock1213, PHRASE_FOLLOW_871_in_ifBlock1213);
-
-                    if (this.failed)
-                        return;
-
-                    this.Match(this.input, 1249, FOLLOW_1249_in_ifBlock1215, PHRASE_FOLLOW_1249_in_ifBlock1215);
-
-                    if (this.failed)
-                        return;
-
-                    if (this.backtracking == 0)
-                    {
-                        this.EL("Code_PlPgSql_If_AddEmptyLinesAroundIfStatement");
-                        // This formatting action runs after the trailing empty-line rule and
-                        // before the node is closed. The order follows the sequence of emitted
-                        // edits.
-                        this.Do(0x7000Du, new object[] { false, -2 });
-                        this.CloseNode(false);
-                    }
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }        
+                // Cleared on every exit so a later statement never sees a stale start position.
+                statementStartPosition = null;
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                    this.EndFormatPoint();
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
+        return ;
+    }
 
-        public void ifCondition()
+    /// <summary>
+    /// ASSERT with a condition and an optional message after a comma (token 78).
+    /// </summary>
+    public void assertStatement()
+    {
+
+    	CreateNode( 2, false, VisibilityState.Visible );
+
+        try 
+    	{
+            // .\\GeneratedGrammar\\PlPgSql.g:282:2: K_ASSERT expression ( T_COMMA expressionScalar )?
+            {
+            	Match(input,241,FOLLOW_241_in_assertStatement541,PHRASE_FOLLOW_241_in_assertStatement541); if (failed) return ;
+            	PushFollow(FOLLOW_expression_in_assertStatement543);
+            	expression();
+            	EmanateFollowTokens( -1, FOLLOW_expression_in_assertStatement543, PHRASE_FOLLOW_expression_in_assertStatement543 );
+            	followingStackPointer_--;
+            	if (failed) return ;
+
+            	int alt5 = 2;
+            	int LA5_1 = input.LA( 1 );
+            	EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_10, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
+
+            	if ( (LA5_1 == 78) )
+            	{
+            	    alt5 = 1;
+            	}
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
+            	    ConfirmLookAheadTokens( -1, true );
+            	switch ( alt5 )
+            	{
+            	    case 1 :
+            	        // .\\GeneratedGrammar\\PlPgSql.g:282:23: T_COMMA expressionScalar
+            	        {
+            	        	Match(input,78,FOLLOW_78_in_assertStatement546,PHRASE_FOLLOW_78_in_assertStatement546); if (failed) return ;
+            	        	PushFollow(FOLLOW_expressionScalar_in_assertStatement548);
+            	        	expressionScalar();
+            	        	EmanateFollowTokens( -1, FOLLOW_expressionScalar_in_assertStatement548, PHRASE_FOLLOW_expressionScalar_in_assertStatement548 );
+            	        	followingStackPointer_--;
+            	        	if (failed) return ;
+
+
+            	        }
+            	        break;
+
+            	}
+
+
+                if ( backtracking == 0 )
+                {
+                	CloseNode( false );
+                }
+            
+            }
+        
+        }
+        catch (RecognitionException re)
         {
-            // StartIfCondition returns the earlier formatting-enabled flag. The same value must be
-            // handed back to EndIfCondition so that it can restore the flag.
-            bool formatenabledBackup = this.StartIfCondition();
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    this.PushFollow(FOLLOW_expression_in_ifCondition1243);
-                    this.expression();
-                    this.EmanateFollowTokens(-1, FOLLOW_expression_in_ifCondition1243, PHRASE_FOLLOW_expression_in_ifCondition1243);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    if (this.backtracking == 0)
-                    {
-                        // Ending the condition receives a callback that re-runs this rule.
-                        // EndIfCondition is not reached when the expression fails.
-                        this.EndIfCondition(formatenabledBackup, delegate() { this.ifCondition(); });
-                    }
-
-                }
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
+        return ;
+    }
 
-        public void thenBlock()
+    /// <summary>
+    /// CASE block: body, optional ELSE, then END CASE, with empty lines around it when the setting
+    /// asks for them.
+    /// </summary>
+    public void caseBlock()
+    {
+    	CreateNode( 3, false, VisibilityState.Visible );
+
+    	// Format point 15 covers the whole CASE block and is closed only after END CASE has
+    	// matched.
+    	StartFormatPoint( 15 );
+    	// Empty lines are applied both before the block and again after END CASE, so the setting
+    	// gives spacing on both sides.
+    	EL( "Code_PlPgSql_Case_AddEmptyLinesAroundCaseStatement" );
+
+        try 
+    	{
+            // .\\GeneratedGrammar\\PlPgSql.g:288:2: K_CASE caseBody ( elseBlock )? K_END K_CASE
+            {
+            	Match(input,495,FOLLOW_495_in_caseBlock573,PHRASE_FOLLOW_495_in_caseBlock573); if (failed) return ;
+            	PushFollow(FOLLOW_caseBody_in_caseBlock575);
+            	caseBody();
+            	EmanateFollowTokens( -1, FOLLOW_caseBody_in_caseBlock575, PHRASE_FOLLOW_caseBody_in_caseBlock575 );
+            	followingStackPointer_--;
+            	if (failed) return ;
+
+            	int alt6 = 2;
+            	int LA6_1 = input.LA( 1 );
+            	EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_11, true, suppressEmanateTokens ? null : PHRASE_ARRAY_3 );
+
+            	// Token 864 begins the ELSE part; without it the parser goes straight to END CASE.
+            	if ( (LA6_1 == 864) )
+            	{
+            	    alt6 = 1;
+            	}
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
+            	    ConfirmLookAheadTokens( -1, true );
+            	switch ( alt6 )
+            	{
+            	    case 1 :
+            	        // .\\GeneratedGrammar\\PlPgSql.g:288:13: elseBlock
+            	        {
+            	        	PushFollow(FOLLOW_elseBlock_in_caseBlock577);
+            	        	elseBlock();
+            	        	EmanateFollowTokens( -1, FOLLOW_elseBlock_in_caseBlock577, PHRASE_FOLLOW_elseBlock_in_caseBlock577 );
+            	        	followingStackPointer_--;
+            	        	if (failed) return ;
+
+
+            	        }
+            	        break;
+
+            	}
+
+            	if ( backtracking == 0 )
+            	{
+            		// END is put on its own line whether or not there was an ELSE.
+            		PlaceOnSeparateLine();
+            	}
+
+            	// END (871) and a second CASE (495) must both be present; a bare END does not
+            	// close this block.
+            	Match(input,871,FOLLOW_871_in_caseBlock582,PHRASE_FOLLOW_871_in_caseBlock582); if (failed) return ;
+            	Match(input,495,FOLLOW_495_in_caseBlock584,PHRASE_FOLLOW_495_in_caseBlock584); if (failed) return ;
+
+
+                if ( backtracking == 0 )
+                {
+                	EL( "Code_PlPgSql_Case_AddEmptyLinesAroundCaseStatement" );
+                	EndFormatPoint();
+                	// Closing action for the block; its arguments are passed through as they
+                	// stand, and it must run before CloseNode so it still sees the open node.
+                	Do( 458765u, false, -2 );
+                	CloseNode( false );
+                }
+            
+            }
+        
+        }
+        catch (RecognitionException re)
         {
-            // The line break before THEN is emitted ahead of the indent, so the keyword starts on
-            // a new line at the outer level.
-            this.NL("Code_PlPgSql_If_LineBreakBeforeThen");
-            this.BeginIndent("Code_PlPgSql_If_IndentThen");
-
+            ReportError(re);
+            Recover(input,re);
+        }
+        finally 
+    	{
             try
             {
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeforeFailure )
                 {
-                    this.Match(this.input, 2229, FOLLOW_2229_in_thenBlock1266, PHRASE_FOLLOW_2229_in_thenBlock1266);
-
-                    if (this.failed)
-                        return;
-
-
-                    if (this.backtracking == 0)
-                    {
-                        // ELSIF keywords are offered as completions right after THEN, because a
-                        // branch may be followed directly by another ELSIF.
-                        this.AddExpectedKeywords(1, new int[] { 866, 865 });
-                    }
-
-                    this.PushFollow(FOLLOW_branchCodeBlock_in_thenBlock1270);
-                    this.branchCodeBlock();
-                    this.EmanateFollowTokens(-1, FOLLOW_branchCodeBlock_in_thenBlock1270, PHRASE_FOLLOW_branchCodeBlock_in_thenBlock1270);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
-
-                // The indent is ended only on success outside backtracking. Early returns leave it
-                // open.
-                if (this.backtracking == 0)
-                {
-                    this.EndIndent("Code_PlPgSql_If_IndentThen");
-                }
-
-
+                    synpredHelper.Clear( backtracking );
+                    
+                }            
             }
-            catch (Antlr.Runtime.RecognitionException ex)
+            catch (SourceChangedException)
             {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
             }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
         }
-
-        public void branchCodeBlock()
-        {
-            // Branch-code formatting starts before the loop. It is ended only when the loop
-            // completes outside backtracking.
-            this.StartFormatBranchCode();
-            try
-            {
-                {
-                    int alt84;
-                    do
-                    {
-                        alt84 = 2;
-                        int LA84_j = ((Antlr.Runtime.IIntStream)this.input).LA(1);
-                        this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_43, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_15);
-                        // The loop continues while the next token can start a script item: a
-                        // meta-identifier or any of the listed keyword tokens. An empty branch
-                        // body is accepted.
-                        if (LA84_j == this.MetaIdentifier(1, CHECK_ARRAY_44) || LA84_j == 74 || LA84_j == 90 || LA84_j == 148 || LA84_j == 156 || LA84_j == 241 || LA84_j == 275 || LA84_j == 485 || LA84_j == 495 || LA84_j == 598 || LA84_j == 617 || LA84_j == 619 || LA84_j == 645 || LA84_j == 652 || LA84_j == 665 || LA84_j == 760 || LA84_j == 771 || LA84_j == 779 || LA84_j == 831 || LA84_j == 840 || LA84_j == 922 || LA84_j == 924 || LA84_j == 926 || LA84_j == 969 || LA84_j == 1065 || LA84_j == 1067 || LA84_j == 1099 || LA84_j == 1147 || LA84_j == 1249 || LA84_j == 1313 || LA84_j == 1689 || LA84_j == 1737 || LA84_j == 1796 || LA84_j == 1803 || LA84_j == 1828 || LA84_j == 1864 || LA84_j == 1988 || LA84_j == 2016 || LA84_j == 2033 || LA84_j == 2058 || LA84_j == 2077 || LA84_j == 2082 || LA84_j == 2085 || LA84_j == 2116 || LA84_j == 2128 || LA84_j == 2173 || LA84_j == 2212 || LA84_j == 2284 || LA84_j == 2336 || LA84_j == 2348 || LA84_j == 2352 || LA84_j == 2373 || LA84_j == 2379)
-                        {
-                            alt84 = 1;
-                        }
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                        {
-                            this.ConfirmLookAheadTokens(-1, true);
-                        }
-
-                        switch (alt84)
-                        {
-                            case 1:
-                                {
-                                    this.PushFollow(FOLLOW_branchCodeItem_in_branchCodeBlock1293);
-                                    this.branchCodeItem();
-                                    this.EmanateFollowTokens(-1, FOLLOW_branchCodeItem_in_branchCodeBlock1293, PHRASE_FOLLOW_branchCodeItem_in_branchCodeBlock1293);
-
-                                    this.followingStackPointer_--;
-                                    if (this.failed)
-                                        return;
-
-                                }
-                                break;
-                        }
-                    }
-                    while (alt84 == 1);
-
-                    if (this.backtracking == 0)
-                    {
-                        this.EndFormatBranchCode();
-                    }
-
-                }
-            }
-            catch (Antlr.Runtime.RecognitionException ex)
-            {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
-            }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
-        }
-
-        public void branchCodeItem()
-        {
-            try
-            {
-                {
-                    this.PushFollow(FOLLOW_scriptItem_in_branchCodeItem1305);
-                    this.scriptItem();
-                    this.EmanateFollowTokens(-1, FOLLOW_scriptItem_in_branchCodeItem1305, PHRASE_FOLLOW_scriptItem_in_branchCodeItem1305);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
-            }
-            catch (Antlr.Runtime.RecognitionException ex)
-            {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
-            }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                    // ELSIF keywords are suggested after every item, even when the item failed,
-                    // because this call sits in the finally block.
-                    this.AddExpectedKeywords(1, new int[] { 866, 865 });
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
-        }
-
-        public void elsifBlock()
-        {
-            // Each ELSIF branch gets its own tree node and indentation. Both are closed together
-            // after THEN has been parsed.
-            this.CreateNode(3, false, VisibilityState.Strong);
-            this.NL("Code_PlPgSql_If_LineBreakBeforeElse");
-            this.BeginIndent("Code_PlPgSql_If_IndentElse");
-            try
-            {
-                {
-                    // Either ELSIF spelling, 865 or 866, is consumed as a single set member before
-                    // the condition is parsed.
-                    if (((Antlr.Runtime.IIntStream)this.input).LA(1) >= 865 && ((Antlr.Runtime.IIntStream)this.input).LA(1) <= 866)
-                    {
-                        this.EmanateFollowTokens(1, FOLLOW_set_in_elsifBlock1333, PHRASE_FOLLOW_set_in_elsifBlock1333);
-                        this.NextToken(CHECK_ARRAY_45);
-                        this.errorRecovery = false;
-                        this.failed = false;
-                    }
-                    else
-                    {
-                        MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, this.input);
-                        this.ProcessSyntaxError(mse);
-                        return;
-                    }
-
-                    this.PushFollow(FOLLOW_ifCondition_in_elsifBlock1341);
-                    this.ifCondition();
-                    this.EmanateFollowTokens(-1, FOLLOW_ifCondition_in_elsifBlock1341, PHRASE_FOLLOW_ifCondition_in_elsifBlock1341);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_thenBlock_in_elsifBlock1343);
-                    this.thenBlock();
-                    this.EmanateFollowTokens(-1, FOLLOW_thenBlock_in_elsifBlock1343, PHRASE_FOLLOW_thenBlock_in_elsifBlock1343);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
-
-                if (this.backtracking == 0)
-                {
-                    this.EndIndent("Code_PlPgSql_If_IndentElse");
-                    this.CloseNode(false);
-                }
-
-
-            }
-            catch (Antlr.Runtime.RecognitionException ex)
-            {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
-            }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
-        }
-
-        public void elseBlock()
-        {
-            // The ELSE branch reuses the ELSIF line-break and indent settings, so ELSE and ELSIF
-            // are laid out the same way.
-            this.CreateNode(3, false, VisibilityState.Strong);
-
-            this.NL("Code_PlPgSql_If_LineBreakBeforeElse");
-
-            this.BeginIndent("Code_PlPgSql_If_IndentElse");
-
-            try
-            {
-                {
-                    this.Match(this.input, 864, FOLLOW_864_in_elseBlock1366, PHRASE_FOLLOW_864_in_elseBlock1366);
-
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_branchCodeBlock_in_elseBlock1368);
-                    this.branchCodeBlock();
-                    this.EmanateFollowTokens(-1, FOLLOW_branchCodeBlock_in_elseBlock1368, PHRASE_FOLLOW_branchCodeBlock_in_elseBlock1368);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
-                if (this.backtracking == 0)
-                {
-                    this.EndIndent("Code_PlPgSql_If_IndentElse");
-                    this.CloseNode(false);
-                }
-
-
-            }
-            catch (Antlr.Runtime.RecognitionException ex)
-            {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
-            }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
-        }
-
-        public void loopBlock()
-        {
-            // The indent starts before the LOOP token is matched. It is ended only if the loop
-            // body parses outside backtracking.
-            this.BeginIndent("Code_PlPgSql_Loop_IndentLoop");
-            try
-            {
-                {
-                    this.Match(this.input, 1689, FOLLOW_1689_in_loopBlock1391, PHRASE_FOLLOW_1689_in_loopBlock1391);
-
-                    if (this.failed)
-                        return;
-
-                    this.PushFollow(FOLLOW_loopCode_in_loopBlock1393);
-                    this.loopCode();
-                    this.EmanateFollowTokens(-1, FOLLOW_loopCode_in_loopBlock1393, PHRASE_FOLLOW_loopCode_in_loopBlock1393);
-
-                    this.followingStackPointer_--;
-                    if (this.failed)
-                        return;
-
-                }
-                if (this.backtracking == 0)
-                {
-                    this.EndIndent("Code_PlPgSql_Loop_IndentLoop");
-                }
-
-
-            }
-            catch (Antlr.Runtime.RecognitionException ex)
-            {
-                this.ReportError(ex);
-                this.Recover(this.input, ex);
-            }
-            finally
-            {
-                try
-                {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Intellisense)
-                    {
-                        this.synpredHelper.Clear(this.backtracking);
-                    }
-                }
-                catch (Devart.Shell.SourceChangedException)
-                {
-                }
-            }
-            return;
-        }
+        return ;
     }
 }

@@ -1,4 +1,4 @@
-// Rule referenceFunctionPart: PlPgSqlParser calls it and has none; the same rule of the sibling grammar (Devart/SytaTor/LanguageService/PgSql/PgSqlParser.40.cs), copied.
+// Rule referenceFunctionPart: PlPgSqlParser calls it and has none; the same rule of the sibling grammar (Devart/SytaTor/LanguageService/PgSql/PgSqlParser.IntervalOperandPart.cs), copied.
 using System;
 using Antlr.Runtime;
 using Devart.SytaTor.LanguageService;

@@ -1,4 +1,4 @@
-// Rule synpred1751: RedShiftSqlParser calls it and has none; the same rule of the sibling grammar (PgSqlParser.22.cs), copied.
+// Rule synpred1751: RedShiftSqlParser calls it and has none; the same rule of the sibling grammar (Devart/SytaTor/LanguageService/PgSql/PgSqlParser.Synpred1150.cs), copied.
 using System;
 using Antlr.Runtime;
 using Stack = Antlr.Runtime.Collections.StackList;

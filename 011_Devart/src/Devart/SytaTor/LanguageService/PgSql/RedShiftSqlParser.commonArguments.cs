@@ -1,4 +1,4 @@
-// Rule commonArguments: RedShiftSqlParser calls it and has none; the same rule of the sibling grammar (PgSqlParser.18.cs), copied.
+// Rule commonArguments: RedShiftSqlParser calls it and has none; the same rule of the sibling grammar (Devart/SytaTor/LanguageService/PgSql/PgSqlParser.CommonArguments.cs), copied.
 using Antlr.Runtime;
 
 namespace Devart.SytaTor.LanguageService.PgSql

@@ -1,4 +1,4 @@
-// Rule synpred1751_fragment: RedShiftSqlParser calls it and has none; the same rule of the sibling grammar (Devart/SytaTor/LanguageService/PostgreSql/PgSqlParser.9.cs), copied.
+// Rule synpred1751_fragment: RedShiftSqlParser calls it and has none; the same rule of the sibling grammar (Devart/SytaTor/LanguageService/PgSql/PgSqlParser.ReservedWords.cs), copied.
 using System;
 	using System.Collections.Generic;
 	using System.IO;

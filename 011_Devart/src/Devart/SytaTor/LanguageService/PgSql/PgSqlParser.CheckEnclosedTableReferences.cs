@@ -13,7 +13,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
   public partial class PgSqlParser : PgSqlParserBase
   {
     /// <summary>
-    /// Runs enclosedTableReferences as a predicate through EnclosedTableSourcePredicate, with NgUk
+    /// Runs enclosedTableReferences as a predicate through EnclosedTableSourcePredicate, with enclosedFromItemSubquery
     /// passed as the second action. The try block below is empty, so only the cleanup in its
     /// finally has any effect.
     /// </summary>
@@ -22,7 +22,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       // Predicate
       //
       EnclosedTableSourcePredicate(new Action(enclosedTableReferences), 
-                                   new Action(NgUk), 
+                                   new Action(enclosedFromItemSubquery), 
                                    false);
     try
     {

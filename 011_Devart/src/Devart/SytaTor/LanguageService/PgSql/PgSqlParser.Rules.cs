@@ -23,7 +23,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     }
 
     /// <summary>A parenthesised FROM item that is not a join of table references: a subquery.</summary>
-    public void NgUk()
+    public void enclosedFromItemSubquery()
     {
       fromItemSubquery();
     }

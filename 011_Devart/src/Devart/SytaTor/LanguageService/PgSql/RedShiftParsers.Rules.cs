@@ -10,7 +10,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
   public partial class RedShiftSqlParser
   {
     /// <summary>A parenthesised FROM item that is not a join of table references: a subquery.</summary>
-    public void NgU2()
+    public void enclosedFromItemSubquery()
     {
       fromItemSubquery();
     }
@@ -48,13 +48,13 @@ namespace Devart.SytaTor.LanguageService.PgSql
     }
 
     /// <summary>A parenthesised FROM item that is not a join of table references: a subquery.</summary>
-    public void fgUP()
+    public void enclosedFromItemSubquery()
     {
       fromItemSubquery();
     }
 
     /// <summary>A parenthesised FROM item that is not a subquery: enclosed table references.</summary>
-    public void vgUF()
+    public void enclosedFromItemTableReferences()
     {
       enclosedTableReferences();
     }

@@ -17,10 +17,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		[CLSCompliant(false)]
 		public void checkEnclosedTableReferences() // throws RecognitionException [1]
 		{   
-			// Runs enclosedTableReferences as a predicate and also supplies fgUP; the third
+			// Runs enclosedTableReferences as a predicate and also supplies enclosedFromItemSubquery; the third
 			// argument is passed as false. No tokens are matched directly in this method, so the
 			// try block that follows is empty and exists only so the finally cleanup runs.
-			EnclosedTableSourcePredicate(delegate { enclosedTableReferences(); }, delegate { fgUP(); }, false);
+			EnclosedTableSourcePredicate(delegate { enclosedTableReferences(); }, delegate { enclosedFromItemSubquery(); }, false);
 			
 			try
 			{

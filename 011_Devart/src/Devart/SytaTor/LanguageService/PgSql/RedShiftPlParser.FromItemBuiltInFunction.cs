@@ -964,7 +964,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         // This method runs as a predicate only. It probes whether a subquery follows as an
         // enclosed table source, and its own try body is empty. The finally block still clears
         // predicate state at the outer level, like the other rules do.
-        EnclosedTableSourcePredicate(fromItemSubquery, vgUF, true);
+        EnclosedTableSourcePredicate(fromItemSubquery, enclosedFromItemTableReferences, true);
         try
         {
         }

@@ -15,7 +15,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
         // This runs the enclosed table source predicate with false as its last argument. The
         // finally block only does the shared synpred cleanup.
-        EnclosedTableSourcePredicate(enclosedTableReferences, NgU2, false);
+        EnclosedTableSourcePredicate(enclosedTableReferences, enclosedFromItemSubquery, false);
 
         try
         {

@@ -127,5 +127,15 @@ namespace Devart.Tests006
             Assert.Equal("fmMM/fmDD/YYYY HH24:MI", PgSqlDateTimeFormat.ToPgSqlFormat("M/d/yyyy HH:mm", CultureInfo.InvariantCulture));
             Assert.Equal("HH24:MI:SS.US TZH:TZM BC", PgSqlDateTimeFormat.ToPgSqlFormat("HH:mm:ss.fff zz ee", CultureInfo.InvariantCulture));
         }
+
+        [Fact]
+        public void ThreeLettersReadShortDayAndMonthNamesAndFourReadFullOnes()
+        {
+            PgSqlTimeStamp value;
+            Assert.True(PgSqlDateTimeFormat.TryParseTimeStamp("Tue Jan 02 2024", "ddd MMM dd yyyy", CultureInfo.InvariantCulture, out value));
+            Assert.Equal(new PgSqlTimeStamp(2024, 1, 2, 0, 0, 0, 0), value);
+            Assert.True(PgSqlDateTimeFormat.TryParseTimeStamp("Tuesday January 02 2024", "dddd MMMM dd yyyy", CultureInfo.InvariantCulture, out value));
+            Assert.Equal(new PgSqlTimeStamp(2024, 1, 2, 0, 0, 0, 0), value);
+        }
     }
 }

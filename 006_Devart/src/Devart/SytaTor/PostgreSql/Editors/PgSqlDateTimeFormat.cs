@@ -61,12 +61,12 @@ namespace Devart.SytaTor.PostgreSql.Editors
                                 builder.Append("DD");
                                 break;
                             case 3:
-                                builder.Append("fmDAY");
-                                break;
-                            // Four or more 'd' map to "DY"; only exactly three map to the full day
-                            // name.
-                            default:
                                 builder.Append("DY");
+                                break;
+                            // Four or more 'd' map to the full day name; exactly three map to the
+                            // abbreviated "DY".
+                            default:
+                                builder.Append("fmDAY");
                                 break;
                         }
                         break;
@@ -82,12 +82,12 @@ namespace Devart.SytaTor.PostgreSql.Editors
                                 builder.Append("MM");
                                 break;
                             case 3:
-                                builder.Append("MONTH");
-                                break;
-                            // Four or more 'M' map to "MON"; exactly three map to the full month
-                            // name.
-                            default:
                                 builder.Append("MON");
+                                break;
+                            // Four or more 'M' map to the full month name; exactly three map to the
+                            // abbreviated "MON".
+                            default:
+                                builder.Append("MONTH");
                                 break;
                         }
                         break;

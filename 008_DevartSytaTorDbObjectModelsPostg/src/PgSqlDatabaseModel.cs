@@ -10,7 +10,7 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql
     {
         private string owner;
         private bool template;
-        private bool encoding;
+        private string encoding;
         private string collationOrder;
         private string characterClassification;
         private string tableSpace;
@@ -36,7 +36,7 @@ namespace Devart.SytaTor.DbObjectModels.PostgreSql
             set { template = value; }
         }
 
-        public bool Encoding
+        public string Encoding
         {
             get { return encoding; }
             set { encoding = value; }

@@ -143,7 +143,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			{
 				QueryHelper.ExecuteReader(ConnectionSupport, GetDescribeSql(), reader => 
 				{
-					if (reader.Read())
+					bool found;
+					while ((found = reader.Read()) && !IsOwnRow(reader))
+					{
+					}
+					if (found)
 					{
 						InitializeFromReader(reader);
 						describe = true;
@@ -208,6 +212,15 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 			}, cancellation);
 		}
 
+		/// <summary>
+		/// The row is this object's: the describe and columns queries give the rows of all the
+		/// statistics of the owner table.
+		/// </summary>
+		bool IsOwnRow(IDataReader reader)
+		{
+			return reader.GetInt32(reader.GetOrdinal("statistics_id")) == ObjectId;
+		}
+
 		void SchemaObjectCreateRoutine(IDataReader reader, IList list, CancellationToken cancellation)
 		{
 			// The reader is already positioned on the first row, hence do/while; a null reader
@@ -219,6 +232,8 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
 				do
 				{
 					cancellation.ThrowIfCancellationRequested();
+					if (!IsOwnRow(reader))
+						continue;
 
 					var name = reader.GetString(reader.GetOrdinal("column_name"));
 					var col = (DbColumn)table.Columns[name];

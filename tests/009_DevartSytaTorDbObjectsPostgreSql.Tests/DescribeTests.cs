@@ -56,6 +56,32 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
         }
 
         [Fact]
+        public void DescribedStatisticsKeepTheirNameAndOwnColumns()
+        {
+            using (var db = new TestDatabase())
+            {
+                Program.Execute(db.Name, "CREATE STATISTICS s.t_a ON id, name FROM s.t; CREATE STATISTICS s.t_b ON qty, code FROM s.t");
+                PgSqlTable table = DescribeTable(Program.Connect(db.Name), db.Name, "s", "t");
+                // The second statistics object, made from its row (its id and name).
+                var rows = new System.Data.DataTable();
+                using (var connection = Server.Open(db.Name))
+                using (var command = new Npgsql.NpgsqlCommand("SELECT oid::integer AS statistics_id, stxname::text AS statistics_name FROM pg_statistic_ext WHERE stxname = 't_b'", connection))
+                using (var reader = command.ExecuteReader())
+                    rows.Load(reader);
+                PgSqlStatistics second;
+                using (var reader = rows.CreateDataReader())
+                {
+                    reader.Read();
+                    second = new PgSqlStatistics(table.Container, reader, table);
+                }
+                second.Describe(null);
+
+                Assert.Equal("t_b", second.Name);
+                Assert.Equal(new[] { "qty", "code" }, second.Columns.Cast<IDbObject>().Select(c => c.Name));
+            }
+        }
+
+        [Fact]
         public void FoldersListTheirObjectsWhicheverIsOpenedFirst()
         {
             using (var db = new TestDatabase())

@@ -841,7 +841,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       foreach (ISynchronizableDbObject subObject in subObjectsToRemove) {
         IDbDifference subDifference = null;
         if (diff != null)
-          subDifference = ReferenceEquals(this, diff.Source) ? diff.GetDetailByTarget((DbObject)subObject) : diff.GetDetailBySource((DbObject)subObject);
+          subDifference = ReferenceEquals(this, diff.Source) ? diff.GetDetailBySource((DbObject)subObject) : diff.GetDetailByTarget((DbObject)subObject);
 
         subObject.RemoveDependencies(
           removeActionsMap,

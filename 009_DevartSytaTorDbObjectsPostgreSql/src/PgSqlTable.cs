@@ -1070,12 +1070,14 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
       bool ignoreForeignKeys = SytaTorUtils.GetOptionValue<bool>(options, "IgnoreForeignKeys", false);
 
       // Walks backwards so RemoveAt does not shift unvisited items; Insert(0) keeps the moved
-      // index and constraint actions in their original order.
+      // index and constraint actions in their original order. With foreign keys ignored this
+      // table's keys are not moved: the source table's are made below.
       for (int i = objectActions.Count - 1; i >= 0; i--) {
         ScriptAction action = objectActions[i];
         IScriptActionView view = action.ScriptView;
         if (view is PgSqlIndex || view is PgSqlForeignKey || view is PgSqlCheckConstraint || view is PgSqlUniqueKey) {
-          detachedActions.Insert(0, action);
+          if (!ignoreForeignKeys || !(view is PgSqlForeignKey))
+            detachedActions.Insert(0, action);
           objectActions.RemoveAt(i);
         } else {
           action.IgnoreOptions = true;

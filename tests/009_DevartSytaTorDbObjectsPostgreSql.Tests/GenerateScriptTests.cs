@@ -129,11 +129,47 @@ ALTER TABLE s.p OWNER TO " + Owner);
             }
         }
 
+        /// <summary>
+        /// With foreign keys ignored, a rebuilt table gets the target's foreign keys again and not the source's too.
+        /// </summary>
+        [Fact]
+        public void RebuiltTableWithForeignKeysIgnoredKeepsTheTargetsKeys()
+        {
+            using (var source = new TestDatabase(empty: true))
+            using (var target = new TestDatabase(empty: true))
+            {
+                const string table = "CREATE SCHEMA s; CREATE TABLE s.p (id integer PRIMARY KEY); CREATE TABLE s.t (id integer PRIMARY KEY, name varchar({0}),"
+                    + " parent integer CONSTRAINT t_parent_fkey REFERENCES s.t (id), p integer CONSTRAINT t_p_fkey REFERENCES s.p (id))";
+                Program.Execute(source.Name, string.Format(table, 50) + "; ALTER TABLE s.t DROP CONSTRAINT t_p_fkey");
+                Program.Execute(target.Name, string.Format(table, 20));
+                const string keys = "SELECT conname || ' ' || pg_get_constraintdef(oid) FROM pg_constraint WHERE conrelid = 's.t'::regclass ORDER BY 1";
+                string[] targetKeys = Rows(target.Name, keys);
+                PgSqlTable sourceTable = DescribeTests.DescribeTable(Program.Connect(source.Name), source.Name, "s", "t");
+                PgSqlTable targetTable = DescribeTests.DescribeTable(Program.Connect(target.Name), target.Name, "s", "t");
+                var names = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<ISchemaObjectNameConverter>();
+                var options = new RebuildOptions { IgnoreForeignKeys = true };
+                var states = new DifferencePropertyStates[PgSqlColumnDifference.PropertiesCount];
+                states[PgSqlColumnDifference.DataTypeState] = DifferencePropertyStates.Different;
+                var difference = new PgSqlTableDifference(sourceTable, targetTable, options, names)
+                {
+                    Details = new System.Collections.Generic.List<IDbDifference> { new PgSqlColumnDifference((PgSqlColumn)sourceTable.Columns["name"], (PgSqlColumn)targetTable.Columns["name"], states, options, names) }
+                };
+
+                var actions = difference.GetSyncActions(new System.Collections.Generic.List<ScriptAction>(), new System.Collections.Generic.List<DependencyInfo>(),
+                    new System.Collections.Generic.Dictionary<DependencyInfo, System.Collections.Generic.IList<ScriptAction>>(), null);
+                foreach (ScriptAction action in SyncHelper.SortActions(actions))
+                    Program.Execute(target.Name, action.ScriptView.GetActionScript(action, options, targetTable.ServerInformation));
+                Assert.Equal(targetKeys, Rows(target.Name, keys));
+            }
+        }
+
         sealed class RebuildOptions : OptionGroup
         {
             public bool DropCreateOnlyTables { get; set; } = true;
 
             public bool IsTarget { get; set; }
+
+            public bool IgnoreForeignKeys { get; set; }
 
             public bool IgnoreDatabaseObjectOwners { get; set; } = true;
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
@@ -130,6 +131,23 @@ namespace Devart.Tests.Parsers
       Assert.Contains(PgSqlTokens.Join, parser.ExpectedTokens);
       Assert.Contains(PgSqlTokens.Order, parser.ExpectedTokens);
       Assert.DoesNotContain(PgSqlTokens.Into, parser.ExpectedTokens);
+    }
+
+    private static ICollection<int> ExpectedAt<T>(string sql, int line, int column) where T : SqlParser
+    {
+      T parser = (T) System.Activator.CreateInstance(typeof(T), new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      parser.Options = new ParseOptions { Request = ParseRequest.CaretNavigation, Caret = new System.Drawing.Point(column, line) };
+      parser.Parse(StartParseRule.ParseScript);
+      return parser.ExpectedTokens;
+    }
+
+    [Fact]
+    public void PlPgSqlCaretOffersWhatMayComeThere()
+    {
+      ICollection<int> afterRaise = ExpectedAt<PlPgSqlParser>("BEGIN\n  RAISE \nEND", 2, 8);
+
+      Assert.Contains(PgSqlTokens.Invalid_xml_document, afterRaise);
+      Assert.Contains(PgSqlTokens.Invalid_cursor_state, afterRaise);
     }
 
     [Fact]

@@ -145,9 +145,11 @@ namespace Devart.Tests.Parsers
     public void PlPgSqlCaretOffersWhatMayComeThere()
     {
       ICollection<int> afterRaise = ExpectedAt<PlPgSqlParser>("BEGIN\n  RAISE \nEND", 2, 8);
+      ICollection<int> afterSliceColon = ExpectedAt<PlPgSqlParser>("BEGIN\n  x := a[: b];\nEND", 2, 10);
 
       Assert.Contains(PgSqlTokens.Invalid_xml_document, afterRaise);
       Assert.Contains(PgSqlTokens.Invalid_cursor_state, afterRaise);
+      Assert.Contains(SqlParser.SingleQuotedString, afterSliceColon);
     }
 
     [Fact]

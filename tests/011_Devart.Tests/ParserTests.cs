@@ -187,6 +187,14 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void PlPgSqlInsertTakesAColumnListAndAConflictTarget()
+    {
+      PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  INSERT INTO t (a, b) VALUES (1, 2) ON CONFLICT (a) DO NOTHING;\n  INSERT INTO t (SELECT 1, 2);\nEND");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
     public void PlPgSqlErrorIsReportedWhereItIs()
     {
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  x := ;\nEND");

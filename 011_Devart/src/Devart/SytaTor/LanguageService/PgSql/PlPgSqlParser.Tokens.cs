@@ -32,7 +32,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int Begin = PgSqlTokens.Begin;
     public const int CASCADE = PgSqlTokens.Cascade;
     public const int CAST = PgSqlTokens.Cast;
-    public const int CLOSE_BRACKET = PgSqlTokens.RightSquareBracket;
+    public const int CLOSE_BRACKET = PgSqlTokens.RightParenthesis;
     public const int CLOSE_PAREN = PgSqlTokens.RightParenthesis;
     public const int COALESCE = PgSqlTokens.Coalesce;
     public const int COLLATE = PgSqlTokens.Collate;
@@ -140,7 +140,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int NULLIF = PgSqlTokens.Nullif;
     public const int Null = PgSqlTokens.Null;
     public const int ON = PgSqlTokens.On;
-    public const int OPEN_BRACKET = PgSqlTokens.LeftSquareBracket;
+    public const int OPEN_BRACKET = PgSqlTokens.LeftParenthesis;
     public const int OPEN_PAREN = PgSqlTokens.LeftParenthesis;
     public const int OPTION = PgSqlTokens.Option;
     public const int ORDINALITY = PgSqlTokens.Ordinality;

@@ -4,6 +4,7 @@ using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.Lexer;
 using Devart.SytaTor.LanguageService.PgSql;
+using Devart.SytaTor.SqlComplete;
 using Xunit;
 
 namespace Devart.Tests.Parsers
@@ -192,6 +193,18 @@ namespace Devart.Tests.Parsers
       PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  INSERT INTO t (a, b) VALUES (1, 2) ON CONFLICT (a) DO NOTHING;\n  INSERT INTO t (SELECT 1, 2);\nEND");
 
       Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
+    public void InsertMarksTheContextsOfItsListsForCompletion()
+    {
+      PgSqlParser sql = Parse<PgSqlParser>("INSERT INTO t (a) VALUES (1) RETURNING a;");
+      PlPgSqlParser pl = Parse<PlPgSqlParser>("BEGIN\n  INSERT INTO t (a) VALUES (1) RETURNING a INTO x;\nEND");
+
+      Assert.Empty(sql.Errors);
+      Assert.Empty(pl.Errors);
+      Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.SelectList);
+      Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.SelectList);
     }
 
     [Fact]

@@ -133,7 +133,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 			{
 			 // Issued right after the keyword is matched, so completion at the caret after
 			 // RETURNING already sees this context before any item exists.
-			 Do( 131075u, new object[] { (CodeContexts)Comment, TE(-1) }); 
+			 Do( 131075u, new object[] { CodeContexts.SelectList, TE(-1) }); 
 			}
 			PushFollow(FOLLOW_returningItems_in_returningClause12642);
 			returningItems();

@@ -126,7 +126,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
         {
           // Switches the code context right after RETURNING so completion inside the returning
           // list uses the context passed here, anchored at the RETURNING token.
-          this.Do(131075U, (object) ((CodeContexts) Comment), (object) this.TE(-1));
+          this.Do(131075U, (object) CodeContexts.SelectList, (object) this.TE(-1));
         }
         this.PushFollow(FOLLOW_returningItems_in_returningClause_PgSqlBase15978);
         this.returningItems();

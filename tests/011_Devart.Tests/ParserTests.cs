@@ -205,6 +205,8 @@ namespace Devart.Tests.Parsers
       Assert.Empty(pl.Errors);
       Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.SelectList);
       Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.SelectList);
+      Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
+      Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
     }
 
     [Fact]

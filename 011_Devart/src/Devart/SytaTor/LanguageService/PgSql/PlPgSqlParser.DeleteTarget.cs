@@ -309,7 +309,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         // Set the context ahead of an opening bracket, up to the closing bracket, before deciding
         // between a column list and a parenthesized query.
         if (input.LA(1)==OPEN_BRACKET)
-            Do(EnsureContext, MySqlHintCommentBegin, TE(1), CLOSE_BRACKET);
+            Do(EnsureContext, CodeContexts.DMLTargetColumn, TE(1), CLOSE_BRACKET);
         
         try {
         	// PlPgSql.g:2723:5: ( ( OPEN_BRACKET columnsToModify CLOSE_BRACKET )? ( overridingClause )? insertValues ( conflictClause )? ( returningClause )? )

@@ -196,6 +196,14 @@ namespace Devart.Tests.Parsers
     }
 
     [Fact]
+    public void PlPgSqlCreateFunctionAndEventTriggerTakeTheirParenthesisedLists()
+    {
+      PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  CREATE FUNCTION f(a integer) RETURNS int AS 'select 1' LANGUAGE sql;\n  CREATE EVENT TRIGGER e ON ddl_command_start WHEN TAG IN ('CREATE TABLE') EXECUTE FUNCTION f();\nEND");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
     public void InsertMarksTheContextsOfItsListsForCompletion()
     {
       PgSqlParser sql = Parse<PgSqlParser>("INSERT INTO t (a) VALUES (1) RETURNING a;");

@@ -167,10 +167,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
     public const int SESSION_USER = PgSqlTokens.Session_user;
     public const int SET = PgSqlTokens.Set;
     public const int SUBSTRING = PgSqlTokens.Substring;
-    public const int S_CLOSE_BRACKET = PgSqlTokens.RightSquareBracket;
+    public const int S_CLOSE_BRACKET = PgSqlTokens.RightParenthesis;
     public const int S_COMMA = PgSqlTokens.Comma;
     public const int S_EQUALS = PgSqlTokens.Equal;
-    public const int S_OPEN_BRACKET = PgSqlTokens.LeftSquareBracket;
+    public const int S_OPEN_BRACKET = PgSqlTokens.LeftParenthesis;
     public const int Select = PgSqlTokens.Select;
     public const int TABLES = PgSqlTokens.Tables;
     public const int TO = PgSqlTokens.To;

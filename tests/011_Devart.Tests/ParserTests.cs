@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using System.Linq;
 using Devart.SytaTor;
 using Devart.SytaTor.LanguageService;
 using Devart.SytaTor.LanguageService.Lexer;
 using Devart.SytaTor.LanguageService.PgSql;
+using Devart.SytaTor.SqlComplete;
 using Xunit;
 
 namespace Devart.Tests.Parsers
@@ -132,6 +134,25 @@ namespace Devart.Tests.Parsers
       Assert.DoesNotContain(PgSqlTokens.Into, parser.ExpectedTokens);
     }
 
+    private static ICollection<int> ExpectedAt<T>(string sql, int line, int column) where T : SqlParser
+    {
+      T parser = (T) System.Activator.CreateInstance(typeof(T), new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      parser.Options = new ParseOptions { Request = ParseRequest.CaretNavigation, Caret = new System.Drawing.Point(column, line) };
+      parser.Parse(StartParseRule.ParseScript);
+      return parser.ExpectedTokens;
+    }
+
+    [Fact]
+    public void PlPgSqlCaretOffersWhatMayComeThere()
+    {
+      ICollection<int> afterRaise = ExpectedAt<PlPgSqlParser>("BEGIN\n  RAISE \nEND", 2, 8);
+      ICollection<int> afterSliceColon = ExpectedAt<PlPgSqlParser>("BEGIN\n  x := a[: b];\nEND", 2, 10);
+
+      Assert.Contains(PgSqlTokens.Invalid_xml_document, afterRaise);
+      Assert.Contains(PgSqlTokens.Invalid_cursor_state, afterRaise);
+      Assert.Contains(SqlParser.SingleQuotedString, afterSliceColon);
+    }
+
     [Fact]
     public void ParserIdsOfTheServerNameTheParsers()
     {
@@ -164,6 +185,36 @@ namespace Devart.Tests.Parsers
 
       Assert.Empty(parser.Errors);
       Assert.Contains(parser.CodeContextList, c => c.Context == Devart.SytaTor.SqlComplete.CodeContexts.Having);
+    }
+
+    [Fact]
+    public void PlPgSqlInsertTakesAColumnListAndAConflictTarget()
+    {
+      PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  INSERT INTO t (a, b) VALUES (1, 2) ON CONFLICT (a) DO NOTHING;\n  INSERT INTO t (SELECT 1, 2);\nEND");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
+    public void PlPgSqlCreateFunctionAndEventTriggerTakeTheirParenthesisedLists()
+    {
+      PlPgSqlParser parser = Parse<PlPgSqlParser>("BEGIN\n  CREATE FUNCTION f(a integer) RETURNS int AS 'select 1' LANGUAGE sql;\n  CREATE EVENT TRIGGER e ON ddl_command_start WHEN TAG IN ('CREATE TABLE') EXECUTE FUNCTION f();\nEND");
+
+      Assert.Empty(parser.Errors);
+    }
+
+    [Fact]
+    public void InsertMarksTheContextsOfItsListsForCompletion()
+    {
+      PgSqlParser sql = Parse<PgSqlParser>("INSERT INTO t (a) VALUES (1) RETURNING a;");
+      PlPgSqlParser pl = Parse<PlPgSqlParser>("BEGIN\n  INSERT INTO t (a) VALUES (1) RETURNING a INTO x;\nEND");
+
+      Assert.Empty(sql.Errors);
+      Assert.Empty(pl.Errors);
+      Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.SelectList);
+      Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.SelectList);
+      Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
+      Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
     }
 
     [Fact]

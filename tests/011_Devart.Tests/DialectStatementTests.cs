@@ -75,6 +75,8 @@ namespace Devart.Tests.Parsers
     [Theory]
     [InlineData("BEGIN\n UPDATE t SET a = 1;\n RETURN;\nEND;")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n n := 2;\n IF n > 0 THEN RAISE INFO 'rows %', n; END IF;\nEND;")]
+    [InlineData("BEGIN\n COMMENT ON OPERATOR + (int4, int4) IS 'x';\nEND;")]
+    [InlineData("BEGIN\n COMMENT ON OPERATOR FAMILY f USING btree IS 'x';\nEND;")]
     public void RedshiftPlBodiesParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
 
     [Theory]

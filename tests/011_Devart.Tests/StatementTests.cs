@@ -46,6 +46,8 @@ namespace Devart.Tests.Parsers
     [InlineData("SELECT xmlelement(name foo, xmlattributes('x' AS bar), 'a', 'b')")]
     [InlineData("DO $plpgsql$\nBEGIN\n  PERFORM xmlelement(name foo, xmlattributes('x' AS bar), 'a', 'b');\nEND\n$plpgsql$;")]
     [InlineData("DO $plpgsql$\nBEGIN\n  ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO bob;\nEND\n$plpgsql$;")]
+    [InlineData("COMMENT ON OPERATOR + (int4, int4) IS 'x'")]
+    [InlineData("COMMENT ON OPERATOR CLASS c USING btree IS 'x'")]
     public void CommonPostgreSqlStatementParseWithoutErrors(string sql)
     {
       var p = new PgSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());

@@ -117,11 +117,11 @@ public partial class PgSqlParser : PgSqlParserBase
 
         if (LA1075_19 == 596 || LA1075_19 == 935)
         {
-          alt1075 = 18;
+          alt1075 = 19;
         }
         else if (LA1075_19 == MetaIdentifier(2, CHECK_ARRAY_38) || LA1075_19 == PostgreCustomOperator || LA1075_19 == 59 || LA1075_19 == 68 || (LA1075_19 >= 76 && LA1075_19 <= 77) || LA1075_19 == 79 || LA1075_19 == 84 || LA1075_19 == 88 || (LA1075_19 >= 93 && LA1075_19 <= 94) || (LA1075_19 >= 97 && LA1075_19 <= 99) || LA1075_19 == 117)
         {
-          alt1075 = 19;
+          alt1075 = 18;
         }
         else
         {

@@ -148,16 +148,16 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 				{
 				int LA60_31 = input.LA(2);
 				EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_61, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-				// Only two tokens after 1830 pick alternative 18; the long list in the next test
-				// picks 19. Adding a token to one list without checking the other makes the two
+				// Only two tokens after 1830 pick alternative 19; the long list in the next test
+				// picks 18. Adding a token to one list without checking the other makes the two
 				// alternatives ambiguous, and the ordering of these tests then decides the result.
 				if ((LA60_31 == 596 || LA60_31 == 935))
 				{
-					alt60 = 18;
+					alt60 = 19;
 				}
 				else if ((LA60_31 == MetaIdentifier(2, CHECK_ARRAY_62) || LA60_31 == PostgreCustomOperator || LA60_31 == 59 || LA60_31 == 68 || (LA60_31 >= 76 && LA60_31 <= 77) || LA60_31 == 79 || LA60_31 == 84 || LA60_31 == 88 || (LA60_31 >= 93 && LA60_31 <= 94) || (LA60_31 >= 97 && LA60_31 <= 99) || LA60_31 == 117))
 				{
-					alt60 = 19;
+					alt60 = 18;
 				}
 				else
 				{

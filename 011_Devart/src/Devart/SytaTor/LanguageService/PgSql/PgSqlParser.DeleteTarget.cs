@@ -273,7 +273,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 			// The code context is registered before the try so completion knows a parenthesized
 			// section starts at the next token, with 75 given as its closing token.
 			if (input.LA(1) == 74) {
-				Do(131075, CodeContexts.MySqlHintCommentBegin, TE(1), 75);
+				Do(131075, CodeContexts.DMLTargetColumn, TE(1), 75);
 			}
 			try {
 				int alt9 = 2;

@@ -211,10 +211,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		) {
 			// The values token set is initialised before any lookahead below relies on it.
 			InitInsertValuesTokenSet();
-			// The hint-comment code context is registered before parsing whenever the body starts
+			// The target-column code context is registered before parsing whenever the body starts
 			// with 74, up to token 75.
 			if (input.LA(1) == 74)
-				Do(131075u, CodeContexts.MySqlHintCommentBegin, TE(1), 75);
+				Do(131075u, CodeContexts.DMLTargetColumn, TE(1), 75);
 
 			try
 			{

@@ -75,12 +75,27 @@ namespace Devart.Tests.Parsers
     [Theory]
     [InlineData("BEGIN\n UPDATE t SET a = 1;\n RETURN;\nEND;")]
     [InlineData("DECLARE\n n integer;\nBEGIN\n n := 2;\n IF n > 0 THEN RAISE INFO 'rows %', n; END IF;\nEND;")]
+    [InlineData("BEGIN\n COMMENT ON OPERATOR + (int4, int4) IS 'x';\nEND;")]
+    [InlineData("BEGIN\n COMMENT ON OPERATOR FAMILY f USING btree IS 'x';\nEND;")]
     public void RedshiftPlBodiesParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
 
     [Theory]
     [InlineData("BEGIN\n ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO u;\nEND;")]
     [InlineData("BEGIN\n ALTER DEFAULT PRIVILEGES REVOKE SELECT, INSERT, UPDATE, DELETE ON TABLES FROM u;\nEND;")]
     public void RedshiftPlDefaultPrivilegeListsParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
+
+    [Fact]
+    public void RedshiftPlInsertColumnListIsATargetColumnContext()
+    {
+      string sql = "BEGIN\n INSERT INTO t (a, b) VALUES (1, 2);\nEND;";
+      var p = new RedShiftPlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      p.Parse(StartParseRule.ParseScript);
+      Assert.Empty(p.Errors);
+      int column = sql.Split('\n')[1].IndexOf("(a") + 1;
+      var context = p.CodeContextList.Where(c => c.Context != Devart.SytaTor.SqlComplete.CodeContexts.None && c.Start.Y == 2 && c.Start.X <= column)
+        .OrderBy(c => c.Start.X).Last();
+      Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.DMLTargetColumn, context.Context);
+    }
 
     [Fact]
     public void RedshiftPlMarksTheHavingConditionForCompletion()

@@ -93,5 +93,18 @@ namespace Devart.Tests.Parsers
       var context = p.CodeContextList.Where(c => c.Start.Y == 2 && c.Start.X > having).OrderBy(c => c.Start.X).First();
       Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.Having, context.Context);
     }
+
+    [Fact]
+    public void WindowPartitionListIsAWindowPartitionContext()
+    {
+      foreach (SqlParser p in new SqlParser[] {
+        new RedShiftSqlParser(new MultiLineLexer(null).GetTokens("SELECT sum(a) OVER (PARTITION BY b) FROM t", false).CreateTokenStream()),
+        new PgSqlParser(new MultiLineLexer(null).GetTokens("SELECT sum(a) OVER (PARTITION BY b) FROM t", false).CreateTokenStream()) })
+      {
+        p.Parse(StartParseRule.ParseScript);
+        Assert.Empty(p.Errors);
+        Assert.Contains(p.CodeContextList, c => c.Context == Devart.SytaTor.SqlComplete.CodeContexts.WindowPartition);
+      }
+    }
   }
 }

@@ -454,9 +454,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		public  void windowPartition() // throws RecognitionException [1]
 		{
 
-		    // Opens a completion context with the BlockComment value cast to CodeContexts and a
-		    // token offset of 2, which looks past both keywords 1855 and 462.
-		    Do(131075u, (CodeContexts)BlockComment, TE(2));
+		    // Opens the window partition completion context with a token offset of 2, which
+		    // looks past both keywords 1855 and 462.
+		    Do(131075u, CodeContexts.WindowPartition, TE(2));
 	
 		try
     	{

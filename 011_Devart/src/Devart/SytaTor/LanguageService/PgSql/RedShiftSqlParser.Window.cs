@@ -366,7 +366,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 		{
 		    // Opens a context for the editor that stays open until the expression list has been
 		    // parsed. Suggestions inside the list are given in that context.
-		    Do(131075u, new object[] { (CodeContexts)BlockComment, TE(2) });
+		    Do(131075u, new object[] { CodeContexts.WindowPartition, TE(2) });
 			try
 			{
 			    // The clause is token 1855, then token 462, then an expression list. All three are

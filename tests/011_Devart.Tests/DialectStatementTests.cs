@@ -106,5 +106,18 @@ namespace Devart.Tests.Parsers
         Assert.Contains(p.CodeContextList, c => c.Context == Devart.SytaTor.SqlComplete.CodeContexts.WindowPartition);
       }
     }
+
+    [Theory]
+    [InlineData("CREATE TABLE t (g geometry)")]
+    [InlineData("CREATE TABLE t (g geography)")]
+    public void RedshiftSpatialTypeNameIsNotALength(string sql)
+    {
+      var p = new RedShiftSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
+      p.Parse(StartParseRule.ParseScript);
+      Assert.Empty(p.Errors);
+      var properties = p.Root.Descendants().SelectMany(n => n.Actions).Where(a => a.Code == 0x70000U).Select(a => a.Arguments[0]).ToList();
+      Assert.Contains(DataTypeModelProperty.Unknown, properties);
+      Assert.DoesNotContain(DataTypeModelProperty.Length, properties);
+    }
   }
 }

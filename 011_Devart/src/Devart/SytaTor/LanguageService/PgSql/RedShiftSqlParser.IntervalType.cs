@@ -359,10 +359,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 }
                 if (backtracking == 0) {
                     // Only the text of the recorded type-name token is returned and stored, so a
-                    // parenthesised modifier never reaches the Length property. If the name failed
+                    // parenthesised modifier never becomes part of it. If the name failed
                     // to match, the method has already returned before this point.
                     _astStart = this.TT(typeNameToken);
-                    AddTypeProperty(DataTypeModelProperty.Length, _astStart);
+                    AddTypeProperty(DataTypeModelProperty.Unknown, _astStart);
                     
                     
                 }

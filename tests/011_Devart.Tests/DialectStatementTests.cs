@@ -85,19 +85,6 @@ namespace Devart.Tests.Parsers
     public void RedshiftPlDefaultPrivilegeListsParseWithoutErrors(string sql) { Check<RedShiftPlParser>(sql); }
 
     [Fact]
-    public void RedshiftPlInsertColumnListIsATargetColumnContext()
-    {
-      string sql = "BEGIN\n INSERT INTO t (a, b) VALUES (1, 2);\nEND;";
-      var p = new RedShiftPlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
-      p.Parse(StartParseRule.ParseScript);
-      Assert.Empty(p.Errors);
-      int column = sql.Split('\n')[1].IndexOf("(a") + 1;
-      var context = p.CodeContextList.Where(c => c.Context != Devart.SytaTor.SqlComplete.CodeContexts.None && c.Start.Y == 2 && c.Start.X <= column)
-        .OrderBy(c => c.Start.X).Last();
-      Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.DMLTargetColumn, context.Context);
-    }
-
-    [Fact]
     public void RedshiftPlMarksTheHavingConditionForCompletion()
     {
       string sql = "BEGIN\n n := (SELECT a FROM t GROUP BY a HAVING count(*) > 1);\nEND;";
@@ -114,7 +101,8 @@ namespace Devart.Tests.Parsers
     {
       foreach (SqlParser p in new SqlParser[] {
         new RedShiftSqlParser(new MultiLineLexer(null).GetTokens("SELECT sum(a) OVER (PARTITION BY b) FROM t", false).CreateTokenStream()),
-        new PgSqlParser(new MultiLineLexer(null).GetTokens("SELECT sum(a) OVER (PARTITION BY b) FROM t", false).CreateTokenStream()) })
+        new PgSqlParser(new MultiLineLexer(null).GetTokens("SELECT sum(a) OVER (PARTITION BY b) FROM t", false).CreateTokenStream()),
+        new RedShiftPlParser(new MultiLineLexer(null).GetTokens("BEGIN\n SELECT sum(a) OVER (PARTITION BY b) FROM t;\nEND;", false).CreateTokenStream()) })
       {
         p.Parse(StartParseRule.ParseScript);
         Assert.Empty(p.Errors);

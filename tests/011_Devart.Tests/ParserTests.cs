@@ -147,9 +147,12 @@ namespace Devart.Tests.Parsers
     {
       ICollection<int> afterRaise = ExpectedAt<PlPgSqlParser>("BEGIN\n  RAISE \nEND", 2, 8);
       ICollection<int> afterSliceColon = ExpectedAt<PlPgSqlParser>("BEGIN\n  x := a[: b];\nEND", 2, 10);
+      ICollection<int> afterRedshiftRaise = ExpectedAt<RedShiftPlParser>("BEGIN\n  RAISE \nEND;", 2, 8);
 
       Assert.Contains(PgSqlTokens.Invalid_xml_document, afterRaise);
       Assert.Contains(PgSqlTokens.Invalid_cursor_state, afterRaise);
+      Assert.Contains(PgSqlTokens.Invalid_cursor_state, afterRedshiftRaise);
+      Assert.Contains(SqlParser.SingleQuotedString, afterRedshiftRaise);
       Assert.Contains(SqlParser.SingleQuotedString, afterSliceColon);
     }
 
@@ -208,13 +211,15 @@ namespace Devart.Tests.Parsers
     {
       PgSqlParser sql = Parse<PgSqlParser>("INSERT INTO t (a) VALUES (1) RETURNING a;");
       PlPgSqlParser pl = Parse<PlPgSqlParser>("BEGIN\n  INSERT INTO t (a) VALUES (1) RETURNING a INTO x;\nEND");
+      RedShiftSqlParser redshift = Parse<RedShiftSqlParser>("INSERT INTO t (a) VALUES (1) RETURNING a;");
+      RedShiftPlParser redshiftPl = Parse<RedShiftPlParser>("BEGIN\n  INSERT INTO t (a) VALUES (1) RETURNING a;\nEND;");
 
-      Assert.Empty(sql.Errors);
-      Assert.Empty(pl.Errors);
-      Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.SelectList);
-      Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.SelectList);
-      Assert.Contains(sql.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
-      Assert.Contains(pl.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
+      foreach (SqlParser parser in new SqlParser[] { sql, pl, redshift, redshiftPl })
+      {
+        Assert.Empty(parser.Errors);
+        Assert.Contains(parser.CodeContextList, c => c.Context == CodeContexts.SelectList);
+        Assert.Contains(parser.CodeContextList, c => c.Context == CodeContexts.DMLTargetColumn);
+      }
     }
 
     [Fact]

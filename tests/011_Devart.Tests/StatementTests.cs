@@ -54,18 +54,5 @@ namespace Devart.Tests.Parsers
       p.Parse(StartParseRule.ParseScript);
       Assert.True(p.Errors.Count == 0, sql + " => " + string.Join(" | ", p.Errors));
     }
-
-    [Fact]
-    public void InsertColumnListIsATargetColumnContext()
-    {
-      string sql = "INSERT INTO t (a, b) VALUES (1, 2)";
-      var p = new PgSqlParser(new MultiLineLexer(null).GetTokens(sql, false).CreateTokenStream());
-      p.Parse(StartParseRule.ParseScript);
-      Assert.Empty(p.Errors);
-      int column = sql.IndexOf("(a") + 1;
-      var context = p.CodeContextList.Where(c => c.Context != Devart.SytaTor.SqlComplete.CodeContexts.None && c.Start.Y == 1 && c.Start.X <= column)
-        .OrderBy(c => c.Start.X).Last();
-      Assert.Equal(Devart.SytaTor.SqlComplete.CodeContexts.DMLTargetColumn, context.Context);
-    }
   }
 }

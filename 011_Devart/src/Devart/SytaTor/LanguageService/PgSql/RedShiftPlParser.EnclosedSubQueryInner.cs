@@ -156,7 +156,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					// The context action fires right after K_RETURNING is consumed, so TE(-1)
 					// refers to that keyword.
-					Do(131075u, (CodeContexts)Comment, TE(-1));
+					Do(131075u, CodeContexts.SelectList, TE(-1));
 				}
 				PushFollow(FOLLOW_returningItems_in_returningClause13266);
 				returningItems();

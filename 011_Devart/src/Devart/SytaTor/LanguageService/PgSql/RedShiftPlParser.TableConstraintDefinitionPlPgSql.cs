@@ -777,7 +777,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
             	{
             	    // Opens a code context right after RETURNING is matched. The context ends
             	    // after returningItems.
-            	    Do(131075u , (CodeContexts)Comment, TE(-1) );
+            	    Do(131075u , CodeContexts.SelectList, TE(-1) );
             	}
             	PushFollow(FOLLOW_returningItems_in_returningClause_PgSqlBase35563);
             	returningItems();

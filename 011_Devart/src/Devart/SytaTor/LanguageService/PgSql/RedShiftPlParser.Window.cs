@@ -354,9 +354,9 @@ namespace Devart.SytaTor.LanguageService.PgSql
     // $ANTLR start "windowPartition"
     public  void windowPartition(  )
     {
-      // The context is opened as a delimiter with TE(2). Each bracket method in this file uses
+      // The window partition context is opened with TE(2). Each bracket method in this file uses
       // TE(2), while windowDefinition uses TE(-1).
-      Do(131075u, new object[]{CodeContexts.Delimiter, TE(2)});
+      Do(131075u, new object[]{CodeContexts.WindowPartition, TE(2)});
       try 
       {
         {

@@ -139,7 +139,7 @@ namespace Devart.SytaTor.LanguageService.PgSql;
             	{
             	    // The clause keyword is matched first and the formatting action is issued only
             	    // after it, so the action refers to that keyword via TE(-1).
-            	    Do( 131075, Comment, TE(-1)); 
+            	    Do( 131075, CodeContexts.SelectList, TE(-1)); 
             	}
             	PushFollow(FOLLOW_returningItems_in_returningClause13312);
             	returningItems();

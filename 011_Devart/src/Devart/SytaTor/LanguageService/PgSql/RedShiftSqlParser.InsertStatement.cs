@@ -279,7 +279,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 		this.InitInsertValuesTokenSet();
 		// Token 74 opens the column list. Passing 75 as the closing token lets the context cover
 		// the parenthesised list for completion.
-		if (input.LA(1) == 74) Do(131075u, (CodeContexts)MySqlHintCommentBegin, TE(1), 75);
+		if (input.LA(1) == 74) Do(131075u, CodeContexts.DMLTargetColumn, TE(1), 75);
 
 		try
 		{

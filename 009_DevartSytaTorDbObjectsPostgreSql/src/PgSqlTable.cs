@@ -59,6 +59,10 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         }
         return;
       }
+      if (createParams.GroupName == "Statistics") {
+        InternalCreateObjects<PgSqlStatistics>(createParams, Container, string.Empty, this);
+        return;
+      }
       if (createParams.GroupName == "ForeignKeyColumn") {        
         CreateSchemaObjectsForeignKeysColumns(createParams.DataReader, createParams.CancellationToken);
         return;
@@ -996,9 +1000,7 @@ namespace Devart.SytaTor.DbObjects.PostgreSql
         IList<ScriptAction> objActions = index.GetCreateActions(actions, invalidDependencies, detachedActions, options, serverInfo, context);
         if (objActions != null) {
           actions.AddRange(objActions);
-          createdDetachedObjects.Add(index);
         }
-        // An index with actions is added twice to the detached list.
         createdDetachedObjects.Add(index);
       }
 

@@ -62,18 +62,11 @@ namespace Devart.SytaTor.DbObjects.PostgreSql.Tests
             {
                 Program.Execute(db.Name, "CREATE STATISTICS s.t_a ON id, name FROM s.t; CREATE STATISTICS s.t_b ON qty, code FROM s.t");
                 PgSqlTable table = DescribeTable(Program.Connect(db.Name), db.Name, "s", "t");
-                // The second statistics object, made from its row (its id and name).
-                var rows = new System.Data.DataTable();
-                using (var connection = Server.Open(db.Name))
-                using (var command = new Npgsql.NpgsqlCommand("SELECT oid::integer AS statistics_id, stxname::text AS statistics_name FROM pg_statistic_ext WHERE stxname = 't_b'", connection))
-                using (var reader = command.ExecuteReader())
-                    rows.Load(reader);
-                PgSqlStatistics second;
-                using (var reader = rows.CreateDataReader())
-                {
-                    reader.Read();
-                    second = new PgSqlStatistics(table.Container, reader, table);
-                }
+                // The table's statistics folder lists its own two; the second is described.
+                var statistics = new ArrayList();
+                table.Statistics.CreateChildren(statistics, null, false, SchemaType.Default, CancellationToken.None);
+                Assert.Equal(new[] { "t_a", "t_b" }, statistics.Cast<IDbObject>().Select(s => s.Name).OrderBy(n => n));
+                var second = statistics.Cast<PgSqlStatistics>().Single(s => s.Name == "t_b");
                 second.Describe(null);
 
                 Assert.Equal("t_b", second.Name);
